@@ -1,0 +1,306 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Xml;
+using System.Windows;
+using System.Windows.Controls;
+using Evtaren.UserControls;
+
+namespace Evtaren.G8FAS.Browser.Class
+
+{
+    /// <summary>
+    /// Walks a WPF layout and appends each named control's caption, or for CreateLocalization1 each
+    /// field's data type, under one element named after the screen inside the root configuration
+    /// element of an XML file. All state lives in fields, so one instance must not run two walks at
+    /// once.
+    /// </summary>
+    public class Localizer
+    {
+
+        XmlDocument objXmlDocument = new XmlDocument();
+        string stringFileName = "";
+        XmlNode objXmlNode;
+        XmlNode objXmlNode1;
+        XmlElement objXmlElement;
+        XmlTextWriter objXmlTextWriter;
+        StreamWriter objStreamWriter;
+
+        public void CreateLocalization(string stringPath, string stringRootNodeName, Grid LayoutRoot)
+        {
+            stringFileName = stringPath;
+            // When the file is missing, only an empty configuration root is written and nothing is
+            // collected, so a screen needs a second call before its captions are saved.
+            if (!File.Exists(stringFileName))
+            {
+                objStreamWriter = new StreamWriter(stringFileName);
+                objStreamWriter.WriteLine("<configuration> </configuration>");
+                objStreamWriter.Close();
+                return;
+            }
+
+            objXmlDocument.Load(stringFileName);
+
+            objXmlNode = objXmlDocument.SelectSingleNode("/configuration");
+
+            // The screen element is created once per call but only attached by Createnode, so a
+            // screen with no captions adds nothing to the file. Calling again for the same screen
+            // adds a second element with the same name rather than replacing the first.
+            objXmlElement = objXmlDocument.CreateElement(stringRootNodeName.ToUpper());
+
+            if (objXmlNode != null)
+            {
+                foreach (FrameworkElement objFrameworkElement in LayoutRoot.Children)
+                {
+                    if (objFrameworkElement is GsButton)
+                    {
+                        Createnode(((GsButton)objFrameworkElement).Name, ((GsButton)objFrameworkElement).Content.ToString());
+                    }
+                    else if (objFrameworkElement is GsLabel)
+                    {
+                        // These four named labels are left out of the file even when they have
+                        // text.
+                        if (((GsLabel)objFrameworkElement).Content.ToString() != "" && ((GsLabel)objFrameworkElement).Name != "lblLogUser" && ((GsLabel)objFrameworkElement).Name != "lblBusinessDate" && ((Label)objFrameworkElement).Name != "lblListofValues" && ((Label)objFrameworkElement).Name != "lblRecords")
+                        {
+                            Createnode(((GsLabel)objFrameworkElement).Name, ((GsLabel)objFrameworkElement).Content.ToString());
+                        }
+                    }
+                    else if (objFrameworkElement is TabControl)
+                    {
+                        // Every tab item must be a GsTabItem whose content is a Grid; any other
+                        // item throws an InvalidCastException or a NullReferenceException.
+                        foreach (GsTabItem objItems in ((TabControl)objFrameworkElement).Items)
+                        {
+                            Grid Tabactual = objItems.Content as Grid;
+                            foreach (FrameworkElement fe in Tabactual.Children)
+                            {
+                                if (fe is Grid)
+                                {
+                                    Grid gd = fe as Grid;
+                                    foreach (FrameworkElement objFrameworkElement1 in gd.Children)
+                                    {
+                                        if (objFrameworkElement1 is GsLabel)
+                                        {
+                                            if (((GsLabel)objFrameworkElement1).Content.ToString() != "")
+                                            {
+                                                Createnode(((GsLabel)objFrameworkElement1).Name, ((GsLabel)objFrameworkElement1).Content.ToString());
+                                            }
+                                        }
+                                        else if (objFrameworkElement1 is GsCheckBox)
+                                        {
+                                            Createnode(((GsCheckBox)objFrameworkElement1).Name, ((GsCheckBox)objFrameworkElement1).Content.ToString());
+                                        }
+                                        else if (objFrameworkElement1 is RadioButton)
+                                        {
+                                            Createnode(((RadioButton)objFrameworkElement1).Name, ((RadioButton)objFrameworkElement1).Content.ToString());
+                                        }
+
+                                        else if (objFrameworkElement1 is GroupBox)
+                                        {
+                                            Createnode(((GroupBox)objFrameworkElement1).Name, ((GroupBox)objFrameworkElement1).Header.ToString());
+                                        }
+                                    }
+                                }
+                                
+                                else if (fe is ListView)
+                                {
+                                    string[] tbaleFull = new string[] { "Search", "First", "Secound", "Third" };
+                                    // This DataSet is new and has no tables, so Contains is false
+                                    // for every name and no column header is written.
+                                    DataSet ds = new DataSet();
+                                    foreach (string tbaleNmae in tbaleFull)
+                                    {
+                                        if (ds.Tables.Contains(stringRootNodeName + tbaleNmae))
+                                        {
+                                            foreach (DataRow row in ds.Tables[stringRootNodeName + tbaleNmae].Rows)
+                                            {
+                                                // The element name drops spaces and dots from the
+                                                // header, so a header of "Acc. No" becomes
+                                                // "gridviewcolumnAccNo".
+                                                Createnode("gridviewcolumn" + row["Header"].ToString().Replace(" ", "").Replace(".", ""), row["Header"].ToString());
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                            // The tab caption is written after the captions of the controls inside
+                            // that tab.
+                            Createnode(((GsTabItem)objItems).Name, ((GsTabItem)objItems).Header.ToString());
+                        }
+                    }
+                    else if (objFrameworkElement is Grid)
+                    {
+                        foreach (FrameworkElement fe in ((Grid)objFrameworkElement).Children)
+                        {
+                            if (fe is Border)
+                            {
+                                Border bdr = fe as Border;
+                                // The Border's child must be a Grid, or the loop below throws.
+                                Grid objexpgrd = bdr.Child as Grid;
+                                foreach (FrameworkElement Expander in objexpgrd.Children)
+                                {
+                                    if (Expander is GsButton)
+                                        Createnode(((GsButton)Expander).Name, ((GsButton)Expander).Content.ToString());
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+        }
+
+
+
+        private void Createnode(string name, string content)
+        {
+            // An empty name or caption is skipped, because XML needs a name to make an element and
+            // an empty caption would add no text.
+            if (name != "" && content != "")
+            {
+                objXmlNode1 = objXmlDocument.CreateElement(name);
+                // The caption goes in as InnerXml, so a caption holding '<' or '&' is read as
+                // markup and can throw an XmlException.
+                objXmlNode1.InnerXml = content;
+                objXmlElement.AppendChild(objXmlNode1);
+                // Appending the same element again moves it to the end of configuration, so the
+                // screen element is attached once and then stays last.
+                objXmlNode.AppendChild(objXmlElement);
+                // The whole document is written back to disk after every node, so a crash mid-walk
+                // still leaves the captions saved so far.
+                XmlWriter(stringFileName);
+            }
+        }
+
+        private void XmlWriter(string fileName)
+        {
+            // A null encoding makes XmlTextWriter write UTF-8.
+            objXmlTextWriter = new XmlTextWriter(fileName, null);
+            objXmlTextWriter.Formatting = Formatting.Indented;
+            objXmlDocument.WriteTo(objXmlTextWriter);
+            objXmlTextWriter.Flush();
+            objXmlTextWriter.Close();
+        }
+
+        /// <summary>
+        /// Removes whitespace, punctuation and underscores, so "First_Name :" becomes "FirstName".
+        /// </summary>
+        private String FormatString(String stringInput)
+        {
+            String stringOutput = "";
+            char charSingle;
+            foreach (char character in stringInput)
+            {
+                charSingle = character;
+                if (!char.IsWhiteSpace(charSingle) && !char.IsPunctuation(charSingle) && charSingle != '_')
+                {
+                    stringOutput = stringOutput + charSingle;
+                }
+            }
+            return stringOutput;
+        }
+
+        /// <summary>
+        /// Saves the group box header, then the captions of the controls in its Grid content, and
+        /// calls itself for nested group boxes. The content must be a Grid.
+        /// </summary>
+        private void GetGroupBox(FrameworkElement objFrameworkElement)
+        {
+            Createnode(((GroupBox)objFrameworkElement).Name, ((GroupBox)objFrameworkElement).Header.ToString());
+            Grid objgrpgrd = ((GroupBox)objFrameworkElement).Content as Grid;
+            foreach (FrameworkElement objFrameworkElement1 in objgrpgrd.Children)
+            {
+                if (objFrameworkElement1 is GsLabel)
+                {
+                    if (((GsLabel)objFrameworkElement1).Content.ToString() != "")
+                    {
+                        Createnode(((GsLabel)objFrameworkElement1).Name, ((GsLabel)objFrameworkElement1).Content.ToString());
+                    }
+                }
+                else if (objFrameworkElement1 is GsCheckBox)
+                {
+                    Createnode(((GsCheckBox)objFrameworkElement1).Name, ((GsCheckBox)objFrameworkElement1).Content.ToString());
+                }
+                else if (objFrameworkElement1 is RadioButton)
+                {
+                    Createnode(((RadioButton)objFrameworkElement1).Name, ((RadioButton)objFrameworkElement1).Content.ToString());
+                }
+
+                else if (objFrameworkElement1 is GroupBox)
+                {
+                    // A nested group box's header is saved here and again at the start of the
+                    // recursive call, so it is added twice.
+                    Createnode(((GroupBox)objFrameworkElement1).Name, ((GroupBox)objFrameworkElement1).Header.ToString());
+                    GetGroupBox(objFrameworkElement1);
+                }
+                else if (objFrameworkElement1 is GsButton)
+                {
+                    Createnode(((GsButton)objFrameworkElement1).Name, ((GsButton)objFrameworkElement1).Content.ToString());
+                }
+            }
+        }
+
+        /// <summary>
+        /// Instead of captions, records a data type for each input field that sits directly in a
+        /// tab's Grid. It has the same first-call behaviour as CreateLocalization.
+        /// </summary>
+        public void CreateLocalization1(string stringPath, string stringRootNodeName, Grid LayoutRoot)
+        {
+            stringFileName = stringPath;
+            if (!File.Exists(stringFileName))
+            {
+                objStreamWriter = new StreamWriter(stringFileName);
+                objStreamWriter.WriteLine("<configuration> </configuration>");
+                objStreamWriter.Close();
+                return;
+            }
+
+            objXmlDocument.Load(stringFileName);
+
+            objXmlNode = objXmlDocument.SelectSingleNode("/configuration");
+
+            objXmlElement = objXmlDocument.CreateElement(stringRootNodeName.ToUpper());
+
+            if (objXmlNode != null)
+            {
+                InsideGrig(LayoutRoot);
+                
+            }
+        }
+        /// <summary>
+        /// Only TabControls directly under LayoutRoot are searched, and only their tabs' direct
+        /// children. Inputs in nested grids are not reached.
+        /// </summary>
+        private void InsideGrig(Grid LayoutRoot)
+        {
+            foreach (FrameworkElement objFrameworkElement in LayoutRoot.Children)
+            {
+                 if (objFrameworkElement is TabControl)
+                {
+                    foreach (GsTabItem objItems in ((TabControl)objFrameworkElement).Items)
+                    {
+                        Grid Tabactual = objItems.Content as Grid;
+                        foreach (FrameworkElement fe in Tabactual.Children)
+                        {
+                            if (fe is GsTextBox)
+                            {
+                                // The Tag gives the element name, so every input must have a Tag
+                                // set or ToString throws. Tags that are empty or repeated give no
+                                // element or a duplicate one.
+                                Createnode(((GsTextBox)fe).Tag.ToString(), ((GsTextBox)fe).GsDataType.ToString().ToLower()); 
+                            }
+                            else if (fe is GsDatePicker)
+                            {
+                                Createnode(((GsDatePicker)fe).Tag.ToString(), "dateTime");
+                            }
+                            else if (fe is GsCheckBox)
+                            {
+                                Createnode(((GsCheckBox)fe).Tag.ToString(), "string");
+                            }
+                        }
+                    }
+                }
+               
+            }
+        }
+    }
+}
