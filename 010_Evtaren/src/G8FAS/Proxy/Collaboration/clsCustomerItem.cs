@@ -29,7 +29,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
         /// <summary>
         /// Recreated on each call, so one instance must not serve concurrent callers.
         /// </summary>
-        Proxy.CollaborationServiceClient objCollaborationServiceClient = null;
+        Proxy::CollaborationServiceClient objCollaborationServiceClient = null;
         /// <summary>
         /// Slots 2 to 4 feed the log header, and slots 5 and 6 are the user name and password.
         /// </summary>

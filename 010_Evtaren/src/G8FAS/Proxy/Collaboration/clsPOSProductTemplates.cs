@@ -29,7 +29,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
         /// <summary>
         /// A fresh client is created on every call, so one instance is not for concurrent use.
         /// </summary>
-        Proxy.CollaborationServiceClient objCollaborationServiceClient = null;
+        Proxy::CollaborationServiceClient objCollaborationServiceClient = null;
 
         /// <summary>
         /// Caller context. Slots 2 to 4 are written into the log, and slots 5 and 6 are the

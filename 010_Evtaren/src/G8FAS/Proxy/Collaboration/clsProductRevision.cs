@@ -32,7 +32,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
         /// Replaced by a new client on every call, so one instance must not be shared by concurrent
         /// callers.
         /// </summary>
-        Proxy.CollaborationServiceClient objCollaborationServiceClient = null;
+        Proxy::CollaborationServiceClient objCollaborationServiceClient = null;
         /// <summary>
         /// Caller context passed to every service call. Slots 2, 3 and 4 go into the log header,
         /// and slots 5 and 6 are the user name and password when the protocol is not BasicHttp.

@@ -28,7 +28,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
         /// <summary>
         /// A new client per call, so instances are not for concurrent use.
         /// </summary>
-        Proxy.CollaborationServiceClient objCollaborationServiceClient = null;
+        Proxy::CollaborationServiceClient objCollaborationServiceClient = null;
         /// <summary>
         /// Slots 2 to 4 go to the log, and slots 5 and 6 are the credentials.
         /// </summary>
