@@ -9,7 +9,7 @@ using Evtaren.G8FAS.ExceptionUtility;
 #endregion Using Directives
 namespace Evtaren.G8FAS.Proxy.Server
 {
-    public partial class clsServerSettings : ExceptionManager
+    public partial class clsServerSettings : Evtaren.ExceptionManager.clsExceptionManager
     {
         #region Release Management
 

@@ -5,7 +5,7 @@ using Evtaren.G8FAS.Proxy.Server.GSServerService;
 
 namespace Evtaren.G8FAS.Proxy.Server
 {
-    public partial class clsServerSettings : Evtaren.G8FAS.ExceptionUtility.ExceptionManager
+    public partial class clsServerSettings : Evtaren.ExceptionManager.clsExceptionManager
     {
         #region AD01
         /// <summary>

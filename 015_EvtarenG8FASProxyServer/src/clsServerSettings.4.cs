@@ -13,7 +13,7 @@ namespace Evtaren.G8FAS.Proxy.Server
     /// <summary>
     /// This class handles retrieving settings data through the server service.
     /// </summary>
-    public partial class clsServerSettings : ExceptionUtility.ExceptionManager
+    public partial class clsServerSettings : Evtaren.ExceptionManager.clsExceptionManager
     {
         #region Methods
         #region ReteriveARCreditServices

@@ -9,7 +9,7 @@ using Evtaren.G8FAS.Proxy.Server.GSServerService;
 #endregion NameSpaces
 namespace Evtaren.G8FAS.Proxy.Server
 {
-    public partial class clsServerSettings : ExceptionManager
+    public partial class clsServerSettings : Evtaren.ExceptionManager.clsExceptionManager
     {
         #region API Methods
         #region ReteriveADNServiceProfile

@@ -1,7 +1,6 @@
 #region Namespaces
     using System;
     using System.Data;
-    using Evtaren.G8FAS.GSCommonBase;
     using Evtaren.G8FAS.Proxy.Server;
     using System.Reflection;
     using System.Configuration;
@@ -10,7 +9,7 @@ using Evtaren.G8FAS.ExceptionUtility;
 
 namespace Evtaren.G8FAS.Proxy.Server
 {
-    public partial class clsServerSettings : ExceptionManager
+    public partial class clsServerSettings : Evtaren.ExceptionManager.clsExceptionManager
     {
       #region ApplicationSettings
 

@@ -7,7 +7,7 @@ using System.ServiceModel;
 
 namespace Evtaren.G8FAS.Proxy.Server
 {
-    public partial class clsServerSettings : ExceptionManager
+    public partial class clsServerSettings : Evtaren.ExceptionManager.clsExceptionManager
     {
         #region "Public Member Function"
         // *******************************************************************

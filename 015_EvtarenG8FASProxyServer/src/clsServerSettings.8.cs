@@ -3,7 +3,7 @@ using System.Data;
 
 namespace Evtaren.G8FAS.Proxy.Server
 {
-    public partial class clsServerSettings : ExceptionUtility.ExceptionManager
+    public partial class clsServerSettings : Evtaren.ExceptionManager.clsExceptionManager
     {
         /// <summary>
         /// Fetches one page of reporting tool settings, rows intRecordFrom to intRecordTo, filtered

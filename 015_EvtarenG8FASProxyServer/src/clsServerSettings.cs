@@ -10,7 +10,7 @@ using Evtaren.G8FAS.Proxy.Server.GSServerService;
 
 namespace Evtaren.G8FAS.Proxy.Server
 {
-    public partial class clsServerSettings : ExceptionManager
+    public partial class clsServerSettings : Evtaren.ExceptionManager.clsExceptionManager
     {
         /// <summary>
         /// Define the service Protocol
