@@ -29,7 +29,13 @@ namespace Evtaren.UserControls
             /// <summary>
             /// Description field.
             /// </summary>
-            Description
+            Description,
+
+            HelpOnly,
+            DataGrid,
+            LinkButton,
+            ListView,
+            View_OnlyorDisabled = ReadOnly
         }
 
         public static readonly DependencyProperty Localization_Value;

@@ -13,7 +13,7 @@ namespace Evtaren.UserControls
         /// Field role of the column. It defaults to Mandatory, the first enum value, when never
         /// set.
         /// </summary>
-        public enum _FieldTypes { Mandatory, Optional, ReadOnly };
+        public enum _FieldTypes { Mandatory, Optional, ReadOnly, Description, UserSettings, LOV, YesNoColumnTemplate };
         public _FieldTypes GsFieldTypes
         {
             get { return (_FieldTypes)GetValue(Field_Types); }

@@ -531,6 +531,15 @@ namespace Evtaren.UserControls
             Mandatory = 0,
             Optional = 1,
             ReadOnly = 2,
+            Manditory = Mandatory,
+            ReadOnlyField = ReadOnly,
+            OptionalUpdateable = 3,
+            UpdateableSearchable = 4,
+            LABEL = 5,
+            MonthYear = 6,
+            Str = 7,
+            Text = 8,
+            UserSettings = 9,
         }
         /// <summary>
         /// FieldType property setter and getter

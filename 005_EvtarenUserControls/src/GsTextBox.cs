@@ -22,6 +22,20 @@ namespace Evtaren.UserControls
             Exrate = 4,
             Currency = 5,
             UnitPrice = 6,
+            QTY_FORMAT = QTY,
+            Qty = QTY,
+            VOLUME_FORMAT = Volumn,
+            Volume = Volumn,
+            VOLUME = Volumn,
+            WEIGHT_FORMAT = Weight,
+            WEIGHT = Weight,
+            EXCHANGE_RATE_FORMAT = Exrate,
+            EXRATE = Exrate,
+            MONEY_FORMAT = Currency,
+            Money = Currency,
+            MONEY = Currency,
+            UNIT_FORMAT = UnitPrice,
+            UNIT = UnitPrice,
         }
 
         public enum ValidationTypes
@@ -39,13 +53,45 @@ namespace Evtaren.UserControls
             WebSite = 11,
             Time = 12,
             DateTime = 13,
-            Currency = 14
+            Currency = 14,
+            Double = 15,
+            ValModelPartNo = 16,
+            Integer = Numeric,
+            IntegerField = Numeric,
+            LongType = Numeric,
+            Number = Numeric,
+            Numeral = Numeric,
+            DecimalType = Decimal,
+            NumericField = Decimal,
+            Amount = Decimal,
+            AmountValueType = Decimal,
+            Real = Double,
+            Character = Charactor,
+            Alphabetic = Alphabets,
+            AlphanumericType = AlphaNumeric,
+            EmailAddress = Email,
+            TelephoneFaxNumber = PhoneNumber,
+            Website = WebSite
         };
         public enum _FieldType
         {
             Mandatory = 0,
             Optional = 1,
-            ReadOnly = 2
+            ReadOnly = 2,
+            Manditory = Mandatory,
+            ReadOnlyField = ReadOnly,
+            OptionalUpdateable = 3,
+            UpdateableSearchable = 4,
+            LABEL = 5,
+            Label = LABEL,
+            AutoNumber = 6,
+            HyperLink = 7,
+            String = 8,
+            Str = String,
+            Numeric = 9,
+            Num = Numeric,
+            Text = 10,
+            UserSettings = 11
         };
 
         /// <summary>
