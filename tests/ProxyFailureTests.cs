@@ -1,0 +1,55 @@
+using System;
+using System.Configuration;
+using System.IO;
+using System.Windows.Forms;
+using Evtaren.G8FAS.Proxy.ListOfValues;
+using Evtaren.G8FAS.Proxy.Server;
+using Evtaren.G8FAS.Proxy.Validation;
+using Xunit;
+
+namespace G8FAS.Tests
+{
+    // With nothing listening on the endpoints of App.config, a proxy call hands its caller the
+    // failure form the screens test for, and logs the error through 009's clsExceptionManager.
+    [Collection("AppServer")]
+    public class ProxyFailureTests
+    {
+        // The ten slots in the order of 002's CommonFunctions.ServiceSettings().
+        static string[] ServiceSettings(string user)
+        {
+            return new string[] { "G8FAS", "BE01", user, SystemInformation.ComputerName, SystemInformation.UserDomainName,
+                                  null, null, "Windows", "FLM0102R1V9", "ACCOUNTS" };
+        }
+
+        [Theory]
+        [InlineData("Server")]
+        [InlineData("ListOfValues")]
+        [InlineData("Validation")]
+        public void ACallWithNoServerReturnsNullFailedAndTheErrorAndLogsIt(string proxy)
+        {
+            string user = "user" + Guid.NewGuid().ToString("N");
+            string[] info = ServiceSettings(user);
+            string status;
+            string[] result;
+            object value;
+            if (proxy == "Server")
+                value = new clsServerSettings(info).ValidateLogin("admin", "secret", out status, out result);
+            else if (proxy == "ListOfValues")
+                value = new clsListOfValues(info).ReteriveServerApplicationNameR1V1(out status, out result);
+            else
+                value = new clsValidation(info).ValidateCurrency("USD", out status, out result);
+
+            Assert.Null(value);
+            Assert.Equal("FAILED ", status);
+            // the endpoint of App.config was found and called: nothing answers at its address
+            Assert.Equal("System.ServiceModel.EndpointNotFoundException", result[0]);
+            Assert.StartsWith(result[0] + ": " + result[1], result[2]);
+
+            string log = File.ReadAllText(ConfigurationManager.AppSettings["ClientLogLocation"] + DateTime.Now.ToString("ddMMyyyy") + ".txt");
+            int entry = log.IndexOf("LoginuserID                :" + user, StringComparison.Ordinal);
+            Assert.True(entry >= 0, "no log entry for " + user);
+            Assert.Contains("Error               : " + result[0], log.Substring(entry));
+            Assert.Contains(result[1], log.Substring(entry));
+        }
+    }
+}
