@@ -6,6 +6,7 @@ using Xunit;
 namespace G8FAS.Tests
 {
     // Job 11: the error report rests on the client log that ClientLogLocation names.
+    [Collection("AppServer")]
     public class ExceptionLogTests
     {
         static string TodaysLog()
