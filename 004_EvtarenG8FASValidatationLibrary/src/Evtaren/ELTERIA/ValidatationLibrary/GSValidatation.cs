@@ -1,19 +1,19 @@
 using System;
 using System.Linq;
-using Evtaren.ELTERIA.ClientLibrary;
+using Evtaren.G8FAS.ClientLibrary;
 using System.Windows.Controls;
 using System.Windows;
 using System.Data;
 using Evtaren.UserControls;
 using System.Globalization;
-using Evtaren.ELTERIA.Proxy.Validation;
+using Evtaren.G8FAS.Proxy.Validation;
 using System.Windows.Input;
-using Evtaren.ELTERIA.Proxy.ListOfValues;
-using Evtaren.ELTERIA.Proxy.AccountsPayment;
-using Evtaren.ELTERIA.Proxy.AccountsReceipt;
+using Evtaren.G8FAS.Proxy.ListOfValues;
+using Evtaren.G8FAS.Proxy.AccountsPayment;
+using Evtaren.G8FAS.Proxy.AccountsReceipt;
 
 
-namespace Evtaren.ELTERIA.ValidatationLibrary
+namespace Evtaren.G8FAS.ValidatationLibrary
 {
     public partial class GSValidatation : CommonFunctions
     {
@@ -33,8 +33,8 @@ namespace Evtaren.ELTERIA.ValidatationLibrary
             decimal decExrateValue = 1;
             GsTextBox objGsTextBox = null;
             GsDatePicker objGsDatePicker = null;
-            Evtaren.ELTERIA.Proxy.Validation.clsValidation objValServ;
-            Evtaren.ELTERIA.Proxy.ListOfValues.clsListOfValues objclsListOfValues;
+            Evtaren.G8FAS.Proxy.Validation.clsValidation objValServ;
+            Evtaren.G8FAS.Proxy.ListOfValues.clsListOfValues objclsListOfValues;
             DateTimeFormatInfo objDTInfo;
             string stringExrateValue = null;
             string stringExrateValueNP = "1";
@@ -199,7 +199,7 @@ namespace Evtaren.ELTERIA.ValidatationLibrary
                                                         int stringMonth = dateTimeTemp.Month;
                                                         int stringYear = dateTimeTemp.Year;
 
-                                                        objclsListOfValues = new Evtaren.ELTERIA.Proxy.ListOfValues.clsListOfValues(ServiceSettings());
+                                                        objclsListOfValues = new Evtaren.G8FAS.Proxy.ListOfValues.clsListOfValues(ServiceSettings());
                                                         // The start and end of the accounting month are
                                                         // asked from the server for that month and year. The
                                                         // service status is not checked before the results
@@ -465,7 +465,7 @@ namespace Evtaren.ELTERIA.ValidatationLibrary
                                                                 else if (((DataRowView)objDataGridCurrent.SelectedItem).Row.Table.Columns.Contains("SL_ID") && ((DataRowView)objDataGridCurrent.SelectedItem).Row.Table.Columns.Contains("BECUR_ID"))
                                                                 {
                                                                     DateTimeFormatInformation(out objDTInfo);
-                                                                    objValServ = new Evtaren.ELTERIA.Proxy.Validation.clsValidation(ServiceSettings());
+                                                                    objValServ = new Evtaren.G8FAS.Proxy.Validation.clsValidation(ServiceSettings());
                                                                     // The date is formatted with a new (invariant)
                                                                     // DateTimeFormatInfo, so the English month
                                                                     // abbreviations in dd-MMM-yyyy do not depend on the
@@ -500,7 +500,7 @@ namespace Evtaren.ELTERIA.ValidatationLibrary
                                                                     //Supplier invoice No
                                                                     if (objPageCurrent.Tag.ToString().StartsWith("FAP0105") || objPageCurrent.Tag.ToString().StartsWith("FAP0403"))
                                                                     {
-                                                                        Evtaren.ELTERIA.Proxy.AccountsPayment.clsAPCreditNote objAPCNS = new Evtaren.ELTERIA.Proxy.AccountsPayment.clsAPCreditNote(ServiceSettings());
+                                                                        Evtaren.G8FAS.Proxy.AccountsPayment.clsAPCreditNote objAPCNS = new Evtaren.G8FAS.Proxy.AccountsPayment.clsAPCreditNote(ServiceSettings());
                                                                         // The sequence service gets the date as dd-MMM-yy
                                                                         // with a 12-hour hh clock. The number is written to
                                                                         // the first row of the "t1" table that will be
@@ -511,7 +511,7 @@ namespace Evtaren.ELTERIA.ValidatationLibrary
                                                                     }
                                                                     else if (objPageCurrent.Tag.ToString().StartsWith("FAP0104") || objPageCurrent.Tag.ToString().StartsWith("FAP0402"))
                                                                     {
-                                                                        Evtaren.ELTERIA.Proxy.AccountsPayment.clsAPDebitNote objAPDNS = new Evtaren.ELTERIA.Proxy.AccountsPayment.clsAPDebitNote(ServiceSettings());
+                                                                        Evtaren.G8FAS.Proxy.AccountsPayment.clsAPDebitNote objAPDNS = new Evtaren.G8FAS.Proxy.AccountsPayment.clsAPDebitNote(ServiceSettings());
                                                                         stringTemp = objAPDNS.GetSupInvAPDebitNoteWthDateSequenceR1V1(objGsDatePicker.Value.HasValue ? objGsDatePicker.Value.Value.ToString("dd-MMM-yy hh:mm:ss", new DateTimeFormatInfo()) : null, out stringStatus, out stringResult);
                                                                         if (stringStatus == "SUCCESS")
                                                                             objDatasetTosave.Tables["t1"].Rows[0]["SUPPLIER_INV_NO"] = stringTemp;
@@ -520,14 +520,14 @@ namespace Evtaren.ELTERIA.ValidatationLibrary
                                                                     {
                                                                         // On receivable debit and credit notes the number
                                                                         // goes into REFERENCE_NO instead of SUPPLIER_INV_NO.
-                                                                        Evtaren.ELTERIA.Proxy.AccountsReceipt.clsARDebitNote objARDNS = new Evtaren.ELTERIA.Proxy.AccountsReceipt.clsARDebitNote(ServiceSettings());
+                                                                        Evtaren.G8FAS.Proxy.AccountsReceipt.clsARDebitNote objARDNS = new Evtaren.G8FAS.Proxy.AccountsReceipt.clsARDebitNote(ServiceSettings());
                                                                         stringTemp = objARDNS.GetSupInvARDebitNoteWthDateSequenceR1V1(objGsDatePicker.Value.HasValue ? objGsDatePicker.Value.Value.ToString("dd-MMM-yy hh:mm:ss", new DateTimeFormatInfo()) : null, out stringStatus, out stringResult);
                                                                         if (stringStatus == "SUCCESS")
                                                                             objDatasetTosave.Tables["t1"].Rows[0]["REFERENCE_NO"] = stringTemp;
                                                                     }
                                                                     else if (objPageCurrent.Tag.ToString().StartsWith("FAR0103") || objPageCurrent.Tag.ToString().StartsWith("FAR0203"))
                                                                     {
-                                                                        Evtaren.ELTERIA.Proxy.AccountsReceipt.clsARCreditNote objARCNS = new Evtaren.ELTERIA.Proxy.AccountsReceipt.clsARCreditNote(ServiceSettings());
+                                                                        Evtaren.G8FAS.Proxy.AccountsReceipt.clsARCreditNote objARCNS = new Evtaren.G8FAS.Proxy.AccountsReceipt.clsARCreditNote(ServiceSettings());
                                                                         stringTemp = objARCNS.GetSupInvARCreditNoteWthDateSequenceR1V1(objGsDatePicker.Value.HasValue ? objGsDatePicker.Value.Value.ToString("dd-MMM-yy hh:mm:ss", new DateTimeFormatInfo()) : null, out stringStatus, out stringResult);
                                                                         if (stringStatus == "SUCCESS")
                                                                             objDatasetTosave.Tables["t1"].Rows[0]["REFERENCE_NO"] = stringTemp;
@@ -539,7 +539,7 @@ namespace Evtaren.ELTERIA.ValidatationLibrary
                                                                 // On ledger pages the rate is looked up by currency
                                                                 // and date only, without a sub-ledger ID.
                                                                 DateTimeFormatInformation(out objDTInfo);
-                                                                objValServ = new Evtaren.ELTERIA.Proxy.Validation.clsValidation(ServiceSettings());
+                                                                objValServ = new Evtaren.G8FAS.Proxy.Validation.clsValidation(ServiceSettings());
                                                                 stringSelectedDocDate = objGsDatePicker.Value.HasValue ? objGsDatePicker.Value.Value.ToString("dd-MMM-yyyy", new DateTimeFormatInfo()) : null;
                                                                 //Without local currency get only ex rate
                                                                 stringExrateValue = objValServ.ReteriveExrateR2V1(((DataRowView)objDataGridCurrent.SelectedItem).Row["BECUR_ID"].ToString(), stringSelectedDocDate, out stringArr, out stringStatus, out stringResult);
@@ -560,7 +560,7 @@ namespace Evtaren.ELTERIA.ValidatationLibrary
                                                                 // a single value. It is set only when the service
                                                                 // succeeds and returns a decimal.
                                                                 DateTimeFormatInformation(out objDTInfo);
-                                                                objValServ = new Evtaren.ELTERIA.Proxy.Validation.clsValidation(ServiceSettings());
+                                                                objValServ = new Evtaren.G8FAS.Proxy.Validation.clsValidation(ServiceSettings());
                                                                 stringSelectedDocDate = objGsDatePicker.Value.HasValue ? objGsDatePicker.Value.Value.ToString("dd-MMM-yyyy", new DateTimeFormatInfo()) : null;
                                                                 stringExrateValue = objValServ.ReteriveExrateWthIDR1V1(((DataRowView)objDataGridCurrent.SelectedItem).Row["SL_ID"].ToString(), ((DataRowView)objDataGridCurrent.SelectedItem).Row["BECUR_ID"].ToString(), stringSelectedDocDate, out stringStatus, out stringResult);
                                                                 if (stringStatus == "SUCCESS")
@@ -578,7 +578,7 @@ namespace Evtaren.ELTERIA.ValidatationLibrary
                                                         ((DataRowView)objDataGridCurrent.SelectedItem).Row.Table.Columns.Contains("EXRATE") && objDataGridCurrent.SelectedItem is DataRowView)
                                                     {
                                                         DateTimeFormatInformation(out objDTInfo);
-                                                        objValServ = new Evtaren.ELTERIA.Proxy.Validation.clsValidation(ServiceSettings());
+                                                        objValServ = new Evtaren.G8FAS.Proxy.Validation.clsValidation(ServiceSettings());
                                                         stringSelectedDocDate = objGsDatePicker.Value.HasValue ? objGsDatePicker.Value.Value.ToString("dd-MMM-yy HH:mm:ss", new DateTimeFormatInfo()) : null;
                                                         stringExrateValue = objValServ.ReteriveExratesR1V1(((DataRowView)objDataGridCurrent.SelectedItem).Row["BECUR_ID"].ToString(), stringSelectedDocDate, out stringStatus, out stringResult);
                                                         if (stringStatus == "SUCCESS")
@@ -707,7 +707,7 @@ namespace Evtaren.ELTERIA.ValidatationLibrary
                                                             else
                                                             {
                                                                 DateTimeFormatInformation(out objDTInfo);
-                                                                objValServ = new Evtaren.ELTERIA.Proxy.Validation.clsValidation(ServiceSettings());
+                                                                objValServ = new Evtaren.G8FAS.Proxy.Validation.clsValidation(ServiceSettings());
                                                                 stringSelectedDocDate = objGsDatePicker.Value.HasValue ? objGsDatePicker.Value.Value.ToString("dd-MMM-yyyy", new DateTimeFormatInfo()) : null;
                                                                 objValServ.ReteriveExrateWthIDR1V5(((DataRowView)objDataGridCurrent.SelectedItem).Row["SL_ID"].ToString(), ((DataRowView)objDataGridCurrent.SelectedItem).Row["BECUR_ID"].ToString(), stringSelectedDocDate, out stringArr, out stringStatus, out stringResult);
                                                                 if (stringStatus == "SUCCESS")
@@ -727,28 +727,28 @@ namespace Evtaren.ELTERIA.ValidatationLibrary
                                                                 //Supplier invoice No
                                                                 if (objPageCurrent.Tag.ToString().StartsWith("FAP0105") || objPageCurrent.Tag.ToString().StartsWith("FAP0403"))
                                                                 {
-                                                                    Evtaren.ELTERIA.Proxy.AccountsPayment.clsAPCreditNote objAPCNS = new Evtaren.ELTERIA.Proxy.AccountsPayment.clsAPCreditNote(ServiceSettings());
+                                                                    Evtaren.G8FAS.Proxy.AccountsPayment.clsAPCreditNote objAPCNS = new Evtaren.G8FAS.Proxy.AccountsPayment.clsAPCreditNote(ServiceSettings());
                                                                     stringTemp = objAPCNS.GetSupInvAPCreditNoteWthDateSequenceR1V1(objGsDatePicker.Value.HasValue ? objGsDatePicker.Value.Value.ToString("dd-MMM-yy hh:mm:ss", new DateTimeFormatInfo()) : null, out stringStatus, out stringResult);
                                                                     if (stringStatus == "SUCCESS")
                                                                         objDatasetTosave.Tables["t1"].Rows[0]["SUPPLIER_INV_NO"] = stringTemp;
                                                                 }
                                                                 else if (objPageCurrent.Tag.ToString().StartsWith("FAP0104") || objPageCurrent.Tag.ToString().StartsWith("FAP0402"))
                                                                 {
-                                                                    Evtaren.ELTERIA.Proxy.AccountsPayment.clsAPDebitNote objAPDNS = new Evtaren.ELTERIA.Proxy.AccountsPayment.clsAPDebitNote(ServiceSettings());
+                                                                    Evtaren.G8FAS.Proxy.AccountsPayment.clsAPDebitNote objAPDNS = new Evtaren.G8FAS.Proxy.AccountsPayment.clsAPDebitNote(ServiceSettings());
                                                                     stringTemp = objAPDNS.GetSupInvAPDebitNoteWthDateSequenceR1V1(objGsDatePicker.Value.HasValue ? objGsDatePicker.Value.Value.ToString("dd-MMM-yy hh:mm:ss", new DateTimeFormatInfo()) : null, out stringStatus, out stringResult);
                                                                     if (stringStatus == "SUCCESS")
                                                                         objDatasetTosave.Tables["t1"].Rows[0]["SUPPLIER_INV_NO"] = stringTemp;
                                                                 }
                                                                 else if (objPageCurrent.Tag.ToString().StartsWith("FAR0102") || objPageCurrent.Tag.ToString().StartsWith("FAR0202"))
                                                                 {
-                                                                    Evtaren.ELTERIA.Proxy.AccountsReceipt.clsARDebitNote objARDNS = new Evtaren.ELTERIA.Proxy.AccountsReceipt.clsARDebitNote(ServiceSettings());
+                                                                    Evtaren.G8FAS.Proxy.AccountsReceipt.clsARDebitNote objARDNS = new Evtaren.G8FAS.Proxy.AccountsReceipt.clsARDebitNote(ServiceSettings());
                                                                     stringTemp = objARDNS.GetSupInvARDebitNoteWthDateSequenceR1V1(objGsDatePicker.Value.HasValue ? objGsDatePicker.Value.Value.ToString("dd-MMM-yy hh:mm:ss", new DateTimeFormatInfo()) : null, out stringStatus, out stringResult);
                                                                     if (stringStatus == "SUCCESS")
                                                                         objDatasetTosave.Tables["t1"].Rows[0]["REFERENCE_NO"] = stringTemp;
                                                                 }
                                                                 else if (objPageCurrent.Tag.ToString().StartsWith("FAR0103") || objPageCurrent.Tag.ToString().StartsWith("FAR0203"))
                                                                 {
-                                                                    Evtaren.ELTERIA.Proxy.AccountsReceipt.clsARCreditNote objARCNS = new Evtaren.ELTERIA.Proxy.AccountsReceipt.clsARCreditNote(ServiceSettings());
+                                                                    Evtaren.G8FAS.Proxy.AccountsReceipt.clsARCreditNote objARCNS = new Evtaren.G8FAS.Proxy.AccountsReceipt.clsARCreditNote(ServiceSettings());
                                                                     stringTemp = objARCNS.GetSupInvARCreditNoteWthDateSequenceR1V1(objGsDatePicker.Value.HasValue ? objGsDatePicker.Value.Value.ToString("dd-MMM-yy hh:mm:ss", new DateTimeFormatInfo()) : null, out stringStatus, out stringResult);
                                                                     if (stringStatus == "SUCCESS")
                                                                         objDatasetTosave.Tables["t1"].Rows[0]["REFERENCE_NO"] = stringTemp;
@@ -758,7 +758,7 @@ namespace Evtaren.ELTERIA.ValidatationLibrary
                                                         else if (objPageCurrent.Tag.ToString().StartsWith("FGL0101") || objPageCurrent.Tag.ToString().StartsWith("FGL0102") || objPageCurrent.Tag.ToString().StartsWith("FGL0103") || objPageCurrent.Tag.ToString().StartsWith("FGL0109") || objPageCurrent.Tag.ToString().StartsWith("FGL0105"))
                                                         {
                                                             DateTimeFormatInformation(out objDTInfo);
-                                                            objValServ = new Evtaren.ELTERIA.Proxy.Validation.clsValidation(ServiceSettings());
+                                                            objValServ = new Evtaren.G8FAS.Proxy.Validation.clsValidation(ServiceSettings());
                                                             stringSelectedDocDate = objGsDatePicker.Value.HasValue ? objGsDatePicker.Value.Value.ToString("dd-MMM-yyyy", new DateTimeFormatInfo()) : null;
                                                             //Without local currency get only ex rate
                                                             stringExrateValue = objValServ.ReteriveExrateR2V1(((DataRowView)objDataGridCurrent.SelectedItem).Row["BECUR_ID"].ToString(), stringSelectedDocDate, out stringArr, out stringStatus, out stringResult);
@@ -777,7 +777,7 @@ namespace Evtaren.ELTERIA.ValidatationLibrary
                                                         else
                                                         {
                                                             DateTimeFormatInformation(out objDTInfo);
-                                                            objValServ = new Evtaren.ELTERIA.Proxy.Validation.clsValidation(ServiceSettings());
+                                                            objValServ = new Evtaren.G8FAS.Proxy.Validation.clsValidation(ServiceSettings());
                                                             stringSelectedDocDate = objGsDatePicker.Value.HasValue ? objGsDatePicker.Value.Value.ToString("dd-MMM-yyyy", new DateTimeFormatInfo()) : null;
                                                             stringExrateValue = objValServ.ReteriveExrateWthIDR1V1(((DataRowView)objDataGridCurrent.SelectedItem).Row["SL_ID"].ToString(), ((DataRowView)objDataGridCurrent.SelectedItem).Row["BECUR_ID"].ToString(), stringSelectedDocDate, out stringStatus, out stringResult);
                                                             if (stringStatus == "SUCCESS")
@@ -796,7 +796,7 @@ namespace Evtaren.ELTERIA.ValidatationLibrary
                                                         ((DataRowView)objDataGridCurrent.SelectedItem).Row.Table.Columns.Contains("EXRATE") && objDataGridCurrent.SelectedItem is DataRowView)
                                             {
                                                 DateTimeFormatInformation(out objDTInfo);
-                                                objValServ = new Evtaren.ELTERIA.Proxy.Validation.clsValidation(ServiceSettings());
+                                                objValServ = new Evtaren.G8FAS.Proxy.Validation.clsValidation(ServiceSettings());
                                                 stringSelectedDocDate = objGsDatePicker.Value.HasValue ? objGsDatePicker.Value.Value.ToString("dd-MMM-yy HH:mm:ss", new DateTimeFormatInfo()) : null;
                                                 stringExrateValue = objValServ.ReteriveExratesR1V1(((DataRowView)objDataGridCurrent.SelectedItem).Row["BECUR_ID"].ToString(), stringSelectedDocDate, out stringStatus, out stringResult);
                                                 if (stringStatus == "SUCCESS")
