@@ -226,7 +226,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// To set look of MasterDataEntry controls 
         /// </summary>
         /// <param name="objControls">To manage with the control in UI</param>
-        public static void SetMandatory(object[] objControls)
+        public static void SetMandatory(params object[] objControls)
         {
             try
             {
@@ -281,7 +281,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// To set look of MasterDataEntry controls 
         /// </summary>
         /// <param name="objControls">To manage with the control in UI</param>
-        public static void SetReadOnly(object[] objControls)
+        public static void SetReadOnly(params object[] objControls)
         {
             try
             {
@@ -337,7 +337,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// To set look of MasterDataEntry controls 
         /// </summary>
         /// <param name="objControls">To manage with the control in UI</param>
-        public static void SetOptional(object[] objControls)
+        public static void SetOptional(params object[] objControls)
         {
             try
             {

@@ -790,7 +790,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         {
             try
             {
-                if (objMessageType == MessageWindowTypes.saved)
+                if (objMessageType == MessageWindowTypes.save)
                 {
                     // Save confirmations can be turned off with the "MessageControler" setting. A
                     // missing setting or "Y" shows them.

@@ -567,7 +567,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// Adds a row at the given level to the grid in objDataGridCurrent and fills in defaults,
         /// the parent key and the sequence value. Nothing happens when no grid is current.
         /// </summary>
-        public static void InsertNewRow(TabControl objTabControl, DataGrid objDatagridParent, object objFrameworkElementFocus, int intLevel, string stringSequenceNo)
+        public static void InsertNewRow(TabControl objTabControl, DataGrid objDatagridParent, object objFrameworkElementFocus, int intLevel, string stringSequenceNo = null)
         {
             DataRow objDataRow;
             string stringParentColumnName = null;

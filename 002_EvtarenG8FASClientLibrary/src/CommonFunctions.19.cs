@@ -17,8 +17,6 @@ using Evtaren.G8FAS.Proxy.Validation;
 using Evtaren.G8FAS.Proxy.Server;
 using Evtaren.G8FAS.Proxy.FileTransfer;
 using System.Data.OleDb;
-using Evtaren.GSGCSSInterface.Proxy.FileTransfer;
-using Evtaren.GSGCSSInterface.Proxy;
 namespace Evtaren.G8FAS.ClientLibrary
 {
     public partial class CommonFunctions

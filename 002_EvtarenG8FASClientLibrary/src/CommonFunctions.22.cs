@@ -9,12 +9,9 @@ using System.Windows.Data;
 using System.Globalization;
 
 using System.Security.Cryptography;
-using Evtaren.GSGCSSInterface.Proxy.FileTransfer;
-using Evtaren.GSGCSSInterface.Proxy;
 using Application = System.Windows.Application;
 using MessageBox = System.Windows.Forms.MessageBox;
 using TextBox = System.Windows.Controls.TextBox;
-using Evtaren.G8FAS.ClientLibrary.Collaboration;
 
 
 namespace Evtaren.G8FAS.ClientLibrary

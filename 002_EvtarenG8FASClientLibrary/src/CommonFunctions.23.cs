@@ -1,5 +1,3 @@
-using Evtaren.GSGCSSInterface.Proxy;
-using Evtaren.GSGCSSInterface.Proxy.Messages;
 using Evtaren.UserControls;
 using System;
 using System.Collections.Generic;
@@ -11,10 +9,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Forms;
-using Evtaren.G8FAS.ClientLibrary.SystemConfigurationLookUp;
-using Evtaren.G8FAS.ClientLibrary.AccountReceipt;
-using Evtaren.G8FAS.ClientLibrary.AccountPayment;
-using Evtaren.G8FAS.ClientLibrary.AccountsSetup;
 using DataGrid = System.Windows.Controls.DataGrid;
 
 

@@ -444,7 +444,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// To Move the Assigned Row
         /// </summary>
         /// <param name="objDataRow">current Row</param>
-        public static void AssignExtraRowValues(DataTable objDataTable, DataRow objDataRow, string[] stringTableVal, string[] stringRowVal)
+        public static void AssignExtraRowValues(DataTable objDataTable, DataRow objDataRow, string[] stringTableVal, params string[] stringRowVal)
         {
             try
             {
@@ -497,7 +497,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// To Move the Assigned Row
         /// </summary>
         /// <param name="objDataRow">current Row</param>
-        public static void AssignExtraValues(string[] stringTableVal, string[] stringRowVal)
+        public static void AssignExtraValues(string[] stringTableVal, params string[] stringRowVal)
         {
             try
             {

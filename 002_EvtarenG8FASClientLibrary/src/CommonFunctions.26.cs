@@ -9,8 +9,6 @@ using System.Windows.Input;
 using System.Windows.Controls;
 using System.ComponentModel;
 using System.Configuration;
-using Evtaren.G8FAS.ClientLibrary.Objects;
-using Evtaren.G8FAS.ClientLibrary.MasterStyle;
 
 namespace Evtaren.G8FAS.ClientLibrary
 {

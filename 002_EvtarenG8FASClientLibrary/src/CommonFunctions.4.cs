@@ -6,21 +6,9 @@ using System.Windows.Data;
 using System.Windows;
 using System.Windows.Controls.Primitives;
 using Evtaren.UserControls;
-using Evtaren.G8FAS.ClientLibrary.LOV;
-using Evtaren.G8FAS.ClientLibrary.Code_Object;
-using Evtaren.G8FAS.ClientLibrary.SharedProxies;
-using Evtaren.G8FAS.ClientLibrary.Main_Page;
 using System.Linq;
- using Evtaren.G8FASPortal.ClientLibrary;
 using System.ComponentModel;
-using Evtaren.G8FASPortal.ClientLibrary.Code_Object;
-using Evtaren.G8FAS.ClientLibrary.FileTransferUC;
-using Evtaren.GSGCSSInterface.ClientLibrary;
-using Evtaren.G8FAS.ClientLibrary.Account_Payment;
-using Evtaren.GSGCSSInterface.FileTransferUC.ViewModels;
-using Evtaren.G8FAS.ClientLibrary.AccountsSetup;
 using System.Reflection;
-using Evtaren.G8FAS.ClientLibrary.Account_Receipt;
 
 namespace Evtaren.G8FAS.ClientLibrary
 {

@@ -24,7 +24,7 @@ using System.Windows.Documents;
 
 namespace Evtaren.G8FAS.ClientLibrary
 {
-    public static partial class CommonFunctions
+    public partial class CommonFunctions
     {
 
         #region Find Method
@@ -994,7 +994,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                 // present. Credentials are cleared in every case, so a second call sends nothing.
                 if (objServerSettings != null && stringUserID != null && NetworkInterface.GetIsNetworkAvailable())
                 {
-                    objServerSettings.CloseConnection(ref   stringStatus, out stringResult);
+                    objServerSettings.CloseConnection(out   stringStatus, out stringResult);
                     if (stringStatus != "SUCCESS")
                     {
                         ShowErrorMessage(stringResult);

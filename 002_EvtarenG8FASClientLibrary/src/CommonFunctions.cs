@@ -10,9 +10,7 @@ using Evtaren.UserControls;
 using GSValidationManager;
 using System.Windows.Documents;
 using Evtaren.G8FAS.Proxy.ListOfValues;
-using Evtaren.GSGCSSInterface.Proxy;
 using Evtaren.G8FAS.Proxy.Admin;
-using G8FAS.ClientLibrary.HelpManagement;
 using System.Data.SqlClient;
 using System.Globalization;
 

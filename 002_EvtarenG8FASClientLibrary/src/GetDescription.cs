@@ -141,107 +141,107 @@ namespace Evtaren.G8FAS.ClientLibrary
                     if ((stringColumnName == "OWN_ID" || stringColumnName == "BEO_ID"))
                     {
                         //OWNSHIPS
-                        strReturnDescription = objValidation.ReteriveConsignee(stringInput, ref strStatus, ref strMessages);
+                        strReturnDescription = objValidation.ReteriveConsignee(stringInput, out strStatus, out strMessages);
                     }
                     else if ((stringColumnName == "BECTY_ID" || stringColumnName == "BECTY_ID_1"))
                     {
                         //COUNTRY
-                        strReturnDescription = objValidation.ReteriveCountries(stringInput, ref strStatus, ref strMessages);
+                        strReturnDescription = objValidation.ReteriveCountries(stringInput, out strStatus, out strMessages);
                     }
                     else if ((stringColumnName == "BECUR_ID"))
                     {
                         //CURRENCY
-                        strReturnDescription = objValidation.ReteriveCurrency(stringInput, ref strStatus, ref strMessages);
+                        strReturnDescription = objValidation.ReteriveCurrency(stringInput, out strStatus, out strMessages);
                     }
                     else if ((stringColumnName == "BECUS_ID" || stringColumnName == "CUS_ID"))
                     {
                         //CUSTOMER
-                        strReturnDescription = objValidation.ReteriveCustomer(stringInput, ref strStatus, ref strMessages);
+                        strReturnDescription = objValidation.ReteriveCustomer(stringInput, out strStatus, out strMessages);
                     }
                     else if ((stringColumnName == "BECUST_ID"))
                     {
                         //CUSTOMER_TYPE
-                        strReturnDescription = objValidation.ReteriveCustomerTypes(stringInput, ref strStatus, ref strMessages);
+                        strReturnDescription = objValidation.ReteriveCustomerTypes(stringInput, out strStatus, out strMessages);
                     }
                     else if ((stringColumnName == "BELOC_ID" || stringColumnName == "LOC_ID"))
                     {
                         //LOCATION
-                        strReturnDescription = objValidation.ReteriveLocation(stringInput, ref strStatus, ref strMessages);
+                        strReturnDescription = objValidation.ReteriveLocation(stringInput, out strStatus, out strMessages);
                     }
                     else if ((stringColumnName == "BELCAT_ID"))
                     {
                         //LOCATION_CATEGORY
-                        strReturnDescription = objValidation.ReteriveLocationCategory(stringInput, ref strStatus, ref strMessages);
+                        strReturnDescription = objValidation.ReteriveLocationCategory(stringInput, out strStatus, out strMessages);
                     }
                     else if ((stringColumnName == "BEPF_ID"))
                     {
                         //PACKING_FORMAT
-                        strReturnDescription = objValidation.ReterivePackingFormat(stringInput, ref strStatus, ref strMessages);
+                        strReturnDescription = objValidation.ReterivePackingFormat(stringInput, out strStatus, out strMessages);
                     }
                     else if ((stringColumnName == "BEPYTT_ID"))
                     {
                         //PAYMENT_TYPE
-                        strReturnDescription = objValidation.ReterivePaymentsTypes(stringInput, ref strStatus, ref strMessages);
+                        strReturnDescription = objValidation.ReterivePaymentsTypes(stringInput, out strStatus, out strMessages);
                     }
                     else if ((stringColumnName == "BEI_ID" || stringColumnName == "ITE_ID"))
                     {
                         //PRODUCT
-                        strReturnDescription = objValidation.ReteriveProduct(stringInput, ref strStatus, ref strMessages);
+                        strReturnDescription = objValidation.ReteriveProduct(stringInput, out strStatus, out strMessages);
                     }
                     else if ((stringColumnName == "BEPDTT_ID"))
                     {
                         //PRODUCT_TYPE
-                        strReturnDescription = objValidation.ReteriveProductTypes(stringInput, ref strStatus, ref strMessages);
+                        strReturnDescription = objValidation.ReteriveProductTypes(stringInput, out strStatus, out strMessages);
                     }
                     else if ((stringColumnName == "BEREV_ID"))
                     {
                         //REVISION
-                        strReturnDescription = objValidation.ReteriveRevision(stringInput, ref strStatus, ref strMessages);
+                        strReturnDescription = objValidation.ReteriveRevision(stringInput, out strStatus, out strMessages);
                     }
                     else if ((stringColumnName == "BEIQT_ID"))
                     {
                         //STOCK_CODE
-                        strReturnDescription = objValidation.ReteriveStockCode(stringInput, ref strStatus, ref strMessages);
+                        strReturnDescription = objValidation.ReteriveStockCode(stringInput, out strStatus, out strMessages);
                     }
                     else if ((stringColumnName == "BESUP_ID" || stringColumnName == "SUP_ID"))
                     {
                         //SUPPLIER
-                        strReturnDescription = objValidation.ReteriveSupplier(stringInput, ref strStatus, ref strMessages);
+                        strReturnDescription = objValidation.ReteriveSupplier(stringInput, out strStatus, out strMessages);
                     }
                     else if ((stringColumnName == "BEST_ID"))
                     {
                         //SUPPLIER_TYPE
-                        strReturnDescription = objValidation.ReteriveSupplierType(stringInput, ref strStatus, ref strMessages);
+                        strReturnDescription = objValidation.ReteriveSupplierType(stringInput, out strStatus, out strMessages);
                     }
                     else if ((stringColumnName == "UOM_ID" || stringColumnName == "BASE_UOM_ID" || stringColumnName == "TRANS_UOM_ID" || stringColumnName == "SALES_UOM_ID"))
                     {
                         //UOM
-                        strReturnDescription = objValidation.ReteriveUOM(stringInput, ref strStatus, ref strMessages);
+                        strReturnDescription = objValidation.ReteriveUOM(stringInput, out strStatus, out strMessages);
                     }
                     else if ((stringColumnName == "DC_ID" || stringColumnName == "BEDC_ID"))
                     {
                         //WARE_HOUSE
-                        strReturnDescription = objValidation.ReteriveWareHouse(stringInput, ref strStatus, ref strMessages);
+                        strReturnDescription = objValidation.ReteriveWareHouse(stringInput, out strStatus, out strMessages);
                     }
                     else if ((stringColumnName == "BEZON_ID"))
                     {
                         //ZONE
-                        strReturnDescription = objValidation.ReteriveZone(stringInput, ref strStatus, ref strMessages);
+                        strReturnDescription = objValidation.ReteriveZone(stringInput, out strStatus, out strMessages);
                     }
                     else if ((stringColumnName == "BEZONT_ID"))
                     {
                         //ZONE_TYPE
-                        strReturnDescription = objValidation.ReteriveZoneType(stringInput, ref strStatus, ref strMessages);
+                        strReturnDescription = objValidation.ReteriveZoneType(stringInput, out strStatus, out strMessages);
                     }
                     else if ((stringColumnName == "BESP_ID" || stringColumnName == "BESP_ID_1" || stringColumnName == "BESP_ID_2"))
                     {
                         //SERVICE_PROVIDER
-                        strReturnDescription = objValidation.ReteriveServiceProvider(stringInput, ref strStatus, ref strMessages);
+                        strReturnDescription = objValidation.ReteriveServiceProvider(stringInput, out strStatus, out strMessages);
                     }
                     else if ((stringColumnName == "BESERPO_ID_1" || stringColumnName == "BESERPO_ID"))
                     {
                         //SERVICE_POINT
-                        strReturnDescription = objValidation.ReteriveServicePoint(stringInput, ref strStatus, ref strMessages);
+                        strReturnDescription = objValidation.ReteriveServicePoint(stringInput, out strStatus, out strMessages);
                     }
 
                     // The service reports its outcome through strStatus; any status other than the

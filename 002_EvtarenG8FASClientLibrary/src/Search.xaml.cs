@@ -712,7 +712,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             {
                 this.Cursor = System.Windows.Input.Cursors.Wait;
 
-                if (e.Key == CommonFunctions.objShortcutKey && !CommonFunctions.ShowSingleWindow("wndKeys1"))
+                if (e.Key == CommonFunctions.objShortcutKey && !CommonFunctions.ShowSingleWindow("ShortCutKeys1"))
                 {
                     ShortCutKeys objShortCutKeys;
                     objShortCutKeys = new ShortCutKeys();

@@ -40,7 +40,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                     LayoutRoot.DataContext = CollectionViewSource.GetDefaultView(
  CommonFunctions.objDatasetLocalization.Tables["HELPWINDOW"]);
 
-                    // InitializeComponent sets this.Name to "wndKeys" from x:Name, so this lookup
+                    // InitializeComponent sets this.Name to "ShortCutKeys1" from x:Name, so this lookup
                     // has to come after it.
                     if (CommonFunctions.objDatasetLocalization.Tables["HELPWINDOW"].Columns.Contains(this.Name))
                     {

@@ -1,5 +1,4 @@
 using System;
-using Evtaren.G8FAS.ClientLibrary.Objects;
 
 namespace Evtaren.G8FAS.ClientLibrary
 {

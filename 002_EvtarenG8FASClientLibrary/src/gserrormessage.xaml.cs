@@ -99,6 +99,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                 stringbeids[0] = "G8GCSS";
                 stringbeids[1] = "EVTAREN";
                 objGCSSIMFD = new GSGCSSInterfaceDataModification(stringbeids);
+                objRequests = new clsRequests(stringbeids);
                 objGCSSListValues = new clsGCSSListOfValues(CommonFunctions.ServiceSettings(this.Tag.ToString()));
 
                 stringmailids = objGCSSListValues.ReteriveUsersDesignationEmailsR1V1(CommonFunctions.stringUserManager, out strpath, out stringresult);

@@ -5,7 +5,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Data; 
 
-namespace Evtaren.ELTERIA.ClientLibrary
+namespace Evtaren.G8FAS.ClientLibrary
 {
     public partial class CommonFunctions
     {

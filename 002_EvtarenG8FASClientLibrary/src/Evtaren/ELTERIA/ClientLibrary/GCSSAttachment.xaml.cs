@@ -11,6 +11,7 @@ using System.Windows.Controls;
 using Microsoft.Win32;
 using Evtaren.UserControls;
 using Evtaren.GSGCSSInterface.Proxy.FileTransfer;
+using Evtaren.G8FAS.ClientLibrary;
 
 namespace Evtaren.ELTERIA.ClientLibrary
 {
