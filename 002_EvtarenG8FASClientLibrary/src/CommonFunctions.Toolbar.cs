@@ -146,8 +146,9 @@ namespace Evtaren.G8FAS.ClientLibrary
         }
 
         /// <summary>
-        /// A command may run while its toolbar button (btn plus the action) is enabled and shown;
-        /// a command without a button in the toolbar always may.
+        /// A command may run only while the toolbar has its button (btn plus the action) enabled
+        /// and shown, so keys do no more than the toolbar offers; a key whose command the toolbar
+        /// lacks goes on to the window (e.g. the field copy key).
         /// </summary>
         public static bool CanExecute(RoutedCommand objRoutedCommand, ToolBar objToolBar)
         {
@@ -156,10 +157,10 @@ namespace Evtaren.G8FAS.ClientLibrary
             {
                 if (objToolBar == null || objRoutedCommand == null)
                 {
-                    return true;
+                    return false;
                 }
                 objButton = LogicalTreeHelper.FindLogicalNode(objToolBar, "btn" + ToolbarAction(objRoutedCommand.Name)) as FrameworkElement;
-                return objButton == null || (objButton.IsEnabled && objButton.Visibility == Visibility.Visible);
+                return objButton != null && objButton.IsEnabled && objButton.Visibility == Visibility.Visible;
             }
             catch (Exception exception)
             {
@@ -171,7 +172,9 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// <summary>
         /// Notes on key down whether the key is a shortcut: a window key (property, shortcut,
         /// editor, clone, field copy) or a gesture of the window's commands. The key up of a
-        /// shortcut then does not count as typing into the field (TextBox_KeyUp).
+        /// shortcut then does not count as typing into the field (TextBox_KeyUp). The clone key
+        /// duplicates the earlier record into the new row and the field copy key copies the
+        /// field's value from the row above (the property, editor and shortcut keys act on key up).
         /// </summary>
         public static void CheckShortcutKey(KeyEventArgs objKeyEventArgs)
         {
@@ -184,6 +187,14 @@ namespace Evtaren.G8FAS.ClientLibrary
                 if (objKey == objPropertyKey || objKey == objShortcutKey || objKey == objEditorKey || objKey == objCloneKey || objKey == objFeildCopyKey)
                 {
                     boolShortcutKey = false;
+                    if (objKey == objCloneKey)
+                    {
+                        DulicateRecord();
+                    }
+                    else if (objKey == objFeildCopyKey)
+                    {
+                        DulicateFeildValue();
+                    }
                 }
                 else
                 {
@@ -350,7 +361,9 @@ namespace Evtaren.G8FAS.ClientLibrary
         #region Windows
 
         /// <summary>
-        /// Shows a window over the current page (its owner unless it has one).
+        /// Shows a window over the current page (its owner unless it has one) and returns when it
+        /// is closed, so the caller reads what the window chose (the list-of-values window's row,
+        /// the field's new text) and puts the focus back afterwards.
         /// </summary>
         public static void ShowWindow(Window objWindow)
         {
@@ -360,8 +373,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                 {
                     objWindow.Owner = objPageCurrent;
                 }
-                objWindow.Show();
-                objWindow.Activate();
+                objWindow.ShowDialog();
             }
             catch (Exception exception)
             {
