@@ -28,14 +28,14 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// </summary>
         public enum clsCtrlsEnabled
         {
-            /// <summary>Save and Add on, after a row was inserted.</summary>
-            ToolBar = 0,
             /// <summary>Delete on.</summary>
             Delete = 1,
-            /// <summary>Add, Save and Delete on; Find, Home, Exit and Report are never switched.</summary>
+            /// <summary>Add, Save and Delete on (the edit buttons of the toolbar).</summary>
+            ToolBar = 8,
+            /// <summary>Add, Save and Delete on; Find, Home, Exit and Report are never switched off.</summary>
             SaveDeleteFindHomeExitReport = 8,
-            /// <summary>Add, Save and Delete off, leaving Find, Home, Exit and Report.</summary>
-            FindHomeExitReport = 9
+            /// <summary>Find on again after a search; Home, Exit and Report are never switched off.</summary>
+            FindHomeExitReport = 20
         }
 
         #endregion
