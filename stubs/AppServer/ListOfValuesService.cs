@@ -1,0 +1,131 @@
+// Stand-in for the application server, which is not part of this project: the operations of
+// IListOfValuesService (013) that the program's jobs call, with the contract's names and actions.
+using System;
+using System.Data;
+using System.Linq;
+using System.ServiceModel;
+
+namespace Stubs.AppServer
+{
+    [ServiceContract]
+    public interface IListOfValuesService
+    {
+        [OperationContract(Action="http://tempuri.org/IListOfValuesService/ReteriveServerAppNameR1V1", ReplyAction="http://tempuri.org/IListOfValuesService/ReteriveServerAppNameR1V1Response")]
+        string ReteriveServerAppNameR1V1(out string stringStatus, out string[] stringOutputResult, string[] stringInfo);
+        [OperationContract(Action="http://tempuri.org/IListOfValuesService/ServerDefaultDateTime", ReplyAction="http://tempuri.org/IListOfValuesService/ServerDefaultDateTimeResponse")]
+        bool ServerDefaultDateTime(out string stringNowTime, out string stringUtcTime, out string stringTimeZone, out string stringStatus, out string[] stringOutputResult, string[] stringInfo);
+        [OperationContract(Action="http://tempuri.org/IListOfValuesService/ApplicationMastersR1V1", ReplyAction="http://tempuri.org/IListOfValuesService/ApplicationMastersR1V1Response")]
+        DataSet ApplicationMastersR1V1(out string stringStatus, out string[] stringOutputResult, string[] stringInfo);
+        [OperationContract(Action="http://tempuri.org/IListOfValuesService/LOVSearch", ReplyAction="http://tempuri.org/IListOfValuesService/LOVSearchResponse")]
+        DataSet LOVSearch(out int intTotalRecord, out string stringStatus, out string[] stringOutputResult, string stringColumnName, string stringTableName, string stringCondition, int intRecordFrom, int intRecordTo, string[] stringInfo);
+        [OperationContract(Action="http://tempuri.org/IListOfValuesService/ReteriveGeneralLedgerR1V1", ReplyAction="http://tempuri.org/IListOfValuesService/ReteriveGeneralLedgerR1V1Response")]
+        DataSet ReteriveGeneralLedgerR1V1(out int intRecordCount, out string stringStatus, out string[] stringOutputResult, string[] stringInfo, string stringExpression, int intRecordFrom, int intRecordTo);
+        [OperationContract(Action="http://tempuri.org/IListOfValuesService/GetReportingToolsSettings", ReplyAction="http://tempuri.org/IListOfValuesService/GetReportingToolsSettingsResponse")]
+        DataTable GetReportingToolsSettings(out int intTotal, out string stringStatus, out string[] stringOutputResult, string stringClientExpression, int intFrom, int intTo, string[] stringInfo);
+        [OperationContract(Action="http://tempuri.org/IListOfValuesService/GetReportingToolArgumentTableR1V1", ReplyAction="http://tempuri.org/IListOfValuesService/GetReportingToolArgumentTableR1V1Response")]
+        DataTable GetReportingToolArgumentTableR1V1(out string stringStatus, out string[] stringOutputResult, string stringReportId, string[] stringInfo);
+        [OperationContract(Action="http://tempuri.org/IListOfValuesService/GetReportUserSettingTableR2V1", ReplyAction="http://tempuri.org/IListOfValuesService/GetReportUserSettingTableR2V1Response")]
+        DataSet GetReportUserSettingTableR2V1(out string stringAvailability, out string stringStatus, out string[] stringOutputResult, string stringXMLName, string stringModuleName, string[] stringInfo);
+    }
+
+    public class ListOfValuesService : IListOfValuesService
+    {
+        public string ReteriveServerAppNameR1V1(out string stringStatus, out string[] stringOutputResult, string[] stringInfo)
+        {
+            Data.Ok(out stringStatus, out stringOutputResult);
+            return Data.T("Settings").Rows[0]["APP_NAME"].ToString();
+        }
+
+        // The server's local time, its UTC time and its offset from UTC as hours:minutes:seconds.
+        public bool ServerDefaultDateTime(out string stringNowTime, out string stringUtcTime, out string stringTimeZone, out string stringStatus, out string[] stringOutputResult, string[] stringInfo)
+        {
+            DateTime now = DateTime.Now;
+            TimeSpan offset = TimeZoneInfo.Local.GetUtcOffset(now);
+            stringNowTime = now.ToString("yyyy-MM-dd HH:mm:ss");
+            stringUtcTime = now.ToUniversalTime().ToString("yyyy-MM-dd HH:mm:ss");
+            stringTimeZone = (offset < TimeSpan.Zero ? "-" : "") + offset.ToString(@"hh\:mm\:ss");
+            Data.Ok(out stringStatus, out stringOutputResult);
+            return true;
+        }
+
+        // The master tables the lists of values are filled from; each table's Namespace names
+        // the table that LOVSearch searches.
+        public DataSet ApplicationMastersR1V1(out string stringStatus, out string[] stringOutputResult, string[] stringInfo)
+        {
+            DataSet masters = new DataSet();
+            foreach (string name in Data.T("Settings").Rows[0]["MASTERS"].ToString().Split(','))
+            {
+                DataTable table = Data.T(name).Copy();
+                table.Namespace = name;
+                masters.Tables.Add(table);
+            }
+            Data.Ok(out stringStatus, out stringOutputResult);
+            return masters;
+        }
+
+        // The named columns (comma-separated) of a master table, filtered and paged.
+        public DataSet LOVSearch(out int intTotalRecord, out string stringStatus, out string[] stringOutputResult, string stringColumnName, string stringTableName, string stringCondition, int intRecordFrom, int intRecordTo, string[] stringInfo)
+        {
+            DataTable table = Data.T(stringTableName ?? "");
+            if (table == null)
+            {
+                intTotalRecord = 0;
+                Data.Fail("SYS_ERR_NOT_FOUND", stringInfo, out stringStatus, out stringOutputResult);
+                return null;
+            }
+            DataTable page = Data.Page(table, stringCondition, intRecordFrom, intRecordTo, out intTotalRecord, table.TableName);
+            DataSet values = new DataSet();
+            values.Tables.Add(string.IsNullOrWhiteSpace(stringColumnName) ? page : page.DefaultView.ToTable(table.TableName, false, stringColumnName.Split(',').Select(c => c.Trim()).ToArray()));
+            Data.Ok(out stringStatus, out stringOutputResult);
+            return values;
+        }
+
+        public DataSet ReteriveGeneralLedgerR1V1(out int intRecordCount, out string stringStatus, out string[] stringOutputResult, string[] stringInfo, string stringExpression, int intRecordFrom, int intRecordTo)
+        {
+            return Data.List("GeneralLedgers", stringExpression, intRecordFrom, intRecordTo, out intRecordCount, out stringStatus, out stringOutputResult);
+        }
+
+        public DataTable GetReportingToolsSettings(out int intTotal, out string stringStatus, out string[] stringOutputResult, string stringClientExpression, int intFrom, int intTo, string[] stringInfo)
+        {
+            DataTable reports = Data.Page(Data.T("ReportingTools"), stringClientExpression, intFrom, intTo, out intTotal, "ReportingTools");
+            Data.Ok(out stringStatus, out stringOutputResult);
+            return reports;
+        }
+
+        public DataTable GetReportingToolArgumentTableR1V1(out string stringStatus, out string[] stringOutputResult, string stringReportId, string[] stringInfo)
+        {
+            int total;
+            if (Data.Find("ReportingTools", "reportId", stringReportId) == null)
+            {
+                Data.Fail("SYS_ERR_NOT_FOUND", stringInfo, out stringStatus, out stringOutputResult);
+                return null;
+            }
+            DataTable arguments = Data.Page(Data.T("ReportArguments"), "reportId = '" + Data.Q(stringReportId) + "'---ListViewPosition ASC", 1, int.MaxValue, out total, "ReportArguments");
+            Data.Ok(out stringStatus, out stringOutputResult);
+            return arguments;
+        }
+
+        // The columns of the table a report reads, as the rows of its column settings.
+        public DataSet GetReportUserSettingTableR2V1(out string stringAvailability, out string stringStatus, out string[] stringOutputResult, string stringXMLName, string stringModuleName, string[] stringInfo)
+        {
+            DataRow report = Data.Find("ReportingTools", "reportId", stringXMLName);
+            if (report == null)
+            {
+                stringAvailability = "NOT FOUND";
+                Data.Fail("SYS_ERR_NOT_FOUND", stringInfo, out stringStatus, out stringOutputResult);
+                return null;
+            }
+            DataSet settings = new DataSet();
+            DataTable columns = settings.Tables.Add(stringXMLName + "Level1");
+            columns.Columns.AddRange(new[] { "COLUMNNAME", "DISPLAYNAME", "VISIBILITY", "TAG1" }.Select(c => new DataColumn(c)).ToArray());
+            columns.Columns.Add("LISTVIEWPOSITION", typeof(int));
+            foreach (DataColumn column in Data.T(report["TABLE_NAME"].ToString()).Columns)
+            {
+                columns.Rows.Add(column.ColumnName, column.ColumnName.Replace('_', ' '), "Y", "", column.Ordinal + 1);
+            }
+            stringAvailability = "FOUND";
+            Data.Ok(out stringStatus, out stringOutputResult);
+            return settings;
+        }
+    }
+}

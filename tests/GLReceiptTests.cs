@@ -1,0 +1,63 @@
+using System;
+using System.Data;
+using Evtaren.G8FAS.Proxy.AccountsReceipt;
+using Evtaren.G8FAS.Proxy.GenralLedger;
+using Xunit;
+
+namespace G8FAS.Tests
+{
+    // Job 4: the GL receipts screen (FGL0101R1V1), through GenralLedgerDataModification,
+    // clsGLReceipt and clsARInvoice.
+    [Collection("AppServer")]
+    public class GLReceiptTests : IClassFixture<AppServerFixture>
+    {
+        static readonly string[] Info = AppServerFixture.Info("ADMIN", "FGL0101R1V1");
+
+        [Fact]
+        public void ASavedReceiptIsTheNextLastRecordAndConfirmChangesItsStatus()
+        {
+            GenralLedgerDataModification receipts = new GenralLedgerDataModification(Info);
+            clsGLReceipt receipt = new clsGLReceipt(Info);
+            string status;
+            string[] result;
+
+            // LoadData(false): a new header from the sequence, dated by the server; a GL account line
+            DataSet screen = receipts.GLDefaultStructure(out status, out result);
+            string id = receipt.GetGLReceiptSequence1R1V1(out status, out result);
+            screen.Tables["t1"].Rows.Add(id, result[0], "BANK", "1100", "GBP", "1", "40", "Fees", "OPEN", "N", "I");
+            DataRow line = screen.Tables["t4"].Rows.Add(receipt.GetGLReceiptDetailSequenceR1V1(out status), id, "1100", "Bank");
+            line["AMOUNT"] = "40";
+            line["DML_INDICATOR"] = "I";
+            Assert.Equal("SUCCESS", receipts.DataManipulate(screen.GetChanges(), out status, out result));
+            Assert.Equal(id, result[0]);
+
+            DataSet last = receipts.LastRecord("", out status, out result);
+            Assert.Equal(id, last.Tables["t1"].Rows[0]["GR_ID"]);
+            Assert.Equal("40", last.Tables["t4"].Rows[0]["AMOUNT"]);
+
+            Assert.Equal("SUCCESS", receipt.ConfirmGLReceiptsR1V1(id, "CONFIRMED", out status, out result));
+            Assert.Equal("CONFIRMED", receipts.LastRecord(id, out status, out result).Tables["t1"].Rows[0]["PROCESS_STATUS"]);
+        }
+
+        // A confirmed receipt is not saved again; its copy is a new open receipt with the same lines.
+        [Fact]
+        public void AConfirmedReceiptIsNotChangedButCopiedIntoANewOpenOne()
+        {
+            GenralLedgerDataModification receipts = new GenralLedgerDataModification(Info);
+            string status;
+            string[] result;
+            DataSet confirmed = receipts.LastRecord("GR1", out status, out result);
+            confirmed.Tables["t1"].Rows[0]["REFERENCE"] = "Changed";
+            confirmed.Tables["t1"].Rows[0]["DML_INDICATOR"] = "U";
+            Assert.Equal("FAILED", receipts.DataManipulate(confirmed.GetChanges(), out status, out result));
+            Assert.Equal("A confirmed receipt cannot be changed.", result[1]);
+
+            string copy = new clsARInvoice(Info).CopyDetailsR1V1("GR1", "2026-12-01", "GR", "", out status, out result);
+            Assert.Equal("SUCCESS", status);
+            DataSet copied = receipts.LastRecord(copy, out status, out result);
+            Assert.Equal(new object[] { "OPEN", "2026-12-01", "Interest" }, new[] { copied.Tables["t1"].Rows[0]["PROCESS_STATUS"], copied.Tables["t1"].Rows[0]["TRANS_DATE"], copied.Tables["t1"].Rows[0]["REFERENCE"] });
+            Assert.Equal("4100", copied.Tables["t2"].Rows[0]["GL_ID"]);
+            Assert.NotEqual(copy, "GR1");
+        }
+    }
+}
