@@ -834,6 +834,13 @@ namespace Evtaren.G8FAS.ClientLibrary
                         ShowSystemMessage("SYS_MSG_00005", "Cannot delete master record when matching detail records exist.");
                     }
                 }
+                else if (objMessageType == MessageWindowTypes.SYS_ERR_FAS_00112)
+                {
+                    if (objDatasetSAP != null)
+                    {
+                        ShowSystemMessage("SYS_ERR_FAS_00112", "Rows cannot be added at this level.");
+                    }
+                }
             }
             catch (Exception ex)
             {

@@ -266,7 +266,7 @@ namespace Evtaren.G8FAS.ClientLibrary
 
             try
             {             
-                // Returns null when the grid has no tagged buttons. The foreach below then throws,
+                // Returns null only when the walk itself failed. The foreach below then throws,
                 // and the exception is reported by the catch.
                 string[] stringComponentIDs = GetComponents(objGrid);
 
@@ -364,9 +364,11 @@ namespace Evtaren.G8FAS.ClientLibrary
             {
                 arryComponents = new ArrayList();
 
-                // Looks only at Border children of the grid whose Child is a Grid. Within those it
+                // Looks at Border children of the grid whose Child is a Grid. Within those it
                 // collects tagged buttons directly, and one level down inside a nested Grid or
-                // StackPanel. Deeper buttons are not collected.
+                // StackPanel. Panels (the gateway's WrapPanel > StackPanel > GsButton) are walked
+                // to any depth; their buttons carry no Tag and stand for the form their name opens
+                // (RetriveComponentID), which is known once the settings are loaded.
                 foreach (FrameworkElement objChild in objGrid.Children)
                 {
                     if (objChild is Border)
@@ -402,14 +404,33 @@ namespace Evtaren.G8FAS.ClientLibrary
                             }
                         }
                     }
+                    else if (objChild is Panel)
+                    {
+                        Stack<Panel> objPanels = new Stack<Panel>();
+                        objPanels.Push(objChild as Panel);
+                        while (objPanels.Count > 0)
+                        {
+                            foreach (FrameworkElement objsubChild in objPanels.Pop().Children)
+                            {
+                                if (objsubChild is Panel)
+                                {
+                                    objPanels.Push(objsubChild as Panel);
+                                }
+                                else if (objsubChild is Button)
+                                {
+                                    string stringComponent = (objsubChild as Button).Tag != null ? (objsubChild as Button).Tag.ToString() : (RetriveComponentID(objsubChild.Name.Replace("Component", "").Replace("_Copy", "")) ?? "").Split('_')[0];
+                                    if (stringComponent.Length > 0)
+                                    {
+                                        arryComponents.Add(stringComponent);
+                                    }
+                                }
+                            }
+                        }
+                    }
                 }
 
-                if (arryComponents.Count > 0)
-                {
-                    // Leaves the result null when no tagged buttons were found, so callers must
-                    // handle null rather than an empty array.
-                    stringComponentIDs = arryComponents.ToArray(Type.GetType("System.String")) as string[];                  
-                }
+                // An empty array when no component was found: the settings then cover them all.
+                stringComponentIDs = arryComponents.ToArray(Type.GetType("System.String")) as string[];
 
                 return stringComponentIDs;
             }

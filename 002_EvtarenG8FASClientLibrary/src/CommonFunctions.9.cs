@@ -706,10 +706,10 @@ namespace Evtaren.G8FAS.ClientLibrary
                 {
                     string stringWindowName = objDatasetSAP.Tables["version"].Rows[0]["argument2"].ToString();
                     
-                    // The type name is resolved only inside the Evtaren.G8FAS.Browser namespace.
-                    // Because no assembly is named, only the calling assembly and mscorlib are
-                    // searched. If the type is not found, no navigation happens.
-                    Type type=Type.GetType("Evtaren.G8FAS.Browser."+ stringWindowName);
+                    // The window class is looked up in the program's assembly (G8FASR1V9), in the
+                    // Evtaren.G8FAS.Browser namespace. If the type is not found, no navigation
+                    // happens.
+                    Type type=Type.GetType("Evtaren.G8FAS.Browser."+ stringWindowName + ", G8FASR1V9");
                     object obj;
 
                     if (type != null)

@@ -9,7 +9,7 @@ namespace Evtaren.G8FAS.ClientLibrary
     /// <summary>
     /// Message window kinds used when choosing which message box to show.
     /// </summary>
-    public enum MessageWindowTypes { save, update, delete, noRecordsFound, restricted, transactionFailed, recordProtected, childExist }
+    public enum MessageWindowTypes { save, update, delete, noRecordsFound, restricted, transactionFailed, recordProtected, childExist, SYS_ERR_FAS_00112 }
 
     /// <summary>
     /// Values match calendar month numbers, so a cast to int gives 1 to 12.

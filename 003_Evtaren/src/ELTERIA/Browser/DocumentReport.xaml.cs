@@ -7,14 +7,14 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Linq;
 
-using ELTERIAClientLibrary = Evtaren.ELTERIA.ClientLibrary.CommonFunctions;
+using ELTERIAClientLibrary = Evtaren.G8FAS.ClientLibrary.CommonFunctions;
 using Evtaren.UserControls;
-using Evtaren.ELTERIA.Proxy.Server;
-using Evtaren.ELTERIA.Proxy.Reporting;
+using Evtaren.G8FAS.Proxy.Server;
+using Evtaren.G8FAS.Proxy.Reporting;
 using System.Windows.Data;
 using System.ComponentModel;
 
-namespace Evtaren.ELTERIA.Browser
+namespace Evtaren.G8FAS.Browser
 {
     /// <summary>
     /// Interaction logic for DocumentReport.xaml

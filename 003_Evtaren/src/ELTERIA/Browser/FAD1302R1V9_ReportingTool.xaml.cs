@@ -7,15 +7,13 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Input;
-using Evtaren.ELTERIA.ClientLibrary;
-using Evtaren.ELTERIA.Proxy.Collaboration;
-using Evtaren.ELTERIA.Proxy.ListOfValues;
-using Evtaren.ELTERIA.Proxy.Reporting;
+using Evtaren.G8FAS.ClientLibrary;
+using Evtaren.G8FAS.Proxy.ListOfValues;
 using Evtaren.UserControls;
 
 #endregion
 
-namespace Evtaren.ELTERIA.Browser
+namespace Evtaren.G8FAS.Browser
 {
     public partial class FAD1302R1V9_ReportingTool
     {

@@ -2,17 +2,16 @@ using System;
 using System.Linq;
 using System.Windows;
 using System.Data;
-using Evtaren.ELTERIA.ClientLibrary;
+using Evtaren.G8FAS.ClientLibrary;
 using System.Windows.Input;
 using System.Windows.Controls;
 using System.Windows.Data;
-using Evtaren.ELTERIA.Proxy.Server;
-using Evtaren.ELTERIA.Proxy.AccountsPayment;
+using Evtaren.G8FAS.Proxy.Server;
 using System.ComponentModel;    
 using Evtaren.UserControls;
 
 
-namespace Evtaren.ELTERIA.Browser
+namespace Evtaren.G8FAS.Browser
 {
     public partial class SelectBusinessUnit : Window
     {

@@ -27,7 +27,7 @@ namespace Evtaren.G8FAS.Browser
         GenralLedgerDataModification objGenralLedgerDataModification ;
         clsGLReceipt objGLReceipt ;
         clsARInvoice objARInvoice;
-        ListOfValues objHelpWindow;
+        ListOfValues.ListOfValues objHelpWindow;
         private  string[] stringResult;
         private string stringStatus = "";
         bool boolDelete ;

@@ -86,10 +86,10 @@ namespace Evtaren.G8FAS.Browser
             try
             {
                 // The AppSettings indexer returns null for a missing key, and ToString then
-                // throws. The general catch handles that, and stringType is never read if
+                // throws. The general catch handles that, and stringAuthenType is never read if
                 // ApplicationVersion fails, because both reads share one try block.
                 CommonFunctions.stringApplicationName = ConfigurationManager.AppSettings["ApplicationVersion"].ToString().ToUpper();
-                stringType = ConfigurationManager.AppSettings["AuthenticationType"].ToString().ToUpper();
+                CommonFunctions.stringAuthenType = ConfigurationManager.AppSettings["AuthenticationType"].ToString().ToUpper();
             }
             catch (ArgumentNullException anException)
             {

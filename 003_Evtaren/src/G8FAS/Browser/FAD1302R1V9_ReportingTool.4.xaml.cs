@@ -8,7 +8,6 @@ using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using Evtaren.G8FAS.ClientLibrary;
 using System.Data;
-using Evtaren.G8FAS.Proxy.G8FASReportingToolService;
 using Evtaren.UserControls;
 using Evtaren.G8FAS.ValidatationLibrary;
 

@@ -103,10 +103,9 @@ namespace Evtaren.G8FAS.Browser
                     }
                     else
                     {
-                        // ToString on a WPF Window returns its full type name by default. That
-                        // name is resolved back to a Type so that OperationNavigation can be found
+                        // The gateway's type is kept so that OperationNavigation can be found
                         // later by reflection.
-                        objType = Type.GetType(CommonFunctions.objWindowGateway.ToString());
+                        objType = CommonFunctions.objWindowGateway.GetType();
                         objWindowIntermediate = CommonFunctions.objWindowGateway;
                     }
                     // Any of these named panels may be missing from a given gateway version, so
