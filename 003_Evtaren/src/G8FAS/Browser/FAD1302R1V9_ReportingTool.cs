@@ -389,6 +389,7 @@ namespace Evtaren.G8FAS.Browser
         }
         private void BtnSearch_Click(object sender, RoutedEventArgs e)
         {
+            BtnRepIdsFind_Click(sender, e);
         }
         private void BtnRepIdsFind_Click(object sender, RoutedEventArgs e)
         {
