@@ -515,8 +515,9 @@ namespace Evtaren.G8FAS.Browser
                         {
                             strKey = stringFormID.Split('_')[0].ToString();
                             // The full form ID, including any suffix after the underscore, is used
-                            // as the class name in this assembly. A null result means no form is
-                            // opened and no error is shown.
+                            // as the class name in this assembly. A null result opens a
+                            // master-data form in the common window and no form otherwise, with no
+                            // error shown.
                             objType = Type.GetType("Evtaren.G8FAS.Browser." + stringFormID);
                             if (objType != null)
                             {
@@ -546,6 +547,12 @@ namespace Evtaren.G8FAS.Browser
                                         Grid LayoutRootCombination = ((Grid)(objControl as Window).FindName("LayoutRoot"));
                                     }
                                 }
+                            }
+                            // A master-data form (the ids CommonWindow serves) has no class of
+                            // its own and opens in the common window.
+                            else if (strKey.StartsWith("FCL") || strKey.StartsWith("FAS"))
+                            {
+                                FormNavigations1(stringRelatedComponent, strKey, objWindow);
                             }
                             // Because the finally block runs after this method's steps, it can
                             // also clear values after the form has opened.
