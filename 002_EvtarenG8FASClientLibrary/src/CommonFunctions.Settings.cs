@@ -159,18 +159,29 @@ namespace Evtaren.G8FAS.ClientLibrary
         #region Data Binding
 
         /// <summary>
-        /// Binds the data set to the current page: the page's grdContainer shows table t1, and
-        /// the controls and grids in it follow its current row and relations.
+        /// Binds the data set to the current page: the page's grdContainer shows table t1, the
+        /// text boxes and date pickers in it follow the column of its current row that their Tag
+        /// names, and each grid datagridLevelN that no binding fills lists table tN.
         /// </summary>
         public static void BindData(DataSet objDataSet)
         {
             Grid objGridContainer;
+            DataGrid objDataGrid;
             try
             {
                 objGridContainer = objPageCurrent != null ? objPageCurrent.FindName("grdContainer") as Grid : null;
                 if (objGridContainer != null && objDataSet != null && objDataSet.Tables.Contains("t1"))
                 {
                     objGridContainer.DataContext = CollectionViewSource.GetDefaultView(objDataSet.Tables["t1"]);
+                    BindTaggedControls(objGridContainer, objDataSet.Tables["t1"]);
+                    foreach (DataTable objDataTable in objDataSet.Tables)
+                    {
+                        objDataGrid = objPageCurrent.FindName("datagridLevel" + objDataTable.TableName.Substring(1)) as DataGrid;
+                        if (objDataGrid != null && BindingOperations.GetBindingExpressionBase(objDataGrid, ItemsControl.ItemsSourceProperty) == null)
+                        {
+                            objDataGrid.ItemsSource = CollectionViewSource.GetDefaultView(objDataTable);
+                        }
+                    }
                 }
             }
             catch (Exception exception)
@@ -180,6 +191,29 @@ namespace Evtaren.G8FAS.ClientLibrary
             finally
             {
                 objGridContainer = null;
+                objDataGrid = null;
+            }
+        }
+
+        /// <summary>
+        /// Binds each unbound text box and date picker under the element whose Tag is a column of
+        /// the table to that column of the current row of its data context.
+        /// </summary>
+        private static void BindTaggedControls(System.Windows.DependencyObject objParent, DataTable objDataTable)
+        {
+            System.Windows.DependencyProperty objProperty;
+            foreach (object objChild in System.Windows.LogicalTreeHelper.GetChildren(objParent))
+            {
+                objProperty = objChild is GsTextBox ? TextBox.TextProperty : objChild is GsDatePicker ? GsDatePicker.ValueProperty : null;
+                if (objProperty != null && ((System.Windows.FrameworkElement)objChild).Tag != null && objDataTable.Columns.Contains(((System.Windows.FrameworkElement)objChild).Tag.ToString())
+                    && BindingOperations.GetBindingExpressionBase((System.Windows.DependencyObject)objChild, objProperty) == null)
+                {
+                    BindingOperations.SetBinding((System.Windows.DependencyObject)objChild, objProperty, new Binding(((System.Windows.FrameworkElement)objChild).Tag.ToString()) { UpdateSourceTrigger = UpdateSourceTrigger.LostFocus });
+                }
+                if (objChild is System.Windows.DependencyObject)
+                {
+                    BindTaggedControls((System.Windows.DependencyObject)objChild, objDataTable);
+                }
             }
         }
 
