@@ -30,6 +30,13 @@ namespace Stubs.AppServer
             {
                 Store.Tables.Add("UserSettings").Columns.AddRange(new[] { new DataColumn("USER_ID"), new DataColumn("TABLE_NAME"), new DataColumn("XML") });
             }
+            // the rows of a report's column settings (their order, visibility and sort sequence)
+            if (!Store.Tables.Contains("ReportColumns"))
+            {
+                DataTable columns = Store.Tables.Add("ReportColumns");
+                columns.Columns.AddRange(new[] { "COLUMNNAME", "DISPLAYNAME", "VISIBILITY", "TAG1" }.Select(c => new DataColumn(c)).ToArray());
+                columns.Columns.Add("LISTVIEWPOSITION", typeof(int));
+            }
             Store.AcceptChanges();
             FilesFolder = filesFolder;
             Sessions.Clear();

@@ -26,6 +26,10 @@ namespace Stubs.AppServer
         DataTable GetReportingToolArgumentTableR1V1(out string stringStatus, out string[] stringOutputResult, string stringReportId, string[] stringInfo);
         [OperationContract(Action="http://tempuri.org/IListOfValuesService/GetReportUserSettingTableR2V1", ReplyAction="http://tempuri.org/IListOfValuesService/GetReportUserSettingTableR2V1Response")]
         DataSet GetReportUserSettingTableR2V1(out string stringAvailability, out string stringStatus, out string[] stringOutputResult, string stringXMLName, string stringModuleName, string[] stringInfo);
+        [OperationContract(Action="http://tempuri.org/IListOfValuesService/GetReportingToolsAccessSettings", ReplyAction="http://tempuri.org/IListOfValuesService/GetReportingToolsAccessSettingsResponse")]
+        string GetReportingToolsAccessSettings(out string stringStatus, out string[] stringOutputResult, string stringClientExpression, string[] stringInfo);
+        [OperationContract(Action="http://tempuri.org/IListOfValuesService/RetrieveAccountSetupRptListR1V1", ReplyAction="http://tempuri.org/IListOfValuesService/RetrieveAccountSetupRptListR1V1Response")]
+        DataSet RetrieveAccountSetupRptListR1V1(out int intRecordCount, out string stringStatus, out string[] stringOutputResult, string[] stringInfo, string stringExpression, int intRecordFrom, int intRecordTo);
     }
 
     public class ListOfValuesService : IListOfValuesService
@@ -116,9 +120,9 @@ namespace Stubs.AppServer
                 return null;
             }
             DataSet settings = new DataSet();
-            DataTable columns = settings.Tables.Add(stringXMLName + "Level1");
-            columns.Columns.AddRange(new[] { "COLUMNNAME", "DISPLAYNAME", "VISIBILITY", "TAG1" }.Select(c => new DataColumn(c)).ToArray());
-            columns.Columns.Add("LISTVIEWPOSITION", typeof(int));
+            DataTable columns = Data.T("ReportColumns").Clone();
+            columns.TableName = stringXMLName + "Level1";
+            settings.Tables.Add(columns);
             foreach (DataColumn column in Data.T(report["TABLE_NAME"].ToString()).Columns)
             {
                 columns.Rows.Add(column.ColumnName, column.ColumnName.Replace('_', ' '), "Y", "", column.Ordinal + 1);
@@ -126,6 +130,34 @@ namespace Stubs.AppServer
             stringAvailability = "FOUND";
             Data.Ok(out stringStatus, out stringOutputResult);
             return settings;
+        }
+
+        // The access row of the user's groups that meets the condition (a report's componentId and
+        // its edit access): its componentId, or FAILED and the message that editing is disabled.
+        public string GetReportingToolsAccessSettings(out string stringStatus, out string[] stringOutputResult, string stringClientExpression, string[] stringInfo)
+        {
+            DataRow access = Data.Rows(Data.T("SystemAccess"), "(" + stringClientExpression + ") AND " + Data.InList("groupId", Data.Groups(stringInfo))).FirstOrDefault();
+            if (access == null)
+            {
+                Data.Fail("SYS_MSG_RT_EDIT_DISABLED", stringInfo, out stringStatus, out stringOutputResult);
+                return null;
+            }
+            Data.Ok(out stringStatus, out stringOutputResult);
+            stringOutputResult[1] = "";
+            return access["componentId"].ToString();
+        }
+
+        // The fiscal years of the accounts setup that meet the condition, with the server's date.
+        public DataSet RetrieveAccountSetupRptListR1V1(out int intRecordCount, out string stringStatus, out string[] stringOutputResult, string[] stringInfo, string stringExpression, int intRecordFrom, int intRecordTo)
+        {
+            DataSet years = Data.List("AccountSetups", stringExpression, intRecordFrom, intRecordTo, out intRecordCount, out stringStatus, out stringOutputResult);
+            years.Tables[0].Columns.Add("SYSDATE").DefaultValue = "";
+            foreach (DataRow year in years.Tables[0].Rows)
+            {
+                year["SYSDATE"] = DateTime.Now.ToString("yyyy-MM-dd");
+            }
+            years.AcceptChanges();
+            return years;
         }
     }
 }

@@ -1,6 +1,7 @@
 // Stand-in for the application server, which is not part of this project: the operations of
 // IServerService (015) that the program's jobs call, with the contract's names and actions.
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -150,7 +151,8 @@ namespace Stubs.AppServer
 
         // [0] the captions of the form (and of the toolbar and help window), one table a form;
         // [1] the user's column settings of the form's grids: those the user (or
-        // "DefaultSettings") saved, else one row a column of the form's tables.
+        // "DefaultSettings") saved, else those UIColumns keeps for the grid, else one row a
+        // column of the form's tables.
         public DataSet[] GetUIrelatedTablesR2V1(out string stringStatus, out string[] stringOutputResult, string stringModuleName, string stringComponentID, string[] stringInfo)
         {
             DataSet captions = new DataSet();
@@ -170,23 +172,37 @@ namespace Stubs.AppServer
                 }
             }
             DataSet columns = new DataSet();
-            foreach (var level in Data.FormTables(stringComponentID))
+            Dictionary<string, DataTable> grids = Data.FormTables(stringComponentID).ToDictionary(l => stringComponentID + (l.Key == "Search" ? "Search" : "Level" + l.Key), l => l.Value);
+            foreach (DataRow kept in Data.T("UIColumns").Select("TABLE_NAME LIKE '" + Data.Q(stringComponentID) + "Level*'"))
             {
-                string name = stringComponentID + (level.Key == "Search" ? "Search" : "Level" + level.Key);
+                grids[kept["TABLE_NAME"].ToString()] = null;
+            }
+            foreach (var level in grids)
+            {
+                string name = level.Key;
                 DataRow saved = Data.T("UserSettings").Select("TABLE_NAME = '" + Data.Q(name) + "' AND " + Data.InList("USER_ID", new[] { Data.Slot(stringInfo, 2), "DefaultSettings" }), "USER_ID DESC").FirstOrDefault();
                 DataTable table = new DataTable(name);
                 if (saved != null)
                 {
                     table.ReadXml(new StringReader(saved["XML"].ToString()));
                 }
+                else if (level.Value == null)
+                {
+                    table = Data.T("UIColumns").Clone();
+                    table.TableName = name;
+                    foreach (DataRow kept in Data.T("UIColumns").Select("TABLE_NAME = '" + Data.Q(name) + "'"))
+                    {
+                        table.ImportRow(kept);
+                    }
+                }
                 else
                 {
-                    table.Columns.AddRange(new[] { "ColumnName", "DisplayName", "DataType", "FieldType", "tag1", "tag2", "tag3", "tag4", "Visibility" }.Select(c => new DataColumn(c)).ToArray());
+                    table.Columns.AddRange(new[] { "ColumnName", "DisplayName", "DataType", "FieldType", "FieldSource", "tag1", "tag2", "tag3", "tag4", "Visibility" }.Select(c => new DataColumn(c)).ToArray());
                     table.Columns.Add("ColumnWidth", typeof(int));
                     table.Columns.Add("ListViewPosition", typeof(int));
                     foreach (DataColumn column in level.Value.Columns)
                     {
-                        table.Rows.Add(column.ColumnName, column.ColumnName.Replace('_', ' '), "STRING", column.Ordinal == 0 ? "MANDATORY" : "OPTIONAL", "", "", "", "", "Y", 100, column.Ordinal + 1);
+                        table.Rows.Add(column.ColumnName, column.ColumnName.Replace('_', ' '), "STRING", column.Ordinal == 0 ? "MANDATORY" : "OPTIONAL", "", "", "", "", "", "Y", 100, column.Ordinal + 1);
                     }
                 }
                 columns.Tables.Add(table);
@@ -288,7 +304,7 @@ namespace Stubs.AppServer
         {
             DataTable values = new DataTable("ListReference");
             values.Columns.Add("ID");
-            values.Columns.Add("NAME");
+            values.Columns.Add("DESCRIPTION");
             foreach (DataRow row in Data.T("ListReferences").Select("GROUP_ID = '" + Data.Q(stringGroupID) + "'"))
             {
                 values.Rows.Add(row["ID"], row["NAME"]);
