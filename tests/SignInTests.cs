@@ -1,4 +1,6 @@
 using System.Data;
+using System.IO;
+using Evtaren.G8FAS.Proxy.Admin;
 using Evtaren.G8FAS.Proxy.ListOfValues;
 using Evtaren.G8FAS.Proxy.Server;
 using Xunit;
@@ -54,6 +56,27 @@ namespace G8FAS.Tests
             Assert.Equal("North Branch", defaults["BO_Name"]);
             Assert.Equal("GL", defaults["defaultApplication"]);
             Assert.Equal("dd/MM/yyyy", settings.Tables["DateTimeFormatSettings"].Rows[0]["shortDatePattern"]);
+            // CommonFunctions.WMSSettingTable reads these two, or the sign-in shows an error
+            Assert.Equal(new object[] { "CUS", "NA" }, settings.Tables["WMS Settings"].Rows[0].ItemArray);
+        }
+
+        // CommonFunctions.RetrieveRules at sign-in: the rules record (AccountsConfiguration, by the
+        // LastRecordFAD4002R1V1 setting) and the posting rules (t2) with the account periods (t4).
+        [Fact]
+        public void TheSignInLoadsTheAccountsRulesAndPeriods()
+        {
+            string status;
+            string[] result;
+            new clsServerSettings(AppServerFixture.Info("ADMIN", "FLM0102R1V9")).ValidateLogin("ADMIN", "Admin#1", out status, out result);
+
+            DataSet record = new AdminDataModification(AppServerFixture.Info("ADMIN", "FAD4002R1V1")).LastRecord("", "", out status, out result);
+            Assert.Equal("SUCCESS", status);
+            Assert.Equal("N", record.Tables[0].Rows[0]["DEP_ID_FLAG"]);
+
+            DataSet rules = new DataSet();
+            rules.ReadXml(new StringReader(new clsAccountRules(AppServerFixture.Info("ADMIN", "FLM0102R1V9")).RetrieveValidatePostingsR1V1(out status, out result)));
+            Assert.Equal("Y", rules.Tables["t2"].Rows[0]["REFERENCE_7"]);
+            Assert.Equal("OPEN", rules.Tables["t4"].Select("START_DATE <= '2026-11-20' AND END_DATE >= '2026-11-20'")[0]["GL_STATUS"]);
         }
     }
 }

@@ -4,8 +4,9 @@ using Xunit;
 
 namespace G8FAS.Tests
 {
-    // Job 12: the grid column settings a user saves (CommonFunctions.UserSettings) come back with
-    // the form's tables (GetUIRelatedTables) at the next opening.
+    // Job 12: the grid column settings a user saves (CommonFunctions.UserSettings, which numbers
+    // the columns C001, C002, ... in the order shown) come back with the form's tables
+    // (GetUIRelatedTables) at the next opening.
     [Collection("AppServer")]
     public class UserSettingsTests : IClassFixture<AppServerFixture>
     {
@@ -15,14 +16,53 @@ namespace G8FAS.Tests
             clsServerSettings admin = new clsServerSettings(AppServerFixture.Info("ADMIN", "FGL0101R1V1"));
             string status;
             string[] result;
-            DataSet settings = new DataSet();
-            settings.Tables.Add(admin.GeUIRelatedTablesR2V1("GLUserSettings", "FGL0101R1V1", out status, out result)[1].Tables["FGL0101R1V1Level1"].Copy());
+            DataSet settings = Level1(admin, "FGL0101R1V1");
             Assert.Equal(100, settings.Tables[0].Rows[0]["ColumnWidth"]);
             settings.Tables[0].Rows[0]["ColumnWidth"] = 160;
+            settings.Tables[0].Rows[0]["ListViewPosition"] = "C002";
+            settings.Tables[0].Rows[1]["ListViewPosition"] = "C001";
 
             Assert.Equal("SUCCESS", admin.SetUserSettingsR2V1("GLUserSettings", settings, new[] { "FGL0101R1V1Level1" }, out status, out result));
-            Assert.Equal(160, admin.GeUIRelatedTablesR2V1("GLUserSettings", "FGL0101R1V1", out status, out result)[1].Tables["FGL0101R1V1Level1"].Rows[0]["ColumnWidth"]);
-            Assert.Equal(100, new clsServerSettings(AppServerFixture.Info("CLERK", "FGL0101R1V1")).GeUIRelatedTablesR2V1("GLUserSettings", "FGL0101R1V1", out status, out result)[1].Tables["FGL0101R1V1Level1"].Rows[0]["ColumnWidth"]);
+            DataRow saved = Level1(admin, "FGL0101R1V1").Tables[0].Rows[0];
+            Assert.Equal(new object[] { 160, "C002" }, new[] { saved["ColumnWidth"], saved["ListViewPosition"] });
+            Assert.Equal(100, Level1(new clsServerSettings(AppServerFixture.Info("CLERK", "FGL0101R1V1")), "FGL0101R1V1").Tables[0].Rows[0]["ColumnWidth"]);
+        }
+
+        // A system administrator may save the settings as everyone's ("DefaultSettings" in place
+        // of the user); a user's own settings come before them.
+        [Fact]
+        public void AnAdministratorsDefaultsComeAfterAUsersOwn()
+        {
+            string status;
+            string[] result;
+            clsServerSettings admin = new clsServerSettings(AppServerFixture.Info("ADMIN", "FCL0101R1V1"));
+            clsServerSettings clerk = new clsServerSettings(AppServerFixture.Info("CLERK", "FCL0101R1V1"));
+            Assert.Equal(1, admin.UserGroupsListR1V1("groupId = 'SYSADMIN' AND access = 'Enabled'", out status, out result).Rows.Count);
+            Assert.Equal(0, clerk.UserGroupsListR1V1("groupId = 'SYSADMIN' AND access = 'Enabled'", out status, out result).Rows.Count);
+
+            string[] everyone = AppServerFixture.Info("ADMIN", "FCL0101R1V1");
+            everyone[2] = "DefaultSettings";
+            new clsServerSettings(everyone).SetUserSettingsR2V1("CollaborationUserSettings", Width(Level1(admin, "FCL0101R1V1"), 140), new[] { "FCL0101R1V1Level1" }, out status, out result);
+            Assert.Equal(140, Level1(clerk, "FCL0101R1V1").Tables[0].Rows[0]["ColumnWidth"]);
+
+            clerk.SetUserSettingsR2V1("CollaborationUserSettings", Width(Level1(clerk, "FCL0101R1V1"), 90), new[] { "FCL0101R1V1Level1" }, out status, out result);
+            Assert.Equal(90, Level1(clerk, "FCL0101R1V1").Tables[0].Rows[0]["ColumnWidth"]);
+            Assert.Equal(140, Level1(admin, "FCL0101R1V1").Tables[0].Rows[0]["ColumnWidth"]);
+        }
+
+        static DataSet Level1(clsServerSettings server, string form)
+        {
+            string status;
+            string[] result;
+            DataSet settings = new DataSet();
+            settings.Tables.Add(server.GeUIRelatedTablesR2V1(null, form, out status, out result)[1].Tables[form + "Level1"].Copy());
+            return settings;
+        }
+
+        static DataSet Width(DataSet settings, int width)
+        {
+            settings.Tables[0].Rows[0]["ColumnWidth"] = width;
+            return settings;
         }
     }
 }

@@ -1,6 +1,7 @@
 // Stand-in for the application server, which is not part of this project: the operations of
 // IAdminService (009) that the program's jobs call, with the contract's names and actions.
 using System.Data;
+using System.IO;
 using System.ServiceModel;
 
 namespace Stubs.AppServer
@@ -16,6 +17,10 @@ namespace Stubs.AppServer
         DataSet ListAuditTrialR1V1(out int intRecordCount, out string stringStatus, out string[] stringOutputResult, string stringExpression, int intRecordFrom, int intRecordTo, string[] stringInfo);
         [OperationContract(Action="AdminService/IAdminService/ExportSearchToExcel", ReplyAction="AdminService/IAdminService/ExportSearchToExcelResponse")]
         string ExportSearchToExcel(out string stringStatus, out string[] stringOutputResult, string stringFunctionName, string stringValue, string stringOrderBy, string stringExportName, string[] stringInfo);
+        [OperationContract(Action="AdminService/IAdminService/GetAccountsRulesLastRecordR1V1", ReplyAction="AdminService/IAdminService/GetAccountsRulesLastRecordR1V1Response")]
+        DataSet GetAccountsRulesLastRecordR1V1(out string stringStatus, out string[] stringOutputResult, string stringBetrntBetrnID, string stringBetrntID, string[] stringInfo);
+        [OperationContract(Action="AdminService/IAdminService/RetrieveValidatePostingR1V1", ReplyAction="AdminService/IAdminService/RetrieveValidatePostingR1V1Response")]
+        string RetrieveValidatePostingR1V1(out string stringStatus, out string[] stringOutputResult, string[] stringInfo);
     }
 
     public class AdminService : IAdminService
@@ -40,6 +45,29 @@ namespace Stubs.AppServer
         public string ExportSearchToExcel(out string stringStatus, out string[] stringOutputResult, string stringFunctionName, string stringValue, string stringOrderBy, string stringExportName, string[] stringInfo)
         {
             return Data.Export(this, stringFunctionName, stringValue, stringOrderBy, stringExportName, stringInfo, out stringStatus, out stringOutputResult);
+        }
+
+        // the accounts rules record (form FAD4002R1V1), the last one when no id is given
+        public DataSet GetAccountsRulesLastRecordR1V1(out string stringStatus, out string[] stringOutputResult, string stringBetrntBetrnID, string stringBetrntID, string[] stringInfo)
+        {
+            return Data.Record("FAD4002R1V1", stringBetrntBetrnID, stringInfo, out stringStatus, out stringOutputResult);
+        }
+
+        // What postings are checked against, as the XML (with its schema) of a data set: the
+        // accounts rules as t2 and the account periods with their GL/AP/AR status as t4.
+        public string RetrieveValidatePostingR1V1(out string stringStatus, out string[] stringOutputResult, string[] stringInfo)
+        {
+            DataSet rules = new DataSet("ValidatePostings");
+            foreach (string[] table in new[] { new[] { "AccountsRules", "t2" }, new[] { "AccountPeriods", "t4" } })
+            {
+                DataTable copy = Data.T(table[0]).Copy();
+                copy.TableName = table[1];
+                rules.Tables.Add(copy);
+            }
+            StringWriter xml = new StringWriter();
+            rules.WriteXml(xml, XmlWriteMode.WriteSchema);
+            Data.Ok(out stringStatus, out stringOutputResult);
+            return xml.ToString();
         }
     }
 }

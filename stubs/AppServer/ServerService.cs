@@ -96,8 +96,8 @@ namespace Stubs.AppServer
         }
 
         // "Default Settings" (the user with the business unit chosen in stringInfo[1], or the
-        // user's own), the date formats, the gateway's button-to-form table "version" and the
-        // user's "SystemAccess".
+        // user's own, and the application's window title), the date formats, the gateway's
+        // button-to-form table "version", the "WMS Settings" and the user's "SystemAccess".
         public DataSet ApplicationSettings_804(out string stringStatus, out string[] stringOutputResult, string stringApplicationType, string[] stringComponents, string[] stringInfo)
         {
             DataRow user = Data.User(stringInfo);
@@ -115,6 +115,7 @@ namespace Stubs.AppServer
                 defaults.Columns.Add(column.ColumnName);
             }
             defaults.Columns.Add("BO_Name");
+            defaults.Columns.Add("AppWindowTitle");
             DataRow row = defaults.Rows.Add();
             foreach (DataRow source in new[] { user, unit })
             {
@@ -125,8 +126,12 @@ namespace Stubs.AppServer
             }
             row["User_Business"] = unit["bu_id"];
             row["BO_Name"] = unit["bu_name"];
+            row["AppWindowTitle"] = Data.T("Settings").Rows[0]["APP_NAME"];
             settings.Tables.Add(Data.T("DateTimeFormatSettings").Copy());
             settings.Tables.Add(Data.T("version").Copy());
+            DataTable wms = Data.T("WMSSettings").Copy();
+            wms.TableName = "WMS Settings";
+            settings.Tables.Add(wms);
             settings.Tables.Add(GetSecuritySettings(out stringStatus, out stringOutputResult, stringComponents, stringInfo));
             return settings;
         }
@@ -150,9 +155,9 @@ namespace Stubs.AppServer
         }
 
         // [0] the captions of the form (and of the toolbar and help window), one table a form;
-        // [1] the user's column settings of the form's grids: those the user (or
+        // [1] the user's column settings of the form's grids: those the user (else
         // "DefaultSettings") saved, else those UIColumns keeps for the grid, else one row a
-        // column of the form's tables.
+        // column of the form's tables (placed C001, C002, ... as the screens number them).
         public DataSet[] GetUIrelatedTablesR2V1(out string stringStatus, out string[] stringOutputResult, string stringModuleName, string stringComponentID, string[] stringInfo)
         {
             DataSet captions = new DataSet();
@@ -180,7 +185,7 @@ namespace Stubs.AppServer
             foreach (var level in grids)
             {
                 string name = level.Key;
-                DataRow saved = Data.T("UserSettings").Select("TABLE_NAME = '" + Data.Q(name) + "' AND " + Data.InList("USER_ID", new[] { Data.Slot(stringInfo, 2), "DefaultSettings" }), "USER_ID DESC").FirstOrDefault();
+                DataRow saved = new[] { Data.Slot(stringInfo, 2), "DefaultSettings" }.Select(user => Data.T("UserSettings").Select("TABLE_NAME = '" + Data.Q(name) + "' AND USER_ID = '" + Data.Q(user) + "'").FirstOrDefault()).FirstOrDefault(r => r != null);
                 DataTable table = new DataTable(name);
                 if (saved != null)
                 {
@@ -199,10 +204,10 @@ namespace Stubs.AppServer
                 {
                     table.Columns.AddRange(new[] { "ColumnName", "DisplayName", "DataType", "FieldType", "FieldSource", "tag1", "tag2", "tag3", "tag4", "Visibility" }.Select(c => new DataColumn(c)).ToArray());
                     table.Columns.Add("ColumnWidth", typeof(int));
-                    table.Columns.Add("ListViewPosition", typeof(int));
+                    table.Columns.Add("ListViewPosition");
                     foreach (DataColumn column in level.Value.Columns)
                     {
-                        table.Rows.Add(column.ColumnName, column.ColumnName.Replace('_', ' '), "STRING", column.Ordinal == 0 ? "MANDATORY" : "OPTIONAL", "", "", "", "", "", "Y", 100, column.Ordinal + 1);
+                        table.Rows.Add(column.ColumnName, column.ColumnName.Replace('_', ' '), "STRING", column.Ordinal == 0 ? "MANDATORY" : "OPTIONAL", "", "", "", "", "", "Y", 100, "C" + (column.Ordinal + 1).ToString("000"));
                     }
                 }
                 columns.Tables.Add(table);
