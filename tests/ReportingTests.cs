@@ -3,6 +3,7 @@ using System.Configuration;
 using System.Data;
 using System.IO;
 using System.Linq;
+using Evtaren.G8FAS.Proxy.Admin;
 using Evtaren.G8FAS.Proxy.ListOfValues;
 using Evtaren.G8FAS.Proxy.Reporting;
 using Evtaren.G8FAS.Proxy.Server;
@@ -43,12 +44,19 @@ namespace G8FAS.Tests
             Assert.Equal(new[] { "RGL0102R1V1", "RAR0101R1V1" }, reports.Rows.Cast<DataRow>().Select(r => r["reportId"].ToString()));
             Assert.Equal("Status", lov.GetReportingToolArgumentsTableR1V1("RGL0102R1V1", out status, out result).Rows[0]["displayName"]);
             DataSet columns = lov.GetReportUserSettingsTableR2V1("RGL0102R1V1", "REPORTINGTOOLS", out found, out status, out result);
-            Assert.Equal("GR_ID", columns.Tables[0].Rows[0]["COLUMNNAME"]);
+            // they go into t1 of the screen's structure, where the user keeps two of them (GetColumnNames)
+            DataTable t1 = new AdminDataModification(AppServerFixture.Info("ADMIN", "FAD1302R1V9")).AdminDefaultStructure(out status, out result).Tables["t1"];
+            columns.Tables[0].TableName = "t1";
+            t1.Merge(columns.Tables[0], true, MissingSchemaAction.Ignore);
+            foreach (DataRow column in t1.Select("COLUMNNAME NOT IN ('GR_ID', 'PROCESS_STATUS')"))
+            {
+                column["VISIBILITY"] = "N";
+            }
 
             // BtnReport_Click for a report that is not of type REPORT
             new clsReportingService(AppServerFixture.Info("ADMIN", "RGL0102R1V1")).GetRTReports_ExcelEdit(columns, null,
                 Parameters("RGL0102R1V1", "REPORTING TOOL", "GL Receipt Register", "Status-->OPEN"),
-                new[] { "GR_ID, PROCESS_STATUS", "AND(PROCESS_STATUS Like 'OPEN')", "GR_ID" }, "", out status, out result);
+                new[] { string.Join(", ", t1.Select("VISIBILITY = 'Y'").Select(r => r["COLUMNNAME"])), "AND(PROCESS_STATUS Like 'OPEN')", "GR_ID" }, "", out status, out result);
             Assert.Equal("SUCCESS", status);
             string[] lines = Downloaded("RGL0102R1V1", start);
             Assert.Equal(new[] { "GL Receipt Register", "Head Office", "1 Harbour Road", "Status-->OPEN", "", "GR_ID\tPROCESS_STATUS", "GR2\tOPEN" }, lines);
