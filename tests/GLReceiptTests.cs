@@ -21,19 +21,31 @@ namespace G8FAS.Tests
             string status;
             string[] result;
 
-            // LoadData(false): a new header from the sequence, dated by the server; a GL account line
+            // LoadData(false): a new header from the sequence, dated by the server; InsertNewRow
+            // gives a detail line (Child0) and a GL account line (Child1) the header's key
             DataSet screen = receipts.GLDefaultStructure(out status, out result);
             string id = receipt.GetGLReceiptSequence1R1V1(out status, out result);
-            screen.Tables["t1"].Rows.Add(id, result[0], "BANK", "1100", "GBP", "1", "40", "Fees", "OPEN", "N", "I");
-            DataRow line = screen.Tables["t4"].Rows.Add(receipt.GetGLReceiptDetailSequenceR1V1(out status), id, "1100", "Bank");
-            line["AMOUNT"] = "40";
-            line["DML_INDICATOR"] = "I";
+            DataRow header = screen.Tables["t1"].Rows.Add(id, result[0], "BANK", "1100", "GBP", "1", "40", "Fees", "OPEN", "N");
+            header["DML_INDICATOR"] = "I";
+            foreach (string[] level in new[] { new[] { "t2", "Child0", "4000" }, new[] { "t4", "Child1", "1100" } })
+            {
+                DataRow line = screen.Tables[level[0]].NewRow();
+                line[0] = receipt.GetGLReceiptDetailSequenceR1V1(out status);
+                line[screen.Relations[level[1]].ChildColumns[0]] = header[screen.Relations[level[1]].ParentColumns[0]];
+                line["GL_ID"] = level[2];
+                line["AMOUNT"] = line["LOCAL_AMOUNT"] = "40";
+                line["DML_INDICATOR"] = "I";
+                screen.Tables[level[0]].Rows.Add(line);
+            }
             Assert.Equal("SUCCESS", receipts.DataManipulate(screen.GetChanges(), out status, out result));
             Assert.Equal(id, result[0]);
 
+            // VerifyGLReceiptsApprove offers Confirm when AMOUNT, RECEIPT_AMT and the account
+            // lines' LOCAL_AMOUNT_TOTAL agree
             DataSet last = receipts.LastRecord("", out status, out result);
             Assert.Equal(id, last.Tables["t1"].Rows[0]["GR_ID"]);
-            Assert.Equal("40", last.Tables["t4"].Rows[0]["AMOUNT"]);
+            Assert.Equal(new object[] { "40", "40", "40" }, new[] { last.Tables["t1"].Rows[0]["AMOUNT"], last.Tables["t1"].Rows[0]["RECEIPT_AMT"], last.Tables["t4"].Rows[0]["LOCAL_AMOUNT_TOTAL"] });
+            Assert.Equal("4000", last.Tables["t1"].Rows[0].GetChildRows("Child0")[0]["GL_ID"]);
 
             Assert.Equal("SUCCESS", receipt.ConfirmGLReceiptsR1V1(id, "CONFIRMED", out status, out result));
             Assert.Equal("CONFIRMED", receipts.LastRecord(id, out status, out result).Tables["t1"].Rows[0]["PROCESS_STATUS"]);

@@ -55,7 +55,8 @@ namespace G8FAS.Tests
             DataSet screen = Search(currencies, " AND (ID = 'USD')", 1, 20, out total);
             screen.Tables["t1"].Rows[0]["NAME"] = "Dollar";
             screen.Tables["t1"].Rows[0]["DML_INDICATOR"] = "U";
-            screen.Tables["t1"].Rows.Add("EUR", "Euro again", "1", "I");
+            DataRow again = screen.Tables["t1"].Rows.Add("EUR", "Euro again", "1");
+            again["DML_INDICATOR"] = "I";
 
             Assert.Equal("FAILED", currencies.DataManipulate(screen.GetChanges(), out status, out result));
             Assert.Equal("A record with this ID already exists.", result[1]);

@@ -159,6 +159,7 @@ namespace Stubs.AppServer
             {
                 structure.Tables.Add(Shape(level.Value, "t" + level.Key));
             }
+            Relate(structure);
             Ok(out status, out result);
             return structure;
         }
@@ -182,8 +183,25 @@ namespace Stubs.AppServer
                 int total;
                 record.Tables.Add(Page(level.Value, key + " = '" + Q(row[key].ToString()) + "'", 1, int.MaxValue, out total, "t" + level.Key));
             }
+            Relate(record);
             Ok(out status, out result);
             return record;
+        }
+
+        // The relations the screens follow from a record to its lines, on the parent's key where
+        // the child table carries it: t2 is Child0 and t4 Child1 of t1, t3 GrandChild of t2.
+        static readonly string[][] Relations = { new[] { "Child0", "t1", "t2" }, new[] { "GrandChild", "t2", "t3" }, new[] { "Child1", "t1", "t4" } };
+
+        static void Relate(DataSet record)
+        {
+            foreach (string[] relation in Relations.Where(r => record.Tables.Contains(r[1]) && record.Tables.Contains(r[2])))
+            {
+                DataColumn key = record.Tables[relation[1]].Columns[0];
+                if (record.Tables[relation[2]].Columns.Contains(key.ColumnName))
+                {
+                    record.Relations.Add(relation[0], key, record.Tables[relation[2]].Columns[key.ColumnName], false);
+                }
+            }
         }
 
         // Applies the rows the screen marked I(nsert), U(pdate) or D(elete) in t1..tn to the

@@ -2,6 +2,7 @@
 // IGLService (012) that the program's jobs call, with the contract's names and actions.
 using System;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.ServiceModel;
 
@@ -49,10 +50,28 @@ namespace Stubs.AppServer
             return Data.List("GLReceipts", stringExpression, intRecordFrom, intRecordTo, out intRecordCount, out stringStatus, out stringOutputResult);
         }
 
-        // the receipt (the last one when no id is given) with its details, taxes and account lines as t1..t4
+        // the receipt (the last one when no id is given) with its details, taxes and account lines
+        // as t1..t4; its AMOUNT is the total of its details and each account line carries the
+        // total of the account lines' local amounts (LOCAL_AMOUNT_TOTAL)
         public DataSet GetGLReceiptLastRecordR1V1(out string stringStatus, out string[] stringOutputResult, string stringGr_Id, string[] stringInfo)
         {
-            return Data.Record("FGL0101R1V1", stringGr_Id, stringInfo, out stringStatus, out stringOutputResult);
+            DataSet record = Data.Record("FGL0101R1V1", stringGr_Id, stringInfo, out stringStatus, out stringOutputResult);
+            if (record != null)
+            {
+                record.Tables["t1"].Rows[0]["AMOUNT"] = Total(record.Tables["t2"], "AMOUNT");
+                foreach (DataRow line in record.Tables["t4"].Rows)
+                {
+                    line["LOCAL_AMOUNT_TOTAL"] = Total(record.Tables["t4"], "LOCAL_AMOUNT");
+                }
+                record.AcceptChanges();
+            }
+            return record;
+        }
+
+        static string Total(DataTable lines, string column)
+        {
+            decimal value;
+            return lines.Rows.Cast<DataRow>().Sum(r => decimal.TryParse(r[column].ToString(), NumberStyles.Number, CultureInfo.InvariantCulture, out value) ? value : 0m).ToString(CultureInfo.InvariantCulture);
         }
 
         // A confirmed receipt is not changed.

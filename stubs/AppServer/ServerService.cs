@@ -202,12 +202,12 @@ namespace Stubs.AppServer
                 }
                 else
                 {
-                    table.Columns.AddRange(new[] { "ColumnName", "DisplayName", "DataType", "FieldType", "FieldSource", "tag1", "tag2", "tag3", "tag4", "Visibility" }.Select(c => new DataColumn(c)).ToArray());
+                    table.Columns.AddRange(new[] { "ColumnName", "DisplayName", "DataType", "FieldType", "FieldSource", "tag1", "tag2", "tag3", "tag4", "Visibility", "DynamicSearchPosition" }.Select(c => new DataColumn(c)).ToArray());
                     table.Columns.Add("ColumnWidth", typeof(int));
                     table.Columns.Add("ListViewPosition");
                     foreach (DataColumn column in level.Value.Columns)
                     {
-                        table.Rows.Add(column.ColumnName, column.ColumnName.Replace('_', ' '), "STRING", column.Ordinal == 0 ? "MANDATORY" : "OPTIONAL", "", "", "", "", "", "Y", 100, "C" + (column.Ordinal + 1).ToString("000"));
+                        table.Rows.Add(column.ColumnName, column.ColumnName.Replace('_', ' '), "STRING", column.Ordinal == 0 ? "MANDATORY" : "OPTIONAL", "", "", "", "", "", "Y", "", 100, "C" + (column.Ordinal + 1).ToString("000"));
                     }
                 }
                 columns.Tables.Add(table);
