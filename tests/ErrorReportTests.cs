@@ -30,9 +30,10 @@ namespace G8FAS.Tests
 
             string status;
             string[] result;
-            // the record's slots: [2] window title, [3] type, [5] text
-            string[] message = server.GetErrorMessage("EN", "SYS_MSG_FAS_00043", out status, out result);
-            Assert.Equal(new[] { "GL Receipts", "INFORMATION", "GL Receipts confirmed successfully." }, new[] { message[2], message[3], message[5] });
+            // the message ShowException picks for an InvalidOperationException; the record's slots:
+            // [2] window title, [3] type (only ERROR is shown with the exception), [5] text
+            string[] message = server.GetErrorMessage("EN", "SYS_MSG_00131", out status, out result);
+            Assert.Equal(new[] { "Error", "ERROR", "The operation is not valid at this point." }, new[] { message[2], message[3], message[5] });
             Assert.Null(server.GetErrorMessage("EN", "SYS_MSG_UNKNOWN", out status, out result));
             Assert.Equal("FAILED", status);
         }
