@@ -63,6 +63,11 @@ namespace Stubs.AppServer
                 table.Namespace = name;
                 masters.Tables.Add(table);
             }
+            // the list references of every field, under the name the screens look them up by
+            DataTable references = Data.T("ListReferences").Copy();
+            references.TableName = "ListReference";
+            references.Namespace = "ListReferences";
+            masters.Tables.Add(references);
             Data.Ok(out stringStatus, out stringOutputResult);
             return masters;
         }

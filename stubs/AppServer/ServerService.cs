@@ -6,6 +6,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.ServiceModel;
+using System.Text.RegularExpressions;
 
 namespace Stubs.AppServer
 {
@@ -207,7 +208,12 @@ namespace Stubs.AppServer
                     table.Columns.Add("ListViewPosition");
                     foreach (DataColumn column in level.Value.Columns)
                     {
-                        table.Rows.Add(column.ColumnName, column.ColumnName.Replace('_', ' '), "STRING", column.Ordinal == 0 ? "MANDATORY" : "OPTIONAL", "", "", "", "", "", "Y", "", 100, "C" + (column.Ordinal + 1).ToString("000"));
+                        // a column looks up the list FieldSources names for it, else its list
+                        // references; the description goes to its <name>_NAME column
+                        DataRow source = Data.Find("FieldSources", "COLUMN_NAME", column.ColumnName);
+                        string lookup = source != null ? source["FIELD_SOURCE"].ToString() : Data.T("ListReferences").Select("GROUP_ID = '" + Data.Q(stringComponentID + "." + column.ColumnName) + "'").Length > 0 ? "LISTREFERENCE" : "";
+                        string description = Regex.Replace(column.ColumnName, "_ID$", "") + "_NAME";
+                        table.Rows.Add(column.ColumnName, column.ColumnName.Replace('_', ' '), "STRING", column.Ordinal == 0 ? "MANDATORY" : "OPTIONAL", lookup, "", lookup.Length > 0 && level.Value.Columns.Contains(description) ? description : "", "", "", "Y", "", 100, "C" + (column.Ordinal + 1).ToString("000"));
                     }
                 }
                 columns.Tables.Add(table);

@@ -13,6 +13,8 @@ namespace Stubs.AppServer
         string RetrieveExrate(out string stringStatus, out string[] stringOutputResult, string stringCurrencyID, string[] stringInfo);
         [OperationContract(Action="http://tempuri.org/IValidationService/ValidateCurrencies", ReplyAction="http://tempuri.org/IValidationService/ValidateCurrenciesResponse")]
         string ValidateCurrencies(out string stringStatus, out string[] stringOutputResult, string stringID, string[] stringInfo);
+        [OperationContract(Action="http://tempuri.org/IValidationService/RetrieveExrateR2V1", ReplyAction="http://tempuri.org/IValidationService/RetrieveExrateR2V1Response")]
+        string RetrieveExrateR2V1(out string[] stringResults, out string stringStatus, out string[] stringOutputResult, string stringCurrencyID, string stringDate, string[] stringInfo);
     }
 
     public class ValidationService : IValidationService
@@ -31,6 +33,15 @@ namespace Stubs.AppServer
             decimal rate = decimal.Parse(currency["EXRATE"].ToString(), CultureInfo.InvariantCulture) / (local == null ? 1m : decimal.Parse(local["EXRATE"].ToString(), CultureInfo.InvariantCulture));
             Data.Ok(out stringStatus, out stringOutputResult);
             return rate.ToString("0.######", CultureInfo.InvariantCulture);
+        }
+
+        // The rate of the currency on a date, in the business unit's currency [0] and in its tax
+        // currency [1]; the data holds one rate a currency, the business unit's currency is both.
+        public string RetrieveExrateR2V1(out string[] stringResults, out string stringStatus, out string[] stringOutputResult, string stringCurrencyID, string stringDate, string[] stringInfo)
+        {
+            string rate = RetrieveExrate(out stringStatus, out stringOutputResult, stringCurrencyID, stringInfo);
+            stringResults = rate == null ? null : new[] { rate, rate };
+            return rate;
         }
 
         // A known currency gives its name; another value FAILED and the message.
