@@ -2,6 +2,7 @@
 // IARService (007) that the program's jobs call, with the contract's names and actions.
 using System;
 using System.Data;
+using System.Linq;
 using System.ServiceModel;
 
 namespace Stubs.AppServer
@@ -47,11 +48,14 @@ namespace Stubs.AppServer
                 return null;
             }
             string id = Data.Next("GLReceipts");
+            foreach (DataRow row in receipt.Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()))
+            {
+                row.SetAdded();
+            }
             foreach (DataTable level in receipt.Tables)
             {
                 foreach (DataRow row in level.Rows)
                 {
-                    row.SetAdded();
                     row["DML_INDICATOR"] = "I";
                     row["GR_ID"] = id;
                     if (level.TableName == "t1")
@@ -62,7 +66,16 @@ namespace Stubs.AppServer
                     }
                     else
                     {
-                        row[0] = Data.Next("GLReceiptLines");
+                        string line = Data.Next("GLReceiptLines");
+                        // a detail's tax lines follow it to its new id
+                        foreach (DataRelation relation in level.ChildRelations)
+                        {
+                            foreach (DataRow child in row.GetChildRows(relation))
+                            {
+                                child[relation.ChildColumns[0]] = line;
+                            }
+                        }
+                        row[0] = line;
                     }
                 }
             }
