@@ -26,14 +26,19 @@ namespace G8FAS.Tests
             Assert.Equal(new[] { "ID", "NAME" }, values.Tables[0].Columns.Cast<DataColumn>().Select(c => c.ColumnName));
             Assert.Equal(new[] { "Cash", "Payables" }, values.Tables[0].Rows.Cast<DataRow>().Select(r => r["NAME"].ToString()));
 
-            // clsValidationManager.ForeignKeyValidation for BECUR_ID
-            clsValidation validation = new clsValidation(info);
-            Assert.Equal("Euro", validation.ValidateCurrency("EUR", out status, out result));
-            Assert.Null(validation.ValidateCurrency("XYZ", out status, out result));
-            Assert.Equal("FAILED", status);
-            Assert.Equal("Invalid ID.", result[1]);
-            // the rate of a currency in the business unit's own (BU01: GBP)
-            Assert.Equal("0.79", validation.ReteriveExrate("USD", out status, out result));
+            // leaving the field (GSValidatation.RetriveData): the typed value is looked for in the
+            // master the field's source names; a list the server does not know gives its message
+            Assert.Single(new clsListOfValues(info).LOVSearch("ID, NAME", masters.Tables["Currencies"].Namespace, " AND (ID = Upper('eur'))", 0, 1, out total, out status, out result).Tables[0].Rows);
+            Assert.Empty(new clsListOfValues(info).LOVSearch("ID, NAME", masters.Tables["Currencies"].Namespace, " AND (ID = Upper('XYZ'))", 0, 1, out total, out status, out result).Tables[0].Rows);
+            Assert.Null(new clsListOfValues(info).LOVSearch("ID", "Suppliers", " AND (ID = Upper('S1'))", 0, 1, out total, out status, out result));
+            Assert.Equal("Record not found.", result[1]);
+            // a list-reference field checks against the masters' ListReference
+            Assert.Equal("ListReference", masters.Tables["LISTREFERENCE"].TableName);
+            // a chosen currency fills the exchange rate (FillExrateValue): its rate in the business
+            // unit's own currency (BU01: GBP) and in the tax currency
+            string[] rates;
+            new clsValidation(info).ReteriveExrateR2V1("USD", "13-Dec-26 00:00:00", out rates, out status, out result);
+            Assert.Equal(new[] { "0.79", "0.79" }, rates);
         }
 
         // The other lists a field looks up: the reference list of "<form>.<field>" and the GL ids
