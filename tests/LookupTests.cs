@@ -53,8 +53,9 @@ namespace G8FAS.Tests
             DataTable types = new clsServerSettings(info).LOVSearch("FGL0101R1V1.GR_TYPE", out status, out result);
             Assert.Equal(new[] { "CASH", "BANK" }, types.Rows.Cast<DataRow>().Select(r => r["ID"].ToString()));
 
-            DataSet ledgers = new clsListOfValues(info).ReteriveGeneralLedgersR1V1("AND (TYPE = 'INCOME')", 1, 20, out total, out status, out result);
-            Assert.Equal(new[] { "4000", "4100" }, ledgers.Tables[0].Rows.Cast<DataRow>().Select(r => r["ID"].ToString()));
+            // MultipleSelection searches them by GL_ID or name and hands GL_ID on to the receipt's lines
+            DataSet ledgers = new clsListOfValues(info).ReteriveGeneralLedgersR1V1(" AND (Upper(GL_ID) Like Upper('4%') OR Upper(NAME) Like Upper('4%'))", 1, 20, out total, out status, out result);
+            Assert.Equal(new[] { "4000", "4100" }, ledgers.Tables[0].Rows.Cast<DataRow>().Select(r => r["GL_ID"].ToString()).OrderBy(id => id));
         }
     }
 }

@@ -451,7 +451,7 @@ namespace Evtaren.G8FAS.ListOfValues
                     }
                     else if (stringName == "GeneralLedgers")
                     {
-                        stringFilter = ((TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(" + stringSearchColumn + ") Like Upper('" + stringText + "') OR Upper(NAME) Like Upper('" + stringText + "'))" : "";
+                        stringFilter = ((TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(GL_ID) Like Upper('" + stringText + "') OR Upper(NAME) Like Upper('" + stringText + "'))" : "";
 
                         objDataSetTemp = objListOfValues.ReteriveGeneralLedgersR1V1(stringFilter + KeyFilter(), intRecordFrom, intRecordTo, out intTotalRecord, out stringStatus, out stringResult);
                     }

@@ -89,9 +89,16 @@ namespace Stubs.AppServer
             return values;
         }
 
+        // The general ledgers with their id also as GL_ID, the column the lists of ledgers filter
+        // on and hand on to the rows they fill.
         public DataSet ReteriveGeneralLedgerR1V1(out int intRecordCount, out string stringStatus, out string[] stringOutputResult, string[] stringInfo, string stringExpression, int intRecordFrom, int intRecordTo)
         {
-            return Data.List("GeneralLedgers", stringExpression, intRecordFrom, intRecordTo, out intRecordCount, out stringStatus, out stringOutputResult);
+            DataTable ledgers = Data.T("GeneralLedgers").Copy();
+            ledgers.Columns.Add("GL_ID", typeof(string), "ID");
+            DataSet page = new DataSet();
+            page.Tables.Add(Data.Page(ledgers, stringExpression, intRecordFrom, intRecordTo, out intRecordCount, "t1"));
+            Data.Ok(out stringStatus, out stringOutputResult);
+            return page;
         }
 
         public DataTable GetReportingToolsSettings(out int intTotal, out string stringStatus, out string[] stringOutputResult, string stringClientExpression, int intFrom, int intTo, string[] stringInfo)
