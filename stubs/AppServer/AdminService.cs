@@ -19,6 +19,8 @@ namespace Stubs.AppServer
         string ExportSearchToExcel(out string stringStatus, out string[] stringOutputResult, string stringFunctionName, string stringValue, string stringOrderBy, string stringExportName, string[] stringInfo);
         [OperationContract(Action="AdminService/IAdminService/GetAccountsRulesLastRecordR1V1", ReplyAction="AdminService/IAdminService/GetAccountsRulesLastRecordR1V1Response")]
         DataSet GetAccountsRulesLastRecordR1V1(out string stringStatus, out string[] stringOutputResult, string stringBetrntBetrnID, string stringBetrntID, string[] stringInfo);
+        [OperationContract(Action="AdminService/IAdminService/GetAccountsCtrlVariablesLastRecordR1V1", ReplyAction="AdminService/IAdminService/GetAccountsCtrlVariablesLastRecordR1V1Response")]
+        DataSet GetAccountsCtrlVariablesLastRecordR1V1(out string stringStatus, out string[] stringOutputResult, string stringID, string[] stringInfo);
         [OperationContract(Action="AdminService/IAdminService/RetrieveValidatePostingR1V1", ReplyAction="AdminService/IAdminService/RetrieveValidatePostingR1V1Response")]
         string RetrieveValidatePostingR1V1(out string stringStatus, out string[] stringOutputResult, string[] stringInfo);
     }
@@ -51,6 +53,13 @@ namespace Stubs.AppServer
         public DataSet GetAccountsRulesLastRecordR1V1(out string stringStatus, out string[] stringOutputResult, string stringBetrntBetrnID, string stringBetrntID, string[] stringInfo)
         {
             return Data.Record("FAD4002R1V1", stringBetrntBetrnID, stringInfo, out stringStatus, out stringOutputResult);
+        }
+
+        // the account control record (form FAD4003R1V1): the default GL accounts, tax,
+        // department and fiscal year of new documents; the last one when no id is given
+        public DataSet GetAccountsCtrlVariablesLastRecordR1V1(out string stringStatus, out string[] stringOutputResult, string stringID, string[] stringInfo)
+        {
+            return Data.Record("FAD4003R1V1", stringID, stringInfo, out stringStatus, out stringOutputResult);
         }
 
         // What postings are checked against, as the XML (with its schema) of a data set: the

@@ -28,6 +28,7 @@ namespace Stubs.AppServer
             { "GLService", new[] { typeof(GLService), typeof(IGLService) } },
             { "ARService", new[] { typeof(ARService), typeof(IARService) } },
             { "APService", new[] { typeof(APService), typeof(IAPService) } },
+            { "ASService", new[] { typeof(ASService), typeof(IASService) } },
         };
 
         public static void Main()
