@@ -98,7 +98,8 @@ namespace Stubs.AppServer
 
         // "Default Settings" (the user with the business unit chosen in stringInfo[1], or the
         // user's own, and the application's window title), the date formats, the gateway's
-        // button-to-form table "version", the "WMS Settings" and the user's "SystemAccess".
+        // button-to-form table "version", the "WMS Settings", the files a record may have attached
+        // ("DocumentAttachments") and the user's "SystemAccess".
         public DataSet ApplicationSettings_804(out string stringStatus, out string[] stringOutputResult, string stringApplicationType, string[] stringComponents, string[] stringInfo)
         {
             DataRow user = Data.User(stringInfo);
@@ -133,6 +134,7 @@ namespace Stubs.AppServer
             DataTable wms = Data.T("WMSSettings").Copy();
             wms.TableName = "WMS Settings";
             settings.Tables.Add(wms);
+            settings.Tables.Add(Data.T("DocumentAttachments").Copy());
             settings.Tables.Add(GetSecuritySettings(out stringStatus, out stringOutputResult, stringComponents, stringInfo));
             return settings;
         }
@@ -209,7 +211,8 @@ namespace Stubs.AppServer
                     foreach (DataColumn column in level.Value.Columns)
                     {
                         // a column looks up the list FieldSources names for it, else its list
-                        // references; the description goes to its <name>_NAME column
+                        // references; the description goes to its <name>_NAME column (tag2; a
+                        // search grid's tag2 is its filter condition)
                         DataRow source = Data.Find("FieldSources", "COLUMN_NAME", column.ColumnName);
                         string lookup = source != null ? source["FIELD_SOURCE"].ToString() : Data.T("ListReferences").Select("GROUP_ID = '" + Data.Q(stringComponentID + "." + column.ColumnName) + "'").Length > 0 ? "LISTREFERENCE" : "";
                         string description = Regex.Replace(column.ColumnName, "_ID$", "") + "_NAME";
