@@ -216,7 +216,7 @@ namespace Stubs.AppServer
                         DataRow source = Data.Find("FieldSources", "COLUMN_NAME", column.ColumnName);
                         string lookup = source != null ? source["FIELD_SOURCE"].ToString() : Data.T("ListReferences").Select("GROUP_ID = '" + Data.Q(stringComponentID + "." + column.ColumnName) + "'").Length > 0 ? "LISTREFERENCE" : "";
                         string description = Regex.Replace(column.ColumnName, "_ID$", "") + "_NAME";
-                        table.Rows.Add(column.ColumnName, column.ColumnName.Replace('_', ' '), "STRING", column.Ordinal == 0 ? "MANDATORY" : "OPTIONAL", lookup, "", lookup.Length > 0 && level.Value.Columns.Contains(description) ? description : "", "", "", "Y", "", 100, "C" + (column.Ordinal + 1).ToString("000"));
+                        table.Rows.Add(column.ColumnName, column.ColumnName.Replace('_', ' '), "STRING", column.Ordinal == 0 ? "MANDATORY" : "OPTIONAL", lookup, "", lookup.Length > 0 && !name.EndsWith("Search") && level.Value.Columns.Contains(description) ? description : "", "", "", "Y", "", 100, "C" + (column.Ordinal + 1).ToString("000"));
                     }
                 }
                 columns.Tables.Add(table);
