@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using Evtaren.G8FAS.Proxy.AccountsReceipt;
 using Evtaren.G8FAS.Proxy.GenralLedger;
 using Xunit;
@@ -21,11 +22,13 @@ namespace G8FAS.Tests
             string status;
             string[] result;
 
-            // LoadData(false): a new header from the sequence, dated by the server; InsertNewRow
-            // gives a detail line (Child0) and a GL account line (Child1) the header's key
+            // LoadData(false): a new header from the sequence, dated by the server, as the default
+            // structure starts it; InsertNewRow gives a detail line (Child0) and a GL account line
+            // (Child1) the header's key, and SaveData works out their local amounts
             DataSet screen = receipts.GLDefaultStructure(out status, out result);
             string id = receipt.GetGLReceiptSequence1R1V1(out status, out result);
-            DataRow header = screen.Tables["t1"].Rows.Add(id, result[0], "BANK", "1100", "GBP", "1", "40", "Fees", "OPEN", "N");
+            DataRow header = screen.Tables["t1"].Rows.Add(id, result[0], "BANK", "1100", "GBP");
+            header["RECEIPT_AMT"] = "40";
             header["DML_INDICATOR"] = "I";
             foreach (string[] level in new[] { new[] { "t2", "Child0", "4000" }, new[] { "t4", "Child1", "1100" } })
             {
@@ -33,18 +36,20 @@ namespace G8FAS.Tests
                 line[0] = receipt.GetGLReceiptDetailSequenceR1V1(out status);
                 line[screen.Relations[level[1]].ChildColumns[0]] = header[screen.Relations[level[1]].ParentColumns[0]];
                 line["GL_ID"] = level[2];
-                line["AMOUNT"] = line["LOCAL_AMOUNT"] = "40";
+                line["AMOUNT"] = "40";
+                line["LOCAL_AMOUNT"] = Convert.ToDecimal(line["AMOUNT"].ToString()) * Convert.ToDecimal(line["EXRATE"].ToString());
                 line["DML_INDICATOR"] = "I";
                 screen.Tables[level[0]].Rows.Add(line);
             }
             Assert.Equal("SUCCESS", receipts.DataManipulate(screen.GetChanges(), out status, out result));
             Assert.Equal(id, result[0]);
 
-            // VerifyGLReceiptsApprove offers Confirm when AMOUNT, RECEIPT_AMT and the account
-            // lines' LOCAL_AMOUNT_TOTAL agree
+            // VerifyGLReceiptsApprove offers Confirm on an OPEN receipt whose AMOUNT, RECEIPT_AMT
+            // and account lines' LOCAL_AMOUNT_TOTAL agree
             DataSet last = receipts.LastRecord("", out status, out result);
             Assert.Equal(id, last.Tables["t1"].Rows[0]["GR_ID"]);
-            Assert.Equal(new object[] { "40", "40", "40" }, new[] { last.Tables["t1"].Rows[0]["AMOUNT"], last.Tables["t1"].Rows[0]["RECEIPT_AMT"], last.Tables["t4"].Rows[0]["LOCAL_AMOUNT_TOTAL"] });
+            Assert.Equal("OPEN", last.Tables["t1"].Rows[0]["PROCESS_STATUS"]);
+            Assert.Equal(new[] { 40.0, 40.0, 40.0 }, new[] { last.Tables["t1"].Rows[0]["AMOUNT"], last.Tables["t1"].Rows[0]["RECEIPT_AMT"], last.Tables["t4"].Rows[0]["LOCAL_AMOUNT_TOTAL"] }.Select(v => double.Parse(v.ToString())));
             Assert.Equal("4000", last.Tables["t1"].Rows[0].GetChildRows("Child0")[0]["GL_ID"]);
 
             Assert.Equal("SUCCESS", receipt.ConfirmGLReceiptsR1V1(id, "CONFIRMED", out status, out result));

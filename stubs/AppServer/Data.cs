@@ -145,7 +145,8 @@ namespace Stubs.AppServer
             return T("Forms").Select("FORM_ID = '" + Q(form) + "'").ToDictionary(r => r["LEVEL"].ToString(), r => T(r["TABLE_NAME"].ToString()));
         }
 
-        // The empty tables t1..tn of a form; a search form has its searched table as t1.
+        // The empty tables t1..tn of a form, with the values (ColumnDefaults) a new row of each
+        // starts with; a search form has its searched table as t1.
         public static DataSet Structure(string form, string[] info, out string status, out string[] result)
         {
             Dictionary<string, DataTable> tables = FormTables(form);
@@ -157,7 +158,12 @@ namespace Stubs.AppServer
             DataSet structure = new DataSet();
             foreach (var level in tables.Where(t => t.Key != "Search").DefaultIfEmpty(new KeyValuePair<string, DataTable>("1", tables.Values.First())).OrderBy(t => t.Key))
             {
-                structure.Tables.Add(Shape(level.Value, "t" + level.Key));
+                DataTable shape = Shape(level.Value, "t" + level.Key);
+                structure.Tables.Add(shape);
+                foreach (DataRow value in T("ColumnDefaults").Select("FORM_ID = '" + Q(form) + "' AND LEVEL = '" + Q(level.Key) + "'"))
+                {
+                    shape.Columns[value["COLUMN_NAME"].ToString()].DefaultValue = value["VALUE"];
+                }
             }
             Relate(structure);
             Ok(out status, out result);
