@@ -20,7 +20,8 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// is the button's name without "btn" (btnSave gives Save) or the command's name. The
         /// window's own Btn&lt;action&gt;_Click runs when it declares one; otherwise the action's
         /// window method (InsertNewRow, Save, DeleteRecord, ExportExcell, ImportExcell,
-        /// SaveUserSettings) or the shared behaviour of the action.
+        /// SaveUserSettings) or the shared behaviour of the action (Attachment opens the
+        /// attachments of the selected record).
         /// </summary>
         public static void CommonToolbar(object objSender, RoutedEventArgs objRoutedEventArgs)
         {
@@ -107,6 +108,17 @@ namespace Evtaren.G8FAS.ClientLibrary
                                 Audit1 objAudit = new Audit1();
                                 objAudit._objDataRowView = (DataRowView)objDataGridCurrent.SelectedItem;
                                 ShowWindow(objAudit);
+                            }
+                            break;
+                        case "Attachment":
+                            // The files of the selected record, kept on the server under the
+                            // value of the id column its grid names (the grid's Tag).
+                            if (objDataGridCurrent != null && objDataGridCurrent.Tag != null && objDataGridCurrent.SelectedItem is DataRowView)
+                            {
+                                Attachment objAttachment = new Attachment();
+                                objAttachment._stringId = ((DataRowView)objDataGridCurrent.SelectedItem).Row[objDataGridCurrent.Tag.ToString()].ToString();
+                                objAttachment._DataRowViewCurrent = (DataRowView)objDataGridCurrent.SelectedItem;
+                                ShowWindow(objAttachment);
                             }
                             break;
                         case "Property":
