@@ -334,14 +334,23 @@ namespace Evtaren.G8FAS.ClientLibrary
             }
             if (objDataGridColumn != null)
             {
-                objDataGridCurrent.Items.SortDescriptions.Clear();
-                objDataGridCurrent.Items.SortDescriptions.Add(new SortDescription(objDataGridColumn.SortMemberPath, objListSortDirection));
-                foreach (DataGridColumn objColumn in objDataGridCurrent.Columns)
-                {
-                    objColumn.SortDirection = null;
-                }
-                objDataGridColumn.SortDirection = objListSortDirection;
+                SortGrid(objDataGridCurrent, objDataGridColumn, objListSortDirection);
             }
+        }
+
+        /// <summary>
+        /// Sorts the grid's rows by the column in that direction and marks the column's header
+        /// (the toolbar's sort buttons and a click on a header).
+        /// </summary>
+        internal static void SortGrid(DataGrid objDataGrid, DataGridColumn objDataGridColumn, ListSortDirection objListSortDirection)
+        {
+            objDataGrid.Items.SortDescriptions.Clear();
+            objDataGrid.Items.SortDescriptions.Add(new SortDescription(objDataGridColumn.SortMemberPath, objListSortDirection));
+            foreach (DataGridColumn objColumn in objDataGrid.Columns)
+            {
+                objColumn.SortDirection = null;
+            }
+            objDataGridColumn.SortDirection = objListSortDirection;
         }
 
         /// <summary>

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using System.Windows.Data;
 using System.Windows.Media;
 
 namespace Evtaren.G8FAS.ClientLibrary
@@ -21,8 +20,6 @@ namespace Evtaren.G8FAS.ClientLibrary
         {
             DependencyObject objSource = objRoutedEventArgs.OriginalSource as DependencyObject;
             DataGridColumnHeader objHeader = null;
-            ICollectionView objCollectionView;
-            ListSortDirection objDirection;
             try
             {
                 while (objSource != null && objHeader == null)
@@ -32,16 +29,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                 }
                 if (objHeader != null && objHeader.Column != null && !string.IsNullOrEmpty(objHeader.Column.SortMemberPath) && objDataGrid.ItemsSource != null)
                 {
-                    objDirection = objHeader.Column.SortDirection == ListSortDirection.Ascending ? ListSortDirection.Descending : ListSortDirection.Ascending;
-                    objCollectionView = CollectionViewSource.GetDefaultView(objDataGrid.ItemsSource);
-                    objCollectionView.SortDescriptions.Clear();
-                    objCollectionView.SortDescriptions.Add(new SortDescription(objHeader.Column.SortMemberPath, objDirection));
-                    foreach (DataGridColumn objDataGridColumn in objDataGrid.Columns)
-                    {
-                        objDataGridColumn.SortDirection = null;
-                    }
-                    objHeader.Column.SortDirection = objDirection;
-                    objCollectionView.Refresh();
+                    CommonFunctions.SortGrid(objDataGrid, objHeader.Column, objHeader.Column.SortDirection == ListSortDirection.Ascending ? ListSortDirection.Descending : ListSortDirection.Ascending);
                 }
             }
             catch (Exception objException)
