@@ -247,6 +247,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             List<DataGridColumn> objColumns;
             List<string> objHeaders;
             List<string> objMarks;
+            string stringInsert;
             if (File.Exists(stringFile))
             {
                 File.Delete(stringFile);
@@ -277,12 +278,13 @@ namespace Evtaren.G8FAS.ClientLibrary
                         continue;
                     }
                     new OleDbCommand("CREATE TABLE [" + stringSheetNames[intGrid] + "] (" + string.Join(" LONGTEXT, ", objHeaders.ToArray()) + " LONGTEXT)", objOleDbConnection).ExecuteNonQuery();
+                    stringInsert = "INSERT INTO [" + stringSheetNames[intGrid] + "] (" + string.Join(", ", objHeaders.ToArray()) + ") VALUES (" + string.Join(", ", objMarks.ToArray()) + ")";
                     foreach (object objItem in objDataGrids[intGrid].Items)
                     {
                         // The blank placeholder row of a screen ("DEFAULT") is not data.
                         if (objItem is DataRowView && !(((DataRowView)objItem).Row.Table.Columns.Contains("DML_INDICATOR") && ((DataRowView)objItem).Row["DML_INDICATOR"].ToString() == "DEFAULT"))
                         {
-                            using (OleDbCommand objOleDbCommand = new OleDbCommand("INSERT INTO [" + stringSheetNames[intGrid] + "] (" + string.Join(", ", objHeaders.ToArray()) + ") VALUES (" + string.Join(", ", objMarks.ToArray()) + ")", objOleDbConnection))
+                            using (OleDbCommand objOleDbCommand = new OleDbCommand(stringInsert, objOleDbConnection))
                             {
                                 foreach (DataGridColumn objDataGridColumn in objColumns)
                                 {

@@ -202,13 +202,15 @@ namespace Evtaren.G8FAS.ClientLibrary
         private static void BindTaggedControls(System.Windows.DependencyObject objParent, DataTable objDataTable)
         {
             System.Windows.DependencyProperty objProperty;
+            System.Windows.FrameworkElement objElement;
             foreach (object objChild in System.Windows.LogicalTreeHelper.GetChildren(objParent))
             {
+                objElement = objChild as System.Windows.FrameworkElement;
                 objProperty = objChild is GsTextBox ? TextBox.TextProperty : objChild is GsDatePicker ? GsDatePicker.ValueProperty : null;
-                if (objProperty != null && ((System.Windows.FrameworkElement)objChild).Tag != null && objDataTable.Columns.Contains(((System.Windows.FrameworkElement)objChild).Tag.ToString())
-                    && BindingOperations.GetBindingExpressionBase((System.Windows.DependencyObject)objChild, objProperty) == null)
+                if (objProperty != null && objElement.Tag != null && objDataTable.Columns.Contains(objElement.Tag.ToString())
+                    && BindingOperations.GetBindingExpressionBase(objElement, objProperty) == null)
                 {
-                    BindingOperations.SetBinding((System.Windows.DependencyObject)objChild, objProperty, new Binding(((System.Windows.FrameworkElement)objChild).Tag.ToString()) { UpdateSourceTrigger = UpdateSourceTrigger.LostFocus });
+                    BindingOperations.SetBinding(objElement, objProperty, new Binding(objElement.Tag.ToString()) { UpdateSourceTrigger = UpdateSourceTrigger.LostFocus });
                 }
                 if (objChild is System.Windows.DependencyObject)
                 {

@@ -356,6 +356,7 @@ namespace Evtaren.G8FAS.ListOfValues
             string stringColumnNames = "";
             string stringFilter;
             string stringText;
+            bool boolSearchText;
             string stringSearchColumn;
             string stringNameColumn;
             string stringTemp = null;
@@ -369,6 +370,8 @@ namespace Evtaren.G8FAS.ListOfValues
                 objDataSetTemp = null;
 
                 stringText = ((TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''");
+                // the list is filtered by the text only when it holds more than wildcards
+                boolSearchText = ((TextBox)txtID).Text.Replace("%", "").Length > 0;
 
                 if (objDataTableLOV.Namespace == "" || stringName.ToUpper() == "LISTREFERENCE")
                 {
@@ -395,7 +398,7 @@ namespace Evtaren.G8FAS.ListOfValues
                     stringSearchColumn = ListColumn(objDataTableLocal);
                     stringNameColumn = objDataTableLocal.Columns.Contains("NAME") ? "NAME" : objDataTableLocal.Columns.Contains("DESCRIPTION") ? "DESCRIPTION" : null;
 
-                    stringFilter = ((TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? "(" + stringSearchColumn + " LIKE '" + stringText + "'" + (stringNameColumn != null ? " OR " + stringNameColumn + " LIKE '" + stringText + "'" : "") + ")" : "";
+                    stringFilter = boolSearchText ? "(" + stringSearchColumn + " LIKE '" + stringText + "'" + (stringNameColumn != null ? " OR " + stringNameColumn + " LIKE '" + stringText + "'" : "") + ")" : "";
 
                     if (stringFilterColumn != null && stringFilterColumn != "" && stringFilterValue != null && stringFilterValue != "" && objDataTableLocal.Columns.Contains(stringFilterColumn))
                     {
@@ -419,7 +422,7 @@ namespace Evtaren.G8FAS.ListOfValues
 
                     if (stringName == "ARInvoiceItems")
                     {
-                        stringFilter = ((TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(ARI.BEI_ID) Like Upper('" + stringText + "') OR Upper(ITE.NAME) Like Upper('" + stringText + "'))" : "";
+                        stringFilter = boolSearchText ? " AND (Upper(ARI.BEI_ID) Like Upper('" + stringText + "') OR Upper(ITE.NAME) Like Upper('" + stringText + "'))" : "";
 
                         if ((CommonFunctions.objPageCurrent.FindName("datagridLevel2") as DataGrid).SelectedItem is DataRowView)
                         {
@@ -435,7 +438,7 @@ namespace Evtaren.G8FAS.ListOfValues
                     }
                     else if (stringName == "APInvoiceItems")
                     {
-                        stringFilter = ((TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(API.BEI_ID) Like Upper('" + stringText + "') OR Upper(ITE.NAME) Like Upper('" + stringText + "'))" : "";
+                        stringFilter = boolSearchText ? " AND (Upper(API.BEI_ID) Like Upper('" + stringText + "') OR Upper(ITE.NAME) Like Upper('" + stringText + "'))" : "";
 
                         if ((CommonFunctions.objPageCurrent.FindName("datagridLevel2") as DataGrid).SelectedItem is DataRowView)
                         {
@@ -451,14 +454,14 @@ namespace Evtaren.G8FAS.ListOfValues
                     }
                     else if (stringName == "GeneralLedgers")
                     {
-                        stringFilter = ((TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(GL_ID) Like Upper('" + stringText + "') OR Upper(NAME) Like Upper('" + stringText + "'))" : "";
+                        stringFilter = boolSearchText ? " AND (Upper(GL_ID) Like Upper('" + stringText + "') OR Upper(NAME) Like Upper('" + stringText + "'))" : "";
 
                         objDataSetTemp = objListOfValues.ReteriveGeneralLedgersR1V1(stringFilter + KeyFilter(), intRecordFrom, intRecordTo, out intTotalRecord, out stringStatus, out stringResult);
                     }
                     else if (stringName.ToUpper() == "SYSTEMACCESS")
                     {
                         // the reports of the reporting tool
-                        stringFilter = ((TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? "and(reportId Like '" + stringText + "')" : "";
+                        stringFilter = boolSearchText ? "and(reportId Like '" + stringText + "')" : "";
 
                         objDataTable = objListOfValues.GetReportingToolsSettingsR1V1(stringFilter, intRecordFrom, intRecordTo, out intTotalRecord, out stringStatus, out stringResult);
                         if (objDataTable != null)
@@ -476,7 +479,7 @@ namespace Evtaren.G8FAS.ListOfValues
 
                         stringColumnNames = stringColumnNames.Length > 2 ? stringColumnNames.Remove(stringColumnNames.Length - 2) : "";
 
-                        stringFilter = ((TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(" + stringSearchColumn + ") Like Upper('" + stringText + "')" + (stringNameColumn != null ? " OR Upper(" + stringNameColumn + ") LIKE Upper('" + stringText + "')" : "") + ")" : "";
+                        stringFilter = boolSearchText ? " AND (Upper(" + stringSearchColumn + ") Like Upper('" + stringText + "')" + (stringNameColumn != null ? " OR Upper(" + stringNameColumn + ") LIKE Upper('" + stringText + "')" : "") + ")" : "";
 
                         objDataSetTemp = objListOfValues.LOVSearch(stringColumnNames, objDataTableLOV.Namespace, stringFilter + KeyFilter(), intRecordFrom, intRecordTo, out intTotalRecord, out stringStatus, out stringResult);
                     }
