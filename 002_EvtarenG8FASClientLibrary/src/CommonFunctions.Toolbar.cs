@@ -132,12 +132,6 @@ namespace Evtaren.G8FAS.ClientLibrary
                                 ShowWindow(objShortCutKeys);
                             }
                             break;
-                        case "Refresh":
-                            if (ConfirmSaveChanges())
-                            {
-                                InvokeWindowMethod(objWindow, "Page_Loaded", objWindow, objRoutedEventArgs);
-                            }
-                            break;
                         case "Home":
                             objWindow.Close();
                             if (objWindowGateway != null && objWindowGateway != objWindow)
