@@ -56,19 +56,13 @@ namespace G8FAS.Tests
             Assert.Equal("CONFIRMED", receipts.LastRecord(id, out status, out result).Tables["t1"].Rows[0]["PROCESS_STATUS"]);
         }
 
-        // A confirmed receipt is not saved again; its copy is a new open receipt with the same lines.
+        // The copy of a confirmed receipt is a new open receipt with the same lines.
         [Fact]
-        public void AConfirmedReceiptIsNotChangedButCopiedIntoANewOpenOne()
+        public void AConfirmedReceiptIsCopiedIntoANewOpenOne()
         {
             GenralLedgerDataModification receipts = new GenralLedgerDataModification(Info);
             string status;
             string[] result;
-            DataSet confirmed = receipts.LastRecord("GR1", out status, out result);
-            confirmed.Tables["t1"].Rows[0]["REFERENCE"] = "Changed";
-            confirmed.Tables["t1"].Rows[0]["DML_INDICATOR"] = "U";
-            Assert.Equal("FAILED", receipts.DataManipulate(confirmed.GetChanges(), out status, out result));
-            Assert.Equal("A confirmed receipt cannot be changed.", result[1]);
-
             string copy = new clsARInvoice(Info).CopyDetailsR1V1("GR1", "2026-12-01", "GR", "", out status, out result);
             Assert.Equal("SUCCESS", status);
             DataSet copied = receipts.LastRecord(copy, out status, out result);

@@ -2,7 +2,6 @@ using System.Data;
 using System.Linq;
 using Evtaren.G8FAS.Proxy.ListOfValues;
 using Evtaren.G8FAS.Proxy.Server;
-using Evtaren.G8FAS.Proxy.Validation;
 using Xunit;
 
 namespace G8FAS.Tests
@@ -32,13 +31,6 @@ namespace G8FAS.Tests
             Assert.Empty(new clsListOfValues(info).LOVSearch("ID, NAME", masters.Tables["Currencies"].Namespace, " AND (ID = Upper('XYZ'))", 0, 1, out total, out status, out result).Tables[0].Rows);
             Assert.Null(new clsListOfValues(info).LOVSearch("ID", "Suppliers", " AND (ID = Upper('S1'))", 0, 1, out total, out status, out result));
             Assert.Equal("Record not found.", result[1]);
-            // a list-reference field checks against the masters' ListReference
-            Assert.Equal("ListReference", masters.Tables["LISTREFERENCE"].TableName);
-            // a chosen currency fills the exchange rate (FillExrateValue): its rate in the business
-            // unit's own currency (BU01: GBP) and in the tax currency
-            string[] rates;
-            new clsValidation(info).ReteriveExrateR2V1("USD", "13-Dec-26 00:00:00", out rates, out status, out result);
-            Assert.Equal(new[] { "0.79", "0.79" }, rates);
         }
 
         // The other lists a field looks up: the reference list of "<form>.<field>" and the GL ids

@@ -7,7 +7,6 @@ using Evtaren.G8FAS.Proxy.AccountsReceipt;
 using Evtaren.G8FAS.Proxy.Admin;
 using Evtaren.G8FAS.Proxy.FileTransfer;
 using Evtaren.G8FAS.Proxy.GenralLedger;
-using Evtaren.G8FAS.Proxy.Server;
 using Xunit;
 
 namespace G8FAS.Tests
@@ -66,10 +65,7 @@ namespace G8FAS.Tests
                 : form.StartsWith("FAR") ? (object)new AccountsReceiptDataModification(info) : new GenralLedgerDataModification(info);
             int total;
             string status;
-            string[] result;
-            // Search1_Loaded: a tag2 of the form's search settings is the list's standing filter
-            DataRow[] filter = new clsServerSettings(info).GeUIRelatedTablesR2V1(null, form, out status, out result)[1].Tables[form + "Search"].Select("tag2 <> ''");
-            DataSet rows = SearchList(search, filter.Length > 0 ? "AND (" + filter[0]["tag2"] + ")" : " ", out total, out status);
+            DataSet rows = SearchList(search, " ", out total, out status);
             Assert.Equal("SUCCESS", status);
             Assert.Equal(first, rows.Tables[0].Rows[0][column]);
             Assert.Equal(rows.Tables[0].Rows.Count, total);

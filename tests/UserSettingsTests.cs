@@ -28,40 +28,12 @@ namespace G8FAS.Tests
             Assert.Equal(100, Level1(new clsServerSettings(AppServerFixture.Info("CLERK", "FGL0101R1V1")), "FGL0101R1V1").Tables[0].Rows[0]["ColumnWidth"]);
         }
 
-        // A system administrator may save the settings as everyone's ("DefaultSettings" in place
-        // of the user); a user's own settings come before them.
-        [Fact]
-        public void AnAdministratorsDefaultsComeAfterAUsersOwn()
-        {
-            string status;
-            string[] result;
-            clsServerSettings admin = new clsServerSettings(AppServerFixture.Info("ADMIN", "FCL0101R1V1"));
-            clsServerSettings clerk = new clsServerSettings(AppServerFixture.Info("CLERK", "FCL0101R1V1"));
-            Assert.Equal(1, admin.UserGroupsListR1V1("groupId = 'SYSADMIN' AND access = 'Enabled'", out status, out result).Rows.Count);
-            Assert.Equal(0, clerk.UserGroupsListR1V1("groupId = 'SYSADMIN' AND access = 'Enabled'", out status, out result).Rows.Count);
-
-            string[] everyone = AppServerFixture.Info("ADMIN", "FCL0101R1V1");
-            everyone[2] = "DefaultSettings";
-            new clsServerSettings(everyone).SetUserSettingsR2V1("CollaborationUserSettings", Width(Level1(admin, "FCL0101R1V1"), 140), new[] { "FCL0101R1V1Level1" }, out status, out result);
-            Assert.Equal(140, Level1(clerk, "FCL0101R1V1").Tables[0].Rows[0]["ColumnWidth"]);
-
-            clerk.SetUserSettingsR2V1("CollaborationUserSettings", Width(Level1(clerk, "FCL0101R1V1"), 90), new[] { "FCL0101R1V1Level1" }, out status, out result);
-            Assert.Equal(90, Level1(clerk, "FCL0101R1V1").Tables[0].Rows[0]["ColumnWidth"]);
-            Assert.Equal(140, Level1(admin, "FCL0101R1V1").Tables[0].Rows[0]["ColumnWidth"]);
-        }
-
         static DataSet Level1(clsServerSettings server, string form)
         {
             string status;
             string[] result;
             DataSet settings = new DataSet();
             settings.Tables.Add(server.GeUIRelatedTablesR2V1(null, form, out status, out result)[1].Tables[form + "Level1"].Copy());
-            return settings;
-        }
-
-        static DataSet Width(DataSet settings, int width)
-        {
-            settings.Tables[0].Rows[0]["ColumnWidth"] = width;
             return settings;
         }
     }

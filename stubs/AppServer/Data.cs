@@ -211,11 +211,13 @@ namespace Stubs.AppServer
         }
 
         // Applies the rows the screen marked I(nsert), U(pdate) or D(elete) in t1..tn to the
-        // form's tables, all or nothing; result[0] is the id of the record inserted at level 1.
+        // form's tables, all or nothing; result[0] is the id of the record inserted at level 1
+        // when the save inserts one, and empty when it inserts several (each keeps its own id).
         public static string Save(string form, DataSet changes, string[] info, out string status, out string[] result)
         {
             Dictionary<string, DataTable> tables = FormTables(form);
             string newId = null;
+            int inserts = 0;
             try
             {
                 foreach (DataTable changed in (changes == null ? Enumerable.Empty<DataTable>() : changes.Tables.Cast<DataTable>()).OrderBy(t => t.TableName))
@@ -241,7 +243,11 @@ namespace Stubs.AppServer
                         if (action == "I")
                         {
                             current = stored.Rows.Add();
-                            newId = newId ?? (changed.TableName == "t1" ? row[key].ToString() : null);
+                            if (changed.TableName == "t1")
+                            {
+                                newId = row[key].ToString();
+                                inserts++;
+                            }
                         }
                         if (action == "I" || action == "U")
                         {
@@ -268,7 +274,7 @@ namespace Stubs.AppServer
                 return Fail(failure.Message, info, out status, out result);
             }
             Ok(out status, out result);
-            result[0] = newId;
+            result[0] = inserts == 1 ? newId : null;
             return status;
         }
 
