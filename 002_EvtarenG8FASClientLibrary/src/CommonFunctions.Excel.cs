@@ -181,15 +181,17 @@ namespace Evtaren.G8FAS.ClientLibrary
 
         /// <summary>
         /// Fetches a file the server exported (stringFileSource, a file of the file-transfer
-        /// service) to &lt;ExportPath&gt;&lt;stringFileName&gt;.xls (the title when the server
-        /// gave no name) and opens it.
+        /// service) to &lt;ExportPath&gt;&lt;stringFileName&gt; with one .xls (the title when the
+        /// server gave no name) and opens it.
         /// </summary>
         public static void OpenExportedFile(string stringFileSource, string stringFileName, string stringTitle)
         {
             string stringLocalFile;
             try
             {
-                stringLocalFile = ExportFilePath(string.IsNullOrEmpty(stringFileName) ? stringTitle : stringFileName, ".xls");
+                stringFileName = string.IsNullOrEmpty(stringFileName) ? stringTitle : stringFileName;
+                // A name that already ends in .xls keeps that one extension.
+                stringLocalFile = ExportFilePath(stringFileName, stringFileName.EndsWith(".xls", StringComparison.OrdinalIgnoreCase) ? "" : ".xls");
                 new clsFileTransfer().DownloadFromServer(stringUserID, stringPassword, stringAuthenType, stringFileSource, stringLocalFile);
                 if (File.Exists(stringLocalFile))
                 {

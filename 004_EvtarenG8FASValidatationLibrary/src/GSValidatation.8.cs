@@ -13,10 +13,11 @@ namespace Evtaren.G8FAS.ValidatationLibrary
     /// </summary>
     public partial class GSValidatation : CommonFunctions
     {
-        #region "Flags raised by the version handlers"
+        #region "Flags"
 
-        // Each flag is raised by a version handler that has already done the work, so the piece
-        // that reads it skips its own handling; the reader clears it again in its finally block.
+        // While a flag is set, the piece that reads it skips its own handling; the reader clears
+        // it again. Only boolCheck (GSValidatation.2) and boolFillExrateValue (GSValidatation.7)
+        // are ever raised; nothing here raises the version flags, so they stay false.
         public static bool boolCheck;
         public static bool boolVersionPreviewLost;
         public static bool boolVersionPreviewLost1;

@@ -63,6 +63,9 @@ namespace Evtaren.G8FAS.Browser
                 // navigation.
                 Evtaren.G8FAS.ClientLibrary.CommonFunctions.stringUserID = null;
                 Evtaren.G8FAS.ClientLibrary.CommonFunctions.stringPassword = null;
+                // Log Out clears the authentication type with the credentials; the next sign-in
+                // takes it from the configuration again.
+                Evtaren.G8FAS.ClientLibrary.CommonFunctions.stringAuthenType = System.Configuration.ConfigurationManager.AppSettings["AuthenticationType"].ToUpper();
                 txtUserName.Focus();
                 Evtaren.G8FAS.Proxy.ListOfValues.clsListOfValues objProxy = new Evtaren.G8FAS.Proxy.ListOfValues.clsListOfValues(Evtaren.G8FAS.ClientLibrary.CommonFunctions.ServiceSettings());
 
