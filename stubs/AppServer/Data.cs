@@ -37,6 +37,13 @@ namespace Stubs.AppServer
                 columns.Columns.AddRange(new[] { "COLUMNNAME", "DISPLAYNAME", "VISIBILITY", "TAG1" }.Select(c => new DataColumn(c)).ToArray());
                 columns.Columns.Add("LISTVIEWPOSITION", typeof(int));
             }
+            // the columns of a support request, the form (FCL1301R1V1) of the error window's Auto
+            // Report; the requests themselves are kept by the support-ticket service
+            if (!Store.Tables.Contains("SupportRequests"))
+            {
+                Store.Tables.Add("SupportRequests").Columns.AddRange(new[] { "REQ_ID", "REQCONV_ID", "TRANS_DATE", "REQ_BE_ID", "CUS_ID", "PDT_ID", "ISSUE_FROM", "REQDT_TYPE", "RAISED_BY",
+                    "USER_EMAIL", "CC_MAIL_ADDR", "TO_MAIL_ADDR", "TITLE", "REQDT_DESCRIPTION", "ATTACHMENT" }.Select(c => new DataColumn(c)).ToArray());
+            }
             Store.AcceptChanges();
             FilesFolder = filesFolder;
             Sessions.Clear();

@@ -1,7 +1,8 @@
 // Stand-in: part of a small working replacement for the support-ticket (GCSS) service's client,
 // which is outside code that can't be had. The editable request form that the error dialog opens:
-// the user edits the title and description of a BUGS request, which is stored with the screen
-// capture, if one was taken, as its attachment.
+// the user edits the title and description of a BUGS request and gives an e-mail address (the
+// one the requests' mail lists are made of); it is stored with the screen capture, if one was
+// taken, as its attachment.
 using System;
 using System.Configuration;
 using System.Data;
@@ -16,6 +17,7 @@ namespace Evtaren.GSGCSSInterface.Proxy
     public class GCSSRequests : Window
     {
         private TextBox txtTitle = new TextBox();
+        private TextBox txtEmail = new TextBox();
         private TextBox txtDescription = new TextBox();
 
         /// <summary>
@@ -45,6 +47,8 @@ namespace Evtaren.GSGCSSInterface.Proxy
             txtDescription.VerticalScrollBarVisibility = ScrollBarVisibility.Auto;
             objStackPanel.Children.Add(new Label { Content = "Title" });
             objStackPanel.Children.Add(txtTitle);
+            objStackPanel.Children.Add(new Label { Content = "Your e-mail" });
+            objStackPanel.Children.Add(txtEmail);
             objStackPanel.Children.Add(new Label { Content = "Description" });
             objStackPanel.Children.Add(txtDescription);
             objStackPanel.Children.Add(btnSend);
@@ -74,7 +78,7 @@ namespace Evtaren.GSGCSSInterface.Proxy
                 {
                     new clsGCSSFileTransfer().ExportintoServer(Environment.UserName, null, null, stringImage, stringConversationID);
                 }
-                foreach (string stringColumn in new string[] { "REQ_ID", "REQCONV_ID", "CUS_ID", "PDT_ID", "ISSUE_FROM", "REQDT_TYPE", "RAISED_BY", "TO_MAIL_ADDR", "TITLE", "REQDT_DESCRIPTION", "ATTACHMENT", "DML_INDICATOR" })
+                foreach (string stringColumn in new string[] { "REQ_ID", "REQCONV_ID", "CUS_ID", "PDT_ID", "ISSUE_FROM", "REQDT_TYPE", "RAISED_BY", "USER_EMAIL", "TO_MAIL_ADDR", "TITLE", "REQDT_DESCRIPTION", "ATTACHMENT", "DML_INDICATOR" })
                 {
                     objDataTable.Columns.Add(stringColumn);
                 }
@@ -88,6 +92,7 @@ namespace Evtaren.GSGCSSInterface.Proxy
                 objDataRow["ISSUE_FROM"] = "FORM";
                 objDataRow["REQDT_TYPE"] = "BUGS";
                 objDataRow["RAISED_BY"] = Environment.UserName;
+                objDataRow["USER_EMAIL"] = txtEmail.Text.Trim();
                 objDataRow["TO_MAIL_ADDR"] = ConfigurationManager.AppSettings["SupportMailID"];
                 objDataRow["TITLE"] = txtTitle.Text;
                 objDataRow["REQDT_DESCRIPTION"] = txtDescription.Text;
