@@ -1568,7 +1568,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             {
                 objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
 
-                stringMessageValue = objValidationServiceClient.ValidateTransTypes(out stringStatus, out stringOutputResult, stringID, stringInfo);
+                stringMessageValue = objValidationServiceClient.ValidateUnit_of_Measurements(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
             }
