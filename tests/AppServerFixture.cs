@@ -25,7 +25,7 @@ namespace G8FAS.Tests
             Directory.Delete(FilesFolder, true);
         }
 
-        // The ten slots of 002's CommonFunctions.ServiceSettings(form): application, business
+        // The ten slots of the client library's CommonFunctions.ServiceSettings(form): application, business
         // unit, user, computer, domain, user, password, authentication type, form, department.
         public static string[] Info(string user, string form, string businessUnit = "BU01")
         {

@@ -10,11 +10,11 @@ using Xunit;
 namespace G8FAS.Tests
 {
     // With nothing listening on the endpoints of App.config, a proxy call hands its caller the
-    // failure form the screens test for, and logs the error through 009's clsExceptionManager.
+    // failure form the screens test for, and logs the error through the Admin proxy's clsExceptionManager.
     [Collection("AppServer")]
     public class ProxyFailureTests
     {
-        // The ten slots in the order of 002's CommonFunctions.ServiceSettings().
+        // The ten slots in the order of the client library's CommonFunctions.ServiceSettings().
         static string[] ServiceSettings(string user)
         {
             return new string[] { "G8FAS", "BE01", user, SystemInformation.ComputerName, SystemInformation.UserDomainName,

@@ -1,5 +1,5 @@
 // Stand-in for the application server, which is not part of this project: the operations of
-// IAdminService (009) that the program's jobs call, with the contract's names and actions.
+// IAdminService (Evtaren.G8FAS.Proxy.Admin) that the program's jobs call, with the contract's names and actions.
 using System.Data;
 using System.IO;
 using System.ServiceModel;

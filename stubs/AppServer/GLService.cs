@@ -1,5 +1,5 @@
 // Stand-in for the application server, which is not part of this project: the operations of
-// IGLService (012) that the program's jobs call, with the contract's names and actions.
+// IGLService (Evtaren.G8FAS.Proxy.GenralLedger) that the program's jobs call, with the contract's names and actions.
 using System;
 using System.Data;
 using System.Globalization;

@@ -1,5 +1,5 @@
 // Stand-in for the application server, which is not part of this project: the operations of
-// IListOfValuesService (013) that the program's jobs call, with the contract's names and actions.
+// IListOfValuesService (Evtaren.G8FAS.Proxy.ListOfValues) that the program's jobs call, with the contract's names and actions.
 using System;
 using System.Data;
 using System.Linq;

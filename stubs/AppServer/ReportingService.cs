@@ -1,5 +1,5 @@
 // Stand-in for the application server, which is not part of this project: the operations of
-// IReportingService (014) that the program's jobs call, with the contract's names and actions.
+// IReportingService (Evtaren.G8FAS.Proxy.Reporting) that the program's jobs call, with the contract's names and actions.
 // A report is a file written under FilesFolder\Reports; the program then downloads it through
 // the file transfer service (result[0] its name there, result[1] its file name).
 using System.Data;

@@ -1,5 +1,5 @@
 // Stand-in for the application server, which is not part of this project: the operations of
-// IServerService (015) that the program's jobs call, with the contract's names and actions.
+// IServerService (Evtaren.G8FAS.Proxy.Server) that the program's jobs call, with the contract's names and actions.
 using System;
 using System.Collections.Generic;
 using System.Data;
