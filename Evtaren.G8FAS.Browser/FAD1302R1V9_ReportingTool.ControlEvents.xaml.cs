@@ -11,7 +11,7 @@ using Evtaren.G8FAS.ValidatationLibrary;
 namespace Evtaren.G8FAS.Browser
 {
     /// <summary>
-    /// The handlers that FAD1302R1V9_ReportingTool.5.xaml.cs and the control builders attach.
+    /// The handlers that FAD1302R1V9_ReportingTool.AttachHandlers.xaml.cs and the control builders attach.
     /// </summary>
     public partial class FAD1302R1V9_ReportingTool : Window
     {
