@@ -598,7 +598,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         }
 
         /// <summary>
-        /// This method is used to check entire required column is null.If one column is has value mean its not empty(Issue#1017)
+        /// This method is used to check entire required column is null.If one column is has value mean its not empty
         /// </summary>
         /// <param name="objDataRow"></param>
         /// <returns></returns>

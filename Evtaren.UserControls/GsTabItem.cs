@@ -16,7 +16,7 @@ namespace Evtaren.UserControls
     public class GsTabItem : TabItem
     {
         // http://www.codeproject.com/Articles/64663/Dependency-Properties-in-WPF-part-2-of-Creating-Cu
-        // Step 7: Create the DependecyProperty (Public and Static)
+        // Create the DependecyProperty (Public and Static)
         /// <summary>
         /// The value used to populate the Header Property
         /// </summary>
@@ -24,7 +24,7 @@ namespace Evtaren.UserControls
         public static readonly DependencyProperty Font_Name;
         public static readonly DependencyProperty Font_Size;
 
-        // Step 8: Add CLR Wrappers
+        // Add CLR Wrappers
         /// <summary>
         /// Gets or sets the Value of the Header Property
         /// </summary>
@@ -59,7 +59,7 @@ namespace Evtaren.UserControls
         static GsTabItem()
         {
 
-            // Step 9: Register the DependencyProperty and optionally provide 
+            // Register the DependencyProperty and optionally provide 
             // a change method
             // (Name of DP as string, CLR Data Type as Type,
             // Declaring Type as Type, Default value as PropertyMetadata, 
