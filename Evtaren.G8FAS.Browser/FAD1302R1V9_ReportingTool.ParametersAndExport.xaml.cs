@@ -45,7 +45,7 @@ namespace Evtaren.G8FAS.Browser
                         // If no such input exists, the filter parameter for this slot keeps its
                         // previous value.
                         if (objTextBoxParameter != null)                 
-                            GSValidatation.stringFilterParameter = ((TextBox)objTextBoxParameter).Text.ToString();
+                            GSValidatation.stringFilterParameter = objTextBoxParameter.Text.ToString();
                         
                     }
                     else if (objDataRowArray.Length > 0 && objDataRowArray[0]["parant_1"].ToString().Contains("CONDITION-->"))
@@ -65,7 +65,7 @@ namespace Evtaren.G8FAS.Browser
                         GsTextBox objTextBoxParameter1 = (GsTextBox)FindControl(stringGsTextBoxName);
 
                         if (objTextBoxParameter1 != null)
-                            GSValidatation.stringFilterParameter1 = ((TextBox)objTextBoxParameter1).Text.ToString();
+                            GSValidatation.stringFilterParameter1 = objTextBoxParameter1.Text.ToString();
 
                     }
                     else if (objDataRowArray.Length > 0 && objDataRowArray[0]["parant_2"].ToString().Contains("CONDITION-->"))
@@ -83,7 +83,7 @@ namespace Evtaren.G8FAS.Browser
                         GsTextBox objTextBoxParameter2 = (GsTextBox)FindControl(stringGsTextBoxName);
 
                         if (objTextBoxParameter2 != null)
-                            GSValidatation.stringFilterParameter2 = ((TextBox)objTextBoxParameter2).Text.ToString();
+                            GSValidatation.stringFilterParameter2 = objTextBoxParameter2.Text.ToString();
                     }
                     else if (objDataRowArray.Length > 0 && objDataRowArray[0]["parant_3"].ToString().Contains("CONDITION-->"))
                     {
@@ -166,7 +166,7 @@ namespace Evtaren.G8FAS.Browser
                         {
                             if (GSValidatation.objDataRowInRTUse != null)
                             {
-                                ((TextBox)objTextBox).Text = GSValidatation.objDataRowInRTUse["FISCAL_YEAR"].ToString();
+                                objTextBox.Text = GSValidatation.objDataRowInRTUse["FISCAL_YEAR"].ToString();
                                 // The as-on-date period below is filled only after a fiscal-year
                                 // input has been handled. Controls must therefore be passed here
                                 // with the fiscal-year input first.
@@ -186,7 +186,7 @@ namespace Evtaren.G8FAS.Browser
                             // or several rows leave the input as it was.
                             if (objDataSet != null && objDataSet.Tables[0].Columns.Contains("PERIOD") && objDataSet.Tables[0].Rows.Count == 1)
                             {
-                                ((TextBox)objTextBox).Text = objDataSet.Tables[0].Rows[0]["PERIOD"].ToString();
+                                objTextBox.Text = objDataSet.Tables[0].Rows[0]["PERIOD"].ToString();
                             }
                         }
                     }

@@ -348,7 +348,7 @@ namespace Evtaren.G8FAS.Browser
                                 // Text made only of % characters counts as empty and adds no
                                 // condition, and Num-type text boxes never add a LIKE condition
                                 // here.
-                                if (objchildChildren is Evtaren.UserControls.GsTextBox && ((System.Windows.Controls.TextBox)(Evtaren.UserControls.GsTextBox)objchildChildren).Text.ToString().Replace("%", "").Length > 0 && ((Evtaren.UserControls.GsTextBox)objchildChildren).GsFieldType != Evtaren.UserControls.GsTextBox._FieldType.Num)
+                                if (objchildChildren is Evtaren.UserControls.GsTextBox && ((Evtaren.UserControls.GsTextBox)objchildChildren).Text.ToString().Replace("%", "").Length > 0 && ((Evtaren.UserControls.GsTextBox)objchildChildren).GsFieldType != Evtaren.UserControls.GsTextBox._FieldType.Num)
                                 {
                                     // Only text boxes whose display name matches a non-REPORT
                                     // argument row add a condition; others in the panels are
@@ -358,10 +358,10 @@ namespace Evtaren.G8FAS.Browser
                                         // A leading or trailing % is kept as the user typed it;
                                         // otherwise % is appended so the text matches as a prefix,
                                         // so "ABC" becomes Tag LIKE 'ABC%'.
-                                        if (((System.Windows.Controls.TextBox)(Evtaren.UserControls.GsTextBox)objchildChildren).Text.ToString().Trim().StartsWith("%") || ((System.Windows.Controls.TextBox)(Evtaren.UserControls.GsTextBox)objchildChildren).Text.ToString().Trim().EndsWith("%"))
-                                            stringExpression += ((System.Windows.FrameworkElement)(Evtaren.UserControls.GsTextBox)objchildChildren).Tag.ToString() + " LIKE '" + ((System.Windows.Controls.TextBox)(Evtaren.UserControls.GsTextBox)objchildChildren).Text.ToString().Trim().Replace("'", "''") + "' AND ";
+                                        if (((Evtaren.UserControls.GsTextBox)objchildChildren).Text.ToString().Trim().StartsWith("%") || ((Evtaren.UserControls.GsTextBox)objchildChildren).Text.ToString().Trim().EndsWith("%"))
+                                            stringExpression += ((Evtaren.UserControls.GsTextBox)objchildChildren).Tag.ToString() + " LIKE '" + ((Evtaren.UserControls.GsTextBox)objchildChildren).Text.ToString().Trim().Replace("'", "''") + "' AND ";
                                         else
-                                            stringExpression += ((System.Windows.FrameworkElement)(Evtaren.UserControls.GsTextBox)objchildChildren).Tag.ToString() + " LIKE '" + ((System.Windows.Controls.TextBox)(Evtaren.UserControls.GsTextBox)objchildChildren).Text.ToString().Trim().Replace("'", "''") + "%' AND ";
+                                            stringExpression += ((Evtaren.UserControls.GsTextBox)objchildChildren).Tag.ToString() + " LIKE '" + ((Evtaren.UserControls.GsTextBox)objchildChildren).Text.ToString().Trim().Replace("'", "''") + "%' AND ";
                                     }
                                 }
                                 else if (objchildChildren is Evtaren.UserControls.GsDatePicker && (Evtaren.UserControls.GsDatePicker)objchildChildren != null)
@@ -463,7 +463,7 @@ namespace Evtaren.G8FAS.Browser
                                     {
                                         foreach (object obj in (objchildChildren as System.Windows.Controls.Grid).Children)
                                         {
-                                            if (obj is Evtaren.UserControls.GsTextBox && ((System.Windows.FrameworkElement)(Evtaren.UserControls.GsTextBox)obj).Name == stringControlName)
+                                            if (obj is Evtaren.UserControls.GsTextBox && ((Evtaren.UserControls.GsTextBox)obj).Name == stringControlName)
                                             {
                                                 blnChildFound = false;
                                                 return (Evtaren.UserControls.GsTextBox)obj;
@@ -471,7 +471,7 @@ namespace Evtaren.G8FAS.Browser
                                             if (!blnChildFound) break;
                                         }
                                     }
-                                    else if (objchildChildren is Evtaren.UserControls.GsTextBox && ((System.Windows.FrameworkElement)(Evtaren.UserControls.GsTextBox)objchildChildren).Name == stringControlName)
+                                    else if (objchildChildren is Evtaren.UserControls.GsTextBox && ((Evtaren.UserControls.GsTextBox)objchildChildren).Name == stringControlName)
                                     {
                                         blnChildFound = false;
                                         return objchildChildren;
@@ -480,7 +480,7 @@ namespace Evtaren.G8FAS.Browser
                                 }
                                 else if (stringControlName.StartsWith("dtp"))
                                 {
-                                    if (objchildChildren is Evtaren.UserControls.GsDatePicker && ((System.Windows.FrameworkElement)(Evtaren.UserControls.GsDatePicker)objchildChildren).Name == stringControlName)
+                                    if (objchildChildren is Evtaren.UserControls.GsDatePicker && ((Evtaren.UserControls.GsDatePicker)objchildChildren).Name == stringControlName)
                                     {
                                         blnChildFound = false;
                                         return objchildChildren;
@@ -509,7 +509,7 @@ namespace Evtaren.G8FAS.Browser
                                     {
                                         foreach (object obj in (objchildChildren as System.Windows.Controls.Grid).Children)
                                         {
-                                            if (obj is Evtaren.UserControls.GsTextBox && ((System.Windows.FrameworkElement)(Evtaren.UserControls.GsTextBox)obj).Name == stringControlName)
+                                            if (obj is Evtaren.UserControls.GsTextBox && ((Evtaren.UserControls.GsTextBox)obj).Name == stringControlName)
                                             {
                                                 blnChildFound = false;
                                                 return (Evtaren.UserControls.GsTextBox)obj;
@@ -517,7 +517,7 @@ namespace Evtaren.G8FAS.Browser
                                             if (!blnChildFound) break;
                                         }
                                     }
-                                    else if (objchildChildren is Evtaren.UserControls.GsTextBox && ((System.Windows.FrameworkElement)(Evtaren.UserControls.GsTextBox)objchildChildren).Name == stringControlName)
+                                    else if (objchildChildren is Evtaren.UserControls.GsTextBox && ((Evtaren.UserControls.GsTextBox)objchildChildren).Name == stringControlName)
                                     {
                                         blnChildFound = false;
                                         return objchildChildren;
@@ -526,7 +526,7 @@ namespace Evtaren.G8FAS.Browser
                                 }
                                 else if (stringControlName.StartsWith("dtp"))
                                 {
-                                    if (objchildChildren is Evtaren.UserControls.GsDatePicker && ((System.Windows.FrameworkElement)(Evtaren.UserControls.GsDatePicker)objchildChildren).Name == stringControlName)
+                                    if (objchildChildren is Evtaren.UserControls.GsDatePicker && ((Evtaren.UserControls.GsDatePicker)objchildChildren).Name == stringControlName)
                                     {
                                         blnChildFound = false;
                                         return objchildChildren;
@@ -555,7 +555,7 @@ namespace Evtaren.G8FAS.Browser
                                     {
                                         foreach (object obj in (objchildChildren as System.Windows.Controls.Grid).Children)
                                         {
-                                            if (obj is Evtaren.UserControls.GsTextBox && ((System.Windows.FrameworkElement)(Evtaren.UserControls.GsTextBox)obj).Name == stringControlName)
+                                            if (obj is Evtaren.UserControls.GsTextBox && ((Evtaren.UserControls.GsTextBox)obj).Name == stringControlName)
                                             {
                                                 blnChildFound = false;
                                                 return (Evtaren.UserControls.GsTextBox)obj;
@@ -563,7 +563,7 @@ namespace Evtaren.G8FAS.Browser
                                             if (!blnChildFound) break;
                                         }
                                     }
-                                    else if (objchildChildren is Evtaren.UserControls.GsTextBox && ((System.Windows.FrameworkElement)(Evtaren.UserControls.GsTextBox)objchildChildren).Name == stringControlName)
+                                    else if (objchildChildren is Evtaren.UserControls.GsTextBox && ((Evtaren.UserControls.GsTextBox)objchildChildren).Name == stringControlName)
                                     {
                                         blnChildFound = false;
                                         return objchildChildren;
@@ -572,7 +572,7 @@ namespace Evtaren.G8FAS.Browser
                                 }
                                 else if (stringControlName.StartsWith("dtp"))
                                 {
-                                    if (objchildChildren is Evtaren.UserControls.GsDatePicker && ((System.Windows.FrameworkElement)(Evtaren.UserControls.GsDatePicker)objchildChildren).Name == stringControlName)
+                                    if (objchildChildren is Evtaren.UserControls.GsDatePicker && ((Evtaren.UserControls.GsDatePicker)objchildChildren).Name == stringControlName)
                                     {
                                         blnChildFound = false;
                                         return objchildChildren;

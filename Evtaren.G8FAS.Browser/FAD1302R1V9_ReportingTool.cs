@@ -519,7 +519,7 @@ namespace Evtaren.G8FAS.Browser
                 if (((sender as GsButton).Parent as Grid) != null)
                 {
                     Grid objGrid = (sender as GsButton).Parent as Grid;
-                    foreach (object objClear in (objGrid as Grid).Children)
+                    foreach (object objClear in objGrid.Children)
                     {
                         // Only the first text box in the button's grid is cleared. For P_BEDEP_ID,
                         // the shared record counters are also reset to 0.

@@ -58,10 +58,10 @@ namespace Evtaren.G8FAS.Browser
                     // are ignored here.
                     if (GSValidatation.objDataRowLOVSelected != null && GSValidatation.objDataRowLOVSelected.Table.Columns.Contains("type"))
                     {
-                        ((System.Windows.Controls.TextBox)txtReportName).Text = ((GsTextBox)sender).GsDescription;
-                        ((System.Windows.Controls.TextBox)txtType).Text = GSValidatation.objDataRowLOVSelected["type"].ToString();
-                        ((System.Windows.Controls.TextBox)txtPackageName).Text = GSValidatation.objDataRowLOVSelected["packageName"].ToString();
-                        ((System.Windows.Controls.TextBox)txtServices).Text = GSValidatation.objDataRowLOVSelected["ref_1"].ToString();
+                        txtReportName.Text = ((GsTextBox)sender).GsDescription;
+                        txtType.Text = GSValidatation.objDataRowLOVSelected["type"].ToString();
+                        txtPackageName.Text = GSValidatation.objDataRowLOVSelected["packageName"].ToString();
+                        txtServices.Text = GSValidatation.objDataRowLOVSelected["ref_1"].ToString();
                     }
                 }
                 else if (((GsTextBox)sender).Name == "txtReportFormat" && ((GsTextBox)sender).Text.ToString().Length > 0)
@@ -70,7 +70,7 @@ namespace Evtaren.G8FAS.Browser
                     // DESCRIPTION column.
                     if (GSValidatation.objDataRowLOVSelected != null && GSValidatation.objDataRowLOVSelected.Table.Columns.Contains("DESCRIPTION"))
                     {
-                        ((System.Windows.Controls.TextBox)((GsTextBox)FindControl("txtRepFormatDes"))).Text = GSValidatation.objDataRowLOVSelected["DESCRIPTION"].ToString();
+                        ((GsTextBox)FindControl("txtRepFormatDes")).Text = GSValidatation.objDataRowLOVSelected["DESCRIPTION"].ToString();
                     }
                 }
                 else if (((GsTextBox)sender).Text.ToString().Length > 0 && GSValidatation.objDataRowLOVSelected != null && ((GsTextBox)sender).GsDescription != null && ((GsTextBox)sender).GsDescription.ToString().Length > 0 && objDataRptArgTable != null)
@@ -87,13 +87,13 @@ namespace Evtaren.G8FAS.Browser
                         // control exists, nothing is written.
                         if (FindControl("txt" + GetStringName(dataRows[0]["tag2"].ToString())) != null)
                         {
-                            ((TextBox)((GsTextBox)FindControl("txt" + GetStringName(dataRows[0]["tag2"].ToString())))).Text = ((GsTextBox)sender).GsDescription.ToString();
+                            ((GsTextBox)FindControl("txt" + GetStringName(dataRows[0]["tag2"].ToString()))).Text = ((GsTextBox)sender).GsDescription.ToString();
                         }
                     }
                 }
                 // Focus moves on only when a value was actually chosen, so an empty result leaves
                 // the user in the same field.
-                if (((TextBox)((GsTextBox)sender)).Text.ToString().Length > 0)
+                if (((GsTextBox)sender).Text.ToString().Length > 0)
                 {
                     MoveToNextControl(sender);
                 }
@@ -123,7 +123,7 @@ namespace Evtaren.G8FAS.Browser
                 if (e.Key == System.Windows.Input.Key.Return)
                 {
                     int intIndex;
-                    if (int.TryParse(((GsTextBox)this.txtPageNo).Text.Trim(), out intIndex))
+                    if (int.TryParse(txtPageNo.Text.Trim(), out intIndex))
                     {
                         // Valid window numbers run from 1 to total / page size + 1. For example,
                         // 45 records with 20 rows per page allow windows 1 to 3.
@@ -309,18 +309,18 @@ namespace Evtaren.G8FAS.Browser
                                         {
                                             if (gsTextBoxtemp.GsFieldName.ToString().ToUpper() == "TYPE" && gsTextBoxtemp.GsFieldSource.ToString().Replace(" ", "") == "LISTREFERENCE")
                                             {
-                                                if (((TextBox)gsTextBoxtemp).Text.Trim() == "DETAIL" && objDataRowSelecedRep != null && objDataRowSelecedRep["ref_3"].ToString().Length > 0 && !boolDetails)
+                                                if (gsTextBoxtemp.Text.Trim() == "DETAIL" && objDataRowSelecedRep != null && objDataRowSelecedRep["ref_3"].ToString().Length > 0 && !boolDetails)
                                                 {
-                                                    stringDefaultType = ((TextBox)gsTextBoxtemp).Text.Trim();
+                                                    stringDefaultType = gsTextBoxtemp.Text.Trim();
                                                     stringDetailID = objDataRowSelecedRep["reportId"].ToString();
                                                     // break leaves only the innermost loop, so later
                                                     // panels are still scanned and can overwrite the
                                                     // result.
                                                     break;
                                                 }
-                                                if (((TextBox)gsTextBoxtemp).Text.Trim() == "SUMMARY" && objDataRowSelecedRep != null && objDataRowSelecedRep["ref_3"].ToString().Length > 0 && !boolSummary)
+                                                if (gsTextBoxtemp.Text.Trim() == "SUMMARY" && objDataRowSelecedRep != null && objDataRowSelecedRep["ref_3"].ToString().Length > 0 && !boolSummary)
                                                 {
-                                                    stringDefaultType = ((TextBox)gsTextBoxtemp).Text.Trim();
+                                                    stringDefaultType = gsTextBoxtemp.Text.Trim();
                                                     stringDetailID = null;
                                                     stringDetailID = objDataRowSelecedRep["reportId"].ToString();
                                                     break;
@@ -345,15 +345,15 @@ namespace Evtaren.G8FAS.Browser
                                         {
                                             if (gsTextBoxtemp.GsFieldName.ToString().ToUpper() == "TYPE" && gsTextBoxtemp.GsFieldSource.ToString().Replace(" ", "") == "LISTREFERENCE")
                                             {
-                                                if (((TextBox)gsTextBoxtemp).Text.Trim() == "DETAIL" && objDataRowSelecedRep != null && objDataRowSelecedRep["ref_3"].ToString().Length > 0 && !boolDetails)
+                                                if (gsTextBoxtemp.Text.Trim() == "DETAIL" && objDataRowSelecedRep != null && objDataRowSelecedRep["ref_3"].ToString().Length > 0 && !boolDetails)
                                                 {
-                                                    stringDefaultType = ((TextBox)gsTextBoxtemp).Text.Trim();
+                                                    stringDefaultType = gsTextBoxtemp.Text.Trim();
                                                     stringDetailID = objDataRowSelecedRep["reportId"].ToString();
                                                     break;
                                                 }
-                                                if (((TextBox)gsTextBoxtemp).Text.Trim() == "SUMMARY" && objDataRowSelecedRep != null && objDataRowSelecedRep["ref_3"].ToString().Length > 0 && !boolSummary)
+                                                if (gsTextBoxtemp.Text.Trim() == "SUMMARY" && objDataRowSelecedRep != null && objDataRowSelecedRep["ref_3"].ToString().Length > 0 && !boolSummary)
                                                 {
-                                                    stringDefaultType = ((TextBox)gsTextBoxtemp).Text.Trim();
+                                                    stringDefaultType = gsTextBoxtemp.Text.Trim();
                                                     stringDetailID = null;
                                                     stringDetailID = objDataRowSelecedRep["reportId"].ToString();
                                                     break;
@@ -378,15 +378,15 @@ namespace Evtaren.G8FAS.Browser
                                         {
                                             if (gsTextBoxtemp.GsFieldName.ToString().ToUpper() == "TYPE" && gsTextBoxtemp.GsFieldSource.ToString().Replace(" ", "") == "LISTREFERENCE")
                                             {
-                                                if (((TextBox)gsTextBoxtemp).Text.Trim() == "DETAIL" && objDataRowSelecedRep != null && objDataRowSelecedRep["ref_3"].ToString().Length > 0 && !boolDetails)
+                                                if (gsTextBoxtemp.Text.Trim() == "DETAIL" && objDataRowSelecedRep != null && objDataRowSelecedRep["ref_3"].ToString().Length > 0 && !boolDetails)
                                                 {
-                                                    stringDefaultType = ((TextBox)gsTextBoxtemp).Text.Trim();
+                                                    stringDefaultType = gsTextBoxtemp.Text.Trim();
                                                     stringDetailID = objDataRowSelecedRep["reportId"].ToString();
                                                     break;
                                                 }
-                                                if (((TextBox)gsTextBoxtemp).Text.Trim() == "SUMMARY" && objDataRowSelecedRep != null && objDataRowSelecedRep["ref_3"].ToString().Length > 0 && !boolSummary)
+                                                if (gsTextBoxtemp.Text.Trim() == "SUMMARY" && objDataRowSelecedRep != null && objDataRowSelecedRep["ref_3"].ToString().Length > 0 && !boolSummary)
                                                 {
-                                                    stringDefaultType = ((TextBox)gsTextBoxtemp).Text.Trim();
+                                                    stringDefaultType = gsTextBoxtemp.Text.Trim();
                                                     stringDetailID = null;
                                                     stringDetailID = objDataRowSelecedRep["reportId"].ToString();
                                                     break;

@@ -629,7 +629,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                             objGsTextBox.GsProductedField = boolProductedField;
                                             // On pages whose tag starts with "FOP0104", REMARKS
                                             // stays editable even when the rest is locked.
-                                            if (((GsTextBox)objGsTextBox).Tag.ToString() == "REMARKS" && objPageCurrent.Tag != null && objPageCurrent.Tag.ToString().StartsWith("FOP0104"))
+                                            if (objGsTextBox.Tag.ToString() == "REMARKS" && objPageCurrent.Tag != null && objPageCurrent.Tag.ToString().StartsWith("FOP0104"))
                                                 objGsTextBox.GsProductedField = false;
                                         }
                                         else if (objFrameworkElementChild is GsDatePicker && !((GsDatePicker)objFrameworkElementChild).GsFieldTypeChanged)
@@ -690,11 +690,11 @@ namespace Evtaren.G8FAS.ClientLibrary
                                     // QTY_CANCELLED follows the lock flag only when no status is
                                     // recorded or the status is "FF". Under any other status it is
                                     // always left editable.
-                                    if (((GsTextBox)objGsTextBox).Tag.ToString() != "QTY_CANCELLED" || stringTransaction == null || stringTransaction == "FF")
+                                    if (objGsTextBox.Tag.ToString() != "QTY_CANCELLED" || stringTransaction == null || stringTransaction == "FF")
                                     {
                                         objGsTextBox.GsProductedField = boolProductedField;
                                     }
-                                    else if (((GsTextBox)objGsTextBox).Tag.ToString() == "QTY_CANCELLED" && stringTransaction != "FF")
+                                    else if (objGsTextBox.Tag.ToString() == "QTY_CANCELLED" && stringTransaction != "FF")
                                     {
                                         objGsTextBox.GsProductedField = false;
                                     }

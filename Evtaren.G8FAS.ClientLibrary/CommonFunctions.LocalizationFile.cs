@@ -165,7 +165,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                             if (objTabItem is GsTabItem)
                                             {
                                                 GsTabItem objGsTabItem = objTabItem as GsTabItem;
-                                                Createnode((objGsTabItem as GsTabItem).Name, (objGsTabItem as GsTabItem).Header.ToString());
+                                                Createnode(objGsTabItem.Name, objGsTabItem.Header.ToString());
                                                 Grid objGridElementTabItemContentGrid = objGsTabItem.Content as Grid;
                                                 foreach (FrameworkElement objElement in objGridElementTabItemContentGrid.Children)
                                                 {
@@ -229,7 +229,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                                 // This repeats the tab header entry from above.
                                                 // Createnode's duplicate check makes the second call
                                                 // add nothing.
-                                                Createnode((objGsTabItem as GsTabItem).Name, (objGsTabItem as GsTabItem).Header.ToString());
+                                                Createnode(objGsTabItem.Name, objGsTabItem.Header.ToString());
                                             }
                                             else if (objTabItem is TabItem)
                                             {
@@ -372,7 +372,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                         objXmlElement.AppendChild(objXmlNode1);
                         // Appending the block again moves it rather than copying it. The screen's
                         // block therefore appears once under /configuration.
-                        objXmlNode.AppendChild((XmlNode)objXmlElement); // portion for appending the node.
+                        objXmlNode.AppendChild(objXmlElement); // portion for appending the node.
                         // Each new entry rewrites the whole file, so work is proportional to
                         // entries times file size.
                         XmlWriter(stringFileName);

@@ -628,7 +628,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// </summary>
         public static IEnumerable<DataGridRow> GetDataGridRows(DataGrid objDataGrid)
         {
-            var itemsSource = objDataGrid.ItemsSource as IEnumerable;
+            var itemsSource = objDataGrid.ItemsSource;
             if (null == itemsSource) yield break;
             foreach (var item in itemsSource)
             {

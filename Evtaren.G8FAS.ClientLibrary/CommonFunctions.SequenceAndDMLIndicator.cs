@@ -568,13 +568,13 @@ namespace Evtaren.G8FAS.ClientLibrary
                                         // The saved text is parsed with the application's date
                                         // format, so it must be in that format or FormatException
                                         // is caught below.
-                                        e.Row[((FrameworkElement)objFrameworkElementFocus as GsDatePicker).Tag.ToString()] = Convert.ToDateTime(stringPreviousValue, objDateTimeFormatInfo);
+                                        e.Row[(objFrameworkElementFocus as GsDatePicker).Tag.ToString()] = Convert.ToDateTime(stringPreviousValue, objDateTimeFormatInfo);
                                         (objFrameworkElementFocus as GsDatePicker).Value = Convert.ToDateTime(stringPreviousValue, objDateTimeFormatInfo);
                                         CommonFunctions.ShowSystemMessage("SYS_MSG_00008", "You are not allow to update.");
                                     }
                                     else
                                     {
-                                        e.Row[((FrameworkElement)objFrameworkElementFocus as GsDatePicker).Tag.ToString()] = System.DBNull.Value;
+                                        e.Row[(objFrameworkElementFocus as GsDatePicker).Tag.ToString()] = System.DBNull.Value;
                                         (objFrameworkElementFocus as GsDatePicker).Value = null;
                                         CommonFunctions.ShowSystemMessage("SYS_MSG_00008", "You are not allow to update.");
                                     }
@@ -586,13 +586,13 @@ namespace Evtaren.G8FAS.ClientLibrary
                                     // column.
                                     if ((objFrameworkElementFocus as GsCheckBox).IsChecked == true)
                                     {
-                                        e.Row[((FrameworkElement)objFrameworkElementFocus as GsCheckBox).Tag.ToString()] = (objFrameworkElementFocus as GsCheckBox).GsUnCheck;
+                                        e.Row[(objFrameworkElementFocus as GsCheckBox).Tag.ToString()] = (objFrameworkElementFocus as GsCheckBox).GsUnCheck;
                                         (objFrameworkElementFocus as GsCheckBox).IsChecked = false;
                                         CommonFunctions.ShowSystemMessage("SYS_MSG_00008", "You are not allow to update.");
                                     }
                                     else
                                     {
-                                        e.Row[((FrameworkElement)objFrameworkElementFocus as GsCheckBox).Tag.ToString()] = (objFrameworkElementFocus as GsCheckBox).GsCheck;
+                                        e.Row[(objFrameworkElementFocus as GsCheckBox).Tag.ToString()] = (objFrameworkElementFocus as GsCheckBox).GsCheck;
                                         (objFrameworkElementFocus as GsCheckBox).IsChecked = true;
                                         CommonFunctions.ShowSystemMessage("SYS_MSG_00008", "You are not allow to update.");
                                     }
@@ -605,14 +605,14 @@ namespace Evtaren.G8FAS.ClientLibrary
                                         (objTextBoxCurrent.GsDataType == GsTextBox.ValidationTypes.Number ||
                                             objTextBoxCurrent.GsDataType == GsTextBox.ValidationTypes.PhoneNumber))
                                     {
-                                        e.Row[((FrameworkElement)objTextBoxCurrent).Tag.ToString()] = System.DBNull.Value;
-                                        (objTextBoxCurrent as TextBox).Text = stringPreviousValue;
+                                        e.Row[objTextBoxCurrent.Tag.ToString()] = System.DBNull.Value;
+                                        objTextBoxCurrent.Text = stringPreviousValue;
                                         CommonFunctions.ShowSystemMessage("SYS_MSG_00008", "You are not allow to update.");
                                     }
-                                    else if (e.Row[((FrameworkElement)objTextBoxCurrent).Tag.ToString()].ToString() != stringPreviousValue)
+                                    else if (e.Row[objTextBoxCurrent.Tag.ToString()].ToString() != stringPreviousValue)
                                     {
-                                        e.Row[((FrameworkElement)objTextBoxCurrent).Tag.ToString()] = stringPreviousValue;
-                                        (objTextBoxCurrent as TextBox).Text = stringPreviousValue;
+                                        e.Row[objTextBoxCurrent.Tag.ToString()] = stringPreviousValue;
+                                        objTextBoxCurrent.Text = stringPreviousValue;
                                         CommonFunctions.ShowSystemMessage("SYS_MSG_00008", "You are not allow to update.");
                                     }
                                 }

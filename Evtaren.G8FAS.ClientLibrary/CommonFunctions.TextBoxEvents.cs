@@ -96,11 +96,11 @@ namespace Evtaren.G8FAS.ClientLibrary
                                     // empty box leaves "" equal to "", so no change is recorded.
                                     boolFieldChangeByKeyIn = true;
 
-                                    if (objSender is Evtaren.UserControls.GsTextBox && ((TextBox)(objSender as Evtaren.UserControls.GsTextBox)).Text == stringPreviousValue)
+                                    if (objSender is Evtaren.UserControls.GsTextBox && (objSender as Evtaren.UserControls.GsTextBox).Text == stringPreviousValue)
                                     {
                                         boolFieldChangeByKeyIn = false;
                                     }
-                                    else if (objSender is Evtaren.UserControls.GsDateTimePicker && stringPreviousValue != ((DatePicker)(objSender as Evtaren.UserControls.GsDateTimePicker)).Text)
+                                    else if (objSender is Evtaren.UserControls.GsDateTimePicker && stringPreviousValue != (objSender as Evtaren.UserControls.GsDateTimePicker).Text)
                                     {
                                         boolFieldChangeByKeyIn = false;
                                     }

@@ -718,7 +718,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                     {
                                         // The message names whichever control the user just
                                         // changed as the one in error.
-                                        if (sender == ((object)objCompareDate2))
+                                        if (sender == objCompareDate2)
                                         {
                                             ShowSystemMessage("SYS_MSG_00062", ((objCompareDate2.GsFieldName.Replace(":", ""))), ((
                                                 objCompareDate1.GsFieldName.Replace(

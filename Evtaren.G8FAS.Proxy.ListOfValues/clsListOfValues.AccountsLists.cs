@@ -21,7 +21,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
 
-                data = (DataSet)objListOfValuesServiceClient.RetrieveAccountsLOVEmptyR1V1(out stringStatus, out stringOutputResult, stringInfo);
+                data = objListOfValuesServiceClient.RetrieveAccountsLOVEmptyR1V1(out stringStatus, out stringOutputResult, stringInfo);
 
                 objListOfValuesServiceClient.Close();
 
@@ -79,7 +79,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
 
-                data = (DataSet)objListOfValuesServiceClient.ReteriveGeneralLedgerRptLovR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringInfo, stringExpression, intRecordFrom, intRecordTo);
+                data = objListOfValuesServiceClient.ReteriveGeneralLedgerRptLovR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringInfo, stringExpression, intRecordFrom, intRecordTo);
 
                 objListOfValuesServiceClient.Close();
 
@@ -137,7 +137,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 stringInfo[0] = stringInfo[0]+"MIG";
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
 
-                data = (DataSet)objListOfValuesServiceClient.ReteriveMIGTableNameR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringInfo, stringExpression, intRecordFrom, intRecordTo);
+                data = objListOfValuesServiceClient.ReteriveMIGTableNameR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringInfo, stringExpression, intRecordFrom, intRecordTo);
 
                 objListOfValuesServiceClient.Close();
 

@@ -480,12 +480,12 @@ namespace Evtaren.G8FAS.ValidatationLibrary
 				Cursor = Cursors.Wait;
 				if (stringDepartmentList.EndsWith(","))
 				{
-					((TextBox)CommonFunctions.objTextBoxCurrent).Text = stringDepartmentList = stringDepartmentList.Remove(stringDepartmentList.Length - 1);
+                    CommonFunctions.objTextBoxCurrent.Text = stringDepartmentList = stringDepartmentList.Remove(stringDepartmentList.Length - 1);
 
 				}
 				else
 				{
-					((TextBox)CommonFunctions.objTextBoxCurrent).Text = stringDepartmentList;
+                    CommonFunctions.objTextBoxCurrent.Text = stringDepartmentList;
 				}
 				if (objDataSetClone != null)
 				{
@@ -991,9 +991,9 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                 if (stringName.ToUpper() == "DEPARTMENTS")
                 {
                     stringTableName = stringName;
-                    stringCondition = ((TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ?
-                        " AND (Upper(DEP_ID) Like Upper('" + ((TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "') " +
-                        "OR Upper(DESCRIPTION) Like Upper('" + ((TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
+                    stringCondition = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ?
+                        " AND (Upper(DEP_ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') " +
+                        "OR Upper(DESCRIPTION) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
 
                     objDataSetTemp = objclsListOfValues.ReteriveDepartmentR1V1(stringCondition, intRecordFrom, intRecordTo, out intTotalRecord, out stringStatus, out stringResult);
                     if (stringCondition.Length == 0)
@@ -1016,34 +1016,34 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                         stringTableName = "items";
                         if (CommonFunctions.objPageCurrent.Tag.ToString().StartsWith("FCL0509"))
                         {
-                            stringCondition = ((TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ?
-                            " AND (Upper(ID) Like Upper('" + ((TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "') " +
+                            stringCondition = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ?
+                            " AND (Upper(ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') " +
                             "AND ( REFERENCE_8 = 'N' ) OR " +
-                            " Upper(NAME) LIKE Upper('" + ((TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "AND ( REFERENCE_8 = 'N' )";
+                            " Upper(NAME) LIKE Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "AND ( REFERENCE_8 = 'N' )";
                         }
                         else
                         {
-                            stringCondition = ((TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ?
-                          " AND (Upper(ID) Like Upper('" + ((TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "') " +
+                            stringCondition = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ?
+                          " AND (Upper(ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') " +
                           "OR " +
-                          " Upper(NAME) LIKE Upper('" + ((TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
+                          " Upper(NAME) LIKE Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
                         }
                     }
                     else if (stringName == "Services")
                     {
                         stringTableName = stringName;
-                        stringCondition = ((TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ?
-                        " AND (Upper(ID) Like Upper('" + ((TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "') " +
+                        stringCondition = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ?
+                        " AND (Upper(ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') " +
                         "OR " +
-                        " Upper(DESCRIPTION) LIKE Upper('" + ((TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
+                        " Upper(DESCRIPTION) LIKE Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
                     }
                     else if (stringName == "Consignees")
                     {
                         stringTableName = "owners";
-                        stringCondition = ((TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ?
-                        " AND (Upper(ID) Like Upper('" + ((TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "') " +
+                        stringCondition = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ?
+                        " AND (Upper(ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') " +
                         "OR " +
-                        " Upper(NAME) LIKE Upper('" + ((TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
+                        " Upper(NAME) LIKE Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
                     }
                     else
                     {
@@ -1452,9 +1452,9 @@ namespace Evtaren.G8FAS.ValidatationLibrary
 				{
 
 					stringTableName = stringName;
-					stringCondition = ((TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ?
-						" AND (Upper(ARI.BEI_ID) Like Upper('" + ((TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "') " +
-						"OR Upper(ITE.NAME) Like Upper('" + ((TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
+					stringCondition = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ?
+						" AND (Upper(ARI.BEI_ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') " +
+						"OR Upper(ITE.NAME) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
 
 					if (((DataGrid)CommonFunctions.objPageCurrent.FindName("datagridLevel2")).SelectedItem is DataRowView)
 					{
@@ -1474,9 +1474,9 @@ namespace Evtaren.G8FAS.ValidatationLibrary
 				else if (stringName == "APInvoiceItems")
 				{
 					stringTableName = stringName;
-					stringCondition = ((TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ?
-						" AND (Upper(API.BEI_ID) Like Upper('" + ((TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "') " +
-						"OR Upper(ITE.NAME) Like Upper('" + ((TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
+					stringCondition = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ?
+						" AND (Upper(API.BEI_ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') " +
+						"OR Upper(ITE.NAME) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
 
 					if (((DataGrid)CommonFunctions.objPageCurrent.FindName("datagridLevel2")).SelectedItem is DataRowView)
 					{
@@ -1497,9 +1497,9 @@ namespace Evtaren.G8FAS.ValidatationLibrary
 				{
 					stringTableName = stringName;
 					stringCondition =
-						((TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ?
-						" AND (Upper(ID) Like Upper('" + ((TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "') " +
-						"OR Upper(NAME) Like Upper('" + ((TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
+                        txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ?
+						" AND (Upper(ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') " +
+						"OR Upper(NAME) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
 					if (stringCondition == "")
 					{
 						stringCondition = " AND (" + stringExpressionFilter + ")";
@@ -1516,8 +1516,8 @@ namespace Evtaren.G8FAS.ValidatationLibrary
 				else if (stringName == "ARPendingBills")
 				{
 					stringTableName = stringName;
-					stringCondition = ((TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ?
-						" AND (Upper(ID) Like Upper('" + ((TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
+					stringCondition = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ?
+						" AND (Upper(ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
 
 
 					//For GL_ID Session
@@ -1540,20 +1540,20 @@ namespace Evtaren.G8FAS.ValidatationLibrary
 				else if (stringName == "GeneralLedgers")
 				{
 					stringTableName = stringName;
-					stringCondition = ((TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ?
-						" AND (Upper(GL_ID) Like Upper('" + ((TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "') " +
-						"OR Upper(NAME) Like Upper('" + ((TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
+					stringCondition = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ?
+						" AND (Upper(GL_ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') " +
+						"OR Upper(NAME) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
 					objDataSetClone = objclsListOfValues.ReteriveGeneralLedgersR1V1(
 						stringCondition, intRecordFrom, intTotalRecord, out intTotalRecord, out stringStatus, out stringResult);
 				}
 				else if (stringName == "Locations")
 				{
 					stringTableName = stringName;
-					stringCondition = ((TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ?
-						" AND (Upper(BELOC_ID) Like Upper('" + ((TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
-					stringCondition = ((TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ?
-						" AND (Upper(ID) Like Upper('" + ((TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR " +
-						" Upper(DESCRIPTION) LIKE Upper('" + ((TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
+					stringCondition = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ?
+						" AND (Upper(BELOC_ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
+					stringCondition = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ?
+						" AND (Upper(ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR " +
+						" Upper(DESCRIPTION) LIKE Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
 
 					foreach (DataColumn dataColumn in CommonFunctions.objDatasetLOV.Tables[stringName].Columns)
 					{
@@ -1579,34 +1579,34 @@ namespace Evtaren.G8FAS.ValidatationLibrary
 						stringTableName = "items";
 						if (CommonFunctions.objPageCurrent.Tag.ToString().StartsWith("FCL0509"))
 						{
-							stringCondition = ((TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ?
-							" AND (Upper(ID) Like Upper('" + ((TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "') " +
+							stringCondition = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ?
+							" AND (Upper(ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') " +
 							"AND ( REFERENCE_8 = 'N' ) OR " +
-							" Upper(NAME) LIKE Upper('" + ((TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "AND ( REFERENCE_8 = 'N' )";
+							" Upper(NAME) LIKE Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "AND ( REFERENCE_8 = 'N' )";
 						}
 						else
 						{
-							stringCondition = ((TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ?
-						  " AND (Upper(ID) Like Upper('" + ((TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "') " +
+							stringCondition = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ?
+						  " AND (Upper(ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') " +
 						  "OR " +
-						  " Upper(NAME) LIKE Upper('" + ((TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
+						  " Upper(NAME) LIKE Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
 						}
 					}
 					else if (stringName == "Services")
 					{
 						stringTableName = stringName;
-						stringCondition = ((TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ?
-						  " AND (Upper(ID) Like Upper('" + ((TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "') " +
+						stringCondition = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ?
+						  " AND (Upper(ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') " +
 						  "OR " +
-						  " Upper(DESCRIPTION) LIKE Upper('" + ((TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
+						  " Upper(DESCRIPTION) LIKE Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
 					}
 					else if (stringName == "Consignees")
 					{
 						stringTableName = "owners";
-						stringCondition = ((TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ?
-						  " AND (Upper(ID) Like Upper('" + ((TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "') " +
+						stringCondition = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ?
+						  " AND (Upper(ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') " +
 						  "OR " +
-						  " Upper(NAME) LIKE Upper('" + ((TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
+						  " Upper(NAME) LIKE Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
 					}
 					else
 					{

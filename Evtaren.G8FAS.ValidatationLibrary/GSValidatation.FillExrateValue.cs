@@ -230,7 +230,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                         // datagridLevel3, and on FAP0401 and FAP0403 it lives in
                                         // datagridLevel2. Any other grid on those pages is left
                                         // untouched.
-                                        if (((string)objDataGridCurrent.Name) == "datagridLevel3")
+                                        if (objDataGridCurrent.Name == "datagridLevel3")
                                         {
                                             stringSL_ID = ((DataRowView)(objDataGridCurrent.SelectedItem)).Row["BECUR_ID"].ToString();
                                             // The rate is only filled when the line currency
@@ -250,7 +250,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                     }
                                     else if (objPageCurrent.Tag.ToString().StartsWith("FAP0401") || objPageCurrent.Tag.ToString().StartsWith("FAP0403")) //REMARK V1.R1
                                     {
-                                        if (((string)objDataGridCurrent.Name) == "datagridLevel2") //REMARK V1.R1
+                                        if (objDataGridCurrent.Name == "datagridLevel2") //REMARK V1.R1
                                         {
                                             stringSL_ID = ((DataRowView)(objDataGridCurrent.SelectedItem)).Row["BECUR_ID"].ToString();
                                             if (stringSL_ID != ((DataRowView)(objDataGridCurrent.SelectedItem)).Row["BU_CUR_ID"].ToString())
@@ -267,7 +267,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                 }
 
                                 //REMARK TO UPDATE DETAIL EXRATE (V1.R1)
-                                if (((string)objDataGridCurrent.Name).Contains("datagridLevel1") && objDataGridCurrent.SelectedItem is DataRowView &&
+                                if (objDataGridCurrent.Name.Contains("datagridLevel1") && objDataGridCurrent.SelectedItem is DataRowView &&
                                     (objPageCurrent.Tag.ToString().StartsWith("FAR0301") || objPageCurrent.Tag.ToString().StartsWith("FAP0103") || objPageCurrent.Tag.ToString().StartsWith("FAP0401") || objPageCurrent.Tag.ToString().StartsWith("FAP0403")))
                                 {
                                     DataRow objChildRow = ((DataRowView)(objDataGridCurrent.SelectedItem)).Row;
@@ -341,7 +341,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                         else { ShowErrorMessage(CommonFunctions.stringResult); }
                                     }
                                 }
-                                else if (objPageCurrent.Tag.ToString().StartsWith("FAR0201") && ((string)objDataGridCurrent.Name) == "datagridLevel2") //REMARK V1.R1
+                                else if (objPageCurrent.Tag.ToString().StartsWith("FAR0201") && objDataGridCurrent.Name == "datagridLevel2") //REMARK V1.R1
                                 {
                                     stringSL_ID = ((DataRowView)(objDataGridCurrent.SelectedItem)).Row["BECUR_ID"].ToString();
                                     if (stringSL_ID != ((DataRowView)(objDataGridCurrent.SelectedItem)).Row["BU_CUR_ID"].ToString())
@@ -358,7 +358,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                 LoadExrateCondition(null, null);
 
                                 //REMARK TO UPDATE DETAIL EXRATE (V1.R1)
-                                if (((string)objDataGridCurrent.Name).Contains("datagridLevel1") && objDataGridCurrent.SelectedItem is DataRowView &&
+                                if (objDataGridCurrent.Name.Contains("datagridLevel1") && objDataGridCurrent.SelectedItem is DataRowView &&
                                     (objPageCurrent.Tag.ToString().StartsWith("FAR0301") || objPageCurrent.Tag.ToString().StartsWith("FAP0103") || objPageCurrent.Tag.ToString().StartsWith("FAP0401") || objPageCurrent.Tag.ToString().StartsWith("FAR0201") || objPageCurrent.Tag.ToString().StartsWith("FAR0203")))
                                 {
                                     DataRow objChildRow = ((DataRowView)(objDataGridCurrent.SelectedItem)).Row;
@@ -382,7 +382,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                             #endregion
                             #region "CHANGE BECUR_ID IN JOURNALS - FGL0101, FGL0102, FGL0103, FGL0109 (REMARK CHANGE ON V1.R1)"
                             else if ((objPageCurrent.Tag.ToString().StartsWith("FGL0101") || objPageCurrent.Tag.ToString().StartsWith("FGL0102") || objPageCurrent.Tag.ToString().StartsWith("FGL0103") || objPageCurrent.Tag.ToString().StartsWith("FGL0109") || objPageCurrent.Tag.ToString().StartsWith("FGL0105")) &&
-                                ((string)objDataGridCurrent.Name) == "datagridLevel1") //REMARK V1.R1
+                                objDataGridCurrent.Name == "datagridLevel1") //REMARK V1.R1
                             {
                                 if (objDataGridCurrent != null && ((DataRowView)(objDataGridCurrent.SelectedItem)).Row.Table.Columns.Contains("TRANS_DATE") && ((DataRowView)(objDataGridCurrent.SelectedItem)).Row.Table.Columns.Contains("EXRATE"))
                                 {
@@ -423,7 +423,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                 //LOAD EXRATE CONDITION (REMARK V1.R1)
                                 LoadExrateCondition(null, null);
                                 //UPDATE DETAIL CHILD (REMARK V1.R1)
-                                if (((string)objDataGridCurrent.Name).Contains("datagridLevel1") && objDataGridCurrent.SelectedItem is DataRowView &&
+                                if (objDataGridCurrent.Name.Contains("datagridLevel1") && objDataGridCurrent.SelectedItem is DataRowView &&
                                 (objPageCurrent.Tag.ToString().StartsWith("FGL0101") || objPageCurrent.Tag.ToString().StartsWith("FGL0102") || objPageCurrent.Tag.ToString().StartsWith("FGL0103") || objPageCurrent.Tag.ToString().StartsWith("FGL0109") || objPageCurrent.Tag.ToString().StartsWith("FGL0105")))
                                 {
                                     DataRow objChildRow = ((DataRowView)(objDataGridCurrent.SelectedItem)).Row;

@@ -584,7 +584,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                 // The total is recalculated only when the current box has text, a
                                 // row is selected, and the row's table has a column named by the
                                 // box's Tag.
-                                if (((TextBox)CommonFunctions.objTextBoxCurrent).Text.Trim().Length > 0 && (DataRowView)CommonFunctions.objDataGridCurrent.SelectedItem != null && ((DataRowView)CommonFunctions.objDataGridCurrent.SelectedItem).Row.Table.Columns.Contains(CommonFunctions.objTextBoxCurrent.Tag.ToString()))
+                                if (objTextBoxCurrent.Text.Trim().Length > 0 && (DataRowView)CommonFunctions.objDataGridCurrent.SelectedItem != null && ((DataRowView)CommonFunctions.objDataGridCurrent.SelectedItem).Row.Table.Columns.Contains(CommonFunctions.objTextBoxCurrent.Tag.ToString()))
                                 {
                                     CalculateTotalLocaAmount((CommonFunctions.objDataGridCurrent.SelectedItem as DataRowView).Row);
                                 }
@@ -606,7 +606,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                 // These are the same preconditions as above. Without the column
                                 // check, a box bound to another table would trigger a total on an
                                 // unrelated row.
-                                if (((TextBox)CommonFunctions.objTextBoxCurrent).Text.Trim().Length > 0 && (DataRowView)CommonFunctions.objDataGridCurrent.SelectedItem != null && ((DataRowView)CommonFunctions.objDataGridCurrent.SelectedItem).Row.Table.Columns.Contains(CommonFunctions.objTextBoxCurrent.Tag.ToString()))
+                                if (objTextBoxCurrent.Text.Trim().Length > 0 && (DataRowView)CommonFunctions.objDataGridCurrent.SelectedItem != null && ((DataRowView)CommonFunctions.objDataGridCurrent.SelectedItem).Row.Table.Columns.Contains(CommonFunctions.objTextBoxCurrent.Tag.ToString()))
                                 {
                                     CalculateTotalLocaAmount((CommonFunctions.objDataGridCurrent.SelectedItem as DataRowView).Row);
                                 }

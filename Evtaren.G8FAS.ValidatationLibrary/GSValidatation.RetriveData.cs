@@ -609,7 +609,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                             clsServerSettings _clsServerSettings = new clsServerSettings(ServiceSettings());
                             DataTable _dataTable = new DataTable();
                             System.Windows.Data.BindingExpression _bindingExpression = System.Windows.Data.BindingOperations.GetBindingExpression(objGsTextBox, TextBox.TextProperty);
-                            string fieldName = ((FrameworkElement)objGsTextBox).Tag.ToString();
+                            string fieldName = objGsTextBox.Tag.ToString();
 
                             if (_bindingExpression != null)
                             {

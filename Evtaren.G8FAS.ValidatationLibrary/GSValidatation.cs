@@ -39,7 +39,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
         GsTextBox obj = sender as GsTextBox;
         // Tag.ToString() throws when sender is not a GsTextBox or has no Tag, and the exception is
         // shown instead of the stored value being cleared.
-        string str = ((FrameworkElement)obj).Tag.ToString();
+        string str = obj.Tag.ToString();
         // Clears the remembered lost-focus value so the next comparison starts empty.
         stringLostFocusValue = "";
       }

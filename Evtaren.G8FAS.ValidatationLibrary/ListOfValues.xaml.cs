@@ -369,9 +369,9 @@ namespace Evtaren.G8FAS.ListOfValues
                 boolClose = false;
                 objDataSetTemp = null;
 
-                stringText = ((TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''");
+                stringText = txtID.Text.Trim().Replace(" %", "%").Replace("'", "''");
                 // the list is filtered by the text only when it holds more than wildcards
-                boolSearchText = ((TextBox)txtID).Text.Replace("%", "").Length > 0;
+                boolSearchText = txtID.Text.Replace("%", "").Length > 0;
 
                 if (objDataTableLOV.Namespace == "" || stringName.ToUpper() == "LISTREFERENCE")
                 {

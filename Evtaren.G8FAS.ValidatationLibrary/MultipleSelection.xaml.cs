@@ -1176,7 +1176,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                     if (stringName == "ARInvoiceItems")
                     {
                         stringTableName = stringName;
-                        string stringFilter = ((System.Windows.Controls.TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(ARI.BEI_ID) Like Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR Upper(ITE.NAME) Like Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
+                        string stringFilter = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(ARI.BEI_ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR Upper(ITE.NAME) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
 
                         if((CommonFunctions.objPageCurrent.FindName("datagridLevel2") as  System.Windows.Controls.DataGrid).SelectedItem is DataRowView)
                         {
@@ -1193,7 +1193,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                     else if (stringName == "APInvoiceItems")
                     {
                         stringTableName = stringName;
-                        string stringFilter = ((System.Windows.Controls.TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(API.BEI_ID) Like Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR Upper(ITE.NAME) Like Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
+                        string stringFilter = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(API.BEI_ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR Upper(ITE.NAME) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
 
                         if((CommonFunctions.objPageCurrent.FindName("datagridLevel2") as  System.Windows.Controls.DataGrid).SelectedItem is DataRowView)
                         {
@@ -1209,7 +1209,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                     else if (stringName == "UserProducts")
                     {
                         stringTableName = stringName;
-                        string stringFilter = ((System.Windows.Controls.TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(ID) Like Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR Upper(NAME) Like Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
+                        string stringFilter = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR Upper(NAME) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
                         if (stringFilter == "")
                         {
                             stringFilter = " AND (" + stringExpressionFilter + ")";
@@ -1224,7 +1224,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                     else if (stringName == "ARPendingBills")
                     {
                         stringTableName = stringName;
-                        string stringFilter = ((System.Windows.Controls.TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(ID) Like Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
+                        string stringFilter = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
                         if ((CommonFunctions.objPageCurrent.FindName("datagridLevel1") as  System.Windows.Controls.DataGrid).SelectedItem is DataRowView)
                         {
                             stringTemp = ((CommonFunctions.objPageCurrent.FindName("datagridLevel1") as  System.Windows.Controls.DataGrid).SelectedItem as DataRowView).Row["GL_ID"].ToString();
@@ -1237,15 +1237,15 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                     else if (stringName == "GeneralLedgers")
                     {
                         stringTableName = stringName;
-                        string stringFilter = ((System.Windows.Controls.TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(GL_ID) Like Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR Upper(NAME) Like Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
+                        string stringFilter = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(GL_ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR Upper(NAME) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
 
                         objDataSetTemp = objListOfValues.ReteriveGeneralLedgersR1V1(stringFilter, intRecordFrom, intRecordTo, out intTotalRecord, out stringStatus, out stringResult);
                     }
                     else if (stringName == "Locations")
                     {
                         stringTableName = stringName;
-                        string stringFilter = ((System.Windows.Controls.TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(BELOC_ID) Like Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
-                        stringFilter = ((System.Windows.Controls.TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(ID) Like Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR  Upper(DESCRIPTION) LIKE Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
+                        string stringFilter = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(BELOC_ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
+                        stringFilter = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR  Upper(DESCRIPTION) LIKE Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
 
                         foreach (DataColumn objColumn in CommonFunctions.objDatasetLOV.Tables[stringName].Columns)
                         {
@@ -1273,23 +1273,23 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                             stringTableName = "items";
                             if (CommonFunctions.objPageCurrent.Tag.ToString().StartsWith("FCL0509"))
                             {
-                                stringFilter = ((System.Windows.Controls.TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(ID) Like Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "') AND ( REFERENCE_8 = 'N' ) OR  Upper(NAME) LIKE Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "AND ( REFERENCE_8 = 'N' )";
+                                stringFilter = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') AND ( REFERENCE_8 = 'N' ) OR  Upper(NAME) LIKE Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "AND ( REFERENCE_8 = 'N' )";
                             }
                             else
                             {
-                                stringFilter = ((System.Windows.Controls.TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(ID) Like Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR  Upper(NAME) LIKE Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
+                                stringFilter = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR  Upper(NAME) LIKE Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
                             }
                         }
                         else if (stringName == "Services")
                         {
                             // to fetch data from product profile if it is services
                             stringTableName = stringName;
-                            stringFilter = ((System.Windows.Controls.TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(ID) Like Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR  Upper(DESCRIPTION) LIKE Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
+                            stringFilter = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR  Upper(DESCRIPTION) LIKE Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
                         }
                         else if (stringName == "Consignees")
                         {
                             stringTableName = "owners";
-                            stringFilter = ((System.Windows.Controls.TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(ID) Like Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR  Upper(NAME) LIKE Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
+                            stringFilter = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR  Upper(NAME) LIKE Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
                         }
                         else
                         {
@@ -1724,7 +1724,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                     if (stringName == "ARInvoiceItems")
                     {
                         stringTableName = stringName;
-                        string stringFilter = ((System.Windows.Controls.TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(ARI.BEI_ID) Like Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR Upper(ITE.NAME) Like Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
+                        string stringFilter = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(ARI.BEI_ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR Upper(ITE.NAME) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
 
                         if((CommonFunctions.objPageCurrent.FindName("datagridLevel2") as  System.Windows.Controls.DataGrid).SelectedItem is DataRowView)
                         {
@@ -1742,7 +1742,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                     {
                         stringTableName = stringName;
 
-                        string stringFilter = ((System.Windows.Controls.TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(API.BEI_ID) Like Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR Upper(ITE.NAME) Like Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
+                        string stringFilter = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(API.BEI_ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR Upper(ITE.NAME) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
 
                         if((CommonFunctions.objPageCurrent.FindName("datagridLevel2") as  System.Windows.Controls.DataGrid).SelectedItem is DataRowView)
                         {
@@ -1758,7 +1758,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                     else if (stringName == "UserProducts")
                     {
                         stringTableName = stringName;
-                        string stringFilter = ((System.Windows.Controls.TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(ID) Like Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR Upper(NAME) Like Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
+                        string stringFilter = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR Upper(NAME) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
                         if (stringFilter == "")
                         {
                             stringFilter = " AND (" + stringExpressionFilter + ")";
@@ -1773,7 +1773,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                     else if (stringName == "ARPendingBills")
                     {
                         stringTableName = stringName;
-                        string stringFilter = ((System.Windows.Controls.TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(ID) Like Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
+                        string stringFilter = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
                         if ((CommonFunctions.objPageCurrent.FindName("datagridLevel1") as  System.Windows.Controls.DataGrid).SelectedItem is DataRowView)
                         {
                             stringTemp = ((CommonFunctions.objPageCurrent.FindName("datagridLevel1") as  System.Windows.Controls.DataGrid).SelectedItem as DataRowView).Row["GL_ID"].ToString();
@@ -1786,15 +1786,15 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                     else if (stringName == "GeneralLedgers")
                     {
                         stringTableName = stringName;
-                        string stringFilter = ((System.Windows.Controls.TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(GL_ID) Like Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR Upper(NAME) Like Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
+                        string stringFilter = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(GL_ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR Upper(NAME) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
 
                         objDataSetClone = objListOfValues.ReteriveGeneralLedgersR1V1(stringFilter, intRecordFrom, intTotalRecord, out intTotalRecord, out stringStatus, out stringResult);
                     }
                     else if (stringName == "Locations")
                     {
                         stringTableName = stringName;
-                        string stringFilter = ((System.Windows.Controls.TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(BELOC_ID) Like Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
-                        stringFilter = ((System.Windows.Controls.TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(ID) Like Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR  Upper(DESCRIPTION) LIKE Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
+                        string stringFilter = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(BELOC_ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
+                        stringFilter = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR  Upper(DESCRIPTION) LIKE Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
 
                         foreach (DataColumn objColumn in CommonFunctions.objDatasetLOV.Tables[stringName].Columns)
                         {
@@ -1822,11 +1822,11 @@ namespace Evtaren.G8FAS.ValidatationLibrary
 
                             if (CommonFunctions.objPageCurrent.Tag.ToString().StartsWith("FCL0509"))
                             {
-                                stringFilter = ((System.Windows.Controls.TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(ID) Like Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "') AND ( REFERENCE_8 = 'N' ) OR  Upper(NAME) LIKE Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "AND ( REFERENCE_8 = 'N' )";
+                                stringFilter = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') AND ( REFERENCE_8 = 'N' ) OR  Upper(NAME) LIKE Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "AND ( REFERENCE_8 = 'N' )";
                             }
                             else
                             {
-                                stringFilter = ((System.Windows.Controls.TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(ID) Like Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR  Upper(NAME) LIKE Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
+                                stringFilter = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR  Upper(NAME) LIKE Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
                             }
                             
                         }
@@ -1834,12 +1834,12 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                         {
                             // to fetch data from product profile if it is services
                             stringTableName = stringName;
-                            stringFilter = ((System.Windows.Controls.TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(ID) Like Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR  Upper(DESCRIPTION) LIKE Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
+                            stringFilter = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR  Upper(DESCRIPTION) LIKE Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
                         }
                         else if (stringName == "Consignees")
                         {
                             stringTableName = "owners";
-                            stringFilter = ((System.Windows.Controls.TextBox)txtID).Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(ID) Like Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR  Upper(NAME) LIKE Upper('" + ((System.Windows.Controls.TextBox)txtID).Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
+                            stringFilter = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR  Upper(NAME) LIKE Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
                         }
                         else
                         {

@@ -125,7 +125,7 @@ namespace Evtaren.G8FAS.Browser.Class
                             }
                             // The tab caption is written after the captions of the controls inside
                             // that tab.
-                            Createnode(((GsTabItem)objItems).Name, ((GsTabItem)objItems).Header.ToString());
+                            Createnode(objItems.Name, objItems.Header.ToString());
                         }
                     }
                     else if (objFrameworkElement is Grid)

@@ -215,7 +215,7 @@ namespace GSValidationManager
                                     // -2147483648..2147483647 accepts any decimal.
                                     if ((objTextBox.GsMinValue > -2147483648) || (objTextBox.GsMaxValue < 2147483647))
                                     {
-                                        if (decDecimal < (decimal)objTextBox.GsMinValue || decDecimal > (decimal)objTextBox.GsMaxValue)
+                                        if (decDecimal < objTextBox.GsMinValue || decDecimal > objTextBox.GsMaxValue)
                                         {
                                             // This overload passes the range text as the message
                                             // suffix, so the user sees the configured bounds, for
@@ -272,7 +272,7 @@ namespace GSValidationManager
 
                                     if ((objTextBox.GsMinValue > -2147483648) || (objTextBox.GsMaxValue < 2147483647))
                                     {
-                                        if (decDouble < (decimal)objTextBox.GsMinValue || decDouble > (decimal)objTextBox.GsMaxValue)
+                                        if (decDouble < objTextBox.GsMinValue || decDouble > objTextBox.GsMaxValue)
                                         {
                                             ControlFocus(objTextBox, "SYS_MSG_00075", objTextBox.GsMinValue + "-" + objTextBox.GsMaxValue, objTextBox.GsFieldName.Replace(":", "") + " should be in the following range " + objTextBox.GsMinValue + "-" + objTextBox.GsMaxValue);
                                             return false;

@@ -156,7 +156,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                                 }
                                             }
                                         }
-                                        else if (((TextBox)objGsTextBox).Tag.ToString() == "MAXIMUM_NO_OF_SKU" && objPageCurrent.Tag.ToString().StartsWith("FCL0704"))
+                                        else if (objGsTextBox.Tag.ToString() == "MAXIMUM_NO_OF_SKU" && objPageCurrent.Tag.ToString().StartsWith("FCL0704"))
                                         {
                                             if (!objGsTextBox.GsProductedField)
                                             {
@@ -173,14 +173,14 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                             // DateTimeFormatInformation1, upper-cased, so the
                                             // typed month must be upper case to match.
                                             DateTimeFormatInformation1(out objDTInfo);
-                                            if (((TextBox)objGsTextBox).Text.Trim().ToString().Contains("/"))
+                                            if (objGsTextBox.Text.Trim().ToString().Contains("/"))
                                             {
                                                 // Only the first part of the split is checked
                                                 // against the month names. The whole text is then
                                                 // parsed as a date with the same format info, so a
                                                 // bad year part makes ToDateTime throw, and the
                                                 // catch block reports it.
-                                                stringArr = ((TextBox)objGsTextBox).Text.Trim().ToString().Split('/');
+                                                stringArr = objGsTextBox.Text.Trim().ToString().Split('/');
                                                 string[] monthsOfTheYear = new string[12];
                                                 for (int stringMonth = 0; stringMonth <= 11; stringMonth++)
                                                 {
@@ -194,7 +194,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                                         // round trip before its month and year are read.
                                                         // This makes the month and year independent of the
                                                         // user's culture.
-                                                        stringTemp = System.Convert.ToDateTime(((TextBox)objGsTextBox).Text, objDTInfo).ToString(CultureInfo.InvariantCulture);
+                                                        stringTemp = System.Convert.ToDateTime(objGsTextBox.Text, objDTInfo).ToString(CultureInfo.InvariantCulture);
                                                         dateTimeTemp = Convert.ToDateTime(stringTemp, CultureInfo.InvariantCulture);
                                                         int stringMonth = dateTimeTemp.Month;
                                                         int stringYear = dateTimeTemp.Year;
@@ -242,10 +242,10 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                                 // checked even when the text is blank. DAYS is
                                                 // checked only when the text is not blank. Any value
                                                 // that is not a whole int is rejected.
-                                                if (objGsTextBox.Text.Trim().Length > 0 && ((TextBox)objGsTextBox).Tag.ToString() == "DAYS" || objGsTextBox.Tag.ToString() == "NO_OF_DAYS")
+                                                if (objGsTextBox.Text.Trim().Length > 0 && objGsTextBox.Tag.ToString() == "DAYS" || objGsTextBox.Tag.ToString() == "NO_OF_DAYS")
                                                 {
                                                     int value2;
-                                                    if (!int.TryParse(((TextBox)objGsTextBox).Text.ToString(), out value2))
+                                                    if (!int.TryParse(objGsTextBox.Text.ToString(), out value2))
                                                     {
                                                         System.Windows.MessageBox.Show("Invalid " + objGsTextBox.GsFieldName.ToString(), "Warning", System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Exclamation);
                                                         objGsTextBox.SelectAll();
@@ -261,7 +261,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                             // that is not numeric, and the catch block reports it.
                                             if (objGsTextBox.Tag.ToString() == "REFERENCE_NO_1")
                                             {
-                                                if ((objPageCurrent.Tag.ToString().StartsWith("FGL0103") || objPageCurrent.Tag.ToString().StartsWith("FGL0109")) && objDataGridCurrent.Name == "datagridLevel2" && objDataGridCurrent.SelectedItem is DataRowView && Convert.ToDecimal(((TextBox)objGsTextBox).Text.ToString()) != 0)
+                                                if ((objPageCurrent.Tag.ToString().StartsWith("FGL0103") || objPageCurrent.Tag.ToString().StartsWith("FGL0109")) && objDataGridCurrent.Name == "datagridLevel2" && objDataGridCurrent.SelectedItem is DataRowView && Convert.ToDecimal(objGsTextBox.Text.ToString()) != 0)
                                                 {
                                                     if (!objGsTextBox.GsProductedField)
                                                     {
@@ -273,7 +273,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                                         // ordinary rounding at an exact midpoint. If either
                                                         // value fails to parse, LOCAL_AMOUNT is left as it
                                                         // was.
-                                                        if (objDataGridCurrent.SelectedItem != null && Double.TryParse(((TextBox)objGsTextBox).Text, out AMT) && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["EXRATE"].ToString(), out AMount))
+                                                        if (objDataGridCurrent.SelectedItem != null && Double.TryParse(objGsTextBox.Text, out AMT) && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["EXRATE"].ToString(), out AMount))
                                                             ((DataRowView)objDataGridCurrent.SelectedItem).Row["LOCAL_AMOUNT"] = Math.Round(((AMT) * AMount), 2);
                                                         GsControlUpdated.boolUpdate = true;
                                                     }
@@ -284,12 +284,12 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                             // recalculates LOCAL_AMOUNT from REFERENCE_NO_2.
                                             if (objGsTextBox.Tag.ToString() == "REFERENCE_NO_2")
                                             {
-                                                if ((objPageCurrent.Tag.ToString().StartsWith("FGL0103") || objPageCurrent.Tag.ToString().StartsWith("FGL0109")) && objDataGridCurrent.Name == "datagridLevel2" && objDataGridCurrent.SelectedItem is DataRowView && Convert.ToDecimal(((TextBox)objGsTextBox).Text.ToString()) != 0)
+                                                if ((objPageCurrent.Tag.ToString().StartsWith("FGL0103") || objPageCurrent.Tag.ToString().StartsWith("FGL0109")) && objDataGridCurrent.Name == "datagridLevel2" && objDataGridCurrent.SelectedItem is DataRowView && Convert.ToDecimal(objGsTextBox.Text.ToString()) != 0)
                                                 {
                                                     if (!objGsTextBox.GsProductedField)
                                                     {
                                                         (objDataGridCurrent.SelectedItem as DataRowView).Row["REFERENCE_NO_1"] = "0";
-                                                        if (objDataGridCurrent.SelectedItem != null && Double.TryParse(((TextBox)objGsTextBox).Text, out AMT) && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["EXRATE"].ToString(), out AMount))
+                                                        if (objDataGridCurrent.SelectedItem != null && Double.TryParse(objGsTextBox.Text, out AMT) && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["EXRATE"].ToString(), out AMount))
                                                             ((DataRowView)objDataGridCurrent.SelectedItem).Row["LOCAL_AMOUNT"] = Math.Round(((AMT) * AMount), 2);
                                                         GsControlUpdated.boolUpdate = true;
                                                     }
@@ -303,7 +303,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                             {
                                                 if ((objPageCurrent.Tag.ToString().StartsWith("FGL0101") || objPageCurrent.Tag.ToString().StartsWith("FGL0102") || objPageCurrent.Tag.ToString().StartsWith("FGL0105")) && (objDataGridCurrent.Name == "datagridLevel2" || objDataGridCurrent.Name == "datagridLevel4"))
                                                 {
-                                                    if (objDataGridCurrent.SelectedItem != null && Double.TryParse(((TextBox)objGsTextBox).Text, out AMT) && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["EXRATE"].ToString(), out AMount) && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["GST_AMT"].ToString(), out GAMT))
+                                                    if (objDataGridCurrent.SelectedItem != null && Double.TryParse(objGsTextBox.Text, out AMT) && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["EXRATE"].ToString(), out AMount) && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["GST_AMT"].ToString(), out GAMT))
                                                         ((DataRowView)objDataGridCurrent.SelectedItem).Row["LOCAL_AMOUNT"] = Math.Round((AMT + GAMT) * AMount, 2);
                                                     GsControlUpdated.boolUpdate = true;
                                                 }
@@ -321,7 +321,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                                     {
                                                         if (Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["REFERENCE_NO_1"].ToString(), out extraAmt) && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["REFERENCE_NO_2"].ToString(), out A2))
                                                             AMT = extraAmt == 0 ? A2 : extraAmt;
-                                                        if (objDataGridCurrent.SelectedItem != null && Double.TryParse(((TextBox)objGsTextBox).Text, out AMount))
+                                                        if (objDataGridCurrent.SelectedItem != null && Double.TryParse(objGsTextBox.Text, out AMount))
                                                             ((DataRowView)objDataGridCurrent.SelectedItem).Row["LOCAL_AMOUNT"] = Math.Round(((AMT) * AMount), 2);
                                                     }
                                                     else
@@ -329,7 +329,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                                         // On the other FGL pages a changed exchange rate
                                                         // recalculates LOCAL_AMOUNT as (AMOUNT + GST_AMT) ×
                                                         // the new rate.
-                                                        if (objDataGridCurrent.SelectedItem != null && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["AMOUNT"].ToString(), out AMT) && Double.TryParse(((TextBox)objGsTextBox).Text, out AMount) && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["GST_AMT"].ToString(), out GAMT))
+                                                        if (objDataGridCurrent.SelectedItem != null && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["AMOUNT"].ToString(), out AMT) && Double.TryParse(objGsTextBox.Text, out AMount) && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["GST_AMT"].ToString(), out GAMT))
                                                             ((DataRowView)objDataGridCurrent.SelectedItem).Row["LOCAL_AMOUNT"] = Math.Round(((AMT + GAMT) * AMount), 2);
                                                     }
                                                     GsControlUpdated.boolUpdate = true;
@@ -407,14 +407,14 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                         // Only the listed date columns are validated, and never on
                                         // FAD1302. Each needs a value and a selected data row.
                                         if (objGsDatePicker.Value.HasValue && objDataGridCurrent != null && objDataGridCurrent.SelectedItem != null && objDataGridCurrent.SelectedItem is DataRowView && !objPageCurrent.Tag.ToString().StartsWith("FAD1302") &&
-                                           (((GsDatePicker)objGsDatePicker).Tag.ToString() == "TRANS_DATE" || ((GsDatePicker)objGsDatePicker).Tag.ToString() == "CONFIRM_DATE" ||
-                                            ((GsDatePicker)objGsDatePicker).Tag.ToString() == "MFG_DATE" || ((GsDatePicker)objGsDatePicker).Tag.ToString() == "EXPIRY_DATE" ||
-                                            ((GsDatePicker)objGsDatePicker).Tag.ToString() == "FROM_DATE" || ((GsDatePicker)objGsDatePicker).Tag.ToString() == "TO_DATE" ||
-                                            ((GsDatePicker)objGsDatePicker).Tag.ToString() == "START_DATE" || ((GsDatePicker)objGsDatePicker).Tag.ToString() == "END_DATE" ||
-                                            ((GsDatePicker)objGsDatePicker).Tag.ToString() == "SCHEDULED_START_DATE" || ((GsDatePicker)objGsDatePicker).Tag.ToString() == "ACTUAL_START_DATE" ||
-                                            ((GsDatePicker)objGsDatePicker).Tag.ToString() == "SCHEDULED_END_DATE" || ((GsDatePicker)objGsDatePicker).Tag.ToString() == "ACTUAL_END_DATE" ||
-                                            ((GsDatePicker)objGsDatePicker).Tag.ToString() == "EXPECTED_DATE" || ((GsDatePicker)objGsDatePicker).Tag.ToString() == "REFERENCE_DATE_1" || ((GsDatePicker)objGsDatePicker).Tag.ToString() == "RENTAL_START_DATE"|| ((GsDatePicker)objGsDatePicker).Tag.ToString() == "REFERENCE_DATE_2" ||
-                                            ((GsDatePicker)objGsDatePicker).Tag.ToString() == "INV_DATE" || ((GsDatePicker)objGsDatePicker).Tag.ToString() == "APP_DATE" || ((GsDatePicker)objGsDatePicker).Tag.ToString() == "DN_DATE" || ((GsDatePicker)objGsDatePicker).Tag.ToString() == "CN_DATE" || ((GsDatePicker)objGsDatePicker).Tag.ToString() == "ARR_DATE"))
+                                           (objGsDatePicker.Tag.ToString() == "TRANS_DATE" || objGsDatePicker.Tag.ToString() == "CONFIRM_DATE" ||
+                                            objGsDatePicker.Tag.ToString() == "MFG_DATE" || objGsDatePicker.Tag.ToString() == "EXPIRY_DATE" ||
+                                            objGsDatePicker.Tag.ToString() == "FROM_DATE" || objGsDatePicker.Tag.ToString() == "TO_DATE" ||
+                                            objGsDatePicker.Tag.ToString() == "START_DATE" || objGsDatePicker.Tag.ToString() == "END_DATE" ||
+                                            objGsDatePicker.Tag.ToString() == "SCHEDULED_START_DATE" || objGsDatePicker.Tag.ToString() == "ACTUAL_START_DATE" ||
+                                            objGsDatePicker.Tag.ToString() == "SCHEDULED_END_DATE" || objGsDatePicker.Tag.ToString() == "ACTUAL_END_DATE" ||
+                                            objGsDatePicker.Tag.ToString() == "EXPECTED_DATE" || objGsDatePicker.Tag.ToString() == "REFERENCE_DATE_1" || objGsDatePicker.Tag.ToString() == "RENTAL_START_DATE"|| objGsDatePicker.Tag.ToString() == "REFERENCE_DATE_2" ||
+                                            objGsDatePicker.Tag.ToString() == "INV_DATE" || objGsDatePicker.Tag.ToString() == "APP_DATE" || objGsDatePicker.Tag.ToString() == "DN_DATE" || objGsDatePicker.Tag.ToString() == "CN_DATE" || objGsDatePicker.Tag.ToString() == "ARR_DATE"))
                                         {
                                             // CheckDate runs first, and the period and rate steps
                                             // only run when it passes.
@@ -426,7 +426,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                                 // accounting period. After that, the exchange rate
                                                 // and document number are refreshed for the new
                                                 // date.
-                                                if (((GsDatePicker)objGsDatePicker).Tag.ToString() == "INV_DATE" || ((GsDatePicker)objGsDatePicker).Tag.ToString() == "APP_DATE" || ((GsDatePicker)objGsDatePicker).Tag.ToString() == "DN_DATE" || ((GsDatePicker)objGsDatePicker).Tag.ToString() == "CN_DATE" || ((GsDatePicker)objGsDatePicker).Tag.ToString() == "ARR_DATE" || ((GsDatePicker)objGsDatePicker).Tag.ToString() == "TRANS_DATE")
+                                                if (objGsDatePicker.Tag.ToString() == "INV_DATE" || objGsDatePicker.Tag.ToString() == "APP_DATE" || objGsDatePicker.Tag.ToString() == "DN_DATE" || objGsDatePicker.Tag.ToString() == "CN_DATE" || objGsDatePicker.Tag.ToString() == "ARR_DATE" || objGsDatePicker.Tag.ToString() == "TRANS_DATE")
                                                 {
                                                     if (objPageCurrent.Tag.ToString().StartsWith("FAP0101") || objPageCurrent.Tag.ToString().StartsWith("FAP0102") ||
                                                         objPageCurrent.Tag.ToString().StartsWith("FAR0101") || objPageCurrent.Tag.ToString().StartsWith("FAP0401") ||
@@ -573,7 +573,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                                             }
                                                         }
                                                     }
-                                                    else if (!e.Handled && (((GsDatePicker)objGsDatePicker).Tag.ToString() == "TRANS_DATE") &&
+                                                    else if (!e.Handled && (objGsDatePicker.Tag.ToString() == "TRANS_DATE") &&
                                                         ((DataRowView)objDataGridCurrent.SelectedItem).Row.Table.Columns.Contains("BECUR_ID") &&
                                                         ((DataRowView)objDataGridCurrent.SelectedItem).Row.Table.Columns.Contains("EXRATE") && objDataGridCurrent.SelectedItem is DataRowView)
                                                     {
@@ -596,7 +596,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                             // Mar gives 30 + 1 = 31. The count is made only when
                                             // both dates are filled, and it is written even if
                                             // CheckDate rejected the date.
-                                            if (!e.Handled && (((GsDatePicker)objGsDatePicker).Tag.ToString() == "START_DATE" || ((GsDatePicker)objGsDatePicker).Tag.ToString() == "END_DATE") &&
+                                            if (!e.Handled && (objGsDatePicker.Tag.ToString() == "START_DATE" || objGsDatePicker.Tag.ToString() == "END_DATE") &&
                                                    ((objPageCurrent.Tag.ToString().StartsWith("FAR0101") || objPageCurrent.Tag.ToString().StartsWith("FAR0201"))))
                                             {
                                                 e.Handled = CheckDate(objGsDatePicker);
@@ -621,19 +621,19 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                         {
                                             if (objGsDatePicker.Value.HasValue && objDataGridCurrent != null && objDataGridCurrent.SelectedItem != null && objDataGridCurrent.SelectedItem is DataRowView)
                                             {
-                                                if (((GsDatePicker)objGsDatePicker).Tag.ToString() == "TRANS_DATE" || ((GsDatePicker)objGsDatePicker).Tag.ToString() == "CONFIRM_DATE" ||
-                                                    ((GsDatePicker)objGsDatePicker).Tag.ToString() == "MFG_DATE" || ((GsDatePicker)objGsDatePicker).Tag.ToString() == "EXPIRY_DATE" ||
-                                                    ((GsDatePicker)objGsDatePicker).Tag.ToString() == "FROM_DATE" || ((GsDatePicker)objGsDatePicker).Tag.ToString() == "TO_DATE" ||
-                                                    ((GsDatePicker)objGsDatePicker).Tag.ToString() == "START_DATE" || ((GsDatePicker)objGsDatePicker).Tag.ToString() == "END_DATE" ||
-                                                    ((GsDatePicker)objGsDatePicker).Tag.ToString() == "SCHEDULED_START_DATE" || ((GsDatePicker)objGsDatePicker).Tag.ToString() == "ACTUAL_START_DATE" ||
-                                                    ((GsDatePicker)objGsDatePicker).Tag.ToString() == "SCHEDULED_END_DATE" || ((GsDatePicker)objGsDatePicker).Tag.ToString() == "ACTUAL_END_DATE" ||
-                                                    ((GsDatePicker)objGsDatePicker).Tag.ToString() == "EXPECTED_DATE" || ((GsDatePicker)objGsDatePicker).Tag.ToString() == "REFERENCE_DATE_1" || ((GsDatePicker)objGsDatePicker).Tag.ToString() == "RENTAL_START_DATE" || ((GsDatePicker)objGsDatePicker).Tag.ToString() == "REFERENCE_DATE_2" ||
-                                                    ((GsDatePicker)objGsDatePicker).Tag.ToString() == "INV_DATE" || ((GsDatePicker)objGsDatePicker).Tag.ToString() == "APP_DATE" || ((GsDatePicker)objGsDatePicker).Tag.ToString() == "DN_DATE" || ((GsDatePicker)objGsDatePicker).Tag.ToString() == "CN_DATE" || ((GsDatePicker)objGsDatePicker).Tag.ToString() == "ARR_DATE")
+                                                if (objGsDatePicker.Tag.ToString() == "TRANS_DATE" || objGsDatePicker.Tag.ToString() == "CONFIRM_DATE" ||
+                                                    objGsDatePicker.Tag.ToString() == "MFG_DATE" || objGsDatePicker.Tag.ToString() == "EXPIRY_DATE" ||
+                                                    objGsDatePicker.Tag.ToString() == "FROM_DATE" || objGsDatePicker.Tag.ToString() == "TO_DATE" ||
+                                                    objGsDatePicker.Tag.ToString() == "START_DATE" || objGsDatePicker.Tag.ToString() == "END_DATE" ||
+                                                    objGsDatePicker.Tag.ToString() == "SCHEDULED_START_DATE" || objGsDatePicker.Tag.ToString() == "ACTUAL_START_DATE" ||
+                                                    objGsDatePicker.Tag.ToString() == "SCHEDULED_END_DATE" || objGsDatePicker.Tag.ToString() == "ACTUAL_END_DATE" ||
+                                                    objGsDatePicker.Tag.ToString() == "EXPECTED_DATE" || objGsDatePicker.Tag.ToString() == "REFERENCE_DATE_1" || objGsDatePicker.Tag.ToString() == "RENTAL_START_DATE" || objGsDatePicker.Tag.ToString() == "REFERENCE_DATE_2" ||
+                                                    objGsDatePicker.Tag.ToString() == "INV_DATE" || objGsDatePicker.Tag.ToString() == "APP_DATE" || objGsDatePicker.Tag.ToString() == "DN_DATE" || objGsDatePicker.Tag.ToString() == "CN_DATE" || objGsDatePicker.Tag.ToString() == "ARR_DATE")
                                                 {
                                                     e.Handled = CheckDate(objGsDatePicker);
                                                     if (!e.Handled)
                                                     {
-                                                        if (((GsDatePicker)objGsDatePicker).Tag.ToString() == "INV_DATE" || ((GsDatePicker)objGsDatePicker).Tag.ToString() == "APP_DATE" || ((GsDatePicker)objGsDatePicker).Tag.ToString() == "DN_DATE" || ((GsDatePicker)objGsDatePicker).Tag.ToString() == "CN_DATE" || ((GsDatePicker)objGsDatePicker).Tag.ToString() == "ARR_DATE" || ((GsDatePicker)objGsDatePicker).Tag.ToString() == "TRANS_DATE")
+                                                        if (objGsDatePicker.Tag.ToString() == "INV_DATE" || objGsDatePicker.Tag.ToString() == "APP_DATE" || objGsDatePicker.Tag.ToString() == "DN_DATE" || objGsDatePicker.Tag.ToString() == "CN_DATE" || objGsDatePicker.Tag.ToString() == "ARR_DATE" || objGsDatePicker.Tag.ToString() == "TRANS_DATE")
                                                         {
                                                             if (objPageCurrent.Tag.ToString().StartsWith("FAP0101") || objPageCurrent.Tag.ToString().StartsWith("FAP0102") ||
                                                                 objPageCurrent.Tag.ToString().StartsWith("FAR0101") || objPageCurrent.Tag.ToString().StartsWith("FAP0401") ||
