@@ -733,7 +733,7 @@ namespace Evtaren.G8FAS.Browser
                     if (txtProcessStatus.Text.Trim() == "CONFIRMED")
                         CommonFunctions.CtrlsEnabled(4);
                     else
-                        CommonFunctions.CtrlsEnabled(8);
+                        CommonFunctions.CtrlsEnabled((int)CommonFunctions.clsCtrlsEnabled.ToolBar);
 
                 }
                 else if (sender == btnGLTax)
@@ -793,7 +793,7 @@ namespace Evtaren.G8FAS.Browser
                     if (txtProcessStatus.Text.Trim() == "CONFIRMED")
                         CommonFunctions.CtrlsEnabled(4);
                     else
-                        CommonFunctions.CtrlsEnabled(8);
+                        CommonFunctions.CtrlsEnabled((int)CommonFunctions.clsCtrlsEnabled.ToolBar);
                 }
                 ChangeProperty();
             }
@@ -1193,7 +1193,7 @@ namespace Evtaren.G8FAS.Browser
                     CommonFunctions.CtrlsEnabled(15);
                     CommonFunctions.CtrlsEnabled(0);
                     if (txtProcessStatus.Text.Trim() == "OPEN")
-                        CommonFunctions.CtrlsEnabled(1);
+                        CommonFunctions.CtrlsEnabled((int)CommonFunctions.clsCtrlsEnabled.Delete);
                     ChangeProperty();
                 }
                 else if (e.OriginalSource is DataGridCell)
@@ -1212,11 +1212,11 @@ namespace Evtaren.G8FAS.Browser
                             }
                             else if (sender == datagridLevel2)
                             {
-                                CommonFunctions.CtrlsEnabled(8);
+                                CommonFunctions.CtrlsEnabled((int)CommonFunctions.clsCtrlsEnabled.ToolBar);
                             }
                             else if (sender == datagridLevel4)
                             {
-                                CommonFunctions.CtrlsEnabled(8);
+                                CommonFunctions.CtrlsEnabled((int)CommonFunctions.clsCtrlsEnabled.ToolBar);
                             }
                         }
                         else if (CommonFunctions.objDataGridCurrent.SelectedItem != null)

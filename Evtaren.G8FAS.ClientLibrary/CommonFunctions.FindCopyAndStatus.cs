@@ -416,7 +416,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                     if (Convert.ToInt16(objDataGridCurrent.Name.Remove(0, objDataGridCurrent.Name.Length - 1).ToString()) <= 3)
                     {
                         SetProductedField(false, objPageCurrent.FindName("tabLevel" + objDataGridCurrent.Name.Remove(0, objDataGridCurrent.Name.Length - 1).ToString()));
-                        CtrlsEnabled(1);
+                        CtrlsEnabled((int)clsCtrlsEnabled.Delete);
                     }
                 }
 
@@ -456,13 +456,13 @@ namespace Evtaren.G8FAS.ClientLibrary
                         }
                         else
                         {
-                            CtrlsEnabled(1);
+                            CtrlsEnabled((int)clsCtrlsEnabled.Delete);
                         }
                     }
                     else
                     {
                         SetProductedField(false);
-                        CtrlsEnabled(1);
+                        CtrlsEnabled((int)clsCtrlsEnabled.Delete);
                     }
                 }
             }
@@ -500,7 +500,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                     else
                     {
                         SetProductedField(false);
-                        CtrlsEnabled(1);
+                        CtrlsEnabled((int)clsCtrlsEnabled.Delete);
                     }
                 }
             }
@@ -537,7 +537,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                     else
                     {
                         SetProductedField(false);
-                        CtrlsEnabled(1);
+                        CtrlsEnabled((int)clsCtrlsEnabled.Delete);
                     }
                 }
             }
@@ -573,7 +573,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                     else
                     {
                         SetProductedField(false);
-                        CtrlsEnabled(1);
+                        CtrlsEnabled((int)clsCtrlsEnabled.Delete);
                     }
                 }
             }

@@ -129,8 +129,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                 objListOfValues = new clsListOfValues(ServiceSettings());
                 // Unlike ConvertToLocalDateTime this parses with the invariant culture and applies
                 // no zone shift, so period boundary dates are compared as the server stored them.
-                DateTime dateTimeOut = System.Convert.ToDateTime(stringDateTime, CultureInfo.InvariantCulture);
-                return dateTimeOut;
+                return System.Convert.ToDateTime(stringDateTime, CultureInfo.InvariantCulture);
             }
             catch (Exception e)
             {

@@ -659,8 +659,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 				metodName = ConfigurationManager.AppSettings["Search" + stringInfo[8]].ToString();
 				if (metodName != null)
 				{
-					string stringResult = objCollaborationServiceClient.ExportSearchToExcel(out stringStatus, out stringOutputResult, metodName, stringValue, stringOrderBy, stringExportName, stringInfo);					
-					return stringResult;
+					return objCollaborationServiceClient.ExportSearchToExcel(out stringStatus, out stringOutputResult, metodName, stringValue, stringOrderBy, stringExportName, stringInfo);
 				}
 				else
 				{
@@ -705,8 +704,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 				metodName = ConfigurationManager.AppSettings["Search" + stringInfo[8]].ToString();
 				if (metodName != null)
 				{
-					string stringResult = objCollaborationServiceClient.ExportCommonWindowToExcel(out stringStatus, out stringOutputResult, metodName, stringValue, stringOrderBy, stringExportName, stringInfo);
-					return stringResult;
+					return objCollaborationServiceClient.ExportCommonWindowToExcel(out stringStatus, out stringOutputResult, metodName, stringValue, stringOrderBy, stringExportName, stringInfo);
 				}
 				else
 				{
@@ -751,9 +749,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 				metodName = ConfigurationManager.AppSettings["LastRecord" + stringInfo[8]].ToString();
 				if (metodName != null)
 				{
-					string stringResult = objCollaborationServiceClient.ExportLastRecordToExcel(out stringStatus, out stringOutputResult, metodName, stringValue, stringExportName, stringInfo);
-					
-					return stringResult;
+					return objCollaborationServiceClient.ExportLastRecordToExcel(out stringStatus, out stringOutputResult, metodName, stringValue, stringExportName, stringInfo);
 				}
 				else
 				{

@@ -459,8 +459,7 @@ namespace Evtaren.G8FAS.Browser
                     
                 FindFiscalYear_StartandEndDate(obj); 
                 obj.Margin = new Thickness(0, 0, 2, 2);
-                StackPanel objStackPanel = new StackPanel() { Orientation = Orientation.Horizontal, Children = { CreateGsLable(objDataRow), obj } };
-                return objStackPanel;
+                return new StackPanel() { Orientation = Orientation.Horizontal, Children = { CreateGsLable(objDataRow), obj } };
             }
             catch (Exception ex)
             {
