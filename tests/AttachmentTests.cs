@@ -7,7 +7,7 @@ using Xunit;
 
 namespace G8FAS.Tests
 {
-    // Job 10: the Attachment window's calls of clsFileTransfer for a record's files.
+    // The Attachment window's calls of clsFileTransfer for a record's files.
     [Collection("AppServer")]
     public class AttachmentTests : IClassFixture<AppServerFixture>
     {

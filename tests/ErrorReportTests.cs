@@ -1,12 +1,11 @@
 using System;
-using System.Configuration;
 using System.IO;
 using Evtaren.G8FAS.Proxy.Server;
 using Xunit;
 
 namespace G8FAS.Tests
 {
-    // Job 11: CommonFunctions.ShowException logs through clsServerSettings.WriteLog, and
+    // CommonFunctions.ShowException logs through clsServerSettings.WriteLog, and
     // GSErrorMessage shows the server's text of a message id.
     [Collection("AppServer")]
     public class ErrorReportTests : IClassFixture<AppServerFixture>
@@ -25,7 +24,7 @@ namespace G8FAS.Tests
             {
                 server.WriteLog(info, error);
             }
-            string log = File.ReadAllText(ConfigurationManager.AppSettings["ClientLogLocation"] + DateTime.Now.ToString("ddMMyyyy") + ".txt");
+            string log = File.ReadAllText(ExceptionLogTests.TodaysLog());
             Assert.Contains("receipt " + user, log.Substring(log.IndexOf("LoginuserID                :" + user, StringComparison.Ordinal)));
 
             string status;

@@ -5,11 +5,11 @@ using Xunit;
 
 namespace G8FAS.Tests
 {
-    // Job 11: the error report rests on the client log that ClientLogLocation names.
+    // The error report rests on the client log that ClientLogLocation names.
     [Collection("AppServer")]
     public class ExceptionLogTests
     {
-        static string TodaysLog()
+        internal static string TodaysLog()
         {
             return ConfigurationManager.AppSettings["ClientLogLocation"] + DateTime.Now.ToString("ddMMyyyy") + ".txt";
         }

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace G8FAS.Tests
 {
-    // Job 4: the GL receipts screen (FGL0101R1V1), through GenralLedgerDataModification,
+    // The GL receipts screen (FGL0101R1V1), through GenralLedgerDataModification,
     // clsGLReceipt and clsARInvoice.
     [Collection("AppServer")]
     public class GLReceiptTests : IClassFixture<AppServerFixture>

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace G8FAS.Tests
 {
-    // Job 2: the gateway's calls, against the stand-in application server.
+    // The gateway's calls, against the stand-in application server.
     [Collection("AppServer")]
     public class GatewayTests : IClassFixture<AppServerFixture>
     {

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace G8FAS.Tests
 {
-    // Job 9: looking up and validating a field (the list of values, descriptions, exchange rate).
+    // Looking up and validating a field (the list of values, descriptions, exchange rate).
     [Collection("AppServer")]
     public class LookupTests : IClassFixture<AppServerFixture>
     {

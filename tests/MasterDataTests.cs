@@ -5,7 +5,7 @@ using Xunit;
 
 namespace G8FAS.Tests
 {
-    // Job 3: the common window on the Currencies form (FCL0101R1V1), through
+    // The common window on the Currencies form (FCL0101R1V1), through
     // CollaborationDataModification and the operations its Search/Manipulate settings name.
     [Collection("AppServer")]
     public class MasterDataTests : IClassFixture<AppServerFixture>

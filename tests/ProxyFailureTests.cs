@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.IO;
 using System.Windows.Forms;
 using Evtaren.G8FAS.Proxy.ListOfValues;
@@ -45,7 +44,7 @@ namespace G8FAS.Tests
             Assert.Equal("System.ServiceModel.EndpointNotFoundException", result[0]);
             Assert.StartsWith(result[0] + ": " + result[1], result[2]);
 
-            string log = File.ReadAllText(ConfigurationManager.AppSettings["ClientLogLocation"] + DateTime.Now.ToString("ddMMyyyy") + ".txt");
+            string log = File.ReadAllText(ExceptionLogTests.TodaysLog());
             int entry = log.IndexOf("LoginuserID                :" + user, StringComparison.Ordinal);
             Assert.True(entry >= 0, "no log entry for " + user);
             Assert.Contains("Error               : " + result[0], log.Substring(entry));

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace G8FAS.Tests
 {
-    // Jobs 6 and 7: the reporting tool and the document report. The stand-in writes the report
+    // The reporting tool and the document report. The stand-in writes the report
     // from the parameters; clsReportingService downloads it under ReportDirectory and opens it.
     [Collection("AppServer")]
     public class ReportingTests : IClassFixture<AppServerFixture>

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace G8FAS.Tests
 {
-    // Job 5: the Search window, which calls SearchList by reflection on the DataModification
+    // The Search window, which calls SearchList by reflection on the DataModification
     // object clsNavigation gives it, and exports what it lists.
     [Collection("AppServer")]
     public class SearchWindowTests : IClassFixture<AppServerFixture>

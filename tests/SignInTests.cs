@@ -7,7 +7,7 @@ using Xunit;
 
 namespace G8FAS.Tests
 {
-    // Job 1: the login window's calls, against the stand-in application server.
+    // The login window's calls, against the stand-in application server.
     [Collection("AppServer")]
     public class SignInTests : IClassFixture<AppServerFixture>
     {

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace G8FAS.Tests
 {
-    // Job 12: the grid column settings a user saves (CommonFunctions.UserSettings, which numbers
+    // The grid column settings a user saves (CommonFunctions.UserSettings, which numbers
     // the columns C001, C002, ... in the order shown) come back with the form's tables
     // (GetUIRelatedTables) at the next opening.
     [Collection("AppServer")]

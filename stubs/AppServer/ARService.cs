@@ -1,5 +1,5 @@
 // Stand-in for the application server, which is not part of this project: the operations of
-// IARService (Evtaren.G8FAS.Proxy.AccountsReceipt) that the program's jobs call, with the contract's names and actions.
+// IARService (Evtaren.G8FAS.Proxy.AccountsReceipt) that the program calls, with the contract's names and actions.
 using System;
 using System.Data;
 using System.Linq;

@@ -1,5 +1,5 @@
 // Stand-in for the application server, which is not part of this project: the operations of
-// IAdminService (Evtaren.G8FAS.Proxy.Admin) that the program's jobs call, with the contract's names and actions.
+// IAdminService (Evtaren.G8FAS.Proxy.Admin) that the program calls, with the contract's names and actions.
 using System.Data;
 using System.IO;
 using System.ServiceModel;
@@ -69,7 +69,7 @@ namespace Stubs.AppServer
             DataSet rules = new DataSet("ValidatePostings");
             foreach (string[] table in new[] { new[] { "AccountsRules", "t2" }, new[] { "AccountPeriods", "t4" } })
             {
-                DataTable copy = Data.T(table[0]).Copy();
+                DataTable copy = Data.Table(table[0]).Copy();
                 copy.TableName = table[1];
                 rules.Tables.Add(copy);
             }

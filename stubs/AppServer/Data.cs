@@ -50,34 +50,34 @@ namespace Stubs.AppServer
             Directory.CreateDirectory(Path.Combine(filesFolder, ReportFolder));
         }
 
-        public static DataTable T(string name) { return Store.Tables[name]; }
+        public static DataTable Table(string name) { return Store.Tables[name]; }
 
         public static string Slot(string[] info, int index) { return info != null && info.Length > index ? info[index] : null; }
 
-        public static string Q(string value) { return (value ?? "").Replace("'", "''"); }
+        public static string EscapeQuotes(string value) { return (value ?? "").Replace("'", "''"); }
 
         public static DataRow Find(string table, string column, string value)
         {
-            return T(table).Select(column + " = '" + Q(value) + "'").FirstOrDefault();
+            return Table(table).Select(column + " = '" + EscapeQuotes(value) + "'").FirstOrDefault();
         }
 
         public static DataRow User(string[] info) { return Find("Users", "USER_ID", Slot(info, 2)); }
 
         public static string[] Groups(string[] info)
         {
-            return T("UserGroups").Select("USER_ID = '" + Q(Slot(info, 2)) + "' AND access = 'Enabled'").Select(r => r["groupId"].ToString()).ToArray();
+            return Table("UserGroups").Select("USER_ID = '" + EscapeQuotes(Slot(info, 2)) + "' AND access = 'Enabled'").Select(r => r["groupId"].ToString()).ToArray();
         }
 
         public static string InList(string column, IEnumerable<string> values)
         {
-            return column + " IN ('" + string.Join("','", values.Select(Q).DefaultIfEmpty("")) + "')";
+            return column + " IN ('" + string.Join("','", values.Select(EscapeQuotes).DefaultIfEmpty("")) + "')";
         }
 
         // The text of a message of ErrorMessages in the user's language.
         public static string Msg(string id, string[] info)
         {
             DataRow user = User(info);
-            DataRow row = T("ErrorMessages").Select("MESSAGE_ID = '" + Q(id) + "' AND LANGUAGE_ID = '" + Q(user == null ? "EN" : user["Language_ID"].ToString()) + "'").FirstOrDefault();
+            DataRow row = Table("ErrorMessages").Select("MESSAGE_ID = '" + EscapeQuotes(id) + "' AND LANGUAGE_ID = '" + EscapeQuotes(user == null ? "EN" : user["Language_ID"].ToString()) + "'").FirstOrDefault();
             return row == null ? id : row["TEXT"].ToString();
         }
 
@@ -129,7 +129,7 @@ namespace Stubs.AppServer
         public static DataSet List(string table, string expression, int from, int to, out int total, out string status, out string[] result)
         {
             DataSet page = new DataSet();
-            page.Tables.Add(Page(T(table), expression, from, to, out total, "t1"));
+            page.Tables.Add(Page(Table(table), expression, from, to, out total, "t1"));
             Ok(out status, out result);
             return page;
         }
@@ -149,7 +149,7 @@ namespace Stubs.AppServer
         // The stored tables of a form by level ("1".."4" or "Search").
         public static Dictionary<string, DataTable> FormTables(string form)
         {
-            return T("Forms").Select("FORM_ID = '" + Q(form) + "'").ToDictionary(r => r["LEVEL"].ToString(), r => T(r["TABLE_NAME"].ToString()));
+            return Table("Forms").Select("FORM_ID = '" + EscapeQuotes(form) + "'").ToDictionary(r => r["LEVEL"].ToString(), r => Table(r["TABLE_NAME"].ToString()));
         }
 
         // The empty tables t1..tn of a form, with the values (ColumnDefaults) a new row of each
@@ -167,7 +167,7 @@ namespace Stubs.AppServer
             {
                 DataTable shape = Shape(level.Value, "t" + level.Key);
                 structure.Tables.Add(shape);
-                foreach (DataRow value in T("ColumnDefaults").Select("FORM_ID = '" + Q(form) + "' AND LEVEL = '" + Q(level.Key) + "'"))
+                foreach (DataRow value in Table("ColumnDefaults").Select("FORM_ID = '" + EscapeQuotes(form) + "' AND LEVEL = '" + EscapeQuotes(level.Key) + "'"))
                 {
                     shape.Columns[value["COLUMN_NAME"].ToString()].DefaultValue = value["VALUE"];
                 }
@@ -194,7 +194,7 @@ namespace Stubs.AppServer
             foreach (var level in tables.Where(t => t.Key != "Search").OrderBy(t => t.Key))
             {
                 int total;
-                record.Tables.Add(Page(level.Value, key + " = '" + Q(row[key].ToString()) + "'", 1, int.MaxValue, out total, "t" + level.Key));
+                record.Tables.Add(Page(level.Value, key + " = '" + EscapeQuotes(row[key].ToString()) + "'", 1, int.MaxValue, out total, "t" + level.Key));
             }
             Relate(record);
             Ok(out status, out result);
@@ -269,7 +269,7 @@ namespace Stubs.AppServer
                         }
                         if (changed.TableName == "t1" && action.Length == 1)
                         {
-                            T("AuditTrail").Rows.Add(row[key].ToString(), stored.TableName, action, Slot(info, 2), DateTime.Now.ToString("yyyy-MM-dd"));
+                            Table("AuditTrail").Rows.Add(row[key].ToString(), stored.TableName, action, Slot(info, 2), DateTime.Now.ToString("yyyy-MM-dd"));
                         }
                     }
                 }

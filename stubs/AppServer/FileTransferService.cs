@@ -1,5 +1,5 @@
 // Stand-in for the application server, which is not part of this project: the operations of
-// GSFileTransfer.IFileTransferService (Evtaren.G8FAS.Proxy.FileTransfer) that the program's jobs call, with the contract's
+// GSFileTransfer.IFileTransferService (Evtaren.G8FAS.Proxy.FileTransfer) that the program calls, with the contract's
 // names, actions and message contracts. Files live under the stand-in's FilesFolder.
 using System.IO;
 using System.Linq;

@@ -1,5 +1,5 @@
 // Stand-in for the application server, which is not part of this project: the operations of
-// IGLService (Evtaren.G8FAS.Proxy.GenralLedger) that the program's jobs call, with the contract's names and actions.
+// IGLService (Evtaren.G8FAS.Proxy.GenralLedger) that the program calls, with the contract's names and actions.
 using System;
 using System.Data;
 using System.Globalization;
@@ -115,7 +115,7 @@ namespace Stubs.AppServer
                 return Data.Fail("SYS_ERR_NOT_FOUND", stringInfo, out stringStatus, out stringOutputResult);
             }
             receipt["PROCESS_STATUS"] = stringProcessStatus;
-            Data.T("AuditTrail").Rows.Add(stringID, "GLReceipts", stringProcessStatus, Data.Slot(stringInfo, 2), DateTime.Now.ToString("yyyy-MM-dd"));
+            Data.Table("AuditTrail").Rows.Add(stringID, "GLReceipts", stringProcessStatus, Data.Slot(stringInfo, 2), DateTime.Now.ToString("yyyy-MM-dd"));
             Data.Store.AcceptChanges();
             return Data.Ok(out stringStatus, out stringOutputResult);
         }

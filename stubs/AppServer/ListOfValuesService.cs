@@ -1,5 +1,5 @@
 // Stand-in for the application server, which is not part of this project: the operations of
-// IListOfValuesService (Evtaren.G8FAS.Proxy.ListOfValues) that the program's jobs call, with the contract's names and actions.
+// IListOfValuesService (Evtaren.G8FAS.Proxy.ListOfValues) that the program calls, with the contract's names and actions.
 using System;
 using System.Data;
 using System.Linq;
@@ -37,7 +37,7 @@ namespace Stubs.AppServer
         public string ReteriveServerAppNameR1V1(out string stringStatus, out string[] stringOutputResult, string[] stringInfo)
         {
             Data.Ok(out stringStatus, out stringOutputResult);
-            return Data.T("Settings").Rows[0]["APP_NAME"].ToString();
+            return Data.Table("Settings").Rows[0]["APP_NAME"].ToString();
         }
 
         // The server's local time, its UTC time and its offset from UTC as hours:minutes:seconds.
@@ -57,14 +57,14 @@ namespace Stubs.AppServer
         public DataSet ApplicationMastersR1V1(out string stringStatus, out string[] stringOutputResult, string[] stringInfo)
         {
             DataSet masters = new DataSet();
-            foreach (string name in Data.T("Settings").Rows[0]["MASTERS"].ToString().Split(','))
+            foreach (string name in Data.Table("Settings").Rows[0]["MASTERS"].ToString().Split(','))
             {
-                DataTable table = Data.T(name).Copy();
+                DataTable table = Data.Table(name).Copy();
                 table.Namespace = name;
                 masters.Tables.Add(table);
             }
             // the list references of every field, under the name the screens look them up by
-            DataTable references = Data.T("ListReferences").Copy();
+            DataTable references = Data.Table("ListReferences").Copy();
             references.TableName = "ListReference";
             references.Namespace = "ListReferences";
             masters.Tables.Add(references);
@@ -75,7 +75,7 @@ namespace Stubs.AppServer
         // The named columns (comma-separated) of a master table, filtered and paged.
         public DataSet LOVSearch(out int intTotalRecord, out string stringStatus, out string[] stringOutputResult, string stringColumnName, string stringTableName, string stringCondition, int intRecordFrom, int intRecordTo, string[] stringInfo)
         {
-            DataTable table = Data.T(stringTableName ?? "");
+            DataTable table = Data.Table(stringTableName ?? "");
             if (table == null)
             {
                 intTotalRecord = 0;
@@ -93,7 +93,7 @@ namespace Stubs.AppServer
         // on and hand on to the rows they fill.
         public DataSet ReteriveGeneralLedgerR1V1(out int intRecordCount, out string stringStatus, out string[] stringOutputResult, string[] stringInfo, string stringExpression, int intRecordFrom, int intRecordTo)
         {
-            DataTable ledgers = Data.T("GeneralLedgers").Copy();
+            DataTable ledgers = Data.Table("GeneralLedgers").Copy();
             ledgers.Columns.Add("GL_ID", typeof(string), "ID");
             DataSet page = new DataSet();
             page.Tables.Add(Data.Page(ledgers, stringExpression, intRecordFrom, intRecordTo, out intRecordCount, "t1"));
@@ -103,7 +103,7 @@ namespace Stubs.AppServer
 
         public DataTable GetReportingToolsSettings(out int intTotal, out string stringStatus, out string[] stringOutputResult, string stringClientExpression, int intFrom, int intTo, string[] stringInfo)
         {
-            DataTable reports = Data.Page(Data.T("ReportingTools"), stringClientExpression, intFrom, intTo, out intTotal, "ReportingTools");
+            DataTable reports = Data.Page(Data.Table("ReportingTools"), stringClientExpression, intFrom, intTo, out intTotal, "ReportingTools");
             Data.Ok(out stringStatus, out stringOutputResult);
             return reports;
         }
@@ -116,7 +116,7 @@ namespace Stubs.AppServer
                 Data.Fail("SYS_ERR_NOT_FOUND", stringInfo, out stringStatus, out stringOutputResult);
                 return null;
             }
-            DataTable arguments = Data.Page(Data.T("ReportArguments"), "reportId = '" + Data.Q(stringReportId) + "'---ListViewPosition ASC", 1, int.MaxValue, out total, "ReportArguments");
+            DataTable arguments = Data.Page(Data.Table("ReportArguments"), "reportId = '" + Data.EscapeQuotes(stringReportId) + "'---ListViewPosition ASC", 1, int.MaxValue, out total, "ReportArguments");
             Data.Ok(out stringStatus, out stringOutputResult);
             return arguments;
         }
@@ -132,10 +132,10 @@ namespace Stubs.AppServer
                 return null;
             }
             DataSet settings = new DataSet();
-            DataTable columns = Data.T("ReportColumns").Clone();
+            DataTable columns = Data.Table("ReportColumns").Clone();
             columns.TableName = stringXMLName + "Level1";
             settings.Tables.Add(columns);
-            foreach (DataColumn column in Data.T(report["TABLE_NAME"].ToString()).Columns)
+            foreach (DataColumn column in Data.Table(report["TABLE_NAME"].ToString()).Columns)
             {
                 columns.Rows.Add(column.ColumnName, column.ColumnName.Replace('_', ' '), "Y", "", column.Ordinal + 1);
             }
@@ -148,7 +148,7 @@ namespace Stubs.AppServer
         // its edit access): its componentId, or FAILED and the message that editing is disabled.
         public string GetReportingToolsAccessSettings(out string stringStatus, out string[] stringOutputResult, string stringClientExpression, string[] stringInfo)
         {
-            DataRow access = Data.Rows(Data.T("SystemAccess"), "(" + stringClientExpression + ") AND " + Data.InList("groupId", Data.Groups(stringInfo))).FirstOrDefault();
+            DataRow access = Data.Rows(Data.Table("SystemAccess"), "(" + stringClientExpression + ") AND " + Data.InList("groupId", Data.Groups(stringInfo))).FirstOrDefault();
             if (access == null)
             {
                 Data.Fail("SYS_MSG_RT_EDIT_DISABLED", stringInfo, out stringStatus, out stringOutputResult);

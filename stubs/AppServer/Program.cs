@@ -1,5 +1,5 @@
 // Stand-in for the application server, which is not part of this project. It hosts, over
-// BasicHttpBinding on 127.0.0.1, the operations that the program's jobs call, at
+// BasicHttpBinding on 127.0.0.1, the operations that the program calls, at
 // http://127.0.0.1:<Port>/G8FAS/<Name>, answering from the DataSet of its data file.
 // Start: mono AppServer.exe (Port, DataFile and FilesFolder come from AppServer.exe.config).
 using System;

@@ -1,5 +1,5 @@
 // Stand-in for the application server, which is not part of this project: the operations of
-// IReportingService (Evtaren.G8FAS.Proxy.Reporting) that the program's jobs call, with the contract's names and actions.
+// IReportingService (Evtaren.G8FAS.Proxy.Reporting) that the program calls, with the contract's names and actions.
 // A report is a file written under FilesFolder\Reports; the program then downloads it through
 // the file transfer service (result[0] its name there, result[1] its file name).
 using System.Data;
@@ -33,12 +33,12 @@ namespace Stubs.AppServer
                 return Data.Fail("SYS_ERR_NOT_FOUND", stringInfo, out stringStatus, out stringOutputResult);
             }
             string filter = "";
-            DataRow[] arguments = Data.T("ReportArguments").Select("reportId = '" + Data.Q(report["reportId"].ToString()) + "' AND type = 'REPORT' AND seqNo <> ''", "seqNo ASC");
+            DataRow[] arguments = Data.Table("ReportArguments").Select("reportId = '" + Data.EscapeQuotes(report["reportId"].ToString()) + "' AND type = 'REPORT' AND seqNo <> ''", "seqNo ASC");
             for (int i = 0; i < arguments.Length && stringArguments != null && i < stringArguments.Length; i++)
             {
                 if (stringArguments[i] != null && arguments[i]["columnName"].ToString() != "BE_ID")
                 {
-                    filter += (filter.Length > 0 ? " AND " : "") + arguments[i]["columnName"] + " = '" + Data.Q(stringArguments[i]) + "'";
+                    filter += (filter.Length > 0 ? " AND " : "") + arguments[i]["columnName"] + " = '" + Data.EscapeQuotes(stringArguments[i]) + "'";
                 }
             }
             return Write(report, stringReportParameter, filter, null, stringInfo, out stringStatus, out stringOutputResult);
@@ -59,7 +59,7 @@ namespace Stubs.AppServer
 
         static string Write(DataRow report, string[] parameters, string expression, string columns, string[] stringInfo, out string stringStatus, out string[] stringOutputResult)
         {
-            DataTable source = Data.T(report["TABLE_NAME"].ToString());
+            DataTable source = Data.Table(report["TABLE_NAME"].ToString());
             DataTable rows = source.Clone();
             foreach (DataRow row in Data.Rows(source, expression))
             {
@@ -83,10 +83,10 @@ namespace Stubs.AppServer
             {
                 return Data.Fail("SYS_ERR_NOT_FOUND", stringInfo, out stringStatus, out stringOutputResult);
             }
-            DataTable source = Data.T(report["TABLE_NAME"].ToString());
+            DataTable source = Data.Table(report["TABLE_NAME"].ToString());
             DataTable rows = source.Clone();
             string id = Data.Slot(stringInputs, 1);
-            foreach (DataRow row in id == null ? source.Select() : source.Select(source.Columns[0].ColumnName + " = '" + Data.Q(id) + "'"))
+            foreach (DataRow row in id == null ? source.Select() : source.Select(source.Columns[0].ColumnName + " = '" + Data.EscapeQuotes(id) + "'"))
             {
                 rows.ImportRow(row);
             }

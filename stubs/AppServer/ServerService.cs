@@ -1,5 +1,5 @@
 // Stand-in for the application server, which is not part of this project: the operations of
-// IServerService (Evtaren.G8FAS.Proxy.Server) that the program's jobs call, with the contract's names and actions.
+// IServerService (Evtaren.G8FAS.Proxy.Server) that the program calls, with the contract's names and actions.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -108,7 +108,7 @@ namespace Stubs.AppServer
                 Data.Fail("SYS_ERR_NOT_SIGNED_IN", stringInfo, out stringStatus, out stringOutputResult);
                 return null;
             }
-            DataRow unit = Data.T("UserBusinessUnits").Select("USER_ID = '" + Data.Q(user["USER_ID"].ToString()) + "' AND bu_id = '" + Data.Q(Data.Slot(stringInfo, 1)) + "'").Length > 0
+            DataRow unit = Data.Table("UserBusinessUnits").Select("USER_ID = '" + Data.EscapeQuotes(user["USER_ID"].ToString()) + "' AND bu_id = '" + Data.EscapeQuotes(Data.Slot(stringInfo, 1)) + "'").Length > 0
                 ? Data.Find("BusinessUnits", "bu_id", Data.Slot(stringInfo, 1)) : Data.Find("BusinessUnits", "bu_id", user["User_Business"].ToString());
             DataSet settings = new DataSet();
             DataTable defaults = settings.Tables.Add("Default Settings");
@@ -128,13 +128,13 @@ namespace Stubs.AppServer
             }
             row["User_Business"] = unit["bu_id"];
             row["BO_Name"] = unit["bu_name"];
-            row["AppWindowTitle"] = Data.T("Settings").Rows[0]["APP_NAME"];
-            settings.Tables.Add(Data.T("DateTimeFormatSettings").Copy());
-            settings.Tables.Add(Data.T("version").Copy());
-            DataTable wms = Data.T("WMSSettings").Copy();
+            row["AppWindowTitle"] = Data.Table("Settings").Rows[0]["APP_NAME"];
+            settings.Tables.Add(Data.Table("DateTimeFormatSettings").Copy());
+            settings.Tables.Add(Data.Table("version").Copy());
+            DataTable wms = Data.Table("WMSSettings").Copy();
             wms.TableName = "WMS Settings";
             settings.Tables.Add(wms);
-            settings.Tables.Add(Data.T("DocumentAttachments").Copy());
+            settings.Tables.Add(Data.Table("DocumentAttachments").Copy());
             settings.Tables.Add(GetSecuritySettings(out stringStatus, out stringOutputResult, stringComponents, stringInfo));
             return settings;
         }
@@ -149,7 +149,7 @@ namespace Stubs.AppServer
             }
             DataTable units = new DataTable("BusinessUnits");
             units.Columns.AddRange(new[] { new DataColumn("bu_id"), new DataColumn("bu_name"), new DataColumn("default") });
-            foreach (DataRow access in Data.T("UserBusinessUnits").Select("USER_ID = '" + Data.Q(Data.Slot(stringInfo, 2)) + "'"))
+            foreach (DataRow access in Data.Table("UserBusinessUnits").Select("USER_ID = '" + Data.EscapeQuotes(Data.Slot(stringInfo, 2)) + "'"))
             {
                 units.Rows.Add(access["bu_id"], Data.Find("BusinessUnits", "bu_id", access["bu_id"].ToString())["bu_name"], user["User_Business"]);
             }
@@ -166,7 +166,7 @@ namespace Stubs.AppServer
             DataSet captions = new DataSet();
             foreach (string form in new[] { stringComponentID, "TOOLBAR", "HELPWINDOW" })
             {
-                DataRow[] rows = Data.T("Localization").Select("FORM_ID = '" + Data.Q(form) + "'");
+                DataRow[] rows = Data.Table("Localization").Select("FORM_ID = '" + Data.EscapeQuotes(form) + "'");
                 if (rows.Length > 0)
                 {
                     DataTable table = captions.Tables.Add(form);
@@ -181,14 +181,14 @@ namespace Stubs.AppServer
             }
             DataSet columns = new DataSet();
             Dictionary<string, DataTable> grids = Data.FormTables(stringComponentID).ToDictionary(l => stringComponentID + (l.Key == "Search" ? "Search" : "Level" + l.Key), l => l.Value);
-            foreach (DataRow kept in Data.T("UIColumns").Select("TABLE_NAME LIKE '" + Data.Q(stringComponentID) + "Level*'"))
+            foreach (DataRow kept in Data.Table("UIColumns").Select("TABLE_NAME LIKE '" + Data.EscapeQuotes(stringComponentID) + "Level*'"))
             {
                 grids[kept["TABLE_NAME"].ToString()] = null;
             }
             foreach (var level in grids)
             {
                 string name = level.Key;
-                DataRow saved = new[] { Data.Slot(stringInfo, 2), "DefaultSettings" }.Select(user => Data.T("UserSettings").Select("TABLE_NAME = '" + Data.Q(name) + "' AND USER_ID = '" + Data.Q(user) + "'").FirstOrDefault()).FirstOrDefault(r => r != null);
+                DataRow saved = new[] { Data.Slot(stringInfo, 2), "DefaultSettings" }.Select(user => Data.Table("UserSettings").Select("TABLE_NAME = '" + Data.EscapeQuotes(name) + "' AND USER_ID = '" + Data.EscapeQuotes(user) + "'").FirstOrDefault()).FirstOrDefault(r => r != null);
                 DataTable table = new DataTable(name);
                 if (saved != null)
                 {
@@ -196,9 +196,9 @@ namespace Stubs.AppServer
                 }
                 else if (level.Value == null)
                 {
-                    table = Data.T("UIColumns").Clone();
+                    table = Data.Table("UIColumns").Clone();
                     table.TableName = name;
-                    foreach (DataRow kept in Data.T("UIColumns").Select("TABLE_NAME = '" + Data.Q(name) + "'"))
+                    foreach (DataRow kept in Data.Table("UIColumns").Select("TABLE_NAME = '" + Data.EscapeQuotes(name) + "'"))
                     {
                         table.ImportRow(kept);
                     }
@@ -214,7 +214,7 @@ namespace Stubs.AppServer
                         // references; the description goes to its <name>_NAME column (tag2; a
                         // search grid's tag2 is its filter condition)
                         DataRow source = Data.Find("FieldSources", "COLUMN_NAME", column.ColumnName);
-                        string lookup = source != null ? source["FIELD_SOURCE"].ToString() : Data.T("ListReferences").Select("GROUP_ID = '" + Data.Q(stringComponentID + "." + column.ColumnName) + "'").Length > 0 ? "LISTREFERENCE" : "";
+                        string lookup = source != null ? source["FIELD_SOURCE"].ToString() : Data.Table("ListReferences").Select("GROUP_ID = '" + Data.EscapeQuotes(stringComponentID + "." + column.ColumnName) + "'").Length > 0 ? "LISTREFERENCE" : "";
                         string description = Regex.Replace(column.ColumnName, "_ID$", "") + "_NAME";
                         table.Rows.Add(column.ColumnName, column.ColumnName.Replace('_', ' '), "STRING", column.Ordinal == 0 ? "MANDATORY" : "OPTIONAL", lookup, "", lookup.Length > 0 && !name.EndsWith("Search") && level.Value.Columns.Contains(description) ? description : "", "", "", "Y", "", 100, "C" + (column.Ordinal + 1).ToString("000"));
                     }
@@ -233,8 +233,8 @@ namespace Stubs.AppServer
             {
                 filter += " AND " + Data.InList("componentId", stringComponents);
             }
-            DataTable access = Data.T("SystemAccess").Clone();
-            foreach (DataRow row in Data.T("SystemAccess").Select(filter))
+            DataTable access = Data.Table("SystemAccess").Clone();
+            foreach (DataRow row in Data.Table("SystemAccess").Select(filter))
             {
                 access.ImportRow(row);
             }
@@ -245,7 +245,7 @@ namespace Stubs.AppServer
         // The message's language, id, title, type, module and text, in that order ([3] type, [5] text).
         public string[] GetErrorMessage(out string stringStatus, out string[] stringOutputResult, string stringLanguageID, string stringMessageID, string[] stringInfo)
         {
-            DataRow message = Data.T("ErrorMessages").Select("LANGUAGE_ID = '" + Data.Q(stringLanguageID) + "' AND MESSAGE_ID = '" + Data.Q(stringMessageID) + "'").FirstOrDefault();
+            DataRow message = Data.Table("ErrorMessages").Select("LANGUAGE_ID = '" + Data.EscapeQuotes(stringLanguageID) + "' AND MESSAGE_ID = '" + Data.EscapeQuotes(stringMessageID) + "'").FirstOrDefault();
             if (message == null)
             {
                 Data.Fail("SYS_ERR_NOT_FOUND", stringInfo, out stringStatus, out stringOutputResult);
@@ -276,13 +276,13 @@ namespace Stubs.AppServer
             }
             foreach (string name in names)
             {
-                foreach (DataRow old in Data.T("UserSettings").Select("USER_ID = '" + Data.Q(Data.Slot(stringInfo, 2)) + "' AND TABLE_NAME = '" + Data.Q(name) + "'"))
+                foreach (DataRow old in Data.Table("UserSettings").Select("USER_ID = '" + Data.EscapeQuotes(Data.Slot(stringInfo, 2)) + "' AND TABLE_NAME = '" + Data.EscapeQuotes(name) + "'"))
                 {
                     old.Delete();
                 }
                 StringWriter xml = new StringWriter();
                 settings.Tables[name].WriteXml(xml, XmlWriteMode.WriteSchema);
-                Data.T("UserSettings").Rows.Add(Data.Slot(stringInfo, 2), name, xml.ToString());
+                Data.Table("UserSettings").Rows.Add(Data.Slot(stringInfo, 2), name, xml.ToString());
             }
             Data.Store.AcceptChanges();
             return Data.Ok(out stringStatus, out stringOutputResult);
@@ -290,8 +290,8 @@ namespace Stubs.AppServer
 
         public DataTable ListUserGroupsR1V1(out int intTotal, out string stringStatus, out string[] stringOutputResult, string stringUserId, string stringExpression, string stringShort, int intFrom, int intTo, string[] stringInfo)
         {
-            string filter = "USER_ID = '" + Data.Q(stringUserId) + "'" + (string.IsNullOrWhiteSpace(stringExpression) ? "" : " AND (" + stringExpression + ")");
-            DataTable page = Data.Page(Data.T("UserGroups"), filter + (string.IsNullOrWhiteSpace(stringShort) ? "" : "---" + stringShort), intFrom, intTo, out intTotal, "UserGroups");
+            string filter = "USER_ID = '" + Data.EscapeQuotes(stringUserId) + "'" + (string.IsNullOrWhiteSpace(stringExpression) ? "" : " AND (" + stringExpression + ")");
+            DataTable page = Data.Page(Data.Table("UserGroups"), filter + (string.IsNullOrWhiteSpace(stringShort) ? "" : "---" + stringShort), intFrom, intTo, out intTotal, "UserGroups");
             Data.Ok(out stringStatus, out stringOutputResult);
             return page;
         }
@@ -305,7 +305,7 @@ namespace Stubs.AppServer
             {
                 table.Columns.Add(column);
             }
-            foreach (DataRow row in Data.T("DocumentReports").Select("FORM_ID = '" + Data.Q(Data.Slot(stringInfo, 8)) + "' AND " + Data.InList("groupId", Data.Groups(stringInfo)), "argument4 ASC"))
+            foreach (DataRow row in Data.Table("DocumentReports").Select("FORM_ID = '" + Data.EscapeQuotes(Data.Slot(stringInfo, 8)) + "' AND " + Data.InList("groupId", Data.Groups(stringInfo)), "argument4 ASC"))
             {
                 table.Rows.Add(row["componentId"], row["title"], row["argument1"], row["argument4"]);
             }
@@ -319,7 +319,7 @@ namespace Stubs.AppServer
             DataTable values = new DataTable("ListReference");
             values.Columns.Add("ID");
             values.Columns.Add("DESCRIPTION");
-            foreach (DataRow row in Data.T("ListReferences").Select("GROUP_ID = '" + Data.Q(stringGroupID) + "'"))
+            foreach (DataRow row in Data.Table("ListReferences").Select("GROUP_ID = '" + Data.EscapeQuotes(stringGroupID) + "'"))
             {
                 values.Rows.Add(row["ID"], row["NAME"]);
             }

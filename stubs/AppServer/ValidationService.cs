@@ -1,5 +1,5 @@
 // Stand-in for the application server, which is not part of this project: the operations of
-// IValidationService (Evtaren.G8FAS.Proxy.Validation) that the program's jobs call, with the contract's names and actions.
+// IValidationService (Evtaren.G8FAS.Proxy.Validation) that the program calls, with the contract's names and actions.
 using System.Data;
 using System.Globalization;
 using System.ServiceModel;

@@ -7,11 +7,8 @@ namespace Evtaren.GSGCSSInterface.Proxy
 {
     public class GSGCSSInterfaceDataModification
     {
-        private string[] stringInfo;
-
         public GSGCSSInterfaceDataModification(string[] stringServiceInfo)
         {
-            stringInfo = stringServiceInfo;
         }
 
         /// <summary>

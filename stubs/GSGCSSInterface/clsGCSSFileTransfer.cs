@@ -13,10 +13,6 @@ namespace Evtaren.GSGCSSInterface.Proxy.FileTransfer
     /// </summary>
     public class clsGCSSFileTransfer
     {
-        public clsGCSSFileTransfer()
-        {
-        }
-
         public void ExportintoServer(string userID, string password, string authenticationType, string filename, string directory)
         {
             string stringStatus;

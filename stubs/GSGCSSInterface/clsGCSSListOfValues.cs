@@ -8,11 +8,8 @@ namespace Evtaren.GSGCSSInterface.Proxy
 {
     public class clsGCSSListOfValues
     {
-        private string[] stringInfo;
-
         public clsGCSSListOfValues(string[] stringServiceInfo)
         {
-            stringInfo = stringServiceInfo;
         }
 
         /// <summary>

@@ -9,11 +9,8 @@ namespace Evtaren.GSGCSSInterface.Proxy
     /// </summary>
     public class clsRequests
     {
-        private string[] stringInfo;
-
         public clsRequests(string[] stringServiceInfo)
         {
-            stringInfo = stringServiceInfo;
         }
 
         /// <summary>
