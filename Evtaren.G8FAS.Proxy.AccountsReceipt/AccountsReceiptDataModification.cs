@@ -223,16 +223,16 @@ namespace Evtaren.G8FAS.Proxy.AccountsReceipt
         public string ExportSearchDataToExcel(string stringValue, string stringOrderBy, string stringExportName, out string stringStatus, out string[] stringOutputResult)
         {
             stringOutputResult = new string[3];
-            string objMethodName = string.Empty;
+            string stringMethodName = string.Empty;
 
             try
             {
                 objARServiceClient = new ARServiceClient(stringProtocolConfig);
-                objMethodName = ConfigurationManager.AppSettings["Search" + stringInfo[8]];
+                stringMethodName = ConfigurationManager.AppSettings["Search" + stringInfo[8]];
 
-                if (objMethodName != null)
+                if (stringMethodName != null)
                 {
-                    return objARServiceClient.ExportSearchToExcel(out stringStatus, out stringOutputResult, objMethodName, stringValue, stringOrderBy, stringExportName, stringInfo);
+                    return objARServiceClient.ExportSearchToExcel(out stringStatus, out stringOutputResult, stringMethodName, stringValue, stringOrderBy, stringExportName, stringInfo);
                 }
                 else
                 {
@@ -261,7 +261,7 @@ namespace Evtaren.G8FAS.Proxy.AccountsReceipt
                     objARServiceClient.Close();
                 }
 
-                objMethodName = null;
+                stringMethodName = null;
             }
         }
 

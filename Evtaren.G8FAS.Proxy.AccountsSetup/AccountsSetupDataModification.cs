@@ -370,16 +370,16 @@ namespace Evtaren.G8FAS.Proxy.AccountsSetup
         public string ExportSearchDataToExcel(string stringValue, string stringOrderBy, string stringExportName, out string stringStatus, out string[] stringOutputResult)
         {
             stringOutputResult = new string[3];
-            string objMethodName = string.Empty;
+            string stringMethodName = string.Empty;
 
             try
             {
                 objASServiceClient = new ASServiceClient(stringProtocolConfig);
-                objMethodName = ConfigurationManager.AppSettings["Search" + stringInfo[8]];
+                stringMethodName = ConfigurationManager.AppSettings["Search" + stringInfo[8]];
 
-                if (objMethodName != null)
+                if (stringMethodName != null)
                 {
-                    return objASServiceClient.ExportSearchToExcel(out stringStatus, out stringOutputResult, objMethodName, stringValue, stringOrderBy, stringExportName, stringInfo);
+                    return objASServiceClient.ExportSearchToExcel(out stringStatus, out stringOutputResult, stringMethodName, stringValue, stringOrderBy, stringExportName, stringInfo);
                 }
                 else
                 {
@@ -408,7 +408,7 @@ namespace Evtaren.G8FAS.Proxy.AccountsSetup
                     objASServiceClient.Close();
                 }
 
-                objMethodName = null;
+                stringMethodName = null;
             }
         }
 
@@ -424,16 +424,16 @@ namespace Evtaren.G8FAS.Proxy.AccountsSetup
         public string ExportCommonWindowDataToExcel(string stringValue, string stringOrderBy, string stringExportName, out string stringStatus, out string[] stringOutputResult)
         {
             stringOutputResult = new string[3];
-            string objMethodName = string.Empty;
+            string stringMethodName = string.Empty;
 
             try
             {
                 objASServiceClient = new ASServiceClient(stringProtocolConfig);
-                objMethodName = ConfigurationManager.AppSettings["Search" + stringInfo[8]];
+                stringMethodName = ConfigurationManager.AppSettings["Search" + stringInfo[8]];
 
-                if (objMethodName != null)
+                if (stringMethodName != null)
                 {
-                    return objASServiceClient.ExportCommonWindowToExcel(out stringStatus, out stringOutputResult, objMethodName, stringValue, stringOrderBy, stringExportName, stringInfo);
+                    return objASServiceClient.ExportCommonWindowToExcel(out stringStatus, out stringOutputResult, stringMethodName, stringValue, stringOrderBy, stringExportName, stringInfo);
                 }
                 else
                 {
@@ -462,7 +462,7 @@ namespace Evtaren.G8FAS.Proxy.AccountsSetup
                     objASServiceClient.Close();
                 }
 
-                objMethodName = null;
+                stringMethodName = null;
             }
         }
 

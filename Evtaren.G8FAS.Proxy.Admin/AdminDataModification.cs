@@ -879,20 +879,17 @@ namespace Evtaren.G8FAS.Proxy.Admin
             stringOutputResult = new string[3];
             // The configured search method name is sent to the service as text, and the service
             // runs the search and writes the file. No reflection is used on this side.
-            string objMethodName = string.Empty;
-            string stringFilePath = string.Empty;
+            string stringMethodName = string.Empty;
 
             try
             {
                 objAdminServiceClient = new AdminServiceClient(stringProtocolConfig);
-                objMethodName = ConfigurationManager.AppSettings["Search"+stringInfo[8]].ToString();
+                stringMethodName = ConfigurationManager.AppSettings["Search"+stringInfo[8]].ToString();
 
-                if (objMethodName != null)
+                if (stringMethodName != null)
                 {
-                    stringFilePath = objAdminServiceClient.ExportSearchToExcel(out stringStatus, out stringOutputResult, objMethodName, stringValue, stringOrderBy, stringExportName, stringInfo);
-
                     // The client is not closed on this path; the finally block closes it.
-                    return stringFilePath;
+                    return objAdminServiceClient.ExportSearchToExcel(out stringStatus, out stringOutputResult, stringMethodName, stringValue, stringOrderBy, stringExportName, stringInfo);
                 }
                 else
                 {
@@ -921,7 +918,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
                     objAdminServiceClient.Close();
                 }
 
-                objMethodName = null;
+                stringMethodName = null;
             }
         }
 
@@ -935,22 +932,19 @@ namespace Evtaren.G8FAS.Proxy.Admin
         public string ExportLastRecordToExcel(string[] stringValue, string stringExportName, out string stringStatus, out string[] stringOutputResult)
         {
             stringOutputResult = new string[3];
-            string objMethodName = string.Empty;
-            string stringFilePath = string.Empty;
+            string stringMethodName = string.Empty;
 
             try
             {
                 objAdminServiceClient = new AdminServiceClient(stringProtocolConfig);
                 // The "LastRecord" key is read and its name is sent to the service, which runs the
                 // method itself.
-                objMethodName = ConfigurationManager.AppSettings["LastRecord" + stringInfo[8]].ToString();
+                stringMethodName = ConfigurationManager.AppSettings["LastRecord" + stringInfo[8]].ToString();
 
-                if (objMethodName != null)
+                if (stringMethodName != null)
                 {
-                    stringFilePath = objAdminServiceClient.ExportLastRecordToExcel(out stringStatus, out stringOutputResult, objMethodName, stringValue, stringExportName, stringInfo);
-
                     // As with the search export, the finally block closes the client.
-                    return stringFilePath;
+                    return objAdminServiceClient.ExportLastRecordToExcel(out stringStatus, out stringOutputResult, stringMethodName, stringValue, stringExportName, stringInfo);
                 }
                 else
                 {
@@ -979,7 +973,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
                     objAdminServiceClient.Close();
                 }
 
-                objMethodName = null;
+                stringMethodName = null;
             }
         }
 

@@ -114,17 +114,17 @@ namespace Evtaren.G8FAS.Proxy.Admin
         public string RetrieveValidatePostingsR1V1(out string stringStatus, out string[] stringOutputResult)
         {
             stringOutputResult = new string[3];
-            string objResultString = string.Empty;
+            string stringResult = string.Empty;
 
             try
             {
                 objAdminServiceClient = new AdminServiceClient(stringProtocolConfig);
                 // This is a direct service call with no configuration lookup, so entry 8 of the
                 // service info is not read here.
-                objResultString = objAdminServiceClient.RetrieveValidatePostingR1V1(out stringStatus, out stringOutputResult, stringInfo);
+                stringResult = objAdminServiceClient.RetrieveValidatePostingR1V1(out stringStatus, out stringOutputResult, stringInfo);
                 objAdminServiceClient.Close();
 
-                return objResultString;
+                return stringResult;
             }
             catch (Exception ex)
             {
@@ -147,7 +147,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
                     objAdminServiceClient.Close();
                 }
 
-                objResultString = null;
+                stringResult = null;
             }
         }
 

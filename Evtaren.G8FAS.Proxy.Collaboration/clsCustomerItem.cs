@@ -76,16 +76,16 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
         /// </summary>
         public string DataManipulate(DataSet objDataset, out string stringStatus, out string[] stringOutputResult)
         {
-            string StringDatasetvariable = string.Empty;
+            string stringResult = string.Empty;
             // Created before the call so the catch block can fill it even if the call never
             // returned.
             stringOutputResult = new string[3];
             try
             {
                 objCollaborationServiceClient = new Evtaren.G8FAS.Proxy.Collaboration.GSCollaborationService.CollaborationServiceClient(stringProtocolConfig);
-                StringDatasetvariable = objCollaborationServiceClient.DataManipulationCustomerItemR1V1(out stringStatus, out stringOutputResult, objDataset, stringInfo);
+                stringResult = objCollaborationServiceClient.DataManipulationCustomerItemR1V1(out stringStatus, out stringOutputResult, objDataset, stringInfo);
                 objCollaborationServiceClient.Close();
-                return StringDatasetvariable;
+                return stringResult;
             }
             catch (Exception objException)
             {
@@ -108,7 +108,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
                         objCollaborationServiceClient.Close();
                     }
                 }
-                StringDatasetvariable = null;
+                stringResult = null;
 
             }
         }

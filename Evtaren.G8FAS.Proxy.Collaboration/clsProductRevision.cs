@@ -84,7 +84,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
         /// </summary>
         public string DataManipulate(DataSet objDataset, out string stringStatus, out string[] stringOutputResult)
         {
-            string StringDatasetvariable = string.Empty;
+            string stringResult = string.Empty;
             // Allocated before the call so the catch block has three slots to fill if the call
             // throws before the service replies.
             stringOutputResult = new string[3];
@@ -92,9 +92,9 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             {
                 objCollaborationServiceClient = new Evtaren.G8FAS.Proxy.Collaboration.GSCollaborationService.CollaborationServiceClient(stringProtocolConfig);
                 // On success the service's own status and result array replace the ones set here.
-                StringDatasetvariable = objCollaborationServiceClient.DataManipulationProductRevisionsR1V1(out stringStatus, out stringOutputResult, objDataset, stringInfo);
+                stringResult = objCollaborationServiceClient.DataManipulationProductRevisionsR1V1(out stringStatus, out stringOutputResult, objDataset, stringInfo);
                 objCollaborationServiceClient.Close();
-                return StringDatasetvariable;
+                return stringResult;
             }
             catch (Exception objException)
             {
@@ -122,7 +122,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
                         objCollaborationServiceClient.Close();
                     }
                 }
-                StringDatasetvariable = null;
+                stringResult = null;
 
             }
         }

@@ -76,15 +76,15 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
         /// </summary>
         public string DataManipulate(DataSet objDataset, out string stringStatus, out string[] stringOutputResult)
         {
-            string StringDatasetvariable = string.Empty;
+            string stringResult = string.Empty;
             // Ready for the catch block if the call throws before returning.
             stringOutputResult = new string[3];
             try
             {
                 objCollaborationServiceClient = new Evtaren.G8FAS.Proxy.Collaboration.GSCollaborationService.CollaborationServiceClient(stringProtocolConfig);
-                StringDatasetvariable = objCollaborationServiceClient.DataManipulationProductUOMR1V1(out stringStatus, out stringOutputResult, objDataset, stringInfo);
+                stringResult = objCollaborationServiceClient.DataManipulationProductUOMR1V1(out stringStatus, out stringOutputResult, objDataset, stringInfo);
                 objCollaborationServiceClient.Close();
-                return StringDatasetvariable;
+                return stringResult;
             }
             catch (Exception objException)
             {
@@ -107,7 +107,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
                         objCollaborationServiceClient.Close();
                     }
                 }
-                StringDatasetvariable = null;
+                stringResult = null;
 
             }
         }

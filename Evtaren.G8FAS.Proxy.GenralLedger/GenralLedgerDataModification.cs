@@ -370,16 +370,16 @@ namespace Evtaren.G8FAS.Proxy.GenralLedger
         public string ExportSearchDataToExcel(string stringValue, string stringOrderBy, string stringExportName, out string stringStatus, out string[] stringOutputResult)
         {
             stringOutputResult = new string[3];
-            string objMethodName = string.Empty;
+            string stringMethodName = string.Empty;
 
             try
             {
                 objGLServiceClient = new GLServiceClient(stringProtocolConfig);
-                objMethodName = ConfigurationManager.AppSettings["Search" + stringInfo[8]];
+                stringMethodName = ConfigurationManager.AppSettings["Search" + stringInfo[8]];
 
-                if (objMethodName != null)
+                if (stringMethodName != null)
                 {
-                    return objGLServiceClient.ExportSearchToExcel(out stringStatus, out stringOutputResult, objMethodName, stringValue, stringOrderBy, stringExportName, stringInfo);
+                    return objGLServiceClient.ExportSearchToExcel(out stringStatus, out stringOutputResult, stringMethodName, stringValue, stringOrderBy, stringExportName, stringInfo);
                 }
                 else
                 {
@@ -408,7 +408,7 @@ namespace Evtaren.G8FAS.Proxy.GenralLedger
                     objGLServiceClient.Close();
                 }
 
-                objMethodName = null;
+                stringMethodName = null;
             }
         }
 
@@ -423,16 +423,16 @@ namespace Evtaren.G8FAS.Proxy.GenralLedger
         public string ExportLastRecordToExcel(string[] stringValue, string stringExportName, out string stringStatus, out string[] stringOutputResult)
         {
             stringOutputResult = new string[3];
-            string objMethodName = string.Empty;
+            string stringMethodName = string.Empty;
 
             try
             {
                 objGLServiceClient = new GLServiceClient(stringProtocolConfig);
-                objMethodName = ConfigurationManager.AppSettings["LastRecord" + stringInfo[8]];
+                stringMethodName = ConfigurationManager.AppSettings["LastRecord" + stringInfo[8]];
 
-                if (objMethodName != null)
+                if (stringMethodName != null)
                 {
-                    return objGLServiceClient.ExportLastRecordToExcel(out stringStatus, out stringOutputResult, objMethodName, stringValue, stringExportName, stringInfo);
+                    return objGLServiceClient.ExportLastRecordToExcel(out stringStatus, out stringOutputResult, stringMethodName, stringValue, stringExportName, stringInfo);
                 }
                 else
                 {
@@ -461,7 +461,7 @@ namespace Evtaren.G8FAS.Proxy.GenralLedger
                     objGLServiceClient.Close();
                 }
 
-                objMethodName = null;
+                stringMethodName = null;
             }
         }
 

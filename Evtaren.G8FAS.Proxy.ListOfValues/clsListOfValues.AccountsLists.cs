@@ -125,13 +125,13 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
         {
             stringOutputResult = new string[3];
             DataSet data = new DataSet();
-            string stringinfo1 = "";
+            string stringApplicationName = "";
             intRecordCount = 0;
             try
             {
                 // Keep the caller's first info entry so the finally block can put it back after
                 // the call.
-                stringinfo1 = stringInfo[0];
+                stringApplicationName = stringInfo[0];
                 // The service receives the first info entry with "MIG" appended, so "X" is sent as
                 // "XMIG"; the shared array is changed only for this call.
                 stringInfo[0] = stringInfo[0]+"MIG";
@@ -174,7 +174,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 data = null;
                 // This restore runs on success and on every failure, so later calls through this
                 // object see the unsuffixed value again.
-                stringInfo[0] = stringinfo1;
+                stringInfo[0] = stringApplicationName;
             }
         }
     }

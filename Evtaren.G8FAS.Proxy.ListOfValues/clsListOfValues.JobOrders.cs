@@ -471,11 +471,11 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
         // A new client is created for each request.
         objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
         // The only input this operation takes is stringInfo.
-        DataSet dataSetJobOrdersGoodsReceipt = objListOfValuesServiceClient.ReteriveStockCountJobOrderR1V1(out stringStatus,
+        DataSet dataSetStockCountJobOrders = objListOfValuesServiceClient.ReteriveStockCountJobOrderR1V1(out stringStatus,
                                                           out stringOutputResult, stringInfo);
         // Close on success leaves nothing for the finally block to do.
         objListOfValuesServiceClient.Close();
-        return dataSetJobOrdersGoodsReceipt;
+        return dataSetStockCountJobOrders;
       }
       catch (EndpointNotFoundException endpointNotFoundException)
       {
@@ -681,7 +681,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
         objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
         // The filter arguments go in the same order as the goods receipt lookup: value, customer,
         // supplier.
-        DataSet dataSetLoadingJobOrdersGoodsReceipt = objListOfValuesServiceClient.ReteriveLoadingJobOrdersR1V1(
+        DataSet dataSetLoadingJobOrders = objListOfValuesServiceClient.ReteriveLoadingJobOrdersR1V1(
                                                                            out intTotalRecord,
                                                                            out stringStatus, out stringOutputResult,
                                                                            stringValue, stringCurtomer, stringSupplier,
@@ -689,7 +689,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                                                                            stringInfo);
         // A successful Close leaves the finally block with nothing to close.
         objListOfValuesServiceClient.Close();
-        return dataSetLoadingJobOrdersGoodsReceipt;
+        return dataSetLoadingJobOrders;
       }
       catch (EndpointNotFoundException endpointNotFoundException)
       {
@@ -785,7 +785,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
       {
         // A fresh client is built from the configured endpoint name.
         objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-        DataSet dataSetJobOrdersGoodsReceipt = objListOfValuesServiceClient.ReterivePackingJobOrderR1V1(
+        DataSet dataSetPackingJobOrders = objListOfValuesServiceClient.ReterivePackingJobOrderR1V1(
                                                                            out intTotalRecord,
                                                                            out stringStatus, out stringOutputResult,
                                                                            stringValue,
@@ -793,7 +793,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                                                                            stringInfo);
         // Closing on success leaves the finally block a no-op.
         objListOfValuesServiceClient.Close();
-        return dataSetJobOrdersGoodsReceipt;
+        return dataSetPackingJobOrders;
       }
       catch (EndpointNotFoundException endpointNotFoundException)
       {
@@ -891,7 +891,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
         objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
         // stringWoID is passed ahead of stringValue, which is the order the service operation
         // expects.
-        DataSet dataSetJobOrdersGoodsReceipt = objListOfValuesServiceClient.ReteriveLoadingServicePointR1V1(
+        DataSet dataSetLoadingServicePoints = objListOfValuesServiceClient.ReteriveLoadingServicePointR1V1(
                                                                            out intTotalRecord,
                                                                            out stringStatus, out stringOutputResult,
                                                                            stringWoID, stringValue,
@@ -899,7 +899,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                                                                            stringInfo);
         // Closing here means the finally block does not close the client again.
         objListOfValuesServiceClient.Close();
-        return dataSetJobOrdersGoodsReceipt;
+        return dataSetLoadingServicePoints;
       }
       catch (EndpointNotFoundException endpointNotFoundException)
       {
@@ -997,7 +997,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
         objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
         // The arguments are passed in the order customer, warehouse, expression, then the page
         // bounds and stringInfo.
-        DataSet dataSetJobOrdersGoodsReceipt = objListOfValuesServiceClient.ReterivePIProductR1V1(
+        DataSet dataSetPIProducts = objListOfValuesServiceClient.ReterivePIProductR1V1(
                                                                            out intTotalRecord,
                                                                            out stringStatus, out stringOutputResult,
                                                                            stringCustomer, stringWarehouse, stringExpression,
@@ -1005,7 +1005,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                                                                            stringInfo);
         // Closing on success leaves the finally block with nothing to close.
         objListOfValuesServiceClient.Close();
-        return dataSetJobOrdersGoodsReceipt;
+        return dataSetPIProducts;
       }
       catch (EndpointNotFoundException endpointNotFoundException)
       {

@@ -143,7 +143,6 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 // exception thrown here is outside every handler, so it reaches the caller instead
                 // of the failure result.
                 if (objListOfValuesServiceClient != null) { if (objListOfValuesServiceClient.State != CommunicationState.Closed) { objListOfValuesServiceClient.Close(); } }
-                DataSet dtsResult = null;
                 // Forces a collection of generations 0 and 1 on every call, whether it succeeded
                 // or failed.
                 GC.Collect(1, GCCollectionMode.Forced);
@@ -252,7 +251,6 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 // Closes only a channel that neither the success path nor a handler closed. A
                 // throw here escapes to the caller.
                 if (objListOfValuesServiceClient != null) { if (objListOfValuesServiceClient.State != CommunicationState.Closed) { objListOfValuesServiceClient.Close(); } }
-                DataSet dtsResult = null;
                 GC.Collect(1, GCCollectionMode.Forced);
             }
         }
@@ -352,7 +350,6 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             {
                 // Skipped on the usual paths, since both Close and Abort leave the state Closed.
                 if (objListOfValuesServiceClient != null) { if (objListOfValuesServiceClient.State != CommunicationState.Closed) { objListOfValuesServiceClient.Close(); } }
-                DataSet dtsResult = null;
                 GC.Collect(1, GCCollectionMode.Forced);
             }
         }
@@ -452,7 +449,6 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 // A Close that throws here escapes to the caller, since no handler covers the
                 // finally block.
                 if (objListOfValuesServiceClient != null) { if (objListOfValuesServiceClient.State != CommunicationState.Closed) { objListOfValuesServiceClient.Close(); } }
-                DataSet dtsResult = null;
                 GC.Collect(1, GCCollectionMode.Forced);
             }
         }
@@ -549,7 +545,6 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             {
                 // The same backstop Close as in the methods above.
                 if (objListOfValuesServiceClient != null) { if (objListOfValuesServiceClient.State != CommunicationState.Closed) { objListOfValuesServiceClient.Close(); } }
-                DataSet dtsResult = null;
                 GC.Collect(1, GCCollectionMode.Forced);
             }
         }
@@ -647,7 +642,6 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             finally
             {
                 if (objListOfValuesServiceClient != null) { if (objListOfValuesServiceClient.State != CommunicationState.Closed) { objListOfValuesServiceClient.Close(); } }
-                DataSet dtsResult = null;
                 GC.Collect(1, GCCollectionMode.Forced);
             }
         }
@@ -745,7 +739,6 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             finally
             {
                 if (objListOfValuesServiceClient != null) { if (objListOfValuesServiceClient.State != CommunicationState.Closed) { objListOfValuesServiceClient.Close(); } }
-                DataSet dtsResult = null;
                 GC.Collect(1, GCCollectionMode.Forced);
             }
         }
@@ -841,7 +834,6 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             {
                 // Skipped on the usual paths, since both Close and Abort leave the state Closed.
                 if (objListOfValuesServiceClient != null) { if (objListOfValuesServiceClient.State != CommunicationState.Closed) { objListOfValuesServiceClient.Close(); } }
-                DataSet dtsResult = null;
                 GC.Collect(1, GCCollectionMode.Forced);
             }
         }
@@ -936,7 +928,6 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             finally
             {
                 if (objListOfValuesServiceClient != null) { if (objListOfValuesServiceClient.State != CommunicationState.Closed) { objListOfValuesServiceClient.Close(); } }
-                DataSet dtsResult = null;
                 GC.Collect(1, GCCollectionMode.Forced);
             }
         }
@@ -1037,7 +1028,6 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 // A throw from this Close escapes to the caller, since no handler covers the
                 // finally block.
                 if (objListOfValuesServiceClient != null) { if (objListOfValuesServiceClient.State != CommunicationState.Closed) { objListOfValuesServiceClient.Close(); } }
-                DataSet dtsResult = null;
                 GC.Collect(1, GCCollectionMode.Forced);
             }
         }

@@ -463,7 +463,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
         {
             // Argument array for reflection, in the proxy's parameter order: [0] out status, [1]
             // out result array, [2] info.
-            object[] objArrayDisplay = new object[3];
+            object[] objParameters = new object[3];
 
             stringOutputResult = new string[3];
             string stringMethodName;
@@ -480,9 +480,9 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 {
                     // Slots 0 and 1 stand for out parameters. MethodInfo.Invoke writes the out
                     // values back into these slots after the call.
-                    objArrayDisplay[0] = null;
-                    objArrayDisplay[1] = null;
-                    objArrayDisplay[2] = stringInfo;
+                    objParameters[0] = null;
+                    objParameters[1] = null;
+                    objParameters[2] = stringInfo;
 
                     // GetMethod by name alone. It returns null if no method has that name, so
                     // Invoke then throws NullReferenceException. If the name is overloaded, it
@@ -491,7 +491,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                     // An exception raised inside the invoked operation arrives wrapped in
                     // TargetInvocationException. It therefore skips the specific WCF catches and
                     // is handled by the final Exception catch.
-                    objResult = objMethodInfo.Invoke(objListOfValuesServiceClient, objArrayDisplay);
+                    objResult = objMethodInfo.Invoke(objListOfValuesServiceClient, objParameters);
                     // A null result leaves dataSet null, and the status and output from the
                     // service are still returned.
                     if (objResult != null)
@@ -502,9 +502,9 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
                     // Reads the status the service wrote back into slot 0. If the service leaves
                     // it null, ToString throws here before the proxy is closed.
-                    stringStatus = objArrayDisplay[0].ToString();
+                    stringStatus = objParameters[0].ToString();
                     // Replaces the preset array with the service's own output array.
-                    stringOutputResult = (string[])objArrayDisplay[1];
+                    stringOutputResult = (string[])objParameters[1];
 
                     objListOfValuesServiceClient.Close();
                     return dataSet;

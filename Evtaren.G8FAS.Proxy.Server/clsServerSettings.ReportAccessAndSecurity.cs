@@ -35,11 +35,11 @@ namespace Evtaren.G8FAS.Proxy.Server
                 // failure. The service's status and details are passed through unchanged, so a
                 // failure the service reports without throwing reaches the caller as the service
                 // wrote it.
-                DataSet StoreDataSetIn = objServerService.ApplicationSettings_804(out stringStatus, out stringOutputResult, stringApplicationType, stringComponents, stringInfo);
+                DataSet dstApplicationSettings = objServerService.ApplicationSettings_804(out stringStatus, out stringOutputResult, stringApplicationType, stringComponents, stringInfo);
                 // Closing on success releases the channel; the finally block then finds the state
                 // Closed and does nothing more.
                 objServerService.Close();
-                return StoreDataSetIn;
+                return dstApplicationSettings;
             }
             catch (System.ServiceModel.EndpointNotFoundException objEnpNotFound)
             {
@@ -139,9 +139,9 @@ namespace Evtaren.G8FAS.Proxy.Server
             try
             {
                 objServerService = new Evtaren.G8FAS.Proxy.Server.GSServerService.ServerServiceClient(stringProtocolConfig);
-                DataSet StoreDataSetIn = objServerService.ReportApplicationSettings(out stringStatus, out stringOutputResult, stringApplicationType, stringInfo);
+                DataSet dstApplicationSettings = objServerService.ReportApplicationSettings(out stringStatus, out stringOutputResult, stringApplicationType, stringInfo);
                 objServerService.Close();
-                return StoreDataSetIn;
+                return dstApplicationSettings;
             }
             catch (System.ServiceModel.EndpointNotFoundException objEnpNotFound)
             {
@@ -221,9 +221,9 @@ namespace Evtaren.G8FAS.Proxy.Server
             try
             {
                 objServerService = new Evtaren.G8FAS.Proxy.Server.GSServerService.ServerServiceClient(stringProtocolConfig);
-                DataSet StoreDataSetIn = objServerService.ReportApplicationSettings_804(out stringStatus, out stringOutputResult, stringApplicationType, stringInfo);
+                DataSet dstApplicationSettings = objServerService.ReportApplicationSettings_804(out stringStatus, out stringOutputResult, stringApplicationType, stringInfo);
                 objServerService.Close();
-                return StoreDataSetIn;
+                return dstApplicationSettings;
             }
             catch (System.ServiceModel.EndpointNotFoundException objEnpNotFound)
             {
@@ -650,7 +650,7 @@ namespace Evtaren.G8FAS.Proxy.Server
                 // the catches below.
                 stringMethodToInvoke = System.Configuration.ConfigurationManager.AppSettings["ApplicationMasters" + stringInfo[0]];
                 object objInvokeResult = null;
-                DataSet objApplicationMasters_804DataSet = null;
+                DataSet objApplicationMastersDataSet = null;
                 if (stringMethodToInvoke != null)
                 {
                     // Slot order must match the service signature used by the other methods in
@@ -672,7 +672,7 @@ namespace Evtaren.G8FAS.Proxy.Server
                     // cause appears only in the slot 2 text.
                     objInvokeResult = objMethodInfo.Invoke(objServerService, objParameters1);
                     if (objInvokeResult != null)
-                        objApplicationMasters_804DataSet = (DataSet)objInvokeResult;
+                        objApplicationMastersDataSet = (DataSet)objInvokeResult;
                     stringStatus = objParameters1[0].ToString();
                     // This replaces the three-slot array allocated above with whatever the service
                     // put in slot 1. Any catch block reached after this point writes into that
@@ -691,7 +691,7 @@ namespace Evtaren.G8FAS.Proxy.Server
                     // finally block still closes it.
                     return (null);
                 }
-                return objApplicationMasters_804DataSet;
+                return objApplicationMastersDataSet;
             }
             catch (System.ServiceModel.EndpointNotFoundException objEnpNotFound)
             {

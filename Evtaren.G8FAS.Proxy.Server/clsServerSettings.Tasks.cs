@@ -227,17 +227,11 @@ namespace Evtaren.G8FAS.Proxy.Server
         public String SaveTaskInfo(String[] stringTaskInputs, out String stringStatus, out String[] stringOutputResult)
         {
             stringOutputResult = new string[3];
-            // This 28-slot array is replaced on the next assignment. The service receives the
-            // caller's own array with whatever length it has.
-            String[] stringResult = new string[28];
             #region Run Operation
             try
             {
                 objServerService = new GSServerService.ServerServiceClient(stringProtocolConfig);
-                // Only the reference is copied, not the contents. Changes the service makes to the
-                // array are not reflected back, since it is sent over the wire.
-                stringResult = stringTaskInputs;
-                string stringTaskID = objServerService.SaveTaskInfo(out stringStatus, out stringOutputResult, stringResult, stringInfo);
+                string stringTaskID = objServerService.SaveTaskInfo(out stringStatus, out stringOutputResult, stringTaskInputs, stringInfo);
                 objServerService.Close();
                 return stringTaskID;
             }
@@ -262,16 +256,12 @@ namespace Evtaren.G8FAS.Proxy.Server
         /// <returns></returns>
         public String UpdateTaskInfo(String[] stringTaskInputs, out String stringStatus, out String[] stringOutputResult)
         {
-            String[] stringResult = new string[28];
             stringOutputResult = new string[3];
             #region Run Operation
             try
             {
                 objServerService = new GSServerService.ServerServiceClient(stringProtocolConfig);
-                // The caller's array is passed as is. The 28-element array created above is not
-                // used.
-                stringResult = stringTaskInputs;
-                string stringTaskID = objServerService.UpdateTaskInfo(out stringStatus, out stringOutputResult, stringResult, stringInfo);
+                string stringTaskID = objServerService.UpdateTaskInfo(out stringStatus, out stringOutputResult, stringTaskInputs, stringInfo);
                 objServerService.Close();
                 return stringTaskID;
             }
@@ -301,9 +291,9 @@ namespace Evtaren.G8FAS.Proxy.Server
             try
             {
                 objServerService = new GSServerService.ServerServiceClient(stringProtocolConfig);
-                string stringTaskSeq = objServerService.DeleteTaskInfo(out stringStatus, out stringOutputResult, stringTaskID, stringInfo);
+                string stringResult = objServerService.DeleteTaskInfo(out stringStatus, out stringOutputResult, stringTaskID, stringInfo);
                 objServerService.Close();
-                return stringTaskSeq;
+                return stringResult;
             }
             catch (Exception ex)
             {

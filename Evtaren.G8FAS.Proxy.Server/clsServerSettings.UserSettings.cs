@@ -145,9 +145,9 @@ namespace Evtaren.G8FAS.Proxy.Server
                 objServerService = new ServerServiceClient(stringProtocolConfig);
                 // stringModuleName is accepted but not passed on, so the service receives only
                 // stringInfo.
-                DataTable DtService = objServerService.GetBusinessUnits(out stringStatus, out stringOutputResult, stringInfo);
+                DataTable DtBusinessUnits = objServerService.GetBusinessUnits(out stringStatus, out stringOutputResult, stringInfo);
                 objServerService.Close();
-                return DtService;
+                return DtBusinessUnits;
             }
             catch (EndpointNotFoundException Ex)
             {
@@ -1039,17 +1039,13 @@ namespace Evtaren.G8FAS.Proxy.Server
         // *******************************************************************	
         public DataSet ListCollections(out string stringStatus, out string[] stringOutputResult)
         {
-            // This empty DataSet is replaced by the service result. It is never returned on
-            // failure, because the catch block returns null.
-            DataSet DsCollections = new DataSet();
             stringOutputResult = new string[3];
             try
             {
                 objServerService = new ServerServiceClient(stringProtocolConfig);
                 // There is no Close in the try block. The channel is closed only by the finally
                 // block, after the result has been returned.
-                DsCollections = objServerService.ListReferenceCollections(out stringStatus, out stringOutputResult, stringInfo);
-                return DsCollections;
+                return objServerService.ListReferenceCollections(out stringStatus, out stringOutputResult, stringInfo);
             }
             catch (Exception Ex)
             {
@@ -1159,16 +1155,16 @@ namespace Evtaren.G8FAS.Proxy.Server
         {
             // The initial 3-element array is replaced by the service result and is never seen by
             // the caller.
-            string[] tranGroup = new string[3];
+            string[] stringSyncStatus = new string[3];
             stringOutputResult = new string[3];
             try
             {
                 objServerService = new ServerServiceClient(stringProtocolConfig);
                 // A null result from the service is passed straight back. Callers need the status
                 // to tell that case apart from a failure.
-                tranGroup = objServerService.GetSyncStatus(out stringStatus, out stringOutputResult, stringInfo);
+                stringSyncStatus = objServerService.GetSyncStatus(out stringStatus, out stringOutputResult, stringInfo);
                 objServerService.Close();
-                return tranGroup;
+                return stringSyncStatus;
             }
             catch (Exception Ex)
             {

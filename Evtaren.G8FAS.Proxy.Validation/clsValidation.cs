@@ -3620,15 +3620,15 @@ namespace Evtaren.G8FAS.Proxy.Validation
             // This empty DataSet is replaced by the service result on success. On a caught
             // exception the method returns null rather than this empty set, so callers must check
             // for null before reading tables.
-            DataSet objDSTemp = new DataSet();
+            DataSet objDataSet = new DataSet();
             stringOutputResult = new string[3];
             try
             {
                 objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
                 // The id comes before the validation type; both are strings.
-                objDSTemp = objValidationServiceClient.ValidateGLCodeR1V1(out stringStatus, out stringOutputResult, stringID, stringType, stringInfo);
+                objDataSet = objValidationServiceClient.ValidateGLCodeR1V1(out stringStatus, out stringOutputResult, stringID, stringType, stringInfo);
                 objValidationServiceClient.Close();
-                return objDSTemp;
+                return objDataSet;
             }
             catch (Exception objException)
             {
@@ -3651,7 +3651,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
                 }
                 // Dropping the local reference leaves the DataSet already returned to the caller
                 // untouched.
-                objDSTemp = null;
+                objDataSet = null;
             }
         }
 

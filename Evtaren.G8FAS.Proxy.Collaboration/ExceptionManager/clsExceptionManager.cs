@@ -57,7 +57,7 @@ namespace Evtaren.ExceptionManager
                      SWriterToCreateFile.WriteLine(" ");
                      SWriterToCreateFile.Close();    
                  }
-                 finally { if (SWriterToCreateFile != null) ((IDisposable)SWriterToCreateFile).Dispose(); }                
+                 finally { if (SWriterToCreateFile != null) SWriterToCreateFile.Dispose(); }                
              }
              else
              {
@@ -85,7 +85,7 @@ namespace Evtaren.ExceptionManager
                      SWriterToAppendFile.WriteLine(" ");
                      SWriterToAppendFile.Close();
                  }
-                 finally { if (SWriterToAppendFile != null) ((IDisposable)SWriterToAppendFile).Dispose(); }
+                 finally { if (SWriterToAppendFile != null) SWriterToAppendFile.Dispose(); }
              }
          }
     }  
