@@ -43,7 +43,7 @@ namespace Evtaren.UserControls
     /// Custom column for a gridview.
     /// It holds the database column name and a localized caption that becomes the column header.
     /// </summary>
-    public class MileRaViewColumn : GridViewColumn
+    public class GsGridViewColumn : GridViewColumn
     {
         public string GsLocalization
         {
@@ -58,10 +58,10 @@ namespace Evtaren.UserControls
         /// </summary>
         private static void Localization_Changed(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            MileRaViewColumn obsvGridViewColumn;
+            GsGridViewColumn obsvGridViewColumn;
             try
             {
-                obsvGridViewColumn = (MileRaViewColumn)d;
+                obsvGridViewColumn = (GsGridViewColumn)d;
                 // A null value is not equal to "", so null would be written to Header and clear
                 // it.
                 if (obsvGridViewColumn.GsLocalization != "")
@@ -85,14 +85,14 @@ namespace Evtaren.UserControls
         }
 
         public static readonly DependencyProperty DataBaseColumn;
-        static MileRaViewColumn()
+        static GsGridViewColumn()
         {
             try
             {
-                DataBaseColumn = DependencyProperty.Register("GsColumnName", typeof(string), typeof(MileRaViewColumn));
+                DataBaseColumn = DependencyProperty.Register("GsColumnName", typeof(string), typeof(GsGridViewColumn));
                 // The default is an empty string, so the callback does not run until a real value
                 // is set. Journal lets the value persist across navigation.
-                Localization_Value = DependencyProperty.Register("GsLocalization", typeof(string), typeof(MileRaViewColumn), 
+                Localization_Value = DependencyProperty.Register("GsLocalization", typeof(string), typeof(GsGridViewColumn), 
                     new FrameworkPropertyMetadata(string.Empty, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault | FrameworkPropertyMetadataOptions.Journal, 
                     new PropertyChangedCallback(Localization_Changed)));
             }
