@@ -773,7 +773,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
 		private void AddGridviewColumn(DataTable objDataTable)
 		{
 			string stringTableName;
-			string stringTableName1 = "";
+			string stringCurrentPage = "";
 			int intCount = 1;
 
 			try
@@ -782,62 +782,62 @@ namespace Evtaren.G8FAS.ValidatationLibrary
 				{
 					if (CommonFunctions.objPageCurrent.Tag != null)
 					{
-						stringTableName1 = CommonFunctions.objPageCurrent.Tag.ToString().ToUpper();
+						stringCurrentPage = CommonFunctions.objPageCurrent.Tag.ToString().ToUpper();
 
-						if (stringTableName1.EndsWith("R1V1"))
+						if (stringCurrentPage.EndsWith("R1V1"))
 						{
-							stringTableName1 = stringTableName1.Replace("R1V1", "");
+							stringCurrentPage = stringCurrentPage.Replace("R1V1", "");
 						}
 						else
 						{
-							stringTableName1 = stringTableName1.Replace(CommonFunctions.stringApplicationName.Split('_')[0].Replace("G8FAS", ""), "");
+							stringCurrentPage = stringCurrentPage.Replace(CommonFunctions.stringApplicationName.Split('_')[0].Replace("G8FAS", ""), "");
 						}
 					}
 				}
 				if ((CommonFunctions.objPageCurrent.Tag.ToString().StartsWith("FWM03") || CommonFunctions.objPageCurrent.Tag.ToString().StartsWith("FCL0604"))
 					&& objDataTable.TableName.ToString() == "Locations")//advance search
 				{
-					stringTableName = stringTableName1 + "Locations";
+					stringTableName = stringCurrentPage + "Locations";
 				}
 				else if (CommonFunctions.objPageCurrent.Tag.ToString().StartsWith("FWM0306") && objDataTable.TableName.ToString() == "StockTransferByLocations")
 				{
-					stringTableName = stringTableName1 + "StockTransferByLocations";
+					stringTableName = stringCurrentPage + "StockTransferByLocations";
 				}
                 else if (CommonFunctions.objPageCurrent.Tag.ToString().StartsWith("FFR0205"))
                 {
-                    stringTableName = stringTableName1 +objDataTable.TableName.ToString();
+                    stringTableName = stringCurrentPage +objDataTable.TableName.ToString();
                 }
                 else if (CommonFunctions.objPageCurrent.Tag.ToString().StartsWith("FOP0201") && objDataTable.TableName.ToString()=="UserProducts")
                 {
-                    stringTableName = stringTableName1 + objDataTable.TableName.ToString();
+                    stringTableName = stringCurrentPage + objDataTable.TableName.ToString();
                 }
                 else if (CommonFunctions.objPageCurrent.Tag.ToString().StartsWith("FOP0201") && objDataTable.TableName.ToString() == "SumOfGrpProducts")
                 {
-                    stringTableName = stringTableName1 + objDataTable.TableName.ToString();
+                    stringTableName = stringCurrentPage + objDataTable.TableName.ToString();
                 }
 				else
 				{
-					stringTableName = stringTableName1 + Title.ToString().Replace(" ", "");
+					stringTableName = stringCurrentPage + Title.ToString().Replace(" ", "");
 				}
 
 				if (CommonFunctions.objDatasetUserSettings.Tables.Contains(stringTableName))
 				{
 					objDataTableGridView = CommonFunctions.objDatasetUserSettings.Tables[stringTableName];
 				}
-				DataGridTemplateColumn dataGridTextColumn;
+				DataGridTemplateColumn dataGridTemplateColumn;
 				if (objDataTableGridView != null)
 				{
                     if (objDataTable != null && objDataTable.TableName == "SumOfGrpProducts")
                     {
                         string stringPosition;
                         DataTable objDataTable1 = objDataTableGridView.Copy();
-                        dataGridTextColumn = new DataGridTemplateColumn();
-                        dataGridTextColumn.Header = "";
-                        dataGridTextColumn.Width = 1;
-                        dataGridTextColumn.SortMemberPath = "Select";
-                        dataGridTextColumn.CanUserResize = false;
-                        dataGridTextColumn.CellTemplate = CommonFunctions.CreateSearchCellTemplate(null);
-                        listviewProductProfile.Columns.Add(dataGridTextColumn);
+                        dataGridTemplateColumn = new DataGridTemplateColumn();
+                        dataGridTemplateColumn.Header = "";
+                        dataGridTemplateColumn.Width = 1;
+                        dataGridTemplateColumn.SortMemberPath = "Select";
+                        dataGridTemplateColumn.CanUserResize = false;
+                        dataGridTemplateColumn.CellTemplate = CommonFunctions.CreateSearchCellTemplate(null);
+                        listviewProductProfile.Columns.Add(dataGridTemplateColumn);
                         foreach (DataColumn dataColumn in CommonFunctions.objDatasetLOV.Tables[objDataTable.TableName].Columns)
                         {
                             if (intCount >= 10)
@@ -860,62 +860,62 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                         }
                         foreach (DataRow dataRow in objDataTable1.Select("", "ListViewPosition ASC").CopyToDataTable().Rows)
                         {
-                            dataGridTextColumn = new DataGridTemplateColumn();
-                            dataGridTextColumn.Header = dataRow["DisplayName"].ToString();
-                            dataGridTextColumn.Width = new DataGridLength(Convert.ToDouble(dataRow["ColumnWidth"].ToString()));
-                            dataGridTextColumn.SortMemberPath = dataRow["ColumnName"].ToString();
-                            dataGridTextColumn.CellTemplate = CommonFunctions.CreateSearchCellTemplate(dataRow);
-                            listviewProductProfile.Columns.Add(dataGridTextColumn);
+                            dataGridTemplateColumn = new DataGridTemplateColumn();
+                            dataGridTemplateColumn.Header = dataRow["DisplayName"].ToString();
+                            dataGridTemplateColumn.Width = new DataGridLength(Convert.ToDouble(dataRow["ColumnWidth"].ToString()));
+                            dataGridTemplateColumn.SortMemberPath = dataRow["ColumnName"].ToString();
+                            dataGridTemplateColumn.CellTemplate = CommonFunctions.CreateSearchCellTemplate(dataRow);
+                            listviewProductProfile.Columns.Add(dataGridTemplateColumn);
                         }
 
                     }
                     else
                     {
-                        dataGridTextColumn = new DataGridTemplateColumn();
-                        dataGridTextColumn.Header = "";
-                        dataGridTextColumn.Width = 1;
-                        dataGridTextColumn.SortMemberPath = "Select";
-                        dataGridTextColumn.CanUserResize = false;
-                        dataGridTextColumn.CellTemplate = CommonFunctions.CreateSearchCellTemplate(null);
-                        listviewProductProfile.Columns.Add(dataGridTextColumn);
+                        dataGridTemplateColumn = new DataGridTemplateColumn();
+                        dataGridTemplateColumn.Header = "";
+                        dataGridTemplateColumn.Width = 1;
+                        dataGridTemplateColumn.SortMemberPath = "Select";
+                        dataGridTemplateColumn.CanUserResize = false;
+                        dataGridTemplateColumn.CellTemplate = CommonFunctions.CreateSearchCellTemplate(null);
+                        listviewProductProfile.Columns.Add(dataGridTemplateColumn);
                         foreach (DataRow dataRow in objDataTableGridView.Select("", "ListViewPosition ASC").CopyToDataTable().Rows)
                         {
-                            dataGridTextColumn = new DataGridTemplateColumn();
-                            dataGridTextColumn.Header = dataRow["DisplayName"].ToString();
-                            dataGridTextColumn.Width = new DataGridLength(Convert.ToDouble(dataRow["ColumnWidth"].ToString()));
-                            dataGridTextColumn.SortMemberPath = dataRow["ColumnName"].ToString();
-                            dataGridTextColumn.CellTemplate = CommonFunctions.CreateSearchCellTemplate(dataRow);
-                            listviewProductProfile.Columns.Add(dataGridTextColumn);
+                            dataGridTemplateColumn = new DataGridTemplateColumn();
+                            dataGridTemplateColumn.Header = dataRow["DisplayName"].ToString();
+                            dataGridTemplateColumn.Width = new DataGridLength(Convert.ToDouble(dataRow["ColumnWidth"].ToString()));
+                            dataGridTemplateColumn.SortMemberPath = dataRow["ColumnName"].ToString();
+                            dataGridTemplateColumn.CellTemplate = CommonFunctions.CreateSearchCellTemplate(dataRow);
+                            listviewProductProfile.Columns.Add(dataGridTemplateColumn);
                         }
                     }
 				}
 				else
 				{
-					dataGridTextColumn = new DataGridTemplateColumn();
-					dataGridTextColumn.Header = "";
-					dataGridTextColumn.Width = 1;
-					dataGridTextColumn.SortMemberPath = "Select";
-					dataGridTextColumn.CanUserResize = false;
-					dataGridTextColumn.CellTemplate = CommonFunctions.CreateSearchCellTemplate(null);
-					listviewProductProfile.Columns.Add(dataGridTextColumn);
+					dataGridTemplateColumn = new DataGridTemplateColumn();
+					dataGridTemplateColumn.Header = "";
+					dataGridTemplateColumn.Width = 1;
+					dataGridTemplateColumn.SortMemberPath = "Select";
+					dataGridTemplateColumn.CanUserResize = false;
+					dataGridTemplateColumn.CellTemplate = CommonFunctions.CreateSearchCellTemplate(null);
+					listviewProductProfile.Columns.Add(dataGridTemplateColumn);
 					foreach (DataColumn dataColumn in objDataTable.Columns)
 					{
 						if (dataColumn.ColumnName != "MODIFIED_AT" && dataColumn.ColumnName != "MODIFIED_BY" && dataColumn.ColumnName != "MODIFIED_ON" &&
                             dataColumn.ColumnName != "CREATED_AT" && dataColumn.ColumnName != "CREATED_BY" && dataColumn.ColumnName != "CREATED_ON")
 						{
-							dataGridTextColumn = new DataGridTemplateColumn();
+							dataGridTemplateColumn = new DataGridTemplateColumn();
 							if (dataColumn.Caption != "")
 							{
-								dataGridTextColumn.Header = dataColumn.Caption.ToString();
+								dataGridTemplateColumn.Header = dataColumn.Caption.ToString();
 							}
 							else
 							{
-								dataGridTextColumn.Header = dataColumn.ColumnName;
+								dataGridTemplateColumn.Header = dataColumn.ColumnName;
 							}
-							dataGridTextColumn.Width = new DataGridLength(Convert.ToDouble(160));
-							dataGridTextColumn.SortMemberPath = dataColumn.ColumnName.ToUpper();
-							dataGridTextColumn.CellTemplate = CommonFunctions.CreateCellTemplate(dataColumn);
-							listviewProductProfile.Columns.Add(dataGridTextColumn);
+							dataGridTemplateColumn.Width = new DataGridLength(Convert.ToDouble(160));
+							dataGridTemplateColumn.SortMemberPath = dataColumn.ColumnName.ToUpper();
+							dataGridTemplateColumn.CellTemplate = CommonFunctions.CreateCellTemplate(dataColumn);
+							listviewProductProfile.Columns.Add(dataGridTemplateColumn);
 						}
 					}
 				}
@@ -998,7 +998,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                     objDataSetTemp = objclsListOfValues.ReteriveDepartmentR1V1(stringCondition, intRecordFrom, intRecordTo, out intTotalRecord, out stringStatus, out stringResult);
                     if (stringCondition.Length == 0)
                     {
-                        CommonFunctions.intTotalRecords = Convert.ToInt32(intTotalRecord);
+                        CommonFunctions.intTotalRecords = intTotalRecord;
                     }
                 }
                 else
@@ -1303,7 +1303,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
 
             string[] stringSettingsResult;
             string stringSettingsStatus = "";
-            string stringTableName1 = "";
+            string stringCurrentPage = "";
             try
             {
                 if (objDataTableGridView != null)
@@ -1316,19 +1316,19 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                     {
                         if (CommonFunctions.objPageCurrent.Tag != null)
                         {
-                            stringTableName1 = CommonFunctions.objPageCurrent.Tag.ToString().ToUpper();
+                            stringCurrentPage = CommonFunctions.objPageCurrent.Tag.ToString().ToUpper();
 
-                            if (stringTableName1.EndsWith("R1V1"))
+                            if (stringCurrentPage.EndsWith("R1V1"))
                             {
-                                stringTableName1 = stringTableName1.Replace("R1V1", "");
+                                stringCurrentPage = stringCurrentPage.Replace("R1V1", "");
                             }
                             else
                             {
-                                stringTableName1 = stringTableName1.Replace(CommonFunctions.stringApplicationName.Split('_')[0].Replace("G8RMS", ""), "");
+                                stringCurrentPage = stringCurrentPage.Replace(CommonFunctions.stringApplicationName.Split('_')[0].Replace("G8RMS", ""), "");
                             }
                         }
                     }
-                    stringTableName = stringTableName1 + Title.ToString().Replace(" ", "");
+                    stringTableName = stringCurrentPage + Title.ToString().Replace(" ", "");
                     for (int i = 1; i < listviewProductProfile.Columns.Count; i++)
                     {
                         if (listviewProductProfile.Columns[i].SortMemberPath != null && listviewProductProfile.ColumnFromDisplayIndex(i).SortMemberPath.ToString().Replace(" ", "") != objDataTable.Rows[i - 1]["ColumnName"].ToString().Replace(" ", ""))

@@ -16,7 +16,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
         #region "Flags"
 
         // While a flag is set, the piece that reads it skips its own handling; the reader clears
-        // it again. Only boolCheck (GSValidatation.2) and boolFillExrateValue (GSValidatation.7)
+        // it again. Only boolCheck (GSValidatation.PreviewLostKeyboardFocus.cs) and boolFillExrateValue (GSValidatation.ExchangeRatesAndTotals.cs)
         // are ever raised; nothing here raises the version flags, so they stay false.
         public static bool boolCheck;
         public static bool boolVersionPreviewLost;

@@ -64,7 +64,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
         /// <param name="objDataRow"></param>
         public static void FillExrate(DataRow objDataRow)
         {
-            Evtaren.G8FAS.Proxy.Validation.clsValidation Ver;
+            Evtaren.G8FAS.Proxy.Validation.clsValidation objValidation;
             string stringValue = "1";
             try
             {
@@ -72,12 +72,12 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                 {
                     if (GSValidatation.objDataGridCurrent.SelectedItem is DataRowView)
                     {
-                        Ver = new Evtaren.G8FAS.Proxy.Validation.clsValidation(GSValidatation.ServiceSettings());
+                        objValidation = new Evtaren.G8FAS.Proxy.Validation.clsValidation(GSValidatation.ServiceSettings());
 
                         // The rate is looked up from the selected row's BECUR_ID, not from the
                         // objDataRow argument. Status and message come back through the shared
                         // static fields.
-                        stringValue = Ver.ReteriveExrate((GSValidatation.objDataGridCurrent.SelectedItem as DataRowView).Row["BECUR_ID"].ToString(), out GSValidatation.stringStatus, out GSValidatation.stringResult);
+                        stringValue = objValidation.ReteriveExrate((GSValidatation.objDataGridCurrent.SelectedItem as DataRowView).Row["BECUR_ID"].ToString(), out GSValidatation.stringStatus, out GSValidatation.stringResult);
 
                         // EXRATE is only written when the service reports SUCCESS and the value is
                         // a valid decimal. Otherwise the service message is shown and the row
@@ -412,9 +412,8 @@ namespace Evtaren.G8FAS.ValidatationLibrary
             try
             {
                 double doubleAmount = 0, doublelocalAmount = 0, doubleDiffAmount = 0;
-                double doubleReference_No_1 = 0, doubleReference_No_2 = 0, doubleAmount2 = 0;
+                double doubleReference_No_1 = 0, doubleReference_No_2 = 0, doubleEnteredAmount = 0;
                 double doubleExrate = 0, doubleGstAmt = 0;
-                var result = false;
                 // While boolFind is set, no difference check runs and the entry is always
                 // accepted.
                 if (GSValidatation.boolFind)
@@ -425,7 +424,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                 // goes to the catch, which returns true.
                 if ((Convert.ToDouble(objGsTextBox.Text.Trim(), CultureInfo.InstalledUICulture) == 0) || GSValidatation.objDataGridCurrent == null || GSValidatation.objDataGridCurrent.SelectedItem == null || !(GSValidatation.objDataGridCurrent.SelectedItem is DataRowView))
                 {
-                    return result;
+                    return false;
                 }
 
                 // This sets the shared current row as a side effect, so other code reading
@@ -456,7 +455,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                 // This second parse uses the current culture, while the zero check above used the
                 // installed UI culture. When the two differ, the same text can be read differently
                 // or fail here, and then no range check runs and false is returned.
-                if (double.TryParse(objGsTextBox.Text.ToString(), out doubleAmount2))
+                if (double.TryParse(objGsTextBox.Text.ToString(), out doubleEnteredAmount))
                 {
 
                     Evtaren.G8FAS.Proxy.ListOfValues.clsListOfValues objListOfValue = new Evtaren.G8FAS.Proxy.ListOfValues.clsListOfValues(GSValidatation.ServiceSettings());
@@ -468,13 +467,13 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                     if (objDataset != null && objDataset.Tables.Contains("t1") && objDataset.Tables["t1"].Columns.Contains("GL_ITE_EXTAMT_DIFF"))
                         double.TryParse(objDataset.Tables["t1"].Rows[0]["GL_ITE_EXTAMT_DIFF"].ToString(), out doubleDiffAmount);
 
-                    double doublediff = doublelocalAmount + doubleDiffAmount;
-                    double doublediff1 = doublelocalAmount - doubleDiffAmount;
+                    double doubleUpperLimit = doublelocalAmount + doubleDiffAmount;
+                    double doubleLowerLimit = doublelocalAmount - doubleDiffAmount;
 
                     // The entered amount must lie within the allowed difference on either side of
                     // the computed local amount. For example, local 100.00 and difference 0.05
                     // accept 99.95 to 100.05; 100.06 raises the message and returns true.
-                    if (doublediff < doubleAmount2 || doublediff1 > doubleAmount2)
+                    if (doubleUpperLimit < doubleEnteredAmount || doubleLowerLimit > doubleEnteredAmount)
                     {
                         GSValidatation.ShowSystemMessage("SYS_MSG_FAS_00115", "Entered Amount Exceeds The Difference Amount");
                         GSValidatation.objTextBoxCurrent.SelectAll();
@@ -482,7 +481,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                     }
                 }
 
-                return result;
+                return false;
 
             }
             catch (Exception ex)

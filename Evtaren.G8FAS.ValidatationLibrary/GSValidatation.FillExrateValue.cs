@@ -22,7 +22,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
             // Starts at "1" so that if no service call assigns it, the value holds a neutral rate
             // rather than null.
             string stringResultOut = "1";
-            string stringSL_ID = "";
+            string stringTransactionCurrency = "";
             string stringTrans_date;
             string[] stringArrayResult = null; //V1.R1
 
@@ -62,14 +62,14 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                 // The status and message are written into shared static fields on
                                 // CommonFunctions, so they must be read before the next service
                                 // call overwrites them.
-                                stringSL_ID = objValidation.RetrieveSLCurrenciesR1V1(stringGL_ID, objDataRow["SL_ID"].ToString(), out CommonFunctions.stringStatus, out CommonFunctions.stringResult);
+                                stringTransactionCurrency = objValidation.RetrieveSLCurrenciesR1V1(stringGL_ID, objDataRow["SL_ID"].ToString(), out CommonFunctions.stringStatus, out CommonFunctions.stringResult);
                                 if (stringStatus == "SUCCESS")
                                 {
                                     // When the sub-ledger currency equals both the page currency
                                     // and the tax currency, no lookup is needed and the rate is 1.
                                     // In this branch only FAP0102 and FAP0401 also set
                                     // REFERENCE_NO_3.
-                                    if (stringSL_ID == stringCurrency && stringSL_ID == stringTaxCurrency)
+                                    if (stringTransactionCurrency == stringCurrency && stringTransactionCurrency == stringTaxCurrency)
                                     {
                                         if (objPageCurrent.Tag.ToString().StartsWith("FAP0102") || objPageCurrent.Tag.ToString().StartsWith("FAP0401"))
                                         {
@@ -77,7 +77,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                         }
                                     }
 
-                                    if (stringSL_ID != stringCurrency)
+                                    if (stringTransactionCurrency != stringCurrency)
                                     {
                                         stringTrans_date = ReturnTransDate();
                                         // Asks for the rate from the sub-ledger to its currency on
@@ -85,10 +85,10 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                         // the service reports SUCCESS and the text parses as a
                                         // decimal. Otherwise the message is shown, and the current
                                         // EXRATE is left unchanged.
-                                        stringResultOut = objValidation.ReteriveExrateWthIDR1V1(objDataRow["SL_ID"].ToString(), stringSL_ID, stringTrans_date, out CommonFunctions.stringStatus, out CommonFunctions.stringResult);
+                                        stringResultOut = objValidation.ReteriveExrateWthIDR1V1(objDataRow["SL_ID"].ToString(), stringTransactionCurrency, stringTrans_date, out CommonFunctions.stringStatus, out CommonFunctions.stringResult);
                                         if (stringStatus == "SUCCESS" && decimal.TryParse(stringResultOut, out decimal decimalEXRATE))
                                         {
-                                            AssignExtraValues(new string[] { stringSL_ID, stringResultOut }, new string[] { "BECUR_ID", "EXRATE" });
+                                            AssignExtraValues(new string[] { stringTransactionCurrency, stringResultOut }, new string[] { "BECUR_ID", "EXRATE" });
                                         }
                                         else
                                         {
@@ -98,11 +98,11 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                         // The exrate condition is refreshed in both branches, so
                                         // the editability or visibility driven by the currency
                                         // stays in step even when the lookup fails.
-                                        FillExrateCondition(stringSL_ID);
+                                        FillExrateCondition(stringTransactionCurrency);
                                     }
                                     else
                                     {
-                                        FillExrateCondition(stringSL_ID);
+                                        FillExrateCondition(stringTransactionCurrency);
                                     }
 
                                     // Reloads the condition only after the whole status chain
@@ -122,14 +122,14 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                 stringGL_ID = ((DataRowView)(objDataGridCurrent.SelectedItem)).Row["GL_ID"].ToString();
 
                                 objValidation = new Proxy.Validation.clsValidation(ServiceSettings());
-                                stringSL_ID = objValidation.RetrieveSLCurrenciesR1V1(stringGL_ID, objDataRow["SL_ID"].ToString(), out CommonFunctions.stringStatus, out CommonFunctions.stringResult);
+                                stringTransactionCurrency = objValidation.RetrieveSLCurrenciesR1V1(stringGL_ID, objDataRow["SL_ID"].ToString(), out CommonFunctions.stringStatus, out CommonFunctions.stringResult);
                                 if (stringStatus == "SUCCESS")
                                 {
                                     // In this group, FAP0102 and FAP0401 store the neutral tax
                                     // rate in REFERENCE_NO_3, and every other page stores it in
                                     // REFERENCE_NO_2. Keep the two column choices matched with the
                                     // tax fill routine.
-                                    if (stringSL_ID == stringCurrency && stringSL_ID == stringTaxCurrency)
+                                    if (stringTransactionCurrency == stringCurrency && stringTransactionCurrency == stringTaxCurrency)
                                     {
                                         if (objPageCurrent.Tag.ToString().StartsWith("FAP0102") || objPageCurrent.Tag.ToString().StartsWith("FAP0401"))
                                         {
@@ -147,11 +147,11 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                         // exchange rate and the tax rate. Both fill routines read
                                         // from that same array, so they must run only on SUCCESS,
                                         // when the array is populated.
-                                        objValidation.ReteriveExrateWthIDR1V5(objDataRow["SL_ID"].ToString(), stringSL_ID, stringTrans_date, out stringArrayResult, out CommonFunctions.stringStatus, out CommonFunctions.stringResult);
+                                        objValidation.ReteriveExrateWthIDR1V5(objDataRow["SL_ID"].ToString(), stringTransactionCurrency, stringTrans_date, out stringArrayResult, out CommonFunctions.stringStatus, out CommonFunctions.stringResult);
                                         if (stringStatus == "SUCCESS")
                                         {
-                                            FillExrateValueR1V10(stringArrayResult, stringSL_ID);
-                                            FillTaxExrateValue(stringArrayResult, stringSL_ID);
+                                            FillExrateValueR1V10(stringArrayResult, stringTransactionCurrency);
+                                            FillTaxExrateValue(stringArrayResult, stringTransactionCurrency);
                                         }
                                         else { ShowErrorMessage(CommonFunctions.stringResult); }
                                     }
@@ -190,21 +190,21 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                     // the edited row is a lookup row whose key is the currency.
                                     if (objDataRow.Table.Columns.Contains("BECUR_ID"))
                                     {
-                                        stringSL_ID = objDataRow["BECUR_ID"].ToString();
+                                        stringTransactionCurrency = objDataRow["BECUR_ID"].ToString();
                                     }
                                     else
                                     {
-                                        stringSL_ID = objDataRow["ID"].ToString();
+                                        stringTransactionCurrency = objDataRow["ID"].ToString();
                                     }
 
-                                    if (stringSL_ID != stringCurrency)
+                                    if (stringTransactionCurrency != stringCurrency)
                                     {
                                         // EXRATE is only fetched if the selected row can hold it.
                                         // The condition refresh below still runs whether or not it
                                         // is fetched.
                                         if (((DataRowView)(objDataGridCurrent.SelectedItem)).Row.Table.Columns.Contains("EXRATE"))
                                         {
-                                            stringResultOut = objValidation.ReteriveExrateWthIDR1V1(((DataRowView)(objDataGridCurrent.SelectedItem)).Row["SL_ID"].ToString(), stringSL_ID, stringTrans_date, out CommonFunctions.stringStatus, out CommonFunctions.stringResult);
+                                            stringResultOut = objValidation.ReteriveExrateWthIDR1V1(((DataRowView)(objDataGridCurrent.SelectedItem)).Row["SL_ID"].ToString(), stringTransactionCurrency, stringTrans_date, out CommonFunctions.stringStatus, out CommonFunctions.stringResult);
                                             if (stringStatus == "SUCCESS" && decimal.TryParse(stringResultOut, out decimal decimalEXRATE))
                                             {
                                                 AssignExtraValues(new string[] { stringResultOut }, new string[] { "EXRATE" });
@@ -215,11 +215,11 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                             }
                                         }
 
-                                        FillExrateCondition(stringSL_ID);
+                                        FillExrateCondition(stringTransactionCurrency);
                                     }
                                     else
                                     {
-                                        FillExrateCondition(stringSL_ID);
+                                        FillExrateCondition(stringTransactionCurrency);
                                     }
                                 }
                                 else
@@ -232,19 +232,19 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                         // untouched.
                                         if (objDataGridCurrent.Name == "datagridLevel3")
                                         {
-                                            stringSL_ID = ((DataRowView)(objDataGridCurrent.SelectedItem)).Row["BECUR_ID"].ToString();
+                                            stringTransactionCurrency = ((DataRowView)(objDataGridCurrent.SelectedItem)).Row["BECUR_ID"].ToString();
                                             // The rate is only filled when the line currency
                                             // differs from the business-unit currency held in
                                             // BU_CUR_ID. For the same currency, only the condition
                                             // is refreshed.
-                                            if (stringSL_ID != ((DataRowView)(objDataGridCurrent.SelectedItem)).Row["BU_CUR_ID"].ToString())
+                                            if (stringTransactionCurrency != ((DataRowView)(objDataGridCurrent.SelectedItem)).Row["BU_CUR_ID"].ToString())
                                             {
                                                 FillExrate(objDataRow);
-                                                FillExrateCondition(stringSL_ID);
+                                                FillExrateCondition(stringTransactionCurrency);
                                             }
                                             else
                                             {
-                                                FillExrateCondition(stringSL_ID);
+                                                FillExrateCondition(stringTransactionCurrency);
                                             }
                                         }
                                     }
@@ -252,15 +252,15 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                     {
                                         if (objDataGridCurrent.Name == "datagridLevel2") //REMARK V1.R1
                                         {
-                                            stringSL_ID = ((DataRowView)(objDataGridCurrent.SelectedItem)).Row["BECUR_ID"].ToString();
-                                            if (stringSL_ID != ((DataRowView)(objDataGridCurrent.SelectedItem)).Row["BU_CUR_ID"].ToString())
+                                            stringTransactionCurrency = ((DataRowView)(objDataGridCurrent.SelectedItem)).Row["BECUR_ID"].ToString();
+                                            if (stringTransactionCurrency != ((DataRowView)(objDataGridCurrent.SelectedItem)).Row["BU_CUR_ID"].ToString())
                                             {
                                                 FillExrate(objDataRow);
-                                                FillExrateCondition(stringSL_ID);
+                                                FillExrateCondition(stringTransactionCurrency);
                                             }
                                             else
                                             {
-                                                FillExrateCondition(stringSL_ID);
+                                                FillExrateCondition(stringTransactionCurrency);
                                             }
                                         }
                                     }
@@ -270,22 +270,22 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                 if (objDataGridCurrent.Name.Contains("datagridLevel1") && objDataGridCurrent.SelectedItem is DataRowView &&
                                     (objPageCurrent.Tag.ToString().StartsWith("FAR0301") || objPageCurrent.Tag.ToString().StartsWith("FAP0103") || objPageCurrent.Tag.ToString().StartsWith("FAP0401") || objPageCurrent.Tag.ToString().StartsWith("FAP0403")))
                                 {
-                                    DataRow objChildRow = ((DataRowView)(objDataGridCurrent.SelectedItem)).Row;
+                                    DataRow objParentRow = ((DataRowView)(objDataGridCurrent.SelectedItem)).Row;
 
                                     // The relations are looked up by the names Child0 to Child2. A
                                     // relation name missing from the DataSet throws, and the outer
                                     // catch reports it.
-                                    if (objChildRow != null && objChildRow.GetChildRows("Child0").Length > 0 && objChildRow.GetChildRows("Child0")[0].Table.Columns.Contains("BECUR_ID"))
+                                    if (objParentRow != null && objParentRow.GetChildRows("Child0").Length > 0 && objParentRow.GetChildRows("Child0")[0].Table.Columns.Contains("BECUR_ID"))
                                     {
-                                        FillExrateValueNotLevel1(objChildRow.GetChildRows("Child0"), stringColumnName);
+                                        FillExrateValueNotLevel1(objParentRow.GetChildRows("Child0"), stringColumnName);
                                     }
-                                    if (objChildRow != null && objChildRow.GetChildRows("Child1").Length > 0 && objChildRow.GetChildRows("Child1")[0].Table.Columns.Contains("BECUR_ID"))
+                                    if (objParentRow != null && objParentRow.GetChildRows("Child1").Length > 0 && objParentRow.GetChildRows("Child1")[0].Table.Columns.Contains("BECUR_ID"))
                                     {
-                                        FillExrateValueNotLevel1(objChildRow.GetChildRows("Child1"), stringColumnName);
+                                        FillExrateValueNotLevel1(objParentRow.GetChildRows("Child1"), stringColumnName);
                                     }
-                                    if (objChildRow != null && objChildRow.GetChildRows("Child2").Length > 0 && objChildRow.GetChildRows("Child2")[0].Table.Columns.Contains("BECUR_ID"))
+                                    if (objParentRow != null && objParentRow.GetChildRows("Child2").Length > 0 && objParentRow.GetChildRows("Child2")[0].Table.Columns.Contains("BECUR_ID"))
                                     {
-                                        FillExrateValueNotLevel1(objChildRow.GetChildRows("Child2"), stringColumnName);
+                                        FillExrateValueNotLevel1(objParentRow.GetChildRows("Child2"), stringColumnName);
                                     }
                                 }
                             }
@@ -308,14 +308,14 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                     // the currency.
                                     if (objDataRow.Table.Columns.Contains("BECUR_ID") && objDataRow.Table.TableName == "t1")
                                     {
-                                        stringSL_ID = objDataRow["BECUR_ID"].ToString();
+                                        stringTransactionCurrency = objDataRow["BECUR_ID"].ToString();
                                     }
                                     else
                                     {
-                                        stringSL_ID = objDataRow["ID"].ToString();
+                                        stringTransactionCurrency = objDataRow["ID"].ToString();
                                     }
 
-                                    if (stringSL_ID == stringCurrency && stringSL_ID == stringTaxCurrency)
+                                    if (stringTransactionCurrency == stringCurrency && stringTransactionCurrency == stringTaxCurrency)
                                     {
                                         if (objPageCurrent.Tag.ToString().StartsWith("FAP0102") || objPageCurrent.Tag.ToString().StartsWith("FAP0401"))
                                         {
@@ -332,26 +332,26 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                         // The source sub-ledger is read from the selected grid
                                         // row, not from objDataRow, because objDataRow may be the
                                         // lookup row picked for BECUR_ID.
-                                        objValidation.ReteriveExrateWthIDR1V5(((DataRowView)(objDataGridCurrent.SelectedItem)).Row["SL_ID"].ToString(), stringSL_ID, stringTrans_date, out stringArrayResult, out CommonFunctions.stringStatus, out CommonFunctions.stringResult);
+                                        objValidation.ReteriveExrateWthIDR1V5(((DataRowView)(objDataGridCurrent.SelectedItem)).Row["SL_ID"].ToString(), stringTransactionCurrency, stringTrans_date, out stringArrayResult, out CommonFunctions.stringStatus, out CommonFunctions.stringResult);
                                         if (stringStatus == "SUCCESS")
                                         {
-                                            FillExrateValueR1V10(stringArrayResult, stringSL_ID);
-                                            FillTaxExrateValue(stringArrayResult, stringSL_ID);
+                                            FillExrateValueR1V10(stringArrayResult, stringTransactionCurrency);
+                                            FillTaxExrateValue(stringArrayResult, stringTransactionCurrency);
                                         }
                                         else { ShowErrorMessage(CommonFunctions.stringResult); }
                                     }
                                 }
                                 else if (objPageCurrent.Tag.ToString().StartsWith("FAR0201") && objDataGridCurrent.Name == "datagridLevel2") //REMARK V1.R1
                                 {
-                                    stringSL_ID = ((DataRowView)(objDataGridCurrent.SelectedItem)).Row["BECUR_ID"].ToString();
-                                    if (stringSL_ID != ((DataRowView)(objDataGridCurrent.SelectedItem)).Row["BU_CUR_ID"].ToString())
+                                    stringTransactionCurrency = ((DataRowView)(objDataGridCurrent.SelectedItem)).Row["BECUR_ID"].ToString();
+                                    if (stringTransactionCurrency != ((DataRowView)(objDataGridCurrent.SelectedItem)).Row["BU_CUR_ID"].ToString())
                                     {
                                         FillExrate(objDataRow);
-                                        FillExrateCondition(stringSL_ID);
+                                        FillExrateCondition(stringTransactionCurrency);
                                     }
                                     else
                                     {
-                                        FillExrateCondition(stringSL_ID);
+                                        FillExrateCondition(stringTransactionCurrency);
                                     }
                                 }
 
@@ -361,19 +361,19 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                 if (objDataGridCurrent.Name.Contains("datagridLevel1") && objDataGridCurrent.SelectedItem is DataRowView &&
                                     (objPageCurrent.Tag.ToString().StartsWith("FAR0301") || objPageCurrent.Tag.ToString().StartsWith("FAP0103") || objPageCurrent.Tag.ToString().StartsWith("FAP0401") || objPageCurrent.Tag.ToString().StartsWith("FAR0201") || objPageCurrent.Tag.ToString().StartsWith("FAR0203")))
                                 {
-                                    DataRow objChildRow = ((DataRowView)(objDataGridCurrent.SelectedItem)).Row;
+                                    DataRow objParentRow = ((DataRowView)(objDataGridCurrent.SelectedItem)).Row;
 
-                                    if (objChildRow != null && objChildRow.GetChildRows("Child0").Length > 0 && objChildRow.GetChildRows("Child0")[0].Table.Columns.Contains("BECUR_ID"))
+                                    if (objParentRow != null && objParentRow.GetChildRows("Child0").Length > 0 && objParentRow.GetChildRows("Child0")[0].Table.Columns.Contains("BECUR_ID"))
                                     {
-                                        FillExrateValueNotLevel1(objChildRow.GetChildRows("Child0"), stringColumnName);
+                                        FillExrateValueNotLevel1(objParentRow.GetChildRows("Child0"), stringColumnName);
                                     }
-                                    if (objChildRow != null && objChildRow.GetChildRows("Child1").Length > 0 && objChildRow.GetChildRows("Child1")[0].Table.Columns.Contains("BECUR_ID"))
+                                    if (objParentRow != null && objParentRow.GetChildRows("Child1").Length > 0 && objParentRow.GetChildRows("Child1")[0].Table.Columns.Contains("BECUR_ID"))
                                     {
-                                        FillExrateValueNotLevel1(objChildRow.GetChildRows("Child1"), stringColumnName);
+                                        FillExrateValueNotLevel1(objParentRow.GetChildRows("Child1"), stringColumnName);
                                     }
-                                    if (objChildRow != null && objChildRow.GetChildRows("Child2").Length > 0 && objChildRow.GetChildRows("Child2")[0].Table.Columns.Contains("BECUR_ID"))
+                                    if (objParentRow != null && objParentRow.GetChildRows("Child2").Length > 0 && objParentRow.GetChildRows("Child2")[0].Table.Columns.Contains("BECUR_ID"))
                                     {
-                                        FillExrateValueNotLevel1(objChildRow.GetChildRows("Child2"), stringColumnName);
+                                        FillExrateValueNotLevel1(objParentRow.GetChildRows("Child2"), stringColumnName);
                                     }
                                 }
                             }
@@ -394,14 +394,14 @@ namespace Evtaren.G8FAS.ValidatationLibrary
 
                                     if (objDataRow.Table.Columns.Contains("BECUR_ID") && objDataRow.Table.TableName == "t1")
                                     {
-                                        stringSL_ID = objDataRow["BECUR_ID"].ToString();
+                                        stringTransactionCurrency = objDataRow["BECUR_ID"].ToString();
                                     }
                                     else
                                     {
-                                        stringSL_ID = objDataRow["ID"].ToString();
+                                        stringTransactionCurrency = objDataRow["ID"].ToString();
                                     }
 
-                                    if (stringSL_ID == stringCurrency && stringSL_ID == stringTaxCurrency)
+                                    if (stringTransactionCurrency == stringCurrency && stringTransactionCurrency == stringTaxCurrency)
                                     {
                                         AssignExtraValues(new string[] { "1", "1" }, new string[] { "EXRATE", "REFERENCE_NO_2" });
                                     }
@@ -413,8 +413,8 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                         stringResultOut = objValidation.ReteriveExrateR2V1(((DataRowView)(objDataGridCurrent.SelectedItem)).Row["BECUR_ID"].ToString(), stringTrans_date, out stringArrayResult, out CommonFunctions.stringStatus, out CommonFunctions.stringResult);
                                         if (stringStatus == "SUCCESS")
                                         {
-                                            FillExrateValueR1V10(stringArrayResult, stringSL_ID); //NEW EXRATE UPDATE (REMARK V1.R1)
-                                            FillTaxExrateValue(stringArrayResult, stringSL_ID);
+                                            FillExrateValueR1V10(stringArrayResult, stringTransactionCurrency); //NEW EXRATE UPDATE (REMARK V1.R1)
+                                            FillTaxExrateValue(stringArrayResult, stringTransactionCurrency);
                                         }
                                         else { ShowErrorMessage(CommonFunctions.stringResult); }
                                     }
@@ -426,19 +426,19 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                 if (objDataGridCurrent.Name.Contains("datagridLevel1") && objDataGridCurrent.SelectedItem is DataRowView &&
                                 (objPageCurrent.Tag.ToString().StartsWith("FGL0101") || objPageCurrent.Tag.ToString().StartsWith("FGL0102") || objPageCurrent.Tag.ToString().StartsWith("FGL0103") || objPageCurrent.Tag.ToString().StartsWith("FGL0109") || objPageCurrent.Tag.ToString().StartsWith("FGL0105")))
                                 {
-                                    DataRow objChildRow = ((DataRowView)(objDataGridCurrent.SelectedItem)).Row;
+                                    DataRow objParentRow = ((DataRowView)(objDataGridCurrent.SelectedItem)).Row;
 
-                                    if (objChildRow != null && objChildRow.GetChildRows("Child0").Length > 0 && objChildRow.GetChildRows("Child0")[0].Table.Columns.Contains("BECUR_ID"))
+                                    if (objParentRow != null && objParentRow.GetChildRows("Child0").Length > 0 && objParentRow.GetChildRows("Child0")[0].Table.Columns.Contains("BECUR_ID"))
                                     {
-                                        FillExrateValueNotLevel1(objChildRow.GetChildRows("Child0"), stringColumnName);
+                                        FillExrateValueNotLevel1(objParentRow.GetChildRows("Child0"), stringColumnName);
                                     }
-                                    if (objChildRow != null && objChildRow.GetChildRows("Child1").Length > 0 && objChildRow.GetChildRows("Child1")[0].Table.Columns.Contains("BECUR_ID"))
+                                    if (objParentRow != null && objParentRow.GetChildRows("Child1").Length > 0 && objParentRow.GetChildRows("Child1")[0].Table.Columns.Contains("BECUR_ID"))
                                     {
-                                        FillExrateValueNotLevel1(objChildRow.GetChildRows("Child1"), stringColumnName);
+                                        FillExrateValueNotLevel1(objParentRow.GetChildRows("Child1"), stringColumnName);
                                     }
-                                    if (objChildRow != null && objChildRow.GetChildRows("Child2").Length > 0 && objChildRow.GetChildRows("Child2")[0].Table.Columns.Contains("BECUR_ID"))
+                                    if (objParentRow != null && objParentRow.GetChildRows("Child2").Length > 0 && objParentRow.GetChildRows("Child2")[0].Table.Columns.Contains("BECUR_ID"))
                                     {
-                                        FillExrateValueNotLevel1(objChildRow.GetChildRows("Child2"), stringColumnName);
+                                        FillExrateValueNotLevel1(objParentRow.GetChildRows("Child2"), stringColumnName);
                                     }
                                 }
                             }
@@ -446,23 +446,23 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                             else if ((objPageCurrent.Tag.ToString().StartsWith("FGL0101") || objPageCurrent.Tag.ToString().StartsWith("FGL0102") || objPageCurrent.Tag.ToString().StartsWith("FGL0103") || objPageCurrent.Tag.ToString().StartsWith("FGL0109") || objPageCurrent.Tag.ToString().StartsWith("FGL0105")) &&
                                 (objDataGridCurrent.Name.ToString() == "datagridLevel2" || objDataGridCurrent.Name.ToString() == "datagridLevel4"))
                             {
-                                stringSL_ID = ((DataRowView)(objDataGridCurrent.SelectedItem)).Row["BECUR_ID"].ToString();
-                                if (stringSL_ID != ((DataRowView)(objDataGridCurrent.SelectedItem)).Row["BU_CUR_ID"].ToString())
+                                stringTransactionCurrency = ((DataRowView)(objDataGridCurrent.SelectedItem)).Row["BECUR_ID"].ToString();
+                                if (stringTransactionCurrency != ((DataRowView)(objDataGridCurrent.SelectedItem)).Row["BU_CUR_ID"].ToString())
                                 {
                                     FillExrate(objDataRow);
-                                    FillExrateCondition(stringSL_ID);
+                                    FillExrateCondition(stringTransactionCurrency);
                                 }
                                 else
                                 {
-                                    FillExrateCondition(stringSL_ID);
+                                    FillExrateCondition(stringTransactionCurrency);
                                 }
                             }
                             else
                             {
                                 // Fallback for every other page: the rate is fetched only when the
                                 // line currency differs from the page currency.
-                                stringSL_ID = ((DataRowView)(objDataGridCurrent.SelectedItem)).Row["BECUR_ID"].ToString();
-                                if (stringSL_ID != stringCurrency)
+                                stringTransactionCurrency = ((DataRowView)(objDataGridCurrent.SelectedItem)).Row["BECUR_ID"].ToString();
+                                if (stringTransactionCurrency != stringCurrency)
                                 {
                                     // If the row lacks TRANS_DATE or EXRATE, the local FillExrate
                                     // is used instead of the service.
@@ -482,11 +482,11 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                     }
                                     else { FillExrate(objDataRow); }
 
-                                    FillExrateCondition(stringSL_ID);
+                                    FillExrateCondition(stringTransactionCurrency);
                                 }
                                 else
                                 {
-                                    FillExrateCondition(stringSL_ID);
+                                    FillExrateCondition(stringTransactionCurrency);
                                 }
                             }
                             #endregion

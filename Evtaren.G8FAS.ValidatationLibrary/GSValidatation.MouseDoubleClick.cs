@@ -27,8 +27,8 @@ namespace Evtaren.G8FAS.ValidatationLibrary
             Evtaren.UserControls.GsTextBox objGsTextBox;
             DataGrid objDataGrid;
             DataGrid objDataGrid1;
-            object objPage;
-            object objPage1;
+            object objGridLevel1;
+            object objGridLevel2;
 
             string stringReferenceClientID = null;
             string stringCode1 = null;
@@ -47,10 +47,10 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                     // before the switch because several cases pass them to the lookup. If the grid
                     // lacks a column, the matching shared field keeps whatever value it held from
                     // an earlier double-click; it is not cleared.
-                    objPage = objPageCurrent.FindName("datagridLevel1");
-                    if (objPage is DataGrid)
+                    objGridLevel1 = objPageCurrent.FindName("datagridLevel1");
+                    if (objGridLevel1 is DataGrid)
                     {
-                        objDataGrid = objPage as DataGrid;
+                        objDataGrid = objGridLevel1 as DataGrid;
                         if (objDataGrid.SelectedItem != null)
                         {
                             if (objDataGrid.SelectedItem is DataRowView)
@@ -79,10 +79,10 @@ namespace Evtaren.G8FAS.ValidatationLibrary
 
                     // This runs after the level 1 read, so when the level 2 row has
                     // MASTER_TRANS_ID_1 its value replaces the invoice ID taken from level 1.
-                    objPage1 = objPageCurrent.FindName("datagridLevel2");
-                    if (objPage1 is DataGrid)
+                    objGridLevel2 = objPageCurrent.FindName("datagridLevel2");
+                    if (objGridLevel2 is DataGrid)
                     {
-                        objDataGrid = objPage1 as DataGrid;
+                        objDataGrid = objGridLevel2 as DataGrid;
                         if (objDataGrid.SelectedItem != null)
                         {
                             if (objDataGrid.SelectedItem is DataRowView && (objDataGrid.SelectedItem as DataRowView).Row.Table.Columns.Contains("MASTER_TRANS_ID_1"))
@@ -184,10 +184,10 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                     // level 1 row. If there is no such row or column,
                                     // stringReferenceClientID stays null and that null is passed
                                     // as the filter value.
-                                    objPage = objPageCurrent.FindName("datagridLevel1");
-                                    if (objPage is DataGrid)
+                                    objGridLevel1 = objPageCurrent.FindName("datagridLevel1");
+                                    if (objGridLevel1 is DataGrid)
                                     {
-                                        objDataGrid = objPage as DataGrid;
+                                        objDataGrid = objGridLevel1 as DataGrid;
                                         if (objDataGrid.SelectedItem is DataRowView)
                                         {
                                             if ((objDataGrid.SelectedItem as DataRowView).Row.Table.Columns.Contains("BESUP_ID"))

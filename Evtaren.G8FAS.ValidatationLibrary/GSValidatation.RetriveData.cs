@@ -31,8 +31,6 @@ namespace Evtaren.G8FAS.ValidatationLibrary
 
                 objGsTextBox.Text = objGsTextBox.Text.Trim().Replace("'", "");
 
-                string stringFilterValue = objGsTextBox.Text.Trim();
-
                 string stringDataTableName = objGsTextBox.GsFieldSource.ToString().Replace(" ", "");
 
                 if (!objDatasetLOV.Tables.Contains(stringDataTableName))
@@ -597,8 +595,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                         }
                         else if (objDataTableTemp.TableName.ToUpper() == "SYSTEMACCESS")
                         {
-                            DataTable dt = new DataTable();
-                            dt = objClsListOfValues.GetReportingToolsSettingsR1V1("and(reportId = '" + objGsTextBox.Text.Replace("%", "") + "')", intRowIndex, intPageCount, out intTotalRowCount, out stringError, out stringFault);
+                            DataTable dt = objClsListOfValues.GetReportingToolsSettingsR1V1("and(reportId = '" + objGsTextBox.Text.Replace("%", "") + "')", intRowIndex, intPageCount, out intTotalRowCount, out stringError, out stringFault);
                             DataSet ds = new DataSet();
                             objDataSetTemp = ds;
                             ds.Tables.Add(dt);

@@ -185,12 +185,12 @@ namespace Evtaren.G8FAS.ValidatationLibrary
 /// <param name="stringColumnNames">The column names comma separated to retrieve from table</param>
 /// <param name="objDataTableToFind">Data table to find the values and returned the list of values in remaining data table</param>
 /// <param name="stringStatus">The status after executing the service like PASSED/FAILED etc</param>
-/// <param name="srtingResult">The exception string when the validation fails</param>
-    public static void RetriveDataVer(GsTextBox objGsTextBox, string stringCustomerID, string stringSearchCondition, string stringColumnNames, DataTable objDataTableToFind, out string stringStatus, out string[] srtingResult)
+/// <param name="stringResult">The exception string when the validation fails</param>
+    public static void RetriveDataVer(GsTextBox objGsTextBox, string stringCustomerID, string stringSearchCondition, string stringColumnNames, DataTable objDataTableToFind, out string stringStatus, out string[] stringResult)
     {
       // Out parameters are set first so callers always receive an empty status and a null result.
       stringStatus = "";
-      srtingResult = null;
+      stringResult = null;
       try
       {
         clsListOfValues objListOfValues = new clsListOfValues(ServiceSettings());

@@ -92,8 +92,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                             // from the GL selected in the upper grid.
                             if (objDataGridCurrent.Name.ToString() == "datagridLevel2" && (objPageCurrent.Tag.ToString().StartsWith("FAP0102") || objPageCurrent.Tag.ToString().StartsWith("FAP0104") || objPageCurrent.Tag.ToString().StartsWith("FAP0402") || objPageCurrent.Tag.ToString().StartsWith("FAP0105") || objPageCurrent.Tag.ToString().StartsWith("FAP0403") || objPageCurrent.Tag.ToString().StartsWith("FAR0101") || objPageCurrent.Tag.ToString().StartsWith("FAR0102") || objPageCurrent.Tag.ToString().StartsWith("FAR0103") || objPageCurrent.Tag.ToString().StartsWith("FAR0201") || objPageCurrent.Tag.ToString().StartsWith("FAR0202") || objPageCurrent.Tag.ToString().StartsWith("FAR0203") || objPageCurrent.Tag.ToString().StartsWith("FAP0401")))
                             {
-                                var objCV = objPageCurrent.FindName("datagridLevel1");
-                                DataGrid objDataGridLevel1 = objCV as DataGrid;
+                                DataGrid objDataGridLevel1 = objPageCurrent.FindName("datagridLevel1") as DataGrid;
                                 string stringValue = "";
                                 // stringValue stays empty when the upper grid has no row or no
                                 // GL_ID column, and then the pick is accepted.

@@ -359,8 +359,8 @@ namespace Evtaren.G8FAS.ListOfValues
             bool boolSearchText;
             string stringSearchColumn;
             string stringNameColumn;
-            string stringTemp = null;
-            string stringTemp1 = null;
+            string stringInvoiceID = null;
+            string stringSLID = null;
             DataTable objDataTable;
             clsListOfValues objListOfValues = null;
 
@@ -426,15 +426,15 @@ namespace Evtaren.G8FAS.ListOfValues
 
                         if ((CommonFunctions.objPageCurrent.FindName("datagridLevel2") as DataGrid).SelectedItem is DataRowView)
                         {
-                            stringTemp = ((CommonFunctions.objPageCurrent.FindName("datagridLevel2") as DataGrid).SelectedItem as DataRowView).Row["ARI_ID"].ToString();
+                            stringInvoiceID = ((CommonFunctions.objPageCurrent.FindName("datagridLevel2") as DataGrid).SelectedItem as DataRowView).Row["ARI_ID"].ToString();
                         }
 
                         if ((CommonFunctions.objPageCurrent.FindName("datagridLevel1") as DataGrid).SelectedItem is DataRowView)
                         {
-                            stringTemp1 = ((CommonFunctions.objPageCurrent.FindName("datagridLevel1") as DataGrid).SelectedItem as DataRowView).Row["SL_ID"].ToString();
+                            stringSLID = ((CommonFunctions.objPageCurrent.FindName("datagridLevel1") as DataGrid).SelectedItem as DataRowView).Row["SL_ID"].ToString();
                         }
 
-                        objDataSetTemp = objListOfValues.ReteriveARInvoiceProductR1V1(stringTemp, stringTemp1, stringFilter, intRecordFrom, intRecordTo, out intTotalRecord, out stringStatus, out stringResult);
+                        objDataSetTemp = objListOfValues.ReteriveARInvoiceProductR1V1(stringInvoiceID, stringSLID, stringFilter, intRecordFrom, intRecordTo, out intTotalRecord, out stringStatus, out stringResult);
                     }
                     else if (stringName == "APInvoiceItems")
                     {
@@ -442,15 +442,15 @@ namespace Evtaren.G8FAS.ListOfValues
 
                         if ((CommonFunctions.objPageCurrent.FindName("datagridLevel2") as DataGrid).SelectedItem is DataRowView)
                         {
-                            stringTemp = ((CommonFunctions.objPageCurrent.FindName("datagridLevel2") as DataGrid).SelectedItem as DataRowView).Row["API_ID"].ToString();
+                            stringInvoiceID = ((CommonFunctions.objPageCurrent.FindName("datagridLevel2") as DataGrid).SelectedItem as DataRowView).Row["API_ID"].ToString();
                         }
 
                         if ((CommonFunctions.objPageCurrent.FindName("datagridLevel1") as DataGrid).SelectedItem is DataRowView)
                         {
-                            stringTemp1 = ((CommonFunctions.objPageCurrent.FindName("datagridLevel1") as DataGrid).SelectedItem as DataRowView).Row["SL_ID"].ToString();
+                            stringSLID = ((CommonFunctions.objPageCurrent.FindName("datagridLevel1") as DataGrid).SelectedItem as DataRowView).Row["SL_ID"].ToString();
                         }
 
-                        objDataSetTemp = objListOfValues.ReteriveAPInvoiceProductR1V1(stringTemp, stringTemp1, stringFilter, intRecordFrom, intRecordTo, out intTotalRecord, out stringStatus, out stringResult);
+                        objDataSetTemp = objListOfValues.ReteriveAPInvoiceProductR1V1(stringInvoiceID, stringSLID, stringFilter, intRecordFrom, intRecordTo, out intTotalRecord, out stringStatus, out stringResult);
                     }
                     else if (stringName == "GeneralLedgers")
                     {

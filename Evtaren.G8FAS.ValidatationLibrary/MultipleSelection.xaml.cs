@@ -1543,8 +1543,8 @@ namespace Evtaren.G8FAS.ValidatationLibrary
             #region LOCAL VARIABLE DECLARATION
 
             clsListOfValues objListOfValues;
-            DataTable stringTemp;
-            DataRow[] stringTemp1 = null;
+            DataTable objDataTable;
+            DataRow[] objDataRows = null;
 
             int intPosition = 1;
             // to hold grid column column name
@@ -1566,7 +1566,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                     // create an instance for lov
                     objListOfValues = new clsListOfValues(CommonFunctions.ServiceSettings());
 
-                    stringTemp = objDataTableGridView.Select("", "ListViewPosition ASC").CopyToDataTable();
+                    objDataTable = objDataTableGridView.Select("", "ListViewPosition ASC").CopyToDataTable();
                     if (CommonFunctions.objPageCurrent != null && CommonFunctions.objPageCurrent.Tag != null)
                     {
                         stringCurrentPage = CommonFunctions.objPageCurrent.Tag.ToString().ToUpper();
@@ -1585,13 +1585,13 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                     {
                         if (listviewProductProfile.Columns[i].SortMemberPath != null)
                         {
-                            if ((listviewProductProfile.ColumnFromDisplayIndex(i).SortMemberPath.ToString().Replace(" ", "") != stringTemp.Rows[i - 1]["ColumnName"].ToString().Replace(" ", "")))
+                            if ((listviewProductProfile.ColumnFromDisplayIndex(i).SortMemberPath.ToString().Replace(" ", "") != objDataTable.Rows[i - 1]["ColumnName"].ToString().Replace(" ", "")))
                             {
                                 boolColumnNameChanged = true;
                             }
                         }
 
-                        if (listviewProductProfile.Columns[i].Width.ToString() != stringTemp.Rows[i - 1]["ColumnWidth"].ToString())
+                        if (listviewProductProfile.Columns[i].Width.ToString() != objDataTable.Rows[i - 1]["ColumnWidth"].ToString())
                         {
                             boolColumnWidthChanged = true;
                         }
@@ -1601,14 +1601,14 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                     {
                         for (int i = 1; i < listviewProductProfile.Columns.Count; i++)
                         {
-                            stringTemp1 = objDataTableGridView.Select("ColumnName ='" + listviewProductProfile.ColumnFromDisplayIndex(i).SortMemberPath.ToString() + "'");
+                            objDataRows = objDataTableGridView.Select("ColumnName ='" + listviewProductProfile.ColumnFromDisplayIndex(i).SortMemberPath.ToString() + "'");
 
-                            if (stringTemp1.Length > 0)
+                            if (objDataRows.Length > 0)
                             {
 
                                 // plus plus added to bind the column position index
 
-                                stringTemp1[0]["ListViewPosition"] = intPosition < 10 ? "C00" + intPosition++ : "C0" + intPosition++;
+                                objDataRows[0]["ListViewPosition"] = intPosition < 10 ? "C00" + intPosition++ : "C0" + intPosition++;
                             }
                         }
 
@@ -1620,17 +1620,17 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                         foreach (DataGridColumn objDataGridColumn in listviewProductProfile.Columns)
                         {
 
-                            stringTemp1 = objDataTableGridView.Select("ColumnName ='" + objDataGridColumn.SortMemberPath + "'");
+                            objDataRows = objDataTableGridView.Select("ColumnName ='" + objDataGridColumn.SortMemberPath + "'");
 
-                            if (stringTemp1.Length > 0)
+                            if (objDataRows.Length > 0)
                             {
                                 if (objDataGridColumn.Width.Value < 5)
                                 {
-                                    stringTemp1[0]["ColumnWidth"] = 5;
+                                    objDataRows[0]["ColumnWidth"] = 5;
                                 }
                                 else
                                 {
-                                    stringTemp1[0]["ColumnWidth"] = Math.Round(objDataGridColumn.Width.Value, 0);
+                                    objDataRows[0]["ColumnWidth"] = Math.Round(objDataGridColumn.Width.Value, 0);
                                 }
                             }
                         }
@@ -1667,8 +1667,8 @@ namespace Evtaren.G8FAS.ValidatationLibrary
             finally
             {
                 objListOfValues = null;
-                stringTemp = null;
-                stringTemp1 = null;
+                objDataTable = null;
+                objDataRows = null;
             }
         }
 

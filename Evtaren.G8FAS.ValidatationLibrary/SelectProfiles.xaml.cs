@@ -458,12 +458,12 @@ namespace Evtaren.G8FAS.ValidatationLibrary
             {
                 if (e.Key == Key.Enter)
                 {
-                    int intTemp;
-                    if (Int32.TryParse(txtPageNo.Text.Trim(), out intTemp))
+                    int intPage;
+                    if (Int32.TryParse(txtPageNo.Text.Trim(), out intPage))
                     {
-                        if (intTemp >= 1 && intTemp <= ((intTotalRecord / intMaxRow)+1))
+                        if (intPage >= 1 && intPage <= ((intTotalRecord / intMaxRow)+1))
                         {
-                            intRecordFrom = ((intTemp - 1) * intMaxRow) + 1;
+                            intRecordFrom = ((intPage - 1) * intMaxRow) + 1;
                             intRecordTo = intRecordFrom + (intMaxRow - 1);
                             SearchLOV();
                         }
@@ -725,32 +725,32 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                 { 
                     lblNo.Content = "Service ID";
  
-                    string stringTemp;
+                    string stringFilter;
                     if (txtJobNo.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0)
                     {
-                        stringTemp = "AND (Upper(QTNSER.BESER_ID) Like Upper('" + txtJobNo.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))";
+                        stringFilter = "AND (Upper(QTNSER.BESER_ID) Like Upper('" + txtJobNo.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))";
                     }
                     else
                     {
-                        stringTemp = "";
+                        stringFilter = "";
                     }
 
-                    objDataSetTemp = objProxy.ReteriveADNServiceProfileR1V1(stringSearchValue, stringTemp, intRecordFrom, intRecordTo, out intTotalRecord, out strErrorMsgId, out arrMessage);
+                    objDataSetTemp = objProxy.ReteriveADNServiceProfileR1V1(stringSearchValue, stringFilter, intRecordFrom, intRecordTo, out intTotalRecord, out strErrorMsgId, out arrMessage);
                 }
                 else
                 {
                     lblNo.Content = "Service ID";
 
-                    string stringTemp;
+                    string stringFilter;
                     if (txtJobNo.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0)
                     {
-                        stringTemp = "AND (Upper(SER.ID) Like Upper('" + txtJobNo.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))";
+                        stringFilter = "AND (Upper(SER.ID) Like Upper('" + txtJobNo.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))";
                     }
                     else
                     {
-                        stringTemp = "";
+                        stringFilter = "";
                     }
-                    objDataSetTemp = objProxy.ReteriveServiceIDR1V1(stringTemp, intRecordFrom, intRecordTo, out intTotalRecord, out strErrorMsgId, out arrMessage);
+                    objDataSetTemp = objProxy.ReteriveServiceIDR1V1(stringFilter, intRecordFrom, intRecordTo, out intTotalRecord, out strErrorMsgId, out arrMessage);
 
                     //For R1V6
                     if(objDataSetTemp!=null  && objDataSetTemp.Tables.Count>0 && G8FAS.ClientLibrary.CommonFunctions.objPageCurrent != null && G8FAS.ClientLibrary.CommonFunctions.objPageCurrent.Tag != null )
@@ -820,13 +820,11 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                     {
                         foreach (DataRow drItem in objDataSetClone.Tables[0].Rows)
                         {
-                            string dvRowFilter = "ROW_ID = '" + drItem["ROW_ID"].ToString() + "'";
-                            DataRow[] drSelected = objDataSetTemp.Tables[0].Select(dvRowFilter);
+                            DataRow[] drSelected = objDataSetTemp.Tables[0].Select("ROW_ID = '" + drItem["ROW_ID"].ToString() + "'");
                             if (drSelected.Length > 0)
                             {
                                 drSelected[0]["Select"] = "Y";
                             }
-                            dvRowFilter = "";
                         }
                     }
 

@@ -170,7 +170,6 @@ namespace Evtaren.UserControls
               GsDataTemplate template;
               FrameworkElementFactory MainElent, childElement;
               System.Windows.Data.Binding binding;
-              System.Windows.Media.FontFamily FontStyle;
               try
               {
                   template = new GsDataTemplate();
@@ -190,8 +189,7 @@ namespace Evtaren.UserControls
                   // FontFamily as given.
                   if(stringFont!=null)
                   {
-                      FontStyle = new System.Windows.Media.FontFamily(stringFont);
-                      childElement.SetValue(TextBlock.FontFamilyProperty, FontStyle);
+                      childElement.SetValue(TextBlock.FontFamilyProperty, new System.Windows.Media.FontFamily(stringFont));
                   }
                 
                   if (GsControlUpdated.doubleFontSize > 10)
@@ -240,9 +238,6 @@ namespace Evtaren.UserControls
               }
               finally
               {
-                  // FontStyle stays unassigned when stringFont is null, so the finally block gives
-                  // it a value to keep definite assignment satisfied.
-                  FontStyle = null;
                   template = null;
                   MainElent = null;
                   childElement = null;
@@ -257,7 +252,6 @@ namespace Evtaren.UserControls
             GsDataTemplate template;
             FrameworkElementFactory MainElent, childElement;
             System.Windows.Data.Binding binding;
-            System.Windows.Media.FontFamily FontStyle;
             try
             {
                 template = new GsDataTemplate();
@@ -315,7 +309,6 @@ namespace Evtaren.UserControls
             }
             finally
             {
-                FontStyle = null;
                 template = null;
                 MainElent = null;
                 childElement = null;
@@ -443,7 +436,6 @@ namespace Evtaren.UserControls
         {
             GsDataTemplate template;
             FrameworkElementFactory MainElent;
-            System.Windows.Media.FontFamily FontStyle;
             try
             {
                 template = new GsDataTemplate();
@@ -458,8 +450,7 @@ namespace Evtaren.UserControls
                 // is never applied, only its presence.
                 if (stringFont != null)
                 {
-                    FontStyle = new System.Windows.Media.FontFamily("Tahoma");
-                    MainElent.SetValue(TextBlock.FontFamilyProperty, FontStyle);
+                    MainElent.SetValue(TextBlock.FontFamilyProperty, new System.Windows.Media.FontFamily("Tahoma"));
                 }
                 template.VisualTree = MainElent;
 
@@ -473,7 +464,6 @@ namespace Evtaren.UserControls
             }
             finally
             {
-                FontStyle = null;
                 template = null;
                 MainElent = null;
             }
@@ -484,7 +474,6 @@ namespace Evtaren.UserControls
         {
             GsDataTemplate template;
             FrameworkElementFactory MainElent;
-            System.Windows.Media.FontFamily FontStyle;
             try
             {
                 template = new GsDataTemplate();
@@ -497,8 +486,7 @@ namespace Evtaren.UserControls
                 MainElent.SetValue(CheckBox.ContentProperty, stringHeaderName);
                 if (stringFont != null)
                 {
-                    FontStyle = new System.Windows.Media.FontFamily("Tahoma");
-                    MainElent.SetValue(TextBlock.FontFamilyProperty, FontStyle);
+                    MainElent.SetValue(TextBlock.FontFamilyProperty, new System.Windows.Media.FontFamily("Tahoma"));
                 }
                 template.VisualTree = MainElent;
 
@@ -512,7 +500,6 @@ namespace Evtaren.UserControls
             }
             finally
             {
-                FontStyle = null;
                 template = null;
                 MainElent = null;
             }

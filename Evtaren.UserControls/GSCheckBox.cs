@@ -290,7 +290,7 @@ namespace Evtaren.UserControls
                 // A double's ToString is never empty, so this assignment always runs.
                 if (objCheckbox.GsFontSize.ToString() != "")
                 {
-                    objCheckbox.FontSize = (double)objCheckbox.GsFontSize;
+                    objCheckbox.FontSize = objCheckbox.GsFontSize;
                 }
             }
             catch (Exception expString)

@@ -183,7 +183,7 @@ namespace Evtaren.UserControls
                 {
                     // The text block is drawn one point smaller than GsFontSize, e.g. 12 gives 11,
                     // unlike GsCheckBox, which uses the value as is.
-                    objTextBlock.FontSize = (double)objTextBlock.GsFontSize - 1;
+                    objTextBlock.FontSize = objTextBlock.GsFontSize - 1;
                 }
             }
             catch (Exception expString)

@@ -371,7 +371,7 @@ namespace Evtaren.UserControls
             GsDateTimePicker dp = (GsDateTimePicker)sender;
             // The flag as it was before this key is kept so that navigation keys leave it
             // unchanged rather than set.
-            bool boolValue = boolKeyDown;
+            bool boolKeyDownBefore = boolKeyDown;
             boolKeyDown = true;
             try
             {
@@ -427,8 +427,8 @@ namespace Evtaren.UserControls
                 if (e.Key == Key.Return || e.Key == Key.Tab || e.Key == Key.Up || e.Key == Key.Down || e.Key == Key.Left || e.Key == Key.Right)
                 {
                     boolKeyDown = false;
-                    if (boolValue && !boolKeyDown)
-                        boolKeyDown = boolValue;
+                    if (boolKeyDownBefore && !boolKeyDown)
+                        boolKeyDown = boolKeyDownBefore;
 
                 }
             }

@@ -191,14 +191,12 @@ namespace Evtaren.UserControls
             {
                 decimal dec;
                 NumberFormatInfo numfi = new NumberFormatInfo();
-                string strvalue;
                 string strBeforePad = "";
                 string[] numdecPlaces, intsizeGroups;
                 // Pattern work runs only when both a pattern and some value text exist. Otherwise
                 // numfi keeps its default invariant settings for "n" output.
                 if ((ListViewQtyValueConverter.strinNumberFormat != "") && (value != null) && (value.ToString().Length > 0))
                 {
-                    strvalue = value.ToString().Trim();
                     // The split assumes the value's own text uses '.' as its decimal separator.
                     // The fraction part is used only to count significant decimal places.
                     string[] numdecPlacesValue = value.ToString().Trim().Split('.');
@@ -431,12 +429,10 @@ namespace Evtaren.UserControls
             {
                 decimal dec;
                 NumberFormatInfo numfi = new NumberFormatInfo();
-                string strvalue;
                 string strBeforePad = "";
                 string[] numdecPlaces, intsizeGroups;
                 if ((ListViewVolumeValueConverter.strinNumberFormat != "") && (value != null) && (value.ToString().Length > 0))
                 {
-                    strvalue = value.ToString().Trim();
                     string[] numdecPlacesValue = value.ToString().Trim().Split('.');
                     if (numdecPlacesValue.Length > 1)
                     {
@@ -624,12 +620,10 @@ namespace Evtaren.UserControls
             {
                 decimal dec;
                 NumberFormatInfo numfi = new NumberFormatInfo();
-                string strvalue;
                 string strBeforePad = "";
                 string[] numdecPlaces, intsizeGroups;
                 if ((ListViewWeightValueConverter.strinNumberFormat != "") && (value != null) && (value.ToString().Length > 0))
                 {
-                    strvalue = value.ToString().Trim();
                     string[] numdecPlacesValue = value.ToString().Trim().Split('.');
                     if (numdecPlacesValue.Length > 1)
                     {
@@ -700,9 +694,6 @@ namespace Evtaren.UserControls
                     if (value is decimal)
                     {
                         dec = (decimal)value;
-                        // The value is formatted again on the next line, so the result returned is
-                        // the same as result.
-                        string result = (strBeforePad + dec.ToString("n", numfi));
                         return (strBeforePad + dec.ToString("n", numfi));
                     }
                     else
@@ -821,12 +812,10 @@ namespace Evtaren.UserControls
             {
                 decimal dec;
                 NumberFormatInfo numfi = new NumberFormatInfo();
-                string strvalue;
                 string strBeforePad = "";
                 string[] numdecPlaces, intsizeGroups;
                 if ((ListViewExrateValueConverter.strinNumberFormat != "") && (value != null) && (value.ToString().Length > 0))
                 {
-                    strvalue = value.ToString().Trim();
                     string[] numdecPlacesValue = value.ToString().Trim().Split('.');
                     if (numdecPlacesValue.Length > 1)
                     {
@@ -1015,12 +1004,10 @@ namespace Evtaren.UserControls
             {
                 decimal dec;
                 NumberFormatInfo numfi = new NumberFormatInfo();
-                string strvalue;
                 string strBeforePad = "";
                 string[] numdecPlaces, intsizeGroups;
                 if ((ListViewMoneyValueConverter.strinNumberFormat != "") && (value != null) && (value.ToString().Length > 0))
                 {
-                    strvalue = value.ToString().Trim();
                     string[] numdecPlacesValue = value.ToString().Trim().Split('.');
                     if (numdecPlacesValue.Length > 1)
                     {

@@ -32,9 +32,8 @@ namespace Evtaren.UserControls
         {
             decimal d;
             NumberFormatInfo numberFormatInfo;
-            string strValue = null;
-            string strDecimalPrecision = "";
-            string[] arrEditPrecision, arrPrecision, arrPrecision1;
+            string strBeforePad = "";
+            string[] arrEditPrecision, arrPrecision, arrGroupPattern;
             
             try
             {
@@ -43,13 +42,9 @@ namespace Evtaren.UserControls
                 // otherwise d.ToString("n") uses two decimals and groups of three.
                 if (strinNumberFormat != "" && value != null && value.ToString().Length > 0)
                 {
-                    strValue = value.ToString().Trim();
-
-                    string strEditValue = value.ToString().Trim();
-
                     // Splitting the invariant text of a decimal on '.' gives the integer part and,
                     // when present, the fraction part.
-                    arrEditPrecision = strEditValue.Split('.');
+                    arrEditPrecision = value.ToString().Trim().Split('.');
                     if (arrEditPrecision.Length > 1)
                     {
                         // Removes trailing zeros from the fraction, e.g. "12.3400" becomes
@@ -72,15 +67,15 @@ namespace Evtaren.UserControls
 
                     // Each comma-separated segment length becomes a group size, taken right to
                     // left. For "99,999" this gives {3, 2}.
-                    arrPrecision1 = arrPrecision[0].Split(',');
-                    int[] intDecimal;
-                    int intArr;
-                    intDecimal = new int[arrPrecision1.Length];
-                    intArr = arrPrecision1.Length - 1;
-                    for (int i = 0; i < intDecimal.Length; i++)
+                    arrGroupPattern = arrPrecision[0].Split(',');
+                    int[] intGroupSizes;
+                    int intGroupIndex;
+                    intGroupSizes = new int[arrGroupPattern.Length];
+                    intGroupIndex = arrGroupPattern.Length - 1;
+                    for (int i = 0; i < intGroupSizes.Length; i++)
                     {
-                        intDecimal[i] = arrPrecision1[intArr].Length;
-                        intArr--;
+                        intGroupSizes[i] = arrGroupPattern[intGroupIndex].Length;
+                        intGroupIndex--;
                     }
 
                     // The decimal digits follow the pattern: '0' is a fixed digit and '9' is an
@@ -122,17 +117,17 @@ namespace Evtaren.UserControls
                             numberFormatInfo.NumberDecimalDigits = 0;
                     }
 
-                    numberFormatInfo.NumberGroupSizes = intDecimal;
+                    numberFormatInfo.NumberGroupSizes = intGroupSizes;
 
                     // When the value's integer part is shorter than the pattern's fixed '0'
                     // digits, the missing zeros are prefixed as text. For example, pattern "0,000"
                     // and value "5" give prefix "000" after the leading comma is removed.
                     if (arrEditPrecision != null && arrEditPrecision.Length > 0 && arrEditPrecision[0].Replace(",", "").Length < arrPrecision[0].Replace("9", "").Replace(",", "").Length)
                     {
-                        strDecimalPrecision = arrPrecision[0].Replace("9", "").Remove(arrPrecision[0].Replace("9", "").Length - arrEditPrecision[0].Length);
+                        strBeforePad = arrPrecision[0].Replace("9", "").Remove(arrPrecision[0].Replace("9", "").Length - arrEditPrecision[0].Length);
 
-                        if (strDecimalPrecision.StartsWith(","))
-                            strDecimalPrecision = strDecimalPrecision.Remove(0, 1);
+                        if (strBeforePad.StartsWith(","))
+                            strBeforePad = strBeforePad.Remove(0, 1);
                     }
                 }
                 if (value != null)
@@ -142,7 +137,7 @@ namespace Evtaren.UserControls
                         d = (decimal)value;
                         // The prefix is placed before the formatted number, so the 'n' format does
                         // not group the padding zeros.
-                        return strDecimalPrecision + d.ToString("n", numberFormatInfo);
+                        return strBeforePad + d.ToString("n", numberFormatInfo);
                     }
                     else if (value is DBNull)
                     {
@@ -184,11 +179,10 @@ namespace Evtaren.UserControls
             {
                 if (GsControlUpdated.boolUpdate)
                     boolDecimalConvertion = true;
-                strValue = null;
-                strDecimalPrecision = null;
+                strBeforePad = null;
                 arrEditPrecision = null;
                 arrPrecision = null;
-                arrPrecision1 = null;
+                arrGroupPattern = null;
             }
         }
 

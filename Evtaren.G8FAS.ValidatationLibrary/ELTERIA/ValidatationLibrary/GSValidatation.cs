@@ -45,9 +45,9 @@ namespace Evtaren.G8FAS.ValidatationLibrary
             string stringEnddate;
             string stringTDate;
             string[] stringArr;
-            // AMT, AMount, GAMT, A2 and extraAmt are filled by Double.TryParse and reused across
+            // AMT, doubleExrate, GAMT, doubleReference_No_2 and doubleReference_No_1 are filled by Double.TryParse and reused across
             // the amount branches. When a parse fails, TryParse leaves the variable at zero.
-            double AMT = 0, A2 = 0, extraAmt = 0, AMount = 0, GAMT = 0;
+            double AMT = 0, doubleReference_No_2 = 0, doubleReference_No_1 = 0, doubleExrate = 0, GAMT = 0;
             try
             {
                 // All work is skipped while boolAvoidRepeatedCall is false or no page is current.
@@ -182,9 +182,9 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                                 // catch block reports it.
                                                 stringArr = objGsTextBox.Text.Trim().ToString().Split('/');
                                                 string[] monthsOfTheYear = new string[12];
-                                                for (int stringMonth = 0; stringMonth <= 11; stringMonth++)
+                                                for (int intMonthIndex = 0; intMonthIndex <= 11; intMonthIndex++)
                                                 {
-                                                    monthsOfTheYear[stringMonth] = objDTInfo.AbbreviatedMonthNames[stringMonth].ToString().ToUpper();
+                                                    monthsOfTheYear[intMonthIndex] = objDTInfo.AbbreviatedMonthNames[intMonthIndex].ToString().ToUpper();
                                                 }
                                                 if (!objGsTextBox.GsProductedField)
                                                 {
@@ -196,17 +196,17 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                                         // user's culture.
                                                         stringTemp = System.Convert.ToDateTime(objGsTextBox.Text, objDTInfo).ToString(CultureInfo.InvariantCulture);
                                                         dateTimeTemp = Convert.ToDateTime(stringTemp, CultureInfo.InvariantCulture);
-                                                        int stringMonth = dateTimeTemp.Month;
-                                                        int stringYear = dateTimeTemp.Year;
+                                                        int intMonth = dateTimeTemp.Month;
+                                                        int intYear = dateTimeTemp.Year;
 
                                                         objclsListOfValues = new Evtaren.G8FAS.Proxy.ListOfValues.clsListOfValues(ServiceSettings());
                                                         // The start and end of the accounting month are
                                                         // asked from the server for that month and year. The
                                                         // service status is not checked before the results
                                                         // are used.
-                                                        stringStartdate = objclsListOfValues.RetrieveServerStartOfMonthR1V1(stringMonth, stringYear, out stringStatus, out stringResult);
-                                                        stringEnddate = objclsListOfValues.RetrieveServerEndOfMonthR1V1(stringMonth, stringYear, out stringStatus, out stringResult);
-                                                        stringTDate = objclsListOfValues.RetrieveServerEndOfMonthR1V1(stringMonth, stringYear, out stringStatus, out stringResult);
+                                                        stringStartdate = objclsListOfValues.RetrieveServerStartOfMonthR1V1(intMonth, intYear, out stringStatus, out stringResult);
+                                                        stringEnddate = objclsListOfValues.RetrieveServerEndOfMonthR1V1(intMonth, intYear, out stringStatus, out stringResult);
+                                                        stringTDate = objclsListOfValues.RetrieveServerEndOfMonthR1V1(intMonth, intYear, out stringStatus, out stringResult);
 
                                                         (objDataGridCurrent.SelectedItem as DataRowView).Row["START_DATE"] = CommonFunctions.ConvertToLocalDateTimeInAccoutPeriod(stringStartdate.ToString());
                                                         (objDataGridCurrent.SelectedItem as DataRowView).Row["END_DATE"] = CommonFunctions.ConvertToLocalDateTimeInAccoutPeriod(stringEnddate.ToString());
@@ -244,8 +244,8 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                                 // that is not a whole int is rejected.
                                                 if (objGsTextBox.Text.Trim().Length > 0 && objGsTextBox.Tag.ToString() == "DAYS" || objGsTextBox.Tag.ToString() == "NO_OF_DAYS")
                                                 {
-                                                    int value2;
-                                                    if (!int.TryParse(objGsTextBox.Text.ToString(), out value2))
+                                                    int intDays;
+                                                    if (!int.TryParse(objGsTextBox.Text.ToString(), out intDays))
                                                     {
                                                         System.Windows.MessageBox.Show("Invalid " + objGsTextBox.GsFieldName.ToString(), "Warning", System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Exclamation);
                                                         objGsTextBox.SelectAll();
@@ -273,8 +273,8 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                                         // ordinary rounding at an exact midpoint. If either
                                                         // value fails to parse, LOCAL_AMOUNT is left as it
                                                         // was.
-                                                        if (objDataGridCurrent.SelectedItem != null && Double.TryParse(objGsTextBox.Text, out AMT) && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["EXRATE"].ToString(), out AMount))
-                                                            ((DataRowView)objDataGridCurrent.SelectedItem).Row["LOCAL_AMOUNT"] = Math.Round(((AMT) * AMount), 2);
+                                                        if (objDataGridCurrent.SelectedItem != null && Double.TryParse(objGsTextBox.Text, out AMT) && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["EXRATE"].ToString(), out doubleExrate))
+                                                            ((DataRowView)objDataGridCurrent.SelectedItem).Row["LOCAL_AMOUNT"] = Math.Round(((AMT) * doubleExrate), 2);
                                                         GsControlUpdated.boolUpdate = true;
                                                     }
                                                 }
@@ -289,8 +289,8 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                                     if (!objGsTextBox.GsProductedField)
                                                     {
                                                         (objDataGridCurrent.SelectedItem as DataRowView).Row["REFERENCE_NO_1"] = "0";
-                                                        if (objDataGridCurrent.SelectedItem != null && Double.TryParse(objGsTextBox.Text, out AMT) && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["EXRATE"].ToString(), out AMount))
-                                                            ((DataRowView)objDataGridCurrent.SelectedItem).Row["LOCAL_AMOUNT"] = Math.Round(((AMT) * AMount), 2);
+                                                        if (objDataGridCurrent.SelectedItem != null && Double.TryParse(objGsTextBox.Text, out AMT) && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["EXRATE"].ToString(), out doubleExrate))
+                                                            ((DataRowView)objDataGridCurrent.SelectedItem).Row["LOCAL_AMOUNT"] = Math.Round(((AMT) * doubleExrate), 2);
                                                         GsControlUpdated.boolUpdate = true;
                                                     }
                                                 }
@@ -303,8 +303,8 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                             {
                                                 if ((objPageCurrent.Tag.ToString().StartsWith("FGL0101") || objPageCurrent.Tag.ToString().StartsWith("FGL0102") || objPageCurrent.Tag.ToString().StartsWith("FGL0105")) && (objDataGridCurrent.Name == "datagridLevel2" || objDataGridCurrent.Name == "datagridLevel4"))
                                                 {
-                                                    if (objDataGridCurrent.SelectedItem != null && Double.TryParse(objGsTextBox.Text, out AMT) && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["EXRATE"].ToString(), out AMount) && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["GST_AMT"].ToString(), out GAMT))
-                                                        ((DataRowView)objDataGridCurrent.SelectedItem).Row["LOCAL_AMOUNT"] = Math.Round((AMT + GAMT) * AMount, 2);
+                                                    if (objDataGridCurrent.SelectedItem != null && Double.TryParse(objGsTextBox.Text, out AMT) && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["EXRATE"].ToString(), out doubleExrate) && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["GST_AMT"].ToString(), out GAMT))
+                                                        ((DataRowView)objDataGridCurrent.SelectedItem).Row["LOCAL_AMOUNT"] = Math.Round((AMT + GAMT) * doubleExrate, 2);
                                                     GsControlUpdated.boolUpdate = true;
                                                 }
                                             }
@@ -319,18 +319,18 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                                     // unless an earlier branch in this call set it.
                                                     if (objPageCurrent.Tag.ToString().StartsWith("FGL0103") || objPageCurrent.Tag.ToString().StartsWith("FGL0109"))
                                                     {
-                                                        if (Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["REFERENCE_NO_1"].ToString(), out extraAmt) && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["REFERENCE_NO_2"].ToString(), out A2))
-                                                            AMT = extraAmt == 0 ? A2 : extraAmt;
-                                                        if (objDataGridCurrent.SelectedItem != null && Double.TryParse(objGsTextBox.Text, out AMount))
-                                                            ((DataRowView)objDataGridCurrent.SelectedItem).Row["LOCAL_AMOUNT"] = Math.Round(((AMT) * AMount), 2);
+                                                        if (Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["REFERENCE_NO_1"].ToString(), out doubleReference_No_1) && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["REFERENCE_NO_2"].ToString(), out doubleReference_No_2))
+                                                            AMT = doubleReference_No_1 == 0 ? doubleReference_No_2 : doubleReference_No_1;
+                                                        if (objDataGridCurrent.SelectedItem != null && Double.TryParse(objGsTextBox.Text, out doubleExrate))
+                                                            ((DataRowView)objDataGridCurrent.SelectedItem).Row["LOCAL_AMOUNT"] = Math.Round(((AMT) * doubleExrate), 2);
                                                     }
                                                     else
                                                     {
                                                         // On the other FGL pages a changed exchange rate
                                                         // recalculates LOCAL_AMOUNT as (AMOUNT + GST_AMT) ×
                                                         // the new rate.
-                                                        if (objDataGridCurrent.SelectedItem != null && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["AMOUNT"].ToString(), out AMT) && Double.TryParse(objGsTextBox.Text, out AMount) && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["GST_AMT"].ToString(), out GAMT))
-                                                            ((DataRowView)objDataGridCurrent.SelectedItem).Row["LOCAL_AMOUNT"] = Math.Round(((AMT + GAMT) * AMount), 2);
+                                                        if (objDataGridCurrent.SelectedItem != null && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["AMOUNT"].ToString(), out AMT) && Double.TryParse(objGsTextBox.Text, out doubleExrate) && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["GST_AMT"].ToString(), out GAMT))
+                                                            ((DataRowView)objDataGridCurrent.SelectedItem).Row["LOCAL_AMOUNT"] = Math.Round(((AMT + GAMT) * doubleExrate), 2);
                                                     }
                                                     GsControlUpdated.boolUpdate = true;
                                                 }
