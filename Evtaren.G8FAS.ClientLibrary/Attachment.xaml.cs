@@ -32,7 +32,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         string[] stringFileCollection;
 
         string stringFilter = "";
-        int intLength;
+        int intMaxFiles;
 
         long longMaxSize;
 
@@ -99,7 +99,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                     // last "DocumentAttachments" row decides them, while the filter gathers the
                     // types of every row. Convert.ToUInt16 accepts only 0 to 65535; other values
                     // raise OverflowException, which is caught below.
-                    intLength = Convert.ToUInt16(objDataRowSAP["noFiles"].ToString());
+                    intMaxFiles = Convert.ToUInt16(objDataRowSAP["noFiles"].ToString());
                     longMaxSize = Convert.ToUInt16(objDataRowSAP["maxFileSize"].ToString());
                 }
                 // With no allowed types, upload is disabled.
@@ -205,10 +205,10 @@ namespace Evtaren.G8FAS.ClientLibrary
             try
             {
                 // A product record allows only one file, whatever the configured count.
-                if (boolProduct) { intLength = 1; }
+                if (boolProduct) { intMaxFiles = 1; }
                 // A new file is accepted only while the listed count is below the limit; a limit
                 // of 0 blocks every upload.
-                if (DataGridFileAttached.Items.Count < intLength)
+                if (DataGridFileAttached.Items.Count < intMaxFiles)
                 {
                     stringPath = "";
 

@@ -117,16 +117,16 @@ namespace Evtaren.G8FAS.ClientLibrary
                     {
                         if (boolSend == true)
                         {
-                            foreach (GsButton objBookLabCode in objButtonSend)
+                            foreach (GsButton objButton in objButtonSend)
                             {
-                                objBookLabCode.IsEnabled = true;
+                                objButton.IsEnabled = true;
                             }
                         }
                         else
                         {
-                            foreach (GsButton objBookLabCode in objButtonSend)
+                            foreach (GsButton objButton in objButtonSend)
                             {
-                                objBookLabCode.IsEnabled = false;
+                                objButton.IsEnabled = false;
                             }
                         }
                     }
@@ -134,16 +134,16 @@ namespace Evtaren.G8FAS.ClientLibrary
                     {
                         if (boolConfirm == true)
                         {
-                            foreach (GsButton objBookLabCode in objButtonConfirm)
+                            foreach (GsButton objButton in objButtonConfirm)
                             {
-                                objBookLabCode.IsEnabled = true;
+                                objButton.IsEnabled = true;
                             }
                         }
                         else
                         {
-                            foreach (GsButton objBookLabCode in objButtonConfirm)
+                            foreach (GsButton objButton in objButtonConfirm)
                             {
-                                objBookLabCode.IsEnabled = false;
+                                objButton.IsEnabled = false;
                             }
                         }
                     }

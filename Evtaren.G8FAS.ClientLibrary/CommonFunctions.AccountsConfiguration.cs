@@ -58,11 +58,11 @@ namespace Evtaren.G8FAS.ClientLibrary
                         // located by matching ROWID. Only DataRowView items are counted, so the
                         // new-item placeholder does not shift the index. If no item matches,
                         // intRow ends at the count of data rows.
-                        foreach (var objAbstract in objDataGrid.Items)
+                        foreach (var objItem in objDataGrid.Items)
                         {
-                            if (objAbstract is DataRowView)
+                            if (objItem is DataRowView)
                             {
-                                if (((DataRowView)objAbstract).Row.Table.Columns.Contains("ROWID") && ((DataRowView)objAbstract).Row["ROWID"].ToString() == objDataRow["ROWID"].ToString())
+                                if (((DataRowView)objItem).Row.Table.Columns.Contains("ROWID") && ((DataRowView)objItem).Row["ROWID"].ToString() == objDataRow["ROWID"].ToString())
                                 {
                                     break;
                                 }
@@ -90,8 +90,8 @@ namespace Evtaren.G8FAS.ClientLibrary
                                     // Every tab of this level is searched for a control bound to
                                     // the empty column. The first match decides how the user is
                                     // pointed to it.
-                                    object objAbstract = objPageCurrent.FindName("tabLevel" + objDataRow.Table.TableName.Remove(0, objDataRow.Table.TableName.Length - 1).ToString());
-                                    foreach (var objTab in (objAbstract as TabControl).Items)
+                                    object objTabControl = objPageCurrent.FindName("tabLevel" + objDataRow.Table.TableName.Remove(0, objDataRow.Table.TableName.Length - 1).ToString());
+                                    foreach (var objTab in (objTabControl as TabControl).Items)
                                     {
                                         objTabItem = (TabItem)objTab;
                                         objGrid = objTabItem.Content as Grid;
@@ -130,15 +130,14 @@ namespace Evtaren.G8FAS.ClientLibrary
                                                 // FindEmptyCell runs. If no empty cell is found, the
                                                 // user's tab is restored. On failure the grid's tab
                                                 // stays open.
-                                                int intTabSelectedItem = (objAbstract as TabControl).SelectedIndex;
-                                                (objAbstract as TabControl).SelectedIndex = (objAbstract as TabControl).Items.IndexOf(objTabItem);
-                                                bool boolFindEmpty = FindEmptyCell(objDataGrid, stringColumn);
-                                                if (!boolFindEmpty)
+                                                int intTabSelectedItem = (objTabControl as TabControl).SelectedIndex;
+                                                (objTabControl as TabControl).SelectedIndex = (objTabControl as TabControl).Items.IndexOf(objTabItem);
+                                                if (!FindEmptyCell(objDataGrid, stringColumn))
                                                 {
                                                     return false;
                                                 }
 
-                                                (objAbstract as TabControl).SelectedIndex = intTabSelectedItem;
+                                                (objTabControl as TabControl).SelectedIndex = intTabSelectedItem;
                                             }
                                             #endregion
                                             #region "GsTextBox"
@@ -150,7 +149,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                                 {
                                                     continue;
                                                 }
-                                                (objAbstract as TabControl).SelectedIndex = (objAbstract as TabControl).Items.IndexOf(objTabItem);
+                                                (objTabControl as TabControl).SelectedIndex = (objTabControl as TabControl).Items.IndexOf(objTabItem);
                                                 if (objDataGrid.SelectedItem != null)
                                                 {
                                                     objDataGrid.ScrollIntoView(objDataGrid.SelectedItem);
@@ -164,7 +163,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                                 // the LostFocus handler of the previous control does
                                                 // not run validation again while focus moves here.
                                                 objFrameworkElement.Focus();
-                                                objFrameworkElementFocus = (GsTextBox)objFrameworkElement;
+                                                objFrameworkElementFocus = objFrameworkElement;
                                                 objTextBoxCurrent = (GsTextBox)objFrameworkElement;
                                                 boolAvoidRepeatedCall = true;
                                                 return false;
@@ -173,7 +172,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                             #region "GsDatePicker"
                                             else if (objFrameworkElement is GsDatePicker && ((GsDatePicker)objFrameworkElement).Tag.ToString() == stringColumn)
                                             {
-                                                (objAbstract as TabControl).SelectedIndex = (objAbstract as TabControl).Items.IndexOf(objTabItem);
+                                                (objTabControl as TabControl).SelectedIndex = (objTabControl as TabControl).Items.IndexOf(objTabItem);
                                                 // The date picker branch scrolls without a null
                                                 // check, unlike the text box branch.
                                                 objDataGrid.ScrollIntoView(objDataGrid.SelectedItem);
@@ -181,7 +180,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                                 // Avoid repeated calling of LostFocus event for objFrameworkElementFocus.
                                                 boolAvoidRepeatedCall = false;
                                                 objFrameworkElement.Focus();
-                                                objFrameworkElementFocus = (GsDatePicker)objFrameworkElement;
+                                                objFrameworkElementFocus = objFrameworkElement;
                                                 boolAvoidRepeatedCall = true;
                                                 return false;
                                             }
@@ -617,7 +616,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                 }
                                 else
                                 {
-                                    boolInsetChild = true;
+                                    boolInsertChild = true;
                                     objDataRow["DML_INDICATOR"] = "I";
                                 }
                                 // When a grid still holds its single DEFAULT row, that row is

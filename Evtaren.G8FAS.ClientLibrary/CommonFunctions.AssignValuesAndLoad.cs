@@ -451,13 +451,13 @@ namespace Evtaren.G8FAS.ClientLibrary
                 // stringTableVal and stringRowVal are parallel arrays, paired by index.
                 // stringRowVal must be at least as long as stringTableVal, or indexing throws and
                 // is caught below.
-                for (int intFlag = 0; intFlag < stringTableVal.Length; intFlag++)
+                for (int intIndex = 0; intIndex < stringTableVal.Length; intIndex++)
                 {
                     // Source names missing from objDataTable are skipped quietly. Their targets
                     // are left unchanged.
-                    if (objDataTable.Columns.Contains(stringTableVal[intFlag]))
+                    if (objDataTable.Columns.Contains(stringTableVal[intIndex]))
                     {
-                        ((DataRowView)CommonFunctions.objDataGridCurrent.SelectedItem).Row[stringRowVal[intFlag]] = objDataRow[stringTableVal[intFlag]].ToString();
+                        ((DataRowView)CommonFunctions.objDataGridCurrent.SelectedItem).Row[stringRowVal[intIndex]] = objDataRow[stringTableVal[intIndex]].ToString();
                     }
                 }
             }
@@ -503,9 +503,9 @@ namespace Evtaren.G8FAS.ClientLibrary
             {
                 // Writes literal values: stringTableVal[i] goes into the selected row's column
                 // stringRowVal[i].
-                for (int intFlag = 0; intFlag < stringTableVal.Length; intFlag++)
+                for (int intIndex = 0; intIndex < stringTableVal.Length; intIndex++)
                 {
-                    ((DataRowView)CommonFunctions.objDataGridCurrent.SelectedItem).Row[stringRowVal[intFlag]] = stringTableVal[intFlag];
+                    ((DataRowView)CommonFunctions.objDataGridCurrent.SelectedItem).Row[stringRowVal[intIndex]] = stringTableVal[intIndex];
                 }
             }
             catch (Exception exp)
@@ -1014,17 +1014,17 @@ namespace Evtaren.G8FAS.ClientLibrary
 
                     CommonFunctions.objDatasetTodelete = CommonFunctions.objDatasetTosave.Clone();
 
-                    int intFlag = 1;
+                    int intLevel = 1;
                     foreach (System.Data.DataTable objTable in objDatasetTosave.Tables)
                     {
                         // The cast throws InvalidCastException if the element with that name is
                         // not a DataGrid. If nothing has that name, the grid is null and BindData
                         // receives null.
-                        objDataGrid = (DataGrid)CommonFunctions.objPageCurrent.FindName("datagridLevel" + intFlag);
-                        Object controlType = CommonFunctions.objPageCurrent.FindName("tabLevel" + intFlag);
+                        objDataGrid = (DataGrid)CommonFunctions.objPageCurrent.FindName("datagridLevel" + intLevel);
+                        Object objTabControl = CommonFunctions.objPageCurrent.FindName("tabLevel" + intLevel);
 
-                        CommonFunctions.BindData(CommonFunctions.objDatasetTosave, objDataGrid, null, controlType as TabControl, objTable.TableName);
-                        intFlag = intFlag + 1;
+                        CommonFunctions.BindData(CommonFunctions.objDatasetTosave, objDataGrid, null, objTabControl as TabControl, objTable.TableName);
+                        intLevel = intLevel + 1;
                     }
 
                     if (CommonFunctions.objDatasetTosave.Tables["t1"].Rows.Count > 0)

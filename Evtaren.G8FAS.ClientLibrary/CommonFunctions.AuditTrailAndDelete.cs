@@ -468,7 +468,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         {
             string stringControlName = "";
             string stringDescriptionControlName = null;
-            bool boolFlag = false;
+            bool boolCopyable = false;
 
             try
             {
@@ -484,19 +484,19 @@ namespace Evtaren.G8FAS.ClientLibrary
                             {
                                 stringDescriptionControlName = (objFrameworkElementFocus as GsTextBox).GsDescription.ToString();
                             }
-                            boolFlag = true;
+                            boolCopyable = true;
                         }
 
                         if (objFrameworkElementFocus is GsDateTimePicker && (objFrameworkElementFocus as GsDateTimePicker).GsProductedField == false)
                         {
                             stringControlName = (objFrameworkElementFocus as GsDateTimePicker).Tag.ToString();
-                            boolFlag = true;
+                            boolCopyable = true;
                         }
 
                     }
-                    // boolFlag stays false unless the focus is an unprotected text box or
+                    // boolCopyable stays false unless the focus is an unprotected text box or
                     // date-time picker. Without it, nothing is copied.
-                    if (boolFlag && stringControlName.Trim().Length > 0 && objDataGridCurrent.Items[objDataGridCurrent.SelectedIndex - 1] is DataRowView)
+                    if (boolCopyable && stringControlName.Trim().Length > 0 && objDataGridCurrent.Items[objDataGridCurrent.SelectedIndex - 1] is DataRowView)
                     {
                         (objDataGridCurrent.SelectedItem as DataRowView).Row[stringControlName] = (objDataGridCurrent.Items[objDataGridCurrent.SelectedIndex - 1] as DataRowView).Row[stringControlName];
                         if (stringDescriptionControlName != null)
@@ -535,12 +535,12 @@ namespace Evtaren.G8FAS.ClientLibrary
                 // If the last two characters of the grid name form a number, the table is "t" plus
                 // the first of those two characters. Otherwise the table is "t" plus the last
                 // character. Example: "...12" maps to "t1", and "...3" maps to "t3".
-                string stringDetailRecord = objDatagrid.Name.Remove(0, objDatagrid.Name.Length - 2);
+                string stringNameSuffix = objDatagrid.Name.Remove(0, objDatagrid.Name.Length - 2);
                 decimal decimalDetailTableNumber;
 
-                if (decimal.TryParse(stringDetailRecord, out decimalDetailTableNumber))
+                if (decimal.TryParse(stringNameSuffix, out decimalDetailTableNumber))
                 {
-                    stringTableName = "t" + stringDetailRecord.Remove(stringDetailRecord.Length - 1, 1);
+                    stringTableName = "t" + stringNameSuffix.Remove(stringNameSuffix.Length - 1, 1);
                 }
                 else
                 {
@@ -653,7 +653,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// </summary>
         private static bool CheckDeletedChild(DataGrid objDatagrid)
         {
-            string stringRelationName;
+            string stringChildColumnName;
             try
             {
                 if (objDatagrid.Name == "datagridLevel2")
@@ -662,17 +662,17 @@ namespace Evtaren.G8FAS.ClientLibrary
                     {
                         // The child key column is taken from the first child column of the named
                         // relation, so the lookup follows the dataset's schema.
-                        stringRelationName = objDatasetTosave.Relations["GrandChild"].ChildColumns[0].ColumnName;
+                        stringChildColumnName = objDatasetTosave.Relations["GrandChild"].ChildColumns[0].ColumnName;
 
                         // A row with an empty key cannot have children, so it is never blocked.
-                        if (objDatagrid.SelectedItem is DataRowView && ((DataRowView)objDatagrid.SelectedItem).Row[stringRelationName].ToString() != "")
+                        if (objDatagrid.SelectedItem is DataRowView && ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName].ToString() != "")
                         {
-                            if (objDatasetTosave.Tables["t3"].Select(stringRelationName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringRelationName] + "'").Length > 0)
+                            if (objDatasetTosave.Tables["t3"].Select(stringChildColumnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName] + "'").Length > 0)
                             {
                                 //If new Row is added and then deleted then return false;
-                                if ((objDatasetTosave.Tables["t3"].Select(stringRelationName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringRelationName].ToString() + "' AND DML_INDICATOR = '' ").Length == 1) &&
+                                if ((objDatasetTosave.Tables["t3"].Select(stringChildColumnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName].ToString() + "' AND DML_INDICATOR = '' ").Length == 1) &&
                                     (objDatasetTosave.Tables["t3"].Rows[0].RowState == DataRowState.Added) &&
-                                    (objDatasetTodelete.Tables["t3"].Select(stringRelationName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringRelationName].ToString() + "'").Length == 0))
+                                    (objDatasetTodelete.Tables["t3"].Select(stringChildColumnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName].ToString() + "'").Length == 0))
                                 {
                                     // The parent may still be deleted when it has exactly one
                                     // unflagged child, the table's first row is newly added, and
@@ -683,7 +683,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                 }
                                 return true;
                             }
-                            else if (objDatasetTodelete.Tables["t3"].Select(stringRelationName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringRelationName].ToString() + "'").Length > 0)
+                            else if (objDatasetTodelete.Tables["t3"].Select(stringChildColumnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName].ToString() + "'").Length > 0)
                             {
                                 // Children already queued for deletion also block the delete, so a
                                 // parent is not deleted while its deleted children are still
@@ -697,22 +697,22 @@ namespace Evtaren.G8FAS.ClientLibrary
                 {
                     if (objDatasetTosave != null && objDatasetTosave.Tables.Contains("t2"))
                     {
-                        stringRelationName = objDatasetTosave.Relations["Child0"].ChildColumns[0].ColumnName;
+                        stringChildColumnName = objDatasetTosave.Relations["Child0"].ChildColumns[0].ColumnName;
 
-                        if (objDatagrid.SelectedItem is DataRowView && ((DataRowView)objDatagrid.SelectedItem).Row[stringRelationName].ToString() != "")
+                        if (objDatagrid.SelectedItem is DataRowView && ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName].ToString() != "")
                         {
-                            if (objDatasetTosave.Tables["t2"].Select(stringRelationName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringRelationName].ToString() + "'").Length > 0)
+                            if (objDatasetTosave.Tables["t2"].Select(stringChildColumnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName].ToString() + "'").Length > 0)
                             {
                                 //If new Row is added and then deleted then return false;
-                                if ((objDatasetTosave.Tables["t2"].Select(stringRelationName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringRelationName].ToString() + "' AND (DML_INDICATOR = '' OR DML_INDICATOR = 'DEFAULT')").Length == 1) &&
+                                if ((objDatasetTosave.Tables["t2"].Select(stringChildColumnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName].ToString() + "' AND (DML_INDICATOR = '' OR DML_INDICATOR = 'DEFAULT')").Length == 1) &&
                                    (objDatasetTosave.Tables["t2"].Rows[0].RowState == DataRowState.Added) &&
-                                    (objDatasetTodelete.Tables["t2"].Select(stringRelationName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringRelationName].ToString() + "'").Length == 0))
+                                    (objDatasetTodelete.Tables["t2"].Select(stringChildColumnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName].ToString() + "'").Length == 0))
                                 {
                                     return false;
                                 }
                                 return true;
                             }
-                            else if (objDatasetTodelete.Tables["t2"].Select(stringRelationName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringRelationName].ToString() + "'").Length > 0)
+                            else if (objDatasetTodelete.Tables["t2"].Select(stringChildColumnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName].ToString() + "'").Length > 0)
                             {
                                 return true;
                             }
@@ -739,7 +739,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             }
             finally
             {
-                stringRelationName = null;
+                stringChildColumnName = null;
             }
         }
 
@@ -752,12 +752,12 @@ namespace Evtaren.G8FAS.ClientLibrary
             string stringTableName;
             try
             {
-                string stringDetailRecord = objDatagrid.Name.Remove(0, objDatagrid.Name.Length - 2);
+                string stringNameSuffix = objDatagrid.Name.Remove(0, objDatagrid.Name.Length - 2);
                 decimal decimalDetailTableNumber;
 
-                if (decimal.TryParse(stringDetailRecord, out decimalDetailTableNumber))
+                if (decimal.TryParse(stringNameSuffix, out decimalDetailTableNumber))
                 {
-                    stringTableName = "t" + stringDetailRecord.Remove(stringDetailRecord.Length - 1, 1);
+                    stringTableName = "t" + stringNameSuffix.Remove(stringNameSuffix.Length - 1, 1);
                 }
                 else
                 {
@@ -833,7 +833,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// </summary>
         private static bool CheckDeletedChild1(DataGrid objDatagrid)
         {
-            string stringRelationName;
+            string stringChildColumnName;
             int intCount = 0;
             string[] arrDetailTable = { "t2", "t4", "t6", "t7", "t8" };
             string[] arrRelation = { "Child0", "Child1", "Child2", "Child3", "Child4" };
@@ -844,21 +844,21 @@ namespace Evtaren.G8FAS.ClientLibrary
                 {
                     if (objDatasetTosave != null && objDatasetTosave.Tables.Contains("t5"))
                     {
-                        stringRelationName = objDatasetTosave.Relations["GrandChild1"].ChildColumns[0].ColumnName;
-                        if (objDatagrid.SelectedItem is DataRowView && ((DataRowView)objDatagrid.SelectedItem).Row[stringRelationName].ToString() != "")
+                        stringChildColumnName = objDatasetTosave.Relations["GrandChild1"].ChildColumns[0].ColumnName;
+                        if (objDatagrid.SelectedItem is DataRowView && ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName].ToString() != "")
                         {
-                            if (objDatasetTosave.Tables["t5"].Select(stringRelationName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringRelationName] + "'").Length > 0)
+                            if (objDatasetTosave.Tables["t5"].Select(stringChildColumnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName] + "'").Length > 0)
                             {
                                 //If new Row is added and then deleted then return false;
-                                if ((objDatasetTosave.Tables["t5"].Select(stringRelationName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringRelationName].ToString() + "' AND DML_INDICATOR = '' ").Length == 1) &&
+                                if ((objDatasetTosave.Tables["t5"].Select(stringChildColumnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName].ToString() + "' AND DML_INDICATOR = '' ").Length == 1) &&
                                         (objDatasetTosave.Tables["t5"].Rows[0].RowState == DataRowState.Added) &&
-                                        (objDatasetTodelete.Tables["t5"].Select(stringRelationName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringRelationName].ToString() + "'").Length == 0))
+                                        (objDatasetTodelete.Tables["t5"].Select(stringChildColumnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName].ToString() + "'").Length == 0))
                                 {
                                     return false;
                                 }
                                 return true;
                             }
-                            else if (objDatasetTodelete.Tables["t5"].Select(stringRelationName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringRelationName].ToString() + "'").Length > 0)
+                            else if (objDatasetTodelete.Tables["t5"].Select(stringChildColumnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName].ToString() + "'").Length > 0)
                             {
                                 return true;
                             }
@@ -869,21 +869,21 @@ namespace Evtaren.G8FAS.ClientLibrary
                 {
                     if (objDatasetTosave != null && objDatasetTosave.Tables.Contains("t3"))
                     {
-                        stringRelationName = objDatasetTosave.Relations["GrandChild"].ChildColumns[0].ColumnName;
-                        if (objDatagrid.SelectedItem is DataRowView && ((DataRowView)objDatagrid.SelectedItem).Row[stringRelationName].ToString() != "")
+                        stringChildColumnName = objDatasetTosave.Relations["GrandChild"].ChildColumns[0].ColumnName;
+                        if (objDatagrid.SelectedItem is DataRowView && ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName].ToString() != "")
                         {
-                            if (objDatasetTosave.Tables["t3"].Select(stringRelationName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringRelationName] + "'").Length > 0)
+                            if (objDatasetTosave.Tables["t3"].Select(stringChildColumnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName] + "'").Length > 0)
                             {
                                 //If new Row is added and then deleted then return false;
-                                if ((objDatasetTosave.Tables["t3"].Select(stringRelationName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringRelationName].ToString() + "' AND DML_INDICATOR = '' ").Length == 1) &&
+                                if ((objDatasetTosave.Tables["t3"].Select(stringChildColumnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName].ToString() + "' AND DML_INDICATOR = '' ").Length == 1) &&
                                         (objDatasetTosave.Tables["t3"].Rows[0].RowState == DataRowState.Added) &&
-                                        (objDatasetTodelete.Tables["t3"].Select(stringRelationName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringRelationName].ToString() + "'").Length == 0))
+                                        (objDatasetTodelete.Tables["t3"].Select(stringChildColumnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName].ToString() + "'").Length == 0))
                                 {
                                     return false;
                                 }
                                 return true;
                             }
-                            else if (objDatasetTodelete.Tables["t3"].Select(stringRelationName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringRelationName].ToString() + "'").Length > 0)
+                            else if (objDatasetTodelete.Tables["t3"].Select(stringChildColumnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName].ToString() + "'").Length > 0)
                             {
                                 return true;
                             }
@@ -896,15 +896,15 @@ namespace Evtaren.G8FAS.ClientLibrary
                     {
                         if (objDatasetTosave != null && objDatasetTosave.Tables.Contains(arrDetailTable[intLoop]))
                         {
-                            stringRelationName = objDatasetTosave.Relations[arrRelation[intLoop]].ChildColumns[0].ColumnName;
-                            if (objDatagrid.SelectedItem is DataRowView && ((DataRowView)objDatagrid.SelectedItem).Row[stringRelationName].ToString() != "")
+                            stringChildColumnName = objDatasetTosave.Relations[arrRelation[intLoop]].ChildColumns[0].ColumnName;
+                            if (objDatagrid.SelectedItem is DataRowView && ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName].ToString() != "")
                             {
-                                if (objDatasetTosave.Tables[arrDetailTable[intLoop]].Select(stringRelationName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringRelationName].ToString() + "'").Length > 0)
+                                if (objDatasetTosave.Tables[arrDetailTable[intLoop]].Select(stringChildColumnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName].ToString() + "'").Length > 0)
                                 {
                                     //If new Row is added and then deleted then return false;
-                                    if ((objDatasetTosave.Tables[arrDetailTable[intLoop]].Select(stringRelationName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringRelationName].ToString() + "' AND DML_INDICATOR = '' ").Length == 1) &&
+                                    if ((objDatasetTosave.Tables[arrDetailTable[intLoop]].Select(stringChildColumnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName].ToString() + "' AND DML_INDICATOR = '' ").Length == 1) &&
                                             (objDatasetTosave.Tables[arrDetailTable[intLoop]].Rows[0].RowState == DataRowState.Added) &&
-                                            (objDatasetTodelete.Tables[arrDetailTable[intLoop]].Select(stringRelationName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringRelationName].ToString() + "'").Length == 0))
+                                            (objDatasetTodelete.Tables[arrDetailTable[intLoop]].Select(stringChildColumnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName].ToString() + "'").Length == 0))
                                     {
                                         // intCount counts the detail tables whose only child is
                                         // the same single new, unqueued row. Any other child
@@ -917,7 +917,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                     }
                                 }
 
-                                else if (objDatasetTodelete.Tables[arrDetailTable[intLoop]].Select(stringRelationName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringRelationName].ToString() + "'").Length > 0)
+                                else if (objDatasetTodelete.Tables[arrDetailTable[intLoop]].Select(stringChildColumnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName].ToString() + "'").Length > 0)
                                 {
                                     return true;
                                 }
@@ -952,7 +952,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             }
             finally
             {
-                stringRelationName = null;
+                stringChildColumnName = null;
             }
         }
 

@@ -223,8 +223,8 @@ namespace Evtaren.G8FAS.ClientLibrary
                     objB.Converter = new DocImageConverter();
                     objCellRendererImage.SetValue(System.Windows.Controls.Image.SourceProperty, objB);
                     objCellRendererImage.SetValue(System.Windows.Controls.Image.StretchProperty, System.Windows.Media.Stretch.Fill);
-                    objCellRendererImage.SetValue(System.Windows.FrameworkElement.WidthProperty, Convert.ToDouble("17"));
-                    objCellRendererImage.SetValue(System.Windows.FrameworkElement.HeightProperty, Convert.ToDouble("17"));
+                    objCellRendererImage.SetValue(System.Windows.FrameworkElement.WidthProperty, 17d);
+                    objCellRendererImage.SetValue(System.Windows.FrameworkElement.HeightProperty, 17d);
                     objFEFactory3.AppendChild(objCellRendererImage);
                     objCellRendererImage.AddHandler(System.Windows.UIElement.GotFocusEvent, new System.Windows.RoutedEventHandler(TextBox_GotFocus));
                     objDataTemplate.VisualTree = objFEFactory3;
@@ -341,14 +341,14 @@ namespace Evtaren.G8FAS.ClientLibrary
                         // nines each way). Otherwise the minimum is 0 and no maximum is set here.
                         if (objDataRow.Table.Columns.Contains("ColumnSize") && objDataRow["ColumnSize"].ToString() == "Neg")
                         {
-                            objFEFactory.SetValue(Evtaren.UserControls.GsTextBox.MinimumValue, Convert.ToInt64(-99999999999999));
-                            objFEFactory.SetValue(Evtaren.UserControls.GsTextBox.MaximumValue, Convert.ToInt64(99999999999999));
+                            objFEFactory.SetValue(Evtaren.UserControls.GsTextBox.MinimumValue, -99999999999999L);
+                            objFEFactory.SetValue(Evtaren.UserControls.GsTextBox.MaximumValue, 99999999999999L);
 
                         }
                         else
                         {
 
-                            objFEFactory.SetValue(Evtaren.UserControls.GsTextBox.MinimumValue, Convert.ToInt64(0));
+                            objFEFactory.SetValue(Evtaren.UserControls.GsTextBox.MinimumValue, 0L);
 
                         }
                         // A non-empty Min replaces either minimum above. It must parse as a whole
@@ -562,8 +562,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             {
 				// Errors are only shown to the user. The caller receives null instead of a
 				// template.
-				string get = e.Message;
-                System.Windows.MessageBox.Show(get);
+                System.Windows.MessageBox.Show(e.Message);
                 return null;
             }
             finally

@@ -41,8 +41,8 @@ namespace Evtaren.G8FAS.ClientLibrary
                     objBinding.Converter = new DocImageConverter();
                     objImageElement.SetValue(System.Windows.Controls.Image.SourceProperty, objBinding);
                     objImageElement.SetValue(System.Windows.Controls.Image.StretchProperty, Stretch.Fill);
-                    objImageElement.SetValue(System.Windows.Controls.Image.WidthProperty, Convert.ToDouble("17"));
-                    objImageElement.SetValue(System.Windows.Controls.Image.HeightProperty, Convert.ToDouble("17"));
+                    objImageElement.SetValue(System.Windows.Controls.Image.WidthProperty, 17d);
+                    objImageElement.SetValue(System.Windows.Controls.Image.HeightProperty, 17d);
                     objFrameWorkElement.AppendChild(objImageElement);
                     objDataTemplate.VisualTree = objFrameWorkElement;
                 }
@@ -178,7 +178,7 @@ objBrushDescFg = (Brush)objPageInstance.FindResource("GSDescriptionTextBoxForeBr
                     // instead of making the row taller.
                     if (objDataRow["ColumnName"].ToString().Contains("REMARKS") || objDataRow["ColumnName"].ToString().Contains("INSTRUCTION") || objDataRow["ColumnName"].ToString().Contains("NAME") || objDataRow["ColumnName"].ToString().Contains("DESC") || objDataRow["ColumnName"].ToString().Contains("ADDRESS"))
                     {
-                        objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.HeightProperty, Convert.ToDouble("17"));
+                        objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.HeightProperty, 17d);
                     }
                     bool boolSettingsApplied = false;
                     // Product-setting colouring applies only on pages whose Tag starts with FOP,
@@ -367,8 +367,8 @@ objBrushDescFg = (Brush)objPageInstance.FindResource("GSDescriptionTextBoxForeBr
                     objBinding.Converter = new DocImageConverter();
                     objImageElement.SetValue(System.Windows.Controls.Image.SourceProperty, objBinding);
                     objImageElement.SetValue(System.Windows.Controls.Image.StretchProperty, Stretch.Fill);
-                    objImageElement.SetValue(System.Windows.Controls.Image.WidthProperty, Convert.ToDouble("17"));
-                    objImageElement.SetValue(System.Windows.Controls.Image.HeightProperty, Convert.ToDouble("17"));
+                    objImageElement.SetValue(System.Windows.Controls.Image.WidthProperty, 17d);
+                    objImageElement.SetValue(System.Windows.Controls.Image.HeightProperty, 17d);
                     objFrameWorkElement.AppendChild(objImageElement);
                     objDataTemplate.VisualTree = objFrameWorkElement;
                 }
@@ -419,7 +419,7 @@ objBrushDescFg = (Brush)objPageInstance.FindResource("GSDescriptionTextBoxForeBr
 
                     objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.TextProperty, objBinding);
                     // Every search cell has a fixed height of 17, whatever its content.
-                    objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.HeightProperty, Convert.ToDouble("17"));
+                    objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.HeightProperty, 17d);
                     objFrameWorkElement.SetValue(FrameworkElement.TagProperty, objDataRow["ColumnName"].ToString());
                     objFrameWorkElement.SetValue(FrameworkElement.NameProperty, "txtbx" + objDataRow["DisplayName"].ToString().Replace(" ", "").Replace(".", "").Replace("/", "").Replace("-", "").Replace("(", "").Replace(")", ""));
 

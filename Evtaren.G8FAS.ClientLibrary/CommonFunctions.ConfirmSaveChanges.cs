@@ -56,7 +56,7 @@ namespace Evtaren.G8FAS.ClientLibrary
 
                    int intvalueIndex = 0;
 
-                   // This path assumes the source is a DataView. The cast at 73 depends on that,
+                   // This path assumes the source is a DataView. The DataView cast below depends on that,
                    // and a BindingListCollectionView goes to the item scan instead.
                    if (objDatagrid.Items.SourceCollection != null && !(objDatagrid.Items.SourceCollection is BindingListCollectionView))
                    {
@@ -139,17 +139,17 @@ namespace Evtaren.G8FAS.ClientLibrary
                                    // scanned for the control tagged with this column.
                                    object objParent = objPageCurrent.FindName("tabLevel" + intLevel.ToString());
 
-                                   foreach (TabItem tabql in ((objParent as TabControl).Items))
+                                   foreach (TabItem objTabItem in ((objParent as TabControl).Items))
                                    {
-                                       Grid grd = tabql.Content as Grid;
+                                       Grid grd = objTabItem.Content as Grid;
 
-                                       foreach (FrameworkElement fwl in grd.Children)
+                                       foreach (FrameworkElement objFrameworkElement in grd.Children)
                                        {
-                                           if (fwl is DataGrid)
+                                           if (objFrameworkElement is DataGrid)
                                            {
-                                               if (fwl != objDatagrid)
+                                               if (objFrameworkElement != objDatagrid)
                                                {
-                                                   objDatagrid = (DataGrid)fwl;
+                                                   objDatagrid = (DataGrid)objFrameworkElement;
                                                }
 
                                                // On FOP pages, lot, serial and batch numbers below
@@ -188,11 +188,11 @@ namespace Evtaren.G8FAS.ClientLibrary
                                                }
 
                                                // The tab shown before the check is remembered and
-                                               // restored at 185 when the grid has no empty cell.
+                                               // restored below when the grid has no empty cell.
                                                // On failure, the tab holding the empty cell stays
                                                // selected.
                                                int intIndexPresent = (objParent as TabControl).SelectedIndex;
-                                               ((objParent as TabControl)).SelectedIndex = (objParent as TabControl).Items.IndexOf(tabql);
+                                               ((objParent as TabControl)).SelectedIndex = (objParent as TabControl).Items.IndexOf(objTabItem);
                                                //FOP0201 : Delevery Confirmation
                                                //FWM0601 : Bin Putaway
                                                //FWM0602 : Bin Picking
@@ -225,11 +225,11 @@ namespace Evtaren.G8FAS.ClientLibrary
 
                                                ((objParent as TabControl)).SelectedIndex = intIndexPresent;
                                            }
-                                           else if (fwl is GsTextBox)
+                                           else if (objFrameworkElement is GsTextBox)
                                            {
                                                // Only the text box bound to the column being
                                                // checked matters, and all others are passed over.
-                                               if (((GsTextBox)fwl).Tag.ToString() != strTagValue)
+                                               if (((GsTextBox)objFrameworkElement).Tag.ToString() != strTagValue)
                                                {
                                                    continue;
                                                }
@@ -245,7 +245,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                                    {
                                                        if (strTagValue == "TO_BEDC_ID")
                                                        {
-                                                           if (((GsTextBox)fwl).GsFieldType == GsTextBox._FieldType.AutoNumber)
+                                                           if (((GsTextBox)objFrameworkElement).GsFieldType == GsTextBox._FieldType.AutoNumber)
                                                                continue;
                                                        }
                                                    }
@@ -266,42 +266,42 @@ namespace Evtaren.G8FAS.ClientLibrary
                                                        objDataRow["APPLY_BEPDTT_ID"].ToString() == "Y")
                                                        continue;
 
-                                                   ((objParent as TabControl)).SelectedIndex = ((objParent as TabControl)).Items.IndexOf(tabql);
+                                                   ((objParent as TabControl)).SelectedIndex = ((objParent as TabControl)).Items.IndexOf(objTabItem);
                                                    if(objDatagrid.SelectedItem!=null)
                                                    {
                                                        objDatagrid.ScrollIntoView(objDatagrid.SelectedItem);
                                                    }
-                                                   ShowSystemMessage("SYS_MSG_00065", ((GsTextBox)fwl).GsFieldName.Replace(":", ""), " should not be NULL.", true);
+                                                   ShowSystemMessage("SYS_MSG_00065", ((GsTextBox)objFrameworkElement).GsFieldName.Replace(":", ""), " should not be NULL.", true);
                                                    // boolAvoidRepeatedCall is false only while Focus
                                                    // runs and set back to true right after. Code that
                                                    // reads the flag during the focus change sees it
                                                    // false.
                                                    boolAvoidRepeatedCall = false;
-                                                   ((GsTextBox)fwl).Focus();
+                                                   ((GsTextBox)objFrameworkElement).Focus();
                                                    // The focused control is kept so the save prompts
                                                    // can return focus to it later.
-                                                   objFrameworkElementFocus = fwl;
-                                                   objTextBoxCurrent = (GsTextBox)fwl;
+                                                   objFrameworkElementFocus = objFrameworkElement;
+                                                   objTextBoxCurrent = (GsTextBox)objFrameworkElement;
                                                    boolAvoidRepeatedCall = true;
                                                    boolverify = false;
                                                    break;
                                                }
                                            }
-                                           else if (fwl is GsDateTimePicker)
+                                           else if (objFrameworkElement is GsDateTimePicker)
                                            {
                                                // Date pickers are matched the same way as text
                                                // boxes but have no page-specific exemptions.
-                                               if (((GsDateTimePicker)fwl).Tag.ToString() == strTagValue)
+                                               if (((GsDateTimePicker)objFrameworkElement).Tag.ToString() == strTagValue)
                                                {
-                                                   ((objParent as TabControl)).SelectedIndex = ((objParent as TabControl)).Items.IndexOf(tabql);
+                                                   ((objParent as TabControl)).SelectedIndex = ((objParent as TabControl)).Items.IndexOf(objTabItem);
                                                    if (objDatagrid.SelectedItem != null)
                                                    {
                                                        objDatagrid.ScrollIntoView(objDatagrid.SelectedItem);
                                                    }
-                                                   ShowSystemMessage("SYS_MSG_00065", ((GsDateTimePicker)fwl).GsFieldName.Replace(":", ""), " should not be NULL.", true);
+                                                   ShowSystemMessage("SYS_MSG_00065", ((GsDateTimePicker)objFrameworkElement).GsFieldName.Replace(":", ""), " should not be NULL.", true);
                                                    boolAvoidRepeatedCall = false;
-                                                   ((GsDateTimePicker)fwl).Focus();
-                                                   objFrameworkElementFocus = fwl;
+                                                   ((GsDateTimePicker)objFrameworkElement).Focus();
+                                                   objFrameworkElementFocus = objFrameworkElement;
                                                    boolAvoidRepeatedCall = true;
                                                    boolverify = false;
                                                    break;
@@ -356,9 +356,9 @@ namespace Evtaren.G8FAS.ClientLibrary
 
                    if (CheckForUpdates())
                    {
-                       MessageBoxResult boolResult = ShowConfirmMessage("SYS_MSG_00020");
+                       MessageBoxResult objMessageBoxResult = ShowConfirmMessage("SYS_MSG_00020");
 
-                       if (boolResult == MessageBoxResult.Yes)
+                       if (objMessageBoxResult == MessageBoxResult.Yes)
                        {
                            // Only a true left after Save counts as success, so a stale true from
                            // an earlier save cannot be mistaken for one. Resetting to null
@@ -386,14 +386,14 @@ namespace Evtaren.G8FAS.ClientLibrary
                                return false;
                            }
                        }
-                       else if (boolResult == MessageBoxResult.No)
+                       else if (objMessageBoxResult == MessageBoxResult.No)
                        {
                            // "No" rolls back every table in the dataset, and the changed flag is
                            // cleared so the same changes are not prompted for again.
                            objDatasetTosave.RejectChanges();
                            GsControlUpdated.boolUpdate = false;
                        }
-                       else if (boolResult == MessageBoxResult.Cancel)
+                       else if (objMessageBoxResult == MessageBoxResult.Cancel)
                        {
                            return false;
                        }
@@ -498,9 +498,9 @@ namespace Evtaren.G8FAS.ClientLibrary
 
                    if (CheckForUpdates())
                    {
-                       MessageBoxResult boolResult = ShowConfirmMessage("SYS_MSG_00020");
+                       MessageBoxResult objMessageBoxResult = ShowConfirmMessage("SYS_MSG_00020");
 
-                       if (boolResult == MessageBoxResult.Yes)
+                       if (objMessageBoxResult == MessageBoxResult.Yes)
                        {
                            boolMsgSaveSucess = false;
                            Type type = objPageCurrent.GetType();
@@ -522,7 +522,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                return false;
                            }
                        }
-                       else if (boolResult == MessageBoxResult.No)
+                       else if (objMessageBoxResult == MessageBoxResult.No)
                        {
                            objDatasetTosave.RejectChanges();
                            //To insert a new row if deleted
@@ -552,7 +552,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                            }
                            GsControlUpdated.boolUpdate = false;
                        }
-                       else if (boolResult == MessageBoxResult.Cancel)
+                       else if (objMessageBoxResult == MessageBoxResult.Cancel)
                        {
                            // Cancel keeps the user on the record with an editable row and the
                            // earlier focus, and returns false so the move does not happen.
@@ -674,9 +674,9 @@ namespace Evtaren.G8FAS.ClientLibrary
                // objDataset alone.
                if (CheckForUpdates(objDataset, objDatasetDelete, stringTableName))
                {
-                   MessageBoxResult boolResult = ShowConfirmMessage("SYS_MSG_00020");
+                   MessageBoxResult objMessageBoxResult = ShowConfirmMessage("SYS_MSG_00020");
 
-                   if (boolResult == MessageBoxResult.Yes)
+                   if (objMessageBoxResult == MessageBoxResult.Yes)
                    {
                        boolMsgSaveSucess = false;
                        Type type = objWindow.GetType();
@@ -699,7 +699,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                            return false;
                        }
                    }
-                   else if (boolResult == MessageBoxResult.No)
+                   else if (objMessageBoxResult == MessageBoxResult.No)
                    {
                        objDataset.RejectChanges();
                        //To insert a new row if deleted
@@ -721,7 +721,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                        }
                        GsControlUpdated.boolUpdate = false;
                    }
-                   else if (boolResult == MessageBoxResult.Cancel)
+                   else if (objMessageBoxResult == MessageBoxResult.Cancel)
                    {
                        return false;
                    }

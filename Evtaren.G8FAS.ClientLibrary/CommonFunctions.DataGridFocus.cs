@@ -489,7 +489,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             {
                 if (objDataGridCurrent.SelectedItem != null && objDataGridCurrent.SelectedItem is DataRowView)
                 {
-                    String stringDMLIndicator;
+                    String stringRowStateBefore;
                     DataRow objDatarowSelected;
                     bool boolUpdate;
                     // The shared update flag is read before EndEdit. EndEdit can raise change
@@ -500,13 +500,13 @@ namespace Evtaren.G8FAS.ClientLibrary
                     // The row state is captured as text before EndEdit so the check below can tell
                     // whether committing the edit changed the state, for example Unchanged to
                     // Modified.
-                    stringDMLIndicator = objDatarowSelected.RowState.ToString();
+                    stringRowStateBefore = objDatarowSelected.RowState.ToString();
                     objDatarowSelected.EndEdit();
 
                     // The DML indicator is set only when EndEdit moved the row into a new
                     // non-Unchanged state and an edit had flagged an update. A row already Added
                     // or Modified before this call is left alone.
-                    if (objDatarowSelected.RowState != DataRowState.Unchanged && objDatarowSelected.RowState.ToString() != stringDMLIndicator)
+                    if (objDatarowSelected.RowState != DataRowState.Unchanged && objDatarowSelected.RowState.ToString() != stringRowStateBefore)
                     {
                        if(boolUpdate)
                        {

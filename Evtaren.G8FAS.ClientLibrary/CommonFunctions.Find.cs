@@ -41,7 +41,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             // The table name comes from the first character after "datagridLevel" in the grid
             // name. For example, "datagridLevel3" gives "t3" and "datagridLevel2Detail" gives
             // "t2". Grids past level 9 therefore cannot map to their own table.
-            string tempTableName = "t" + (objDataGridCurrent.Name.Replace("datagridLevel", "").Length > 1 ? objDataGridCurrent.Name.Replace("datagridLevel", "").Remove(1) : objDataGridCurrent.Name.Replace("datagridLevel", ""));
+            string stringTableName = "t" + (objDataGridCurrent.Name.Replace("datagridLevel", "").Length > 1 ? objDataGridCurrent.Name.Replace("datagridLevel", "").Remove(1) : objDataGridCurrent.Name.Replace("datagridLevel", ""));
             int intFirstIdx = 0;
             int intSecondIdx = 0;
 
@@ -64,7 +64,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                             // results. FWM02 screens skip this merge.
                             if (objDatasetFindcopy != null && !objPageCurrent.Tag.ToString().StartsWith("FWM02") && CheckForUpdates())
                             {
-                                foreach (DataRow objRowToSave in objDatasetTosave.Tables[tempTableName].Rows)
+                                foreach (DataRow objRowToSave in objDatasetTosave.Tables[stringTableName].Rows)
                                 {
                                     if (objRowToSave["DML_INDICATOR"].ToString() == "I" || objRowToSave["DML_INDICATOR"].ToString() == "U" || objRowToSave["DML_INDICATOR"].ToString() == "D")
                                     {
@@ -73,13 +73,13 @@ namespace Evtaren.G8FAS.ClientLibrary
                                         stringSort = objDataGridCurrent.Tag.ToString();
                                         // Any copy of the same key is removed before the import,
                                         // so the find copy never holds the edited row twice.
-                                        if (objDatasetFindcopy.Tables[tempTableName].Select(stringSort + "='" + objRowToSave[stringSort].ToString() + "'").Length > 0)
+                                        if (objDatasetFindcopy.Tables[stringTableName].Select(stringSort + "='" + objRowToSave[stringSort].ToString() + "'").Length > 0)
                                         {
-                                            objDatasetFindcopy.Tables[tempTableName].Rows.Remove(objDatasetFindcopy.Tables[tempTableName].Select(stringSort + "='" + objRowToSave[stringSort].ToString() + "'")[0]);
+                                            objDatasetFindcopy.Tables[stringTableName].Rows.Remove(objDatasetFindcopy.Tables[stringTableName].Select(stringSort + "='" + objRowToSave[stringSort].ToString() + "'")[0]);
 
                                         }
-                                        objDatasetFindcopy.Tables[tempTableName].ImportRow(objRowToSave);
-                                        objDataRows = objDatasetFindcopy.Tables[tempTableName].Select(stringSort + "='" + objRowToSave[stringSort].ToString() + "'");
+                                        objDatasetFindcopy.Tables[stringTableName].ImportRow(objRowToSave);
+                                        objDataRows = objDatasetFindcopy.Tables[stringTableName].Select(stringSort + "='" + objRowToSave[stringSort].ToString() + "'");
                                         if (objDataRows.Length > 0)
                                         {
                                             // ImportRow keeps the source row state. Only a row
@@ -243,11 +243,11 @@ namespace Evtaren.G8FAS.ClientLibrary
                             // relations and the parent tables bound to the other grids stay
                             // intact. Only the current table is emptied.
                             objDataSetFindCone = objDatasetTosave.Copy();
-                            objDataSetFindCone.Tables[tempTableName].Clear();
+                            objDataSetFindCone.Tables[stringTableName].Clear();
                             // Defaults are cleared so every blank cell in the filter row stays
                             // DBNull, and a blank cell is never turned into a criterion.
                             // TRANS_STATUS keeps its default.
-                            foreach (DataColumn dataColumn in objDataSetFindCone.Tables[tempTableName].Columns)
+                            foreach (DataColumn dataColumn in objDataSetFindCone.Tables[stringTableName].Columns)
                             {
                                 if (dataColumn.ColumnName != "TRANS_STATUS")
                                     dataColumn.DefaultValue = System.DBNull.Value;
@@ -256,18 +256,18 @@ namespace Evtaren.G8FAS.ClientLibrary
                             // look like a new insert to code that checks that column. Both
                             // defaults must be set before NewRow, because NewRow copies the
                             // defaults.
-                            if (!objDataSetFindCone.Tables[tempTableName].Columns.Contains("FIND_FLAG"))
+                            if (!objDataSetFindCone.Tables[stringTableName].Columns.Contains("FIND_FLAG"))
                             {
-                                objDataSetFindCone.Tables[tempTableName].Columns.Add("FIND_FLAG", Type.GetType("System.Boolean"));                               
-                                objDataSetFindCone.Tables[tempTableName].Columns["FIND_FLAG"].DefaultValue = true;
-                                objDataSetFindCone.Tables[tempTableName].Columns["DML_INDICATOR"].DefaultValue = "I";
+                                objDataSetFindCone.Tables[stringTableName].Columns.Add("FIND_FLAG", Type.GetType("System.Boolean"));                               
+                                objDataSetFindCone.Tables[stringTableName].Columns["FIND_FLAG"].DefaultValue = true;
+                                objDataSetFindCone.Tables[stringTableName].Columns["DML_INDICATOR"].DefaultValue = "I";
                             }
                             else
                             {
-                                objDataSetFindCone.Tables[tempTableName].Columns["FIND_FLAG"].DefaultValue = true;
-                                objDataSetFindCone.Tables[tempTableName].Columns["DML_INDICATOR"].DefaultValue = "I";
+                                objDataSetFindCone.Tables[stringTableName].Columns["FIND_FLAG"].DefaultValue = true;
+                                objDataSetFindCone.Tables[stringTableName].Columns["DML_INDICATOR"].DefaultValue = "I";
                             }
-                            objDataRow = objDataSetFindCone.Tables[tempTableName].NewRow();
+                            objDataRow = objDataSetFindCone.Tables[stringTableName].NewRow();
                             // The parent key is prefilled so the filter row is attached to the
                             // selected parent and shows under it in the child grid. The apply
                             // branch blanks these fields again before building the condition.
@@ -279,7 +279,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                             {
                                 objDataRow[stringSecondParentField] = stringSecondParentValue;
                             }
-                            objDataSetFindCone.Tables[tempTableName].Rows.Add(objDataRow);
+                            objDataSetFindCone.Tables[stringTableName].Rows.Add(objDataRow);
                             // The container is always bound to the top-level table, so the child
                             // grids follow their relations from it. FWM0205 binds to t2. Other
                             // FWM02 screens bind to the current table.
@@ -293,7 +293,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                             }
                             else
                             {
-                                objGridContainer.DataContext = CollectionViewSource.GetDefaultView(objDataSetFindCone.Tables[tempTableName]);
+                                objGridContainer.DataContext = CollectionViewSource.GetDefaultView(objDataSetFindCone.Tables[stringTableName]);
                             }
                             // Rebinding resets the parent grids' selections. The indexes saved
                             // above are restored so the child grid keeps showing the filter row's
@@ -340,17 +340,17 @@ namespace Evtaren.G8FAS.ClientLibrary
                                     // Rows[0] is the single filter row added when find mode
                                     // started. An empty table here would throw
                                     // ArgumentOutOfRangeException, which is caught below.
-                                    objDataSetFindCone.Tables[tempTableName].Rows[0][stringSecondParentField] = "";
+                                    objDataSetFindCone.Tables[stringTableName].Rows[0][stringSecondParentField] = "";
                                 }
                                 else if (objPageCurrent.Tag.ToString().StartsWith("FAR0301") || objPageCurrent.Tag.ToString().StartsWith("FAR0304") || objPageCurrent.Tag.ToString().StartsWith("FAP0103") || objPageCurrent.Tag.ToString().StartsWith("FAP0106") || objPageCurrent.Tag.ToString().StartsWith("FGL0101") || objPageCurrent.Tag.ToString().StartsWith("FGL0102") || objPageCurrent.Tag.ToString().StartsWith("FGL0105") || objPageCurrent.Tag.ToString().StartsWith("FGL0103") || objPageCurrent.Tag.ToString().StartsWith("FGL0106"))
                                 {
                                     stringSecondParentField = objDatasetTosave.Relations["Child1"].ParentColumns[0].ColumnName;
-                                    objDataSetFindCone.Tables[tempTableName].Rows[0][stringSecondParentField] = "";
+                                    objDataSetFindCone.Tables[stringTableName].Rows[0][stringSecondParentField] = "";
                                 }
                                 else
                                 {
                                     stringSecondParentField = objDatasetTosave.Relations["GrandChild"].ParentColumns[0].ColumnName;
-                                    objDataSetFindCone.Tables[tempTableName].Rows[0][stringSecondParentField] = "";
+                                    objDataSetFindCone.Tables[stringTableName].Rows[0][stringSecondParentField] = "";
                                 }
                             }
                             else if (objPageCurrent.Tag.ToString().StartsWith("FSL"))
@@ -358,22 +358,22 @@ namespace Evtaren.G8FAS.ClientLibrary
                                 if (objDataGridCurrent.Name.StartsWith("datagridLevel4"))
                                 {
                                     stringSecondParentField = objDatasetTosave.Relations["Child1"].ParentColumns[0].ColumnName;
-                                    objDataSetFindCone.Tables[tempTableName].Rows[0][stringSecondParentField] = "";
+                                    objDataSetFindCone.Tables[stringTableName].Rows[0][stringSecondParentField] = "";
                                 }
                                 else if (objDataGridCurrent.Name.StartsWith("datagridLevel7"))
                                 {
                                     stringSecondParentField = objDatasetTosave.Relations["Child4"].ParentColumns[0].ColumnName;
-                                    objDataSetFindCone.Tables[tempTableName].Rows[0][stringSecondParentField] = "";
+                                    objDataSetFindCone.Tables[stringTableName].Rows[0][stringSecondParentField] = "";
                                 }
                                 else if (objDataGridCurrent.Name.StartsWith("datagridLevel6"))
                                 {
                                     stringSecondParentField = objDatasetTosave.Relations["Child3"].ParentColumns[0].ColumnName;
-                                    objDataSetFindCone.Tables[tempTableName].Rows[0][stringSecondParentField] = "";
+                                    objDataSetFindCone.Tables[stringTableName].Rows[0][stringSecondParentField] = "";
                                 }
                                 else if (objDataGridCurrent.Name.StartsWith("datagridLevel5"))
                                 {
                                     stringSecondParentField = objDatasetTosave.Relations["Child2"].ParentColumns[0].ColumnName;
-                                    objDataSetFindCone.Tables[tempTableName].Rows[0][stringSecondParentField] = "";
+                                    objDataSetFindCone.Tables[stringTableName].Rows[0][stringSecondParentField] = "";
                                 }
                             }
                             else if (objPageCurrent.Tag.ToString().StartsWith("FFR0104") || objPageCurrent.Tag.ToString().StartsWith("FFR0204"))
@@ -381,54 +381,54 @@ namespace Evtaren.G8FAS.ClientLibrary
                                 if (objDataGridCurrent.Name.StartsWith("datagridLevel4"))
                                 {
                                     stringSecondParentField = objDatasetTosave.Relations["Child2"].ParentColumns[0].ColumnName;
-                                    objDataSetFindCone.Tables[tempTableName].Rows[0][stringSecondParentField] = "";
+                                    objDataSetFindCone.Tables[stringTableName].Rows[0][stringSecondParentField] = "";
                                 }
                                 else if (objDataGridCurrent.Name.StartsWith("datagridLevel5"))
                                 {
                                     stringSecondParentField = objDatasetTosave.Relations["GrandChild2"].ParentColumns[0].ColumnName;
-                                    objDataSetFindCone.Tables[tempTableName].Rows[0][stringSecondParentField] = "";
+                                    objDataSetFindCone.Tables[stringTableName].Rows[0][stringSecondParentField] = "";
                                 }
                             }
                             else if (objDataGridCurrent.Name.StartsWith("datagridLevel5"))
                             {
                                 stringSecondParentField = objDatasetTosave.Relations["GrandChild1"].ParentColumns[0].ColumnName;
-                                objDataSetFindCone.Tables[tempTableName].Rows[0][stringSecondParentField] = "";
+                                objDataSetFindCone.Tables[stringTableName].Rows[0][stringSecondParentField] = "";
                             }
                             else if (objDataGridCurrent.Name.StartsWith("datagridLevel8"))
                             {
                                 stringSecondParentField = objDatasetTosave.Relations["Child4"].ParentColumns[0].ColumnName;
-                                objDataSetFindCone.Tables[tempTableName].Rows[0][stringSecondParentField] = "";
+                                objDataSetFindCone.Tables[stringTableName].Rows[0][stringSecondParentField] = "";
                             }
                             else if (objDataGridCurrent.Name.StartsWith("datagridLevel7"))
                             {
                                 stringSecondParentField = objDatasetTosave.Relations["Child3"].ParentColumns[0].ColumnName;
-                                objDataSetFindCone.Tables[tempTableName].Rows[0][stringSecondParentField] = "";
+                                objDataSetFindCone.Tables[stringTableName].Rows[0][stringSecondParentField] = "";
                             }
                             else if (objDataGridCurrent.Name.StartsWith("datagridLevel6"))
                             {
                                 stringSecondParentField = objDatasetTosave.Relations["Child2"].ParentColumns[0].ColumnName;
-                                objDataSetFindCone.Tables[tempTableName].Rows[0][stringSecondParentField] = "";
+                                objDataSetFindCone.Tables[stringTableName].Rows[0][stringSecondParentField] = "";
                             }
                             if (objDataSetFindCone != null)
                             {
                                 // Only columns the user typed into become criteria. Flag and
                                 // status columns, blank values and read-only columns are skipped.
-                                foreach (DataColumn column in objDataSetFindCone.Tables[tempTableName].Columns)
+                                foreach (DataColumn column in objDataSetFindCone.Tables[stringTableName].Columns)
                                 {
-                                    if (!(column.ColumnName.EndsWith("TRANS_STATUS") || column.ColumnName.EndsWith("DML_INDICATOR") || column.ColumnName.EndsWith("UIFLAG") || column.ColumnName.EndsWith("FIND_FLAG") || column.ColumnName.EndsWith("FLAGS") || objDataSetFindCone.Tables[tempTableName].Rows[0][column].ToString().Trim().Length <= 0 || column.ReadOnly))
+                                    if (!(column.ColumnName.EndsWith("TRANS_STATUS") || column.ColumnName.EndsWith("DML_INDICATOR") || column.ColumnName.EndsWith("UIFLAG") || column.ColumnName.EndsWith("FIND_FLAG") || column.ColumnName.EndsWith("FLAGS") || objDataSetFindCone.Tables[stringTableName].Rows[0][column].ToString().Trim().Length <= 0 || column.ReadOnly))
                                     {
                                         if (column.DataType.ToString() == "System.String")
                                         {
                                             // A value that already starts or ends with % is used
                                             // as written. Otherwise it becomes a prefix match, so
                                             // "AB" gives "COL LIKE 'AB%'".
-                                            if (objDataSetFindCone.Tables[tempTableName].Rows[0][column].ToString().Trim().StartsWith("%") || objDataSetFindCone.Tables[tempTableName].Rows[0][column].ToString().Trim().EndsWith("%"))
+                                            if (objDataSetFindCone.Tables[stringTableName].Rows[0][column].ToString().Trim().StartsWith("%") || objDataSetFindCone.Tables[stringTableName].Rows[0][column].ToString().Trim().EndsWith("%"))
                                             {
-                                                stringFindCondition = stringFindCondition + column.ColumnName + " LIKE '" + objDataSetFindCone.Tables[tempTableName].Rows[0][column].ToString().Trim() + "' AND ";
+                                                stringFindCondition = stringFindCondition + column.ColumnName + " LIKE '" + objDataSetFindCone.Tables[stringTableName].Rows[0][column].ToString().Trim() + "' AND ";
                                             }
                                             else
                                             {
-                                                stringFindCondition = stringFindCondition + column.ColumnName + " LIKE '" + objDataSetFindCone.Tables[tempTableName].Rows[0][column].ToString().Trim() + "%' AND ";
+                                                stringFindCondition = stringFindCondition + column.ColumnName + " LIKE '" + objDataSetFindCone.Tables[stringTableName].Rows[0][column].ToString().Trim() + "%' AND ";
                                             }
                                         }
                                         else
@@ -436,7 +436,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                             // Non-string columns are compared as text through
                                             // Convert, so the same prefix rule applies. For
                                             // example, 12 matches 12, 120 and 12.5.
-                                            stringFindCondition = stringFindCondition + "Convert(" + column.ColumnName + ", System.String) Like '" + objDataSetFindCone.Tables[tempTableName].Rows[0][column].ToString().Trim() + "%' AND ";
+                                            stringFindCondition = stringFindCondition + "Convert(" + column.ColumnName + ", System.String) Like '" + objDataSetFindCone.Tables[stringTableName].Rows[0][column].ToString().Trim() + "%' AND ";
 
                                         }
 
@@ -459,7 +459,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                             }
                             // An empty condition makes Select return every row, so an empty filter
                             // row restores the full snapshot.
-                            objDataRows = objDatasetFindcopy.Tables[tempTableName].Select(stringFindCondition);
+                            objDataRows = objDatasetFindcopy.Tables[stringTableName].Select(stringFindCondition);
                             // Find mode ends only when something matched or nothing was entered.
                             // If there are no matches, boolFind stays true and the filter row
                             // stays on screen for another try.
@@ -469,16 +469,16 @@ namespace Evtaren.G8FAS.ClientLibrary
                                 // The live table is emptied and refilled from the snapshot. Its
                                 // rows are replaced rather than filtered in place, so rows that do
                                 // not match are gone until the next empty search.
-                                objDatasetTosave.Tables[tempTableName].Clear();
+                                objDatasetTosave.Tables[stringTableName].Clear();
                                 if (objDataRows.Length > 0)
                                 {
                                     foreach (DataRow dataRow in objDataRows)
                                     {
                                         // The row-changed handler is detached around each import,
                                         // so refilling the table is not handled as a user edit.
-                                        objDatasetTosave.Tables[tempTableName].RowChanged -= new DataRowChangeEventHandler(DataTable_RowChanged);
-                                        objDatasetTosave.Tables[tempTableName].ImportRow(dataRow);
-                                        objDatasetTosave.Tables[tempTableName].RowChanged += new DataRowChangeEventHandler(DataTable_RowChanged);
+                                        objDatasetTosave.Tables[stringTableName].RowChanged -= new DataRowChangeEventHandler(DataTable_RowChanged);
+                                        objDatasetTosave.Tables[stringTableName].ImportRow(dataRow);
+                                        objDatasetTosave.Tables[stringTableName].RowChanged += new DataRowChangeEventHandler(DataTable_RowChanged);
 
                                     }
                                 }
@@ -502,7 +502,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                 }
                                 else
                                 {
-                                    objGridContainer.DataContext = CollectionViewSource.GetDefaultView(objDatasetTosave.Tables[tempTableName]);
+                                    objGridContainer.DataContext = CollectionViewSource.GetDefaultView(objDatasetTosave.Tables[stringTableName]);
                                 }
                                 objDataGridCurrent.SelectedIndex = 0;
                                 
@@ -563,7 +563,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                 objDataRows = null;
                 stringFindCondition = null;
                 stringSrchExpression = null;
-                tempTableName = null;
+                stringTableName = null;
                 stringParentField = null;
             }
 
@@ -586,7 +586,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             string stringSecondParentField = "";
             string stringParentValue = "";
             string stringSecondParentValue = "";
-            string tempTableName = "t" + (objDataGridCurrent.Name.Replace("datagridLevel", "").Length > 1 ? objDataGridCurrent.Name.Replace("datagridLevel", "").Remove(1) : objDataGridCurrent.Name.Replace("datagridLevel", ""));
+            string stringTableName = "t" + (objDataGridCurrent.Name.Replace("datagridLevel", "").Length > 1 ? objDataGridCurrent.Name.Replace("datagridLevel", "").Remove(1) : objDataGridCurrent.Name.Replace("datagridLevel", ""));
             int intFirstIdx = 0;
             int intSecondIdx = 0;
 
@@ -602,7 +602,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                         {
                             if (objDatasetFindcopy != null && CheckForUpdates())
                             {
-                                foreach (DataRow objRowToSave in objDatasetTosave.Tables[tempTableName].Rows)
+                                foreach (DataRow objRowToSave in objDatasetTosave.Tables[stringTableName].Rows)
                                 {
                                     // Tables in this dataset may lack DML_INDICATOR. Such rows are
                                     // left out of the merge instead of throwing.
@@ -612,13 +612,13 @@ namespace Evtaren.G8FAS.ClientLibrary
                                         {
 
                                             stringSort = objDataGridCurrent.Tag.ToString();
-                                            if (objDatasetFindcopy.Tables[tempTableName].Select(stringSort + "='" + objRowToSave[stringSort].ToString() + "'").Length > 0)
+                                            if (objDatasetFindcopy.Tables[stringTableName].Select(stringSort + "='" + objRowToSave[stringSort].ToString() + "'").Length > 0)
                                             {
-                                                objDatasetFindcopy.Tables[tempTableName].Rows.Remove(objDatasetFindcopy.Tables[tempTableName].Select(stringSort + "='" + objRowToSave[stringSort].ToString() + "'")[0]);
+                                                objDatasetFindcopy.Tables[stringTableName].Rows.Remove(objDatasetFindcopy.Tables[stringTableName].Select(stringSort + "='" + objRowToSave[stringSort].ToString() + "'")[0]);
 
                                             }
-                                            objDatasetFindcopy.Tables[tempTableName].ImportRow(objRowToSave);
-                                            objDataRows = objDatasetFindcopy.Tables[tempTableName].Select(stringSort + "='" + objRowToSave[stringSort].ToString() + "'");
+                                            objDatasetFindcopy.Tables[stringTableName].ImportRow(objRowToSave);
+                                            objDataRows = objDatasetFindcopy.Tables[stringTableName].Select(stringSort + "='" + objRowToSave[stringSort].ToString() + "'");
                                             if (objDataRows.Length > 0)
                                             {
                                                 if (objDataRows[0].RowState == DataRowState.Unchanged)
@@ -636,22 +636,22 @@ namespace Evtaren.G8FAS.ClientLibrary
                             // The filter copy comes from objDatasetToFind. DML_INDICATOR gets no
                             // default here, because that column may not exist.
                             objDataSetFindCone = objDatasetToFind.Copy();
-                            objDataSetFindCone.Tables[tempTableName].Clear();
-                            foreach (DataColumn dataColumn in objDataSetFindCone.Tables[tempTableName].Columns)
+                            objDataSetFindCone.Tables[stringTableName].Clear();
+                            foreach (DataColumn dataColumn in objDataSetFindCone.Tables[stringTableName].Columns)
                             {
                                 if (dataColumn.ColumnName != "TRANS_STATUS")
                                     dataColumn.DefaultValue = System.DBNull.Value;
                             }
-                            if (!objDataSetFindCone.Tables[tempTableName].Columns.Contains("FIND_FLAG"))
+                            if (!objDataSetFindCone.Tables[stringTableName].Columns.Contains("FIND_FLAG"))
                             {
-                                objDataSetFindCone.Tables[tempTableName].Columns.Add("FIND_FLAG", Type.GetType("System.Boolean"));
-                                objDataSetFindCone.Tables[tempTableName].Columns["FIND_FLAG"].DefaultValue = true;
+                                objDataSetFindCone.Tables[stringTableName].Columns.Add("FIND_FLAG", Type.GetType("System.Boolean"));
+                                objDataSetFindCone.Tables[stringTableName].Columns["FIND_FLAG"].DefaultValue = true;
                             }
                             else
                             {
-                                objDataSetFindCone.Tables[tempTableName].Columns["FIND_FLAG"].DefaultValue = true;
+                                objDataSetFindCone.Tables[stringTableName].Columns["FIND_FLAG"].DefaultValue = true;
                             }
-                            objDataRow = objDataSetFindCone.Tables[tempTableName].NewRow();
+                            objDataRow = objDataSetFindCone.Tables[stringTableName].NewRow();
                             if (stringParentField.Length > 0)
                             {
                                 objDataRow[stringParentField] = stringParentValue;
@@ -660,10 +660,10 @@ namespace Evtaren.G8FAS.ClientLibrary
                             {
                                 objDataRow[stringSecondParentField] = stringSecondParentValue;
                             }
-                            objDataSetFindCone.Tables[tempTableName].Rows.Add(objDataRow);
+                            objDataSetFindCone.Tables[stringTableName].Rows.Add(objDataRow);
                             // The grid's ItemsSource is replaced directly, so only this grid
                             // switches to the filter row.
-                            objDataGridCurrent.ItemsSource = CollectionViewSource.GetDefaultView(objDataSetFindCone.Tables[tempTableName]);
+                            objDataGridCurrent.ItemsSource = CollectionViewSource.GetDefaultView(objDataSetFindCone.Tables[stringTableName]);
                             if (objdatagridSecond != null)
                             {
                                 objdatagridSecond.SelectedIndex = intFirstIdx;
@@ -691,24 +691,24 @@ namespace Evtaren.G8FAS.ClientLibrary
 
                             if (objDataSetFindCone != null)
                             {
-                                foreach (DataColumn column in objDataSetFindCone.Tables[tempTableName].Columns)
+                                foreach (DataColumn column in objDataSetFindCone.Tables[stringTableName].Columns)
                                 {
-                                    if (!(column.ColumnName.EndsWith("TRANS_STATUS") || column.ColumnName.EndsWith("DML_INDICATOR") || column.ColumnName.EndsWith("UIFLAG") || column.ColumnName.EndsWith("FIND_FLAG") || column.ColumnName.EndsWith("FLAGS") || objDataSetFindCone.Tables[tempTableName].Rows[0][column].ToString().Trim().Length <= 0 || column.ReadOnly))
+                                    if (!(column.ColumnName.EndsWith("TRANS_STATUS") || column.ColumnName.EndsWith("DML_INDICATOR") || column.ColumnName.EndsWith("UIFLAG") || column.ColumnName.EndsWith("FIND_FLAG") || column.ColumnName.EndsWith("FLAGS") || objDataSetFindCone.Tables[stringTableName].Rows[0][column].ToString().Trim().Length <= 0 || column.ReadOnly))
                                     {
                                         if (column.DataType.ToString() == "System.String")
                                         {
-                                            if (objDataSetFindCone.Tables[tempTableName].Rows[0][column].ToString().Trim().StartsWith("%") || objDataSetFindCone.Tables[tempTableName].Rows[0][column].ToString().Trim().EndsWith("%"))
+                                            if (objDataSetFindCone.Tables[stringTableName].Rows[0][column].ToString().Trim().StartsWith("%") || objDataSetFindCone.Tables[stringTableName].Rows[0][column].ToString().Trim().EndsWith("%"))
                                             {
-                                                stringFindCondition = stringFindCondition + column.ColumnName + " LIKE '" + objDataSetFindCone.Tables[tempTableName].Rows[0][column].ToString().Trim() + "' AND ";
+                                                stringFindCondition = stringFindCondition + column.ColumnName + " LIKE '" + objDataSetFindCone.Tables[stringTableName].Rows[0][column].ToString().Trim() + "' AND ";
                                             }
                                             else
                                             {
-                                                stringFindCondition = stringFindCondition + column.ColumnName + " LIKE '" + objDataSetFindCone.Tables[tempTableName].Rows[0][column].ToString().Trim() + "%' AND ";
+                                                stringFindCondition = stringFindCondition + column.ColumnName + " LIKE '" + objDataSetFindCone.Tables[stringTableName].Rows[0][column].ToString().Trim() + "%' AND ";
                                             }
                                         }
                                         else
                                         {
-                                            stringFindCondition = stringFindCondition + "Convert(" + column.ColumnName + ", System.String) Like '" + objDataSetFindCone.Tables[tempTableName].Rows[0][column].ToString().Trim() + "%' AND ";
+                                            stringFindCondition = stringFindCondition + "Convert(" + column.ColumnName + ", System.String) Like '" + objDataSetFindCone.Tables[stringTableName].Rows[0][column].ToString().Trim() + "%' AND ";
                                         }
 
                                     }
@@ -726,20 +726,20 @@ namespace Evtaren.G8FAS.ClientLibrary
                             }
                             // As in Find, an empty condition selects every snapshot row, and a
                             // condition with no matches keeps find mode open.
-                            objDataRows = objDatasetFindcopy.Tables[tempTableName].Select(stringFindCondition);
+                            objDataRows = objDatasetFindcopy.Tables[stringTableName].Select(stringFindCondition);
                             if (objDataRows.Length > 0 || stringFindCondition == "")
                             {
                                 boolFind = false;
                                 // The rows in objDatasetToFind are replaced with the matches. The
                                 // row-changed handler is detached around each import, as in Find.
-                                objDatasetToFind.Tables[tempTableName].Clear();
+                                objDatasetToFind.Tables[stringTableName].Clear();
                                 if (objDataRows.Length > 0)
                                 {
                                     foreach (DataRow dataRow in objDataRows)
                                     {
-                                        objDatasetToFind.Tables[tempTableName].RowChanged -= new DataRowChangeEventHandler(DataTable_RowChanged);
-                                        objDatasetToFind.Tables[tempTableName].ImportRow(dataRow);
-                                        objDatasetToFind.Tables[tempTableName].RowChanged += new DataRowChangeEventHandler(DataTable_RowChanged);
+                                        objDatasetToFind.Tables[stringTableName].RowChanged -= new DataRowChangeEventHandler(DataTable_RowChanged);
+                                        objDatasetToFind.Tables[stringTableName].ImportRow(dataRow);
+                                        objDatasetToFind.Tables[stringTableName].RowChanged += new DataRowChangeEventHandler(DataTable_RowChanged);
 
                                     }
                                 }
@@ -751,7 +751,7 @@ namespace Evtaren.G8FAS.ClientLibrary
 
                                 // The grid is rebound to the refreshed table, and the first row is
                                 // selected.
-                                objDataGridCurrent.ItemsSource = CollectionViewSource.GetDefaultView(objDatasetToFind.Tables[tempTableName]);
+                                objDataGridCurrent.ItemsSource = CollectionViewSource.GetDefaultView(objDatasetToFind.Tables[stringTableName]);
                                 objDataGridCurrent.SelectedIndex = 0;
 
                                 if (objTextBoxCurrent != null)
@@ -808,7 +808,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                 objDataRows = null;
                 stringFindCondition = null;
                 stringSrchExpression = null;
-                tempTableName = null;
+                stringTableName = null;
                 stringParentField = null;
             }
 

@@ -300,8 +300,8 @@ namespace Evtaren.G8FAS.ClientLibrary
             }
             finally
             {
-                // The shared search expression is cleared here on every exit, including after it
-                // was set at line 170. The Excel print expression is kept.
+                // The shared search expression is cleared here on every exit, including after the
+                // apply branch set it. The Excel print expression is kept.
                 objValidationManager = null;
                 drFindCopy = null;
                 stringExpression = null;
@@ -321,23 +321,23 @@ namespace Evtaren.G8FAS.ClientLibrary
             {
                 if (objDatasetFindcopy != null)
                 {
-                    foreach (DataTable obj in objDatasetFindcopy.Tables)
+                    foreach (DataTable objDataTable in objDatasetFindcopy.Tables)
                     {
                         // When the find copy holds several tables, "t1" is skipped. A single-table
                         // copy is always merged back.
-                        if (objDatasetFindcopy.Tables.Count == 1 || obj.TableName != "t1")
+                        if (objDatasetFindcopy.Tables.Count == 1 || objDataTable.TableName != "t1")
                         {
-                            if (obj.TableName != "rules" && obj.TableName != "t10")
+                            if (objDataTable.TableName != "rules" && objDataTable.TableName != "t10")
                             {
-                                foreach (DataRow row in obj.Rows)
+                                foreach (DataRow row in objDataTable.Rows)
                                 {
                                     // A row is restored to the working set only when it is not a
                                     // DEFAULT row and no row with the same ROWID is already there.
                                     // This keeps rows from being duplicated after a filtered
                                     // search.
-                                    if (row["DML_INDICATOR"].ToString() != "DEFAULT" && objDatasetTosave.Tables[obj.TableName].Select("ROWID ='" + row["ROWID"].ToString() + "'").Length == 0)
+                                    if (row["DML_INDICATOR"].ToString() != "DEFAULT" && objDatasetTosave.Tables[objDataTable.TableName].Select("ROWID ='" + row["ROWID"].ToString() + "'").Length == 0)
                                     {
-                                        objDatasetTosave.Tables[obj.TableName].ImportRow(row);
+                                        objDatasetTosave.Tables[objDataTable.TableName].ImportRow(row);
                                     }
                                 }
                             }
@@ -597,7 +597,7 @@ namespace Evtaren.G8FAS.ClientLibrary
 
             GsDatePicker objGsDatePicker;
 
-            object objobject;
+            object objTabLevel;
 
             // Tabs "tabLevel1" through "tabLevel8" are scanned. A page with more levels would
             // leave its higher tabs untouched.
@@ -610,10 +610,10 @@ namespace Evtaren.G8FAS.ClientLibrary
                 {
                     for (int intCountLevel = 1; intCountLevel <= intCounter; intCountLevel++)
                     {
-                        objobject = objPageCurrent.FindName("tabLevel" + intCountLevel.ToString());
-                        if (objobject is TabControl)
+                        objTabLevel = objPageCurrent.FindName("tabLevel" + intCountLevel.ToString());
+                        if (objTabLevel is TabControl)
                         {
-                            foreach (TabItem objTabItem in ((TabControl)objobject).Items)
+                            foreach (TabItem objTabItem in ((TabControl)objTabLevel).Items)
                             {
                                 if (objTabItem.Content is Grid)
                                 {
@@ -658,7 +658,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             {
                 objGsTextBox = null;
                 objGsDatePicker = null;
-                objobject = null;
+                objTabLevel = null;
 
             }
 

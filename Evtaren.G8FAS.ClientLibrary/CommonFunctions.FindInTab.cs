@@ -18,8 +18,8 @@ namespace Evtaren.G8FAS.ClientLibrary {
             // character.
             string stringTableName = "t" + objTabControl.Name.Remove(0, objTabControl.Name.Length - 1);
             try {
-                System.Windows.Media.Brush objReadOnlyTextBox;
-                System.Windows.Media.Brush objDescriptionTextBox;
+                System.Windows.Media.Brush objReadOnlyBrush;
+                System.Windows.Media.Brush objDescriptionBrush;
                 System.Windows.Media.Brush objOptionalMediaBrush;
                 string stringQuery = "";
                 System.Data.DataRow[] objDatarow;
@@ -80,8 +80,8 @@ namespace Evtaren.G8FAS.ClientLibrary {
                         stringRemoveChildValue = null;
                         boolFind = true;
                         objTabControl.DataContext = null;
-                        objReadOnlyTextBox = ((System.Windows.Media.Brush)(objPageCurrent.FindResource("GSReadOnlyTextBoxBrush")));
-                        objDescriptionTextBox = ((System.Windows.Media.Brush)(objPageCurrent.FindResource("GSDescriptionTextBoxBrush")));
+                        objReadOnlyBrush = ((System.Windows.Media.Brush)(objPageCurrent.FindResource("GSReadOnlyTextBoxBrush")));
+                        objDescriptionBrush = ((System.Windows.Media.Brush)(objPageCurrent.FindResource("GSDescriptionTextBoxBrush")));
                         objOptionalMediaBrush = ((System.Windows.Media.Brush)(objPageCurrent.FindResource("GSOptionalTextBoxBrush")));
                         foreach (System.Windows.Controls.TabItem objTab in objTabControl.Items) {
                             if ((objTab.Content is System.Windows.Controls.Grid)) {
@@ -99,7 +99,7 @@ namespace Evtaren.G8FAS.ClientLibrary {
                                         // Description-coloured fields stay locked. Every other
                                         // field becomes editable and focusable so criteria can be
                                         // typed into it.
-                                        if ((((Evtaren.UserControls.GsTextBox)(objControl)).Background != objDescriptionTextBox)) {
+                                        if ((((Evtaren.UserControls.GsTextBox)(objControl)).Background != objDescriptionBrush)) {
                                             ((Evtaren.UserControls.GsTextBox)(objControl)).GsProductedField = false;
                                             ((Evtaren.UserControls.GsTextBox)(objControl)).GsFieldType = Evtaren.UserControls.GsTextBox._FieldType.OptionalUpdateable;
                                             ((Evtaren.UserControls.GsTextBox)(objControl)).IsTabStop = true;
@@ -107,7 +107,7 @@ namespace Evtaren.G8FAS.ClientLibrary {
                                     }
                                     else {
                                         if ((objControl is Evtaren.UserControls.GsDatePicker)) {
-                                            if ((((Evtaren.UserControls.GsDatePicker)(objControl)).Background != objDescriptionTextBox)) {
+                                            if ((((Evtaren.UserControls.GsDatePicker)(objControl)).Background != objDescriptionBrush)) {
                                                 ((Evtaren.UserControls.GsDatePicker)(objControl)).GsProductedField = false;
                                                 ((Evtaren.UserControls.GsDatePicker)(objControl)).GsFieldType = Evtaren.UserControls.GsDatePicker._FieldType.OptionalUpdateable;
                                                 ((Evtaren.UserControls.GsDatePicker)(objControl)).IsTabStop = true;
@@ -319,8 +319,8 @@ namespace Evtaren.G8FAS.ClientLibrary {
                         // searched.
                         objTabControl.DataContext = System.Windows.Data.CollectionViewSource.GetDefaultView(objDatasetTosave.Tables["t1"]);
                         objDataGridCurrent.SelectedIndex = 0;
-                        objReadOnlyTextBox = ((System.Windows.Media.Brush)(objPageCurrent.FindResource("GSReadOnlyTextBoxBrush")));
-                        objDescriptionTextBox = ((System.Windows.Media.Brush)(objPageCurrent.FindResource("GSDescriptionTextBoxBrush")));
+                        objReadOnlyBrush = ((System.Windows.Media.Brush)(objPageCurrent.FindResource("GSReadOnlyTextBoxBrush")));
+                        objDescriptionBrush = ((System.Windows.Media.Brush)(objPageCurrent.FindResource("GSDescriptionTextBoxBrush")));
                         objOptionalMediaBrush = ((System.Windows.Media.Brush)(objPageCurrent.FindResource("GSOptionalTextBoxBrush")));
                         foreach (System.Windows.Controls.TabItem objTab in objTabControl.Items) {
                             if ((objTab.Content is System.Windows.Controls.Grid)) {
@@ -330,8 +330,8 @@ namespace Evtaren.G8FAS.ClientLibrary {
                                         // brush: read-only or description brushes lock the field,
                                         // the optional brush gives optional, and anything else is
                                         // updateable and searchable.
-                                        if (((((Evtaren.UserControls.GsTextBox)(objControl)).Background == objReadOnlyTextBox) 
-                                                    || (((Evtaren.UserControls.GsTextBox)(objControl)).Background == objDescriptionTextBox))) {
+                                        if (((((Evtaren.UserControls.GsTextBox)(objControl)).Background == objReadOnlyBrush) 
+                                                    || (((Evtaren.UserControls.GsTextBox)(objControl)).Background == objDescriptionBrush))) {
                                             ((Evtaren.UserControls.GsTextBox)(objControl)).GsFieldType = Evtaren.UserControls.GsTextBox._FieldType.ReadOnlyField;
                                             ((Evtaren.UserControls.GsTextBox)(objControl)).IsTabStop = false;
                                         }
@@ -349,8 +349,8 @@ namespace Evtaren.G8FAS.ClientLibrary {
                                     }
                                     else {
                                         if ((objControl is Evtaren.UserControls.GsDatePicker)) {
-                                            if (((((Evtaren.UserControls.GsDatePicker)(objControl)).Background == objReadOnlyTextBox) 
-                                                        || (((Evtaren.UserControls.GsDatePicker)(objControl)).Background == objDescriptionTextBox))) {
+                                            if (((((Evtaren.UserControls.GsDatePicker)(objControl)).Background == objReadOnlyBrush) 
+                                                        || (((Evtaren.UserControls.GsDatePicker)(objControl)).Background == objDescriptionBrush))) {
                                                 ((Evtaren.UserControls.GsDatePicker)(objControl)).GsFieldType = Evtaren.UserControls.GsDatePicker._FieldType.ReadOnlyField;
                                                 ((Evtaren.UserControls.GsDatePicker)(objControl)).IsTabStop = false;
                                                 ((Evtaren.UserControls.GsDatePicker)(objControl)).CanEdit = false;

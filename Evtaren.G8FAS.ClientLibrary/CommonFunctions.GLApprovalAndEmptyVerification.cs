@@ -373,7 +373,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// </summary>
         public static bool EmptyVerification(DataTable objDataTable, String[] stringColumnNames, DataGrid objDatagrid, Grid objGrid)
         {
-            DataRow[] obj1; int intIndexPosition = 0;
+            DataRow[] objDataRowsByRowID; int intIndexPosition = 0;
             try
             {
                 foreach (DataRow objDataRow in objDataTable.Rows)
@@ -384,11 +384,11 @@ namespace Evtaren.G8FAS.ClientLibrary
                     foreach (String stringColumnName in stringColumnNames)
                     {
                         // The row is found again by ROWID, and the last match is used when ROWID
-                        // is duplicated. If nothing matches, obj1 is empty and obj1[-1] throws
+                        // is duplicated. If nothing matches, objDataRowsByRowID is empty and objDataRowsByRowID[-1] throws
                         // IndexOutOfRangeException, which the general catch turns into false after
                         // showing the error.
-                        obj1 = objDataRow.Table.Select("ROWID='" + objDataRow["ROWID"].ToString() + "'");
-                        intIndexPosition = objDataRow.Table.Rows.IndexOf(obj1[obj1.Length - 1]);
+                        objDataRowsByRowID = objDataRow.Table.Select("ROWID='" + objDataRow["ROWID"].ToString() + "'");
+                        intIndexPosition = objDataRow.Table.Rows.IndexOf(objDataRowsByRowID[objDataRowsByRowID.Length - 1]);
                         // Moving the view's current item and setting the grid's SelectedIndex
                         // makes the bound controls show this row, so the focused control below
                         // belongs to the row that is missing a value.
@@ -447,7 +447,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             }
             finally
             {
-                obj1 = null; //Release memory
+                objDataRowsByRowID = null; //Release memory
             }
         }
 
@@ -459,30 +459,30 @@ namespace Evtaren.G8FAS.ClientLibrary
         {
             int intLevel1RowIndex = 0; int intLevel2RowIndex = 0; int intLevel3RowIndex = 0; int intLevel4RowIndex = 0; int intLevel5RowIndex = 0; int intLevel6RowIndex = 0; int intLevel7RowIndex = 0; int intLevel8RowIndex = 0;
 
-            object obj1 = null; object obj2 = null; object obj3 = null; object obj4 = null; object obj5 = null; object obj6 = null; object obj7 = null; object obj8 = null;
+            object objGridLevel1 = null; object objGridLevel2 = null; object objGridLevel3 = null; object objGridLevel4 = null; object objGridLevel5 = null; object objGridLevel6 = null; object objGridLevel7 = null; object objGridLevel8 = null;
             try
             {
-                obj1 = objPageCurrent.FindName("datagridLevel1");
-                if (obj1 != null) { intLevel1RowIndex = ((DataGrid)obj1).SelectedIndex; }
-                obj2 = objPageCurrent.FindName("datagridLevel2");
-                if (obj2 != null) { intLevel2RowIndex = ((DataGrid)obj2).SelectedIndex; }
-                obj3 = objPageCurrent.FindName("datagridLevel3");
-                if (obj3 != null) { intLevel3RowIndex = ((DataGrid)obj3).SelectedIndex; }
-                obj4 = objPageCurrent.FindName("datagridLevel4");
+                objGridLevel1 = objPageCurrent.FindName("datagridLevel1");
+                if (objGridLevel1 != null) { intLevel1RowIndex = ((DataGrid)objGridLevel1).SelectedIndex; }
+                objGridLevel2 = objPageCurrent.FindName("datagridLevel2");
+                if (objGridLevel2 != null) { intLevel2RowIndex = ((DataGrid)objGridLevel2).SelectedIndex; }
+                objGridLevel3 = objPageCurrent.FindName("datagridLevel3");
+                if (objGridLevel3 != null) { intLevel3RowIndex = ((DataGrid)objGridLevel3).SelectedIndex; }
+                objGridLevel4 = objPageCurrent.FindName("datagridLevel4");
                 // Grids for levels 5 to 8 are only looked up when a level 4 grid exists, so deeper
                 // grids on a page without level 4 keep their selection untouched.
-                if (obj4 != null)
+                if (objGridLevel4 != null)
                 {
-                    intLevel4RowIndex = ((DataGrid)obj4).SelectedIndex;
+                    intLevel4RowIndex = ((DataGrid)objGridLevel4).SelectedIndex;
                 
-                    obj5 = objPageCurrent.FindName("datagridLevel5");
-                    if (obj5 != null) { intLevel5RowIndex = ((DataGrid)obj5).SelectedIndex; }
-                    obj6 = objPageCurrent.FindName("datagridLevel6");
-                    if (obj6 != null) { intLevel6RowIndex = ((DataGrid)obj6).SelectedIndex; }
-                    obj7 = objPageCurrent.FindName("datagridLevel7");
-                    if (obj7 != null) { intLevel7RowIndex = ((DataGrid)obj7).SelectedIndex; }
-                    obj8 = objPageCurrent.FindName("datagridLevel8");
-                    if (obj8 != null) { intLevel8RowIndex = ((DataGrid)obj8).SelectedIndex; }
+                    objGridLevel5 = objPageCurrent.FindName("datagridLevel5");
+                    if (objGridLevel5 != null) { intLevel5RowIndex = ((DataGrid)objGridLevel5).SelectedIndex; }
+                    objGridLevel6 = objPageCurrent.FindName("datagridLevel6");
+                    if (objGridLevel6 != null) { intLevel6RowIndex = ((DataGrid)objGridLevel6).SelectedIndex; }
+                    objGridLevel7 = objPageCurrent.FindName("datagridLevel7");
+                    if (objGridLevel7 != null) { intLevel7RowIndex = ((DataGrid)objGridLevel7).SelectedIndex; }
+                    objGridLevel8 = objPageCurrent.FindName("datagridLevel8");
+                    if (objGridLevel8 != null) { intLevel8RowIndex = ((DataGrid)objGridLevel8).SelectedIndex; }
                 }
 
                 // Only rows of table "t1" are checked, one by one. On the first failure the method
@@ -496,15 +496,15 @@ namespace Evtaren.G8FAS.ClientLibrary
 
                 // The selections saved above are put back, because the check may have moved the
                 // grids while it walked the rows.
-                if (obj1 != null) { ((DataGrid)obj1).SelectedIndex = intLevel1RowIndex; }
-                if (obj2 != null) { ((DataGrid)obj2).SelectedIndex = intLevel2RowIndex; }
-                if (obj3 != null) { ((DataGrid)obj3).SelectedIndex = intLevel3RowIndex; }
-                if (obj4 != null) { ((DataGrid)obj4).SelectedIndex = intLevel4RowIndex;
+                if (objGridLevel1 != null) { ((DataGrid)objGridLevel1).SelectedIndex = intLevel1RowIndex; }
+                if (objGridLevel2 != null) { ((DataGrid)objGridLevel2).SelectedIndex = intLevel2RowIndex; }
+                if (objGridLevel3 != null) { ((DataGrid)objGridLevel3).SelectedIndex = intLevel3RowIndex; }
+                if (objGridLevel4 != null) { ((DataGrid)objGridLevel4).SelectedIndex = intLevel4RowIndex;
                 
-                    if (obj5 != null) { ((DataGrid)obj5).SelectedIndex = intLevel5RowIndex; }
-                    if (obj6 != null) { ((DataGrid)obj6).SelectedIndex = intLevel6RowIndex; }
-                    if (obj7 != null) { ((DataGrid)obj7).SelectedIndex = intLevel7RowIndex; }
-                    if (obj8 != null) { ((DataGrid)obj8).SelectedIndex = intLevel8RowIndex; } }
+                    if (objGridLevel5 != null) { ((DataGrid)objGridLevel5).SelectedIndex = intLevel5RowIndex; }
+                    if (objGridLevel6 != null) { ((DataGrid)objGridLevel6).SelectedIndex = intLevel6RowIndex; }
+                    if (objGridLevel7 != null) { ((DataGrid)objGridLevel7).SelectedIndex = intLevel7RowIndex; }
+                    if (objGridLevel8 != null) { ((DataGrid)objGridLevel8).SelectedIndex = intLevel8RowIndex; } }
 
                 return true;
             }
@@ -516,7 +516,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             }
             finally
             {
-                obj1 = null; obj2 = null; obj3 = null; obj4 = null; obj5 = null; obj6 = null; obj7 = null; obj8 = null;
+                objGridLevel1 = null; objGridLevel2 = null; objGridLevel3 = null; objGridLevel4 = null; objGridLevel5 = null; objGridLevel6 = null; objGridLevel7 = null; objGridLevel8 = null;
             }
         }
 
@@ -529,32 +529,32 @@ namespace Evtaren.G8FAS.ClientLibrary
             bool boolNonEmptyStatus = false;
             int intLevel1RowIndex = 0; int intLevel2RowIndex = 0; int intLevel3RowIndex = 0; int intLevel4RowIndex = 0; int intLevel5RowIndex = 0; int intLevel6RowIndex = 0; int intLevel7RowIndex = 0; int intLevel8RowIndex = 0;
 
-            object obj1 = null; object obj2 = null; object obj3 = null; object obj4 = null; object obj5 = null; object obj6 = null; object obj7 = null; object obj8 = null;
+            object objGridLevel1 = null; object objGridLevel2 = null; object objGridLevel3 = null; object objGridLevel4 = null; object objGridLevel5 = null; object objGridLevel6 = null; object objGridLevel7 = null; object objGridLevel8 = null;
             try
             {
                 boolNonEmptyStatus = true;
 
                 if (boolNonEmptyStatus)
                 {
-                    obj1 = objPageCurrent.FindName("datagridLevel1");
-                    if (obj1 != null) { intLevel1RowIndex = ((DataGrid)obj1).SelectedIndex; }
-                    obj2 = objPageCurrent.FindName("datagridLevel2");
-                    if (obj2 != null) { intLevel2RowIndex = ((DataGrid)obj2).SelectedIndex; }
-                    obj3 = objPageCurrent.FindName("datagridLevel3");
-                    if (obj3 != null) { intLevel3RowIndex = ((DataGrid)obj3).SelectedIndex; }
-                    obj4 = objPageCurrent.FindName("datagridLevel4");
-                    if (obj4 != null)
+                    objGridLevel1 = objPageCurrent.FindName("datagridLevel1");
+                    if (objGridLevel1 != null) { intLevel1RowIndex = ((DataGrid)objGridLevel1).SelectedIndex; }
+                    objGridLevel2 = objPageCurrent.FindName("datagridLevel2");
+                    if (objGridLevel2 != null) { intLevel2RowIndex = ((DataGrid)objGridLevel2).SelectedIndex; }
+                    objGridLevel3 = objPageCurrent.FindName("datagridLevel3");
+                    if (objGridLevel3 != null) { intLevel3RowIndex = ((DataGrid)objGridLevel3).SelectedIndex; }
+                    objGridLevel4 = objPageCurrent.FindName("datagridLevel4");
+                    if (objGridLevel4 != null)
                     {
-                        intLevel4RowIndex = ((DataGrid)obj4).SelectedIndex;
+                        intLevel4RowIndex = ((DataGrid)objGridLevel4).SelectedIndex;
 
-                        obj5 = objPageCurrent.FindName("datagridLevel5");
-                        if (obj5 != null) { intLevel5RowIndex = ((DataGrid)obj5).SelectedIndex; }
-                        obj6 = objPageCurrent.FindName("datagridLevel6");
-                        if (obj6 != null) { intLevel6RowIndex = ((DataGrid)obj6).SelectedIndex; }
-                        obj7 = objPageCurrent.FindName("datagridLevel7");
-                        if (obj7 != null) { intLevel7RowIndex = ((DataGrid)obj7).SelectedIndex; }
-                        obj8 = objPageCurrent.FindName("datagridLevel8");
-                        if (obj8 != null) { intLevel8RowIndex = ((DataGrid)obj8).SelectedIndex; }
+                        objGridLevel5 = objPageCurrent.FindName("datagridLevel5");
+                        if (objGridLevel5 != null) { intLevel5RowIndex = ((DataGrid)objGridLevel5).SelectedIndex; }
+                        objGridLevel6 = objPageCurrent.FindName("datagridLevel6");
+                        if (objGridLevel6 != null) { intLevel6RowIndex = ((DataGrid)objGridLevel6).SelectedIndex; }
+                        objGridLevel7 = objPageCurrent.FindName("datagridLevel7");
+                        if (objGridLevel7 != null) { intLevel7RowIndex = ((DataGrid)objGridLevel7).SelectedIndex; }
+                        objGridLevel8 = objPageCurrent.FindName("datagridLevel8");
+                        if (objGridLevel8 != null) { intLevel8RowIndex = ((DataGrid)objGridLevel8).SelectedIndex; }
                     }
 
                     // Each "t1" row is checked together with its child and grandchild rows, and
@@ -567,17 +567,17 @@ namespace Evtaren.G8FAS.ClientLibrary
 
                     // The selection of each grid is restored in the same order it was read, and
                     // levels 5 to 8 only when level 4 exists.
-                    if (obj1 != null) { ((DataGrid)obj1).SelectedIndex = intLevel1RowIndex; }
-                    if (obj2 != null) { ((DataGrid)obj2).SelectedIndex = intLevel2RowIndex; }
-                    if (obj3 != null) { ((DataGrid)obj3).SelectedIndex = intLevel3RowIndex; }
-                    if (obj4 != null)
+                    if (objGridLevel1 != null) { ((DataGrid)objGridLevel1).SelectedIndex = intLevel1RowIndex; }
+                    if (objGridLevel2 != null) { ((DataGrid)objGridLevel2).SelectedIndex = intLevel2RowIndex; }
+                    if (objGridLevel3 != null) { ((DataGrid)objGridLevel3).SelectedIndex = intLevel3RowIndex; }
+                    if (objGridLevel4 != null)
                     {
-                        ((DataGrid)obj4).SelectedIndex = intLevel4RowIndex;
+                        ((DataGrid)objGridLevel4).SelectedIndex = intLevel4RowIndex;
 
-                        if (obj5 != null) { ((DataGrid)obj5).SelectedIndex = intLevel5RowIndex; }
-                        if (obj6 != null) { ((DataGrid)obj6).SelectedIndex = intLevel6RowIndex; }
-                        if (obj7 != null) { ((DataGrid)obj7).SelectedIndex = intLevel7RowIndex; }
-                        if (obj8 != null) { ((DataGrid)obj8).SelectedIndex = intLevel8RowIndex; }
+                        if (objGridLevel5 != null) { ((DataGrid)objGridLevel5).SelectedIndex = intLevel5RowIndex; }
+                        if (objGridLevel6 != null) { ((DataGrid)objGridLevel6).SelectedIndex = intLevel6RowIndex; }
+                        if (objGridLevel7 != null) { ((DataGrid)objGridLevel7).SelectedIndex = intLevel7RowIndex; }
+                        if (objGridLevel8 != null) { ((DataGrid)objGridLevel8).SelectedIndex = intLevel8RowIndex; }
                     }
 
                     return true;
@@ -593,7 +593,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             }
             finally
             {
-                obj1 = null; obj2 = null; obj3 = null; obj4 = null; obj5 = null; obj6 = null; obj7 = null; obj8 = null;
+                objGridLevel1 = null; objGridLevel2 = null; objGridLevel3 = null; objGridLevel4 = null; objGridLevel5 = null; objGridLevel6 = null; objGridLevel7 = null; objGridLevel8 = null;
             }
         }
 
@@ -618,17 +618,17 @@ namespace Evtaren.G8FAS.ClientLibrary
                 if (boolEmptVerify(objDataRow))
                 {
                     boolNonEmptyToSave = true;
-                    foreach (DataRelation SetpRelation in objDataRow.Table.ChildRelations)
+                    foreach (DataRelation objChildRelation in objDataRow.Table.ChildRelations)
                     {
                         // For each child relation, every row of the relation's parent table in
                         // objDatasetTosave is walked by table name, not only the row passed in. A
                         // missing table name throws and ends up in the catch.
-                        dataRows = objDatasetTosave.Tables[SetpRelation.ParentTable.ToString()].Select();
+                        dataRows = objDatasetTosave.Tables[objChildRelation.ParentTable.ToString()].Select();
                         foreach (DataRow objClsDataRow in dataRows)
                         {
-                            if (objClsDataRow.GetChildRows(SetpRelation.ToString()).Count() > 0)
+                            if (objClsDataRow.GetChildRows(objChildRelation.ToString()).Count() > 0)
                             {
-                                foreach (DataRow dRow in objClsDataRow.GetChildRows(SetpRelation.ToString()))
+                                foreach (DataRow dRow in objClsDataRow.GetChildRows(objChildRelation.ToString()))
                                 {
                                     // A child row is only validated when its table has a
                                     // DML_INDICATOR column and the marker is not empty. Rows with
@@ -639,11 +639,11 @@ namespace Evtaren.G8FAS.ClientLibrary
                                         boolNonEmptyToSave = false;
                                         break;
                                     }
-                                    foreach (DataRelation Setprelation1 in dRow.Table.ChildRelations)
+                                    foreach (DataRelation objGrandChildRelation in dRow.Table.ChildRelations)
                                     {
-                                        if (dRow.GetChildRows(Setprelation1.ToString()).Count() > 0)
+                                        if (dRow.GetChildRows(objGrandChildRelation.ToString()).Count() > 0)
                                         {
-                                            foreach (DataRow objDataRow1 in dRow.GetChildRows(Setprelation1.ToString()))
+                                            foreach (DataRow objDataRow1 in dRow.GetChildRows(objGrandChildRelation.ToString()))
                                             {
                                                 // The grid is found from the last character of the
                                                 // top row's table name, so a table named "t2" gives
@@ -710,11 +710,11 @@ namespace Evtaren.G8FAS.ClientLibrary
                                                     break;
                                                 }
 
-                                                foreach (DataRelation Setprelation2 in objDataRow1.Table.ChildRelations)
+                                                foreach (DataRelation objGreatGrandChildRelation in objDataRow1.Table.ChildRelations)
                                                 {
-                                                    if (objDataRow1.GetChildRows(Setprelation2.ToString()).Count() > 0)
+                                                    if (objDataRow1.GetChildRows(objGreatGrandChildRelation.ToString()).Count() > 0)
                                                     {
-                                                        foreach (DataRow objDataRow2 in objDataRow1.GetChildRows(Setprelation2.ToString()))
+                                                        foreach (DataRow objDataRow2 in objDataRow1.GetChildRows(objGreatGrandChildRelation.ToString()))
                                                         {
                                                             // The grid is looked up again for every grandchild
                                                             // row, using the same last-character rule and the

@@ -316,7 +316,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                         }
                                         else if(objRow["ColumnWidth"].ToString() == "1")
                                         {
-                                            objDataGridColumn.Width = new DataGridLength(Convert.ToDouble(75));
+                                            objDataGridColumn.Width = new DataGridLength(75);
                                             objDataGridColumn.CanUserResize = false;
 
                                         }
@@ -399,12 +399,12 @@ namespace Evtaren.G8FAS.ClientLibrary
                         intTabIndex++;
                         // Each tab's Content must be a Grid. Only its direct children are visited,
                         // so controls nested in inner panels are not configured.
-                        foreach (FrameworkElement objGridLeval1 in (objTabItem.Content as Grid).Children)
+                        foreach (FrameworkElement objChildElement in (objTabItem.Content as Grid).Children)
                         {
-                            if (objGridLeval1 is Evtaren.UserControls.GsTextBox)
+                            if (objChildElement is Evtaren.UserControls.GsTextBox)
                             {
-                                be = BindingOperations.GetBindingExpression((Evtaren.UserControls.GsTextBox)objGridLeval1, Evtaren.UserControls.GsTextBox.TextProperty);
-                                stringFieldName = objGridLeval1.Tag.ToString();
+                                be = BindingOperations.GetBindingExpression((Evtaren.UserControls.GsTextBox)objChildElement, Evtaren.UserControls.GsTextBox.TextProperty);
+                                stringFieldName = objChildElement.Tag.ToString();
                                 if (be != null)
                                 {
                                     objDataRows = objDatasetUserSettings.Tables[stringTabTableName].Select("ColumnName ='" + be.ParentBinding.Path.Path + "'");
@@ -417,37 +417,37 @@ namespace Evtaren.G8FAS.ClientLibrary
                                         // format.
                                         if (objDataRows[0]["DataType"].ToString().ToUpper() != "STRING" && objDatasetUserSettings.Tables[stringTabTableName].Columns.Contains("tag4"))
                                         {
-                                            ((Evtaren.UserControls.GsTextBox)objGridLeval1).GsDataType = Evtaren.UserControls.GsTextBox.ValidationTypes.AmountValueType;
+                                            ((Evtaren.UserControls.GsTextBox)objChildElement).GsDataType = Evtaren.UserControls.GsTextBox.ValidationTypes.AmountValueType;
                                             if (objDataRows[0]["tag4"].ToString().ToUpper() == "QTY")
-                                                ((Evtaren.UserControls.GsTextBox)objGridLeval1).GsNumberFormat = Evtaren.UserControls.GsTextBox.NumberFormats.QTY_FORMAT;
+                                                ((Evtaren.UserControls.GsTextBox)objChildElement).GsNumberFormat = Evtaren.UserControls.GsTextBox.NumberFormats.QTY_FORMAT;
                                             else if (objDataRows[0]["tag4"].ToString().ToUpper() == "VOLUME")
-                                                ((Evtaren.UserControls.GsTextBox)objGridLeval1).GsNumberFormat = Evtaren.UserControls.GsTextBox.NumberFormats.VOLUME_FORMAT;
+                                                ((Evtaren.UserControls.GsTextBox)objChildElement).GsNumberFormat = Evtaren.UserControls.GsTextBox.NumberFormats.VOLUME_FORMAT;
                                             else if (objDataRows[0]["tag4"].ToString().ToUpper() == "WEIGHT")
-                                                ((Evtaren.UserControls.GsTextBox)objGridLeval1).GsNumberFormat = Evtaren.UserControls.GsTextBox.NumberFormats.WEIGHT_FORMAT;
+                                                ((Evtaren.UserControls.GsTextBox)objChildElement).GsNumberFormat = Evtaren.UserControls.GsTextBox.NumberFormats.WEIGHT_FORMAT;
                                             else if (objDataRows[0]["tag4"].ToString().ToUpper() == "EXRATE")
-                                                ((Evtaren.UserControls.GsTextBox)objGridLeval1).GsNumberFormat = Evtaren.UserControls.GsTextBox.NumberFormats.EXCHANGE_RATE_FORMAT;
+                                                ((Evtaren.UserControls.GsTextBox)objChildElement).GsNumberFormat = Evtaren.UserControls.GsTextBox.NumberFormats.EXCHANGE_RATE_FORMAT;
                                             else if (objDataRows[0]["tag4"].ToString().ToUpper() == "UNIT")
                                             {
-                                                ((Evtaren.UserControls.GsTextBox)objGridLeval1).GsNumberFormat = Evtaren.UserControls.GsTextBox.NumberFormats.UNIT_FORMAT;
-                                                ((Evtaren.UserControls.GsTextBox)objGridLeval1).GsDataType = Evtaren.UserControls.GsTextBox.ValidationTypes.ValModelPartNo;
+                                                ((Evtaren.UserControls.GsTextBox)objChildElement).GsNumberFormat = Evtaren.UserControls.GsTextBox.NumberFormats.UNIT_FORMAT;
+                                                ((Evtaren.UserControls.GsTextBox)objChildElement).GsDataType = Evtaren.UserControls.GsTextBox.ValidationTypes.ValModelPartNo;
                                             }
                                             else if (objDataRows[0]["tag4"].ToString().ToUpper() == "MONEY")
                                             {
-                                                ((Evtaren.UserControls.GsTextBox)objGridLeval1).GsNumberFormat = Evtaren.UserControls.GsTextBox.NumberFormats.MONEY_FORMAT;
-                                                ((Evtaren.UserControls.GsTextBox)objGridLeval1).GsDataType = Evtaren.UserControls.GsTextBox.ValidationTypes.ValModelPartNo;
+                                                ((Evtaren.UserControls.GsTextBox)objChildElement).GsNumberFormat = Evtaren.UserControls.GsTextBox.NumberFormats.MONEY_FORMAT;
+                                                ((Evtaren.UserControls.GsTextBox)objChildElement).GsDataType = Evtaren.UserControls.GsTextBox.ValidationTypes.ValModelPartNo;
                                             }
                                         }
                                         else
                                         {
-                                            ((Evtaren.UserControls.GsTextBox)objGridLeval1).GsDataType = Evtaren.UserControls.GsTextBox.ValidationTypes.AlphanumericType;
+                                            ((Evtaren.UserControls.GsTextBox)objChildElement).GsDataType = Evtaren.UserControls.GsTextBox.ValidationTypes.AlphanumericType;
                                         }
-                                        ((Evtaren.UserControls.GsTextBox)objGridLeval1).Width = Convert.ToDouble(objDataRows[0]["ColumnWidth"].ToString());
+                                        ((Evtaren.UserControls.GsTextBox)objChildElement).Width = Convert.ToDouble(objDataRows[0]["ColumnWidth"].ToString());
                                         // Records whether the control already had a field source
                                         // from XAML, before the stored one overwrites it below.
-                                        Boolean booIsWhereClauseExists = false;
-                                        if (((Evtaren.UserControls.GsTextBox)objGridLeval1).GsFieldSource != null && ((Evtaren.UserControls.GsTextBox)objGridLeval1).GsFieldSource.Length > 0)
+                                        Boolean boolHadFieldSource = false;
+                                        if (((Evtaren.UserControls.GsTextBox)objChildElement).GsFieldSource != null && ((Evtaren.UserControls.GsTextBox)objChildElement).GsFieldSource.Length > 0)
                                         {
-                                            booIsWhereClauseExists = true;
+                                            boolHadFieldSource = true;
                                         }
                                         // A non-empty FieldSource turns the box into an upper-case
                                         // lookup field. Drag-and-drop and the context menu are
@@ -456,51 +456,51 @@ namespace Evtaren.G8FAS.ClientLibrary
                                         {
                                            
 
-                                            ((Evtaren.UserControls.GsTextBox)objGridLeval1).GsShowListValue = true;
-                                            ((Evtaren.UserControls.GsTextBox)objGridLeval1).AllowDrop = false;
-                                            ((Evtaren.UserControls.GsTextBox)objGridLeval1).ContextMenu = null;
-                                            ((Evtaren.UserControls.GsTextBox)objGridLeval1).CharacterCasing = CharacterCasing.Upper;
-                                            ((Evtaren.UserControls.GsTextBox)objGridLeval1).GsFieldSource = objDataRows[0]["FieldSource"].ToString();
+                                            ((Evtaren.UserControls.GsTextBox)objChildElement).GsShowListValue = true;
+                                            ((Evtaren.UserControls.GsTextBox)objChildElement).AllowDrop = false;
+                                            ((Evtaren.UserControls.GsTextBox)objChildElement).ContextMenu = null;
+                                            ((Evtaren.UserControls.GsTextBox)objChildElement).CharacterCasing = CharacterCasing.Upper;
+                                            ((Evtaren.UserControls.GsTextBox)objChildElement).GsFieldSource = objDataRows[0]["FieldSource"].ToString();
                                             if (objDataRows[0]["tag2"].ToString().Length > 0)
-                                                ((Evtaren.UserControls.GsTextBox)objGridLeval1).GsDescription = objDataRows[0]["tag2"].ToString();
+                                                ((Evtaren.UserControls.GsTextBox)objChildElement).GsDescription = objDataRows[0]["tag2"].ToString();
                                             // Forwarding handlers are attached only when the
                                             // control had no field source beforehand. A control
                                             // given one in XAML keeps its own handling and is not
                                             // wired twice.
-                                            if (!booIsWhereClauseExists)
+                                            if (!boolHadFieldSource)
                                             {
-                                                ((Evtaren.UserControls.GsTextBox)objGridLeval1).AddHandler(TextBox.MouseDoubleClickEvent, new MouseButtonEventHandler(TextBox_MouseDoubleClick));
-                                                ((Evtaren.UserControls.GsTextBox)objGridLeval1).AddHandler(TextBox.PreviewLostKeyboardFocusEvent, new KeyboardFocusChangedEventHandler(TextBox_PreviewLostKeyboardFocus));
+                                                ((Evtaren.UserControls.GsTextBox)objChildElement).AddHandler(TextBox.MouseDoubleClickEvent, new MouseButtonEventHandler(TextBox_MouseDoubleClick));
+                                                ((Evtaren.UserControls.GsTextBox)objChildElement).AddHandler(TextBox.PreviewLostKeyboardFocusEvent, new KeyboardFocusChangedEventHandler(TextBox_PreviewLostKeyboardFocus));
                                             }
                                         }
                                         // A control with GsFieldTypeChange set is not made
                                         // mandatory. Because MANDATORY matches none of the later
                                         // branches, such a control keeps its current state.
-                                        if (objDataRows[0]["FieldType"].ToString().ToUpper() == "MANDATORY" && !((Evtaren.UserControls.GsTextBox)objGridLeval1).GsFieldTypeChange)
+                                        if (objDataRows[0]["FieldType"].ToString().ToUpper() == "MANDATORY" && !((Evtaren.UserControls.GsTextBox)objChildElement).GsFieldTypeChange)
                                         {
-                                            SetMandatory(((Evtaren.UserControls.GsTextBox)objGridLeval1));
+                                            SetMandatory(((Evtaren.UserControls.GsTextBox)objChildElement));
                                         }
                                         else
                                             if (objDataRows[0]["FieldType"].ToString().ToUpper() == "OPTIONAL")
                                         {
-                                            SetOptional(((Evtaren.UserControls.GsTextBox)objGridLeval1));
+                                            SetOptional(((Evtaren.UserControls.GsTextBox)objChildElement));
                                         }
                                         else
                                             if (objDataRows[0]["FieldType"].ToString().ToUpper() == "READONLY")
                                         {
-                                            SetReadOnly(((Evtaren.UserControls.GsTextBox)objGridLeval1));
+                                            SetReadOnly(((Evtaren.UserControls.GsTextBox)objChildElement));
                                         }
                                         else
                                             if (objDataRows[0]["FieldType"].ToString().ToUpper() == "DESCRIPTION")
                                         {
-                                            SetDescription(((Evtaren.UserControls.GsTextBox)objGridLeval1));
+                                            SetDescription(((Evtaren.UserControls.GsTextBox)objChildElement));
                                         }
                                         // For text boxes, tag3 holds a maximum length unless it is
                                         // "Y". The value must fit an Int16, so anything above
                                         // 32767 or non-numeric throws and stops the remaining
                                         // controls.
                                         if (objDataRows[0]["tag3"].ToString() != "Y" && objDataRows[0]["tag3"].ToString().Length > 0)
-                                            ((TextBox)objGridLeval1).MaxLength = Convert.ToInt16(objDataRows[0]["tag3"].ToString());
+                                            ((TextBox)objChildElement).MaxLength = Convert.ToInt16(objDataRows[0]["tag3"].ToString());
                                     }
                                 }
                                 else
@@ -514,103 +514,103 @@ namespace Evtaren.G8FAS.ClientLibrary
                                     {
                                         if (objDataRows[0]["DataType"].ToString().ToUpper() != "STRING" && objDatasetUserSettings.Tables[stringTabTableName].Columns.Contains("tag4"))
                                         {
-                                            ((Evtaren.UserControls.GsTextBox)objGridLeval1).GsDataType = Evtaren.UserControls.GsTextBox.ValidationTypes.AmountValueType;
+                                            ((Evtaren.UserControls.GsTextBox)objChildElement).GsDataType = Evtaren.UserControls.GsTextBox.ValidationTypes.AmountValueType;
                                             if (objDataRows[0]["tag4"].ToString().ToUpper() == "QTY")
-                                                ((Evtaren.UserControls.GsTextBox)objGridLeval1).GsNumberFormat = Evtaren.UserControls.GsTextBox.NumberFormats.QTY_FORMAT;
+                                                ((Evtaren.UserControls.GsTextBox)objChildElement).GsNumberFormat = Evtaren.UserControls.GsTextBox.NumberFormats.QTY_FORMAT;
                                             else if (objDataRows[0]["tag4"].ToString().ToUpper() == "VOLUME")
-                                                ((Evtaren.UserControls.GsTextBox)objGridLeval1).GsNumberFormat = Evtaren.UserControls.GsTextBox.NumberFormats.VOLUME_FORMAT;
+                                                ((Evtaren.UserControls.GsTextBox)objChildElement).GsNumberFormat = Evtaren.UserControls.GsTextBox.NumberFormats.VOLUME_FORMAT;
                                             else if (objDataRows[0]["tag4"].ToString().ToUpper() == "WEIGHT")
-                                                ((Evtaren.UserControls.GsTextBox)objGridLeval1).GsNumberFormat = Evtaren.UserControls.GsTextBox.NumberFormats.WEIGHT_FORMAT;
+                                                ((Evtaren.UserControls.GsTextBox)objChildElement).GsNumberFormat = Evtaren.UserControls.GsTextBox.NumberFormats.WEIGHT_FORMAT;
                                             else if (objDataRows[0]["tag4"].ToString().ToUpper() == "EXRATE")
-                                                ((Evtaren.UserControls.GsTextBox)objGridLeval1).GsNumberFormat = Evtaren.UserControls.GsTextBox.NumberFormats.EXCHANGE_RATE_FORMAT;
+                                                ((Evtaren.UserControls.GsTextBox)objChildElement).GsNumberFormat = Evtaren.UserControls.GsTextBox.NumberFormats.EXCHANGE_RATE_FORMAT;
                                             else if (objDataRows[0]["tag4"].ToString().ToUpper() == "UNIT")
                                             {
-                                                ((Evtaren.UserControls.GsTextBox)objGridLeval1).GsNumberFormat = Evtaren.UserControls.GsTextBox.NumberFormats.UNIT_FORMAT;
-                                                ((Evtaren.UserControls.GsTextBox)objGridLeval1).GsDataType = Evtaren.UserControls.GsTextBox.ValidationTypes.ValModelPartNo;
+                                                ((Evtaren.UserControls.GsTextBox)objChildElement).GsNumberFormat = Evtaren.UserControls.GsTextBox.NumberFormats.UNIT_FORMAT;
+                                                ((Evtaren.UserControls.GsTextBox)objChildElement).GsDataType = Evtaren.UserControls.GsTextBox.ValidationTypes.ValModelPartNo;
                                             }
                                             else if (objDataRows[0]["tag4"].ToString().ToUpper() == "MONEY")
                                             {
-                                                ((Evtaren.UserControls.GsTextBox)objGridLeval1).GsNumberFormat = Evtaren.UserControls.GsTextBox.NumberFormats.MONEY_FORMAT;
-                                                ((Evtaren.UserControls.GsTextBox)objGridLeval1).GsDataType = Evtaren.UserControls.GsTextBox.ValidationTypes.ValModelPartNo;
+                                                ((Evtaren.UserControls.GsTextBox)objChildElement).GsNumberFormat = Evtaren.UserControls.GsTextBox.NumberFormats.MONEY_FORMAT;
+                                                ((Evtaren.UserControls.GsTextBox)objChildElement).GsDataType = Evtaren.UserControls.GsTextBox.ValidationTypes.ValModelPartNo;
                                             }
                                         }
                                         else
                                         {
-                                            ((Evtaren.UserControls.GsTextBox)objGridLeval1).GsDataType = Evtaren.UserControls.GsTextBox.ValidationTypes.AlphanumericType;
+                                            ((Evtaren.UserControls.GsTextBox)objChildElement).GsDataType = Evtaren.UserControls.GsTextBox.ValidationTypes.AlphanumericType;
                                         }
-                                        ((Evtaren.UserControls.GsTextBox)objGridLeval1).Width = Convert.ToDouble(objDataRows[0]["ColumnWidth"].ToString());
+                                        ((Evtaren.UserControls.GsTextBox)objChildElement).Width = Convert.ToDouble(objDataRows[0]["ColumnWidth"].ToString());
                                         if (objDataRows[0]["FieldSource"].ToString().Length > 0)
                                         {
-                                            ((Evtaren.UserControls.GsTextBox)objGridLeval1).GsShowListValue = true;
-                                            ((Evtaren.UserControls.GsTextBox)objGridLeval1).AllowDrop = false;
-                                            ((Evtaren.UserControls.GsTextBox)objGridLeval1).ContextMenu = null;
-                                            ((Evtaren.UserControls.GsTextBox)objGridLeval1).CharacterCasing = CharacterCasing.Upper;
-                                            ((Evtaren.UserControls.GsTextBox)objGridLeval1).GsFieldSource = objDataRows[0]["FieldSource"].ToString();
+                                            ((Evtaren.UserControls.GsTextBox)objChildElement).GsShowListValue = true;
+                                            ((Evtaren.UserControls.GsTextBox)objChildElement).AllowDrop = false;
+                                            ((Evtaren.UserControls.GsTextBox)objChildElement).ContextMenu = null;
+                                            ((Evtaren.UserControls.GsTextBox)objChildElement).CharacterCasing = CharacterCasing.Upper;
+                                            ((Evtaren.UserControls.GsTextBox)objChildElement).GsFieldSource = objDataRows[0]["FieldSource"].ToString();
                                             if (objDataRows[0]["tag2"].ToString().Length > 0)
-                                                ((Evtaren.UserControls.GsTextBox)objGridLeval1).GsDescription = objDataRows[0]["tag2"].ToString();
-                                            ((Evtaren.UserControls.GsTextBox)objGridLeval1).AddHandler(TextBox.MouseDoubleClickEvent, new MouseButtonEventHandler(TextBox_MouseDoubleClick));
-                                            ((Evtaren.UserControls.GsTextBox)objGridLeval1).AddHandler(TextBox.PreviewLostKeyboardFocusEvent, new KeyboardFocusChangedEventHandler(TextBox_PreviewLostKeyboardFocus));
+                                                ((Evtaren.UserControls.GsTextBox)objChildElement).GsDescription = objDataRows[0]["tag2"].ToString();
+                                            ((Evtaren.UserControls.GsTextBox)objChildElement).AddHandler(TextBox.MouseDoubleClickEvent, new MouseButtonEventHandler(TextBox_MouseDoubleClick));
+                                            ((Evtaren.UserControls.GsTextBox)objChildElement).AddHandler(TextBox.PreviewLostKeyboardFocusEvent, new KeyboardFocusChangedEventHandler(TextBox_PreviewLostKeyboardFocus));
                                         }
-                                        if (objDataRows[0]["FieldType"].ToString().ToUpper() == "MANDATORY" && !((Evtaren.UserControls.GsTextBox)objGridLeval1).GsFieldTypeChange)
-                                            SetMandatory(((Evtaren.UserControls.GsTextBox)objGridLeval1));
+                                        if (objDataRows[0]["FieldType"].ToString().ToUpper() == "MANDATORY" && !((Evtaren.UserControls.GsTextBox)objChildElement).GsFieldTypeChange)
+                                            SetMandatory(((Evtaren.UserControls.GsTextBox)objChildElement));
                                         else
                                             if (objDataRows[0]["FieldType"].ToString().ToUpper() == "OPTIONAL")
                                         {
-                                            SetOptional(((Evtaren.UserControls.GsTextBox)objGridLeval1));
+                                            SetOptional(((Evtaren.UserControls.GsTextBox)objChildElement));
                                         }
                                         else
                                             if (objDataRows[0]["FieldType"].ToString().ToUpper() == "READONLY")
                                         {
-                                            SetReadOnly(((Evtaren.UserControls.GsTextBox)objGridLeval1));
+                                            SetReadOnly(((Evtaren.UserControls.GsTextBox)objChildElement));
                                         }
                                         else
                                             if (objDataRows[0]["FieldType"].ToString().ToUpper() == "DESCRIPTION")
                                         {
-                                            SetDescription(((Evtaren.UserControls.GsTextBox)objGridLeval1));
+                                            SetDescription(((Evtaren.UserControls.GsTextBox)objChildElement));
                                         }
                                         if (objDataRows[0]["tag3"].ToString() != "Y" && objDataRows[0]["tag3"].ToString().Length > 0)
-                                            ((TextBox)objGridLeval1).MaxLength = Convert.ToInt16(objDataRows[0]["tag3"].ToString());
+                                            ((TextBox)objChildElement).MaxLength = Convert.ToInt16(objDataRows[0]["tag3"].ToString());
                                     }
                                 }
                             }
                             else
-                                if (objGridLeval1 is Evtaren.UserControls.GsDatePicker)
+                                if (objChildElement is Evtaren.UserControls.GsDatePicker)
                             {
                                 // Date pickers are matched the same way through ValueProperty.
                                 // Only width, field type, time entry and compare date are applied
                                 // to them.
-                                be = BindingOperations.GetBindingExpression((Evtaren.UserControls.GsDatePicker)objGridLeval1, Evtaren.UserControls.GsDatePicker.ValueProperty);
-                                stringFieldName = objGridLeval1.Tag.ToString();
+                                be = BindingOperations.GetBindingExpression((Evtaren.UserControls.GsDatePicker)objChildElement, Evtaren.UserControls.GsDatePicker.ValueProperty);
+                                stringFieldName = objChildElement.Tag.ToString();
                                 if (be != null)
                                 {
                                     objDataRows = objDatasetUserSettings.Tables[stringTabTableName].Select("ColumnName ='" + be.ParentBinding.Path.Path + "'");
                                     if (objDataRows.Length > 0)
                                     {
-                                        ((Evtaren.UserControls.GsDatePicker)objGridLeval1).Width = Convert.ToDouble(objDataRows[0]["ColumnWidth"].ToString());
-                                        if (objDataRows[0]["FieldType"].ToString().ToUpper() == "MANDATORY" && !((Evtaren.UserControls.GsDatePicker)objGridLeval1).GsFieldTypeChanged)
-                                            SetMandatory(((Evtaren.UserControls.GsDatePicker)objGridLeval1));
+                                        ((Evtaren.UserControls.GsDatePicker)objChildElement).Width = Convert.ToDouble(objDataRows[0]["ColumnWidth"].ToString());
+                                        if (objDataRows[0]["FieldType"].ToString().ToUpper() == "MANDATORY" && !((Evtaren.UserControls.GsDatePicker)objChildElement).GsFieldTypeChanged)
+                                            SetMandatory(((Evtaren.UserControls.GsDatePicker)objChildElement));
                                         else
                                             if (objDataRows[0]["FieldType"].ToString().ToUpper() == "OPTIONAL")
                                         {
-                                            SetOptional(((Evtaren.UserControls.GsDatePicker)objGridLeval1));
+                                            SetOptional(((Evtaren.UserControls.GsDatePicker)objChildElement));
                                         }
                                         else
                                             if (objDataRows[0]["FieldType"].ToString().ToUpper() == "READONLY")
                                         {
-                                            SetReadOnly(((Evtaren.UserControls.GsDatePicker)objGridLeval1));
+                                            SetReadOnly(((Evtaren.UserControls.GsDatePicker)objChildElement));
                                         }
                                         else
                                             if (objDataRows[0]["FieldType"].ToString().ToUpper() == "DESCRIPTION")
                                         {
-                                            SetDescription(((Evtaren.UserControls.GsDatePicker)objGridLeval1));
+                                            SetDescription(((Evtaren.UserControls.GsDatePicker)objChildElement));
                                         }
                                         // For date pickers, any non-empty tag3 turns on time
                                         // entry, including "Y".
                                         if (objDataRows[0]["tag3"].ToString().Length > 0)
-                                            ((Evtaren.UserControls.GsDatePicker)objGridLeval1).GsTimeEnable = true;
+                                            ((Evtaren.UserControls.GsDatePicker)objChildElement).GsTimeEnable = true;
                                         // tag2 supplies the compare date passed to the picker.
                                         if (objDataRows[0]["tag2"].ToString().Length > 0)
-                                            ((Evtaren.UserControls.GsDatePicker)objGridLeval1).GsComapreDate = objDataRows[0]["tag2"].ToString();
+                                            ((Evtaren.UserControls.GsDatePicker)objChildElement).GsComapreDate = objDataRows[0]["tag2"].ToString();
 
                                     }
                                 }
@@ -620,28 +620,28 @@ namespace Evtaren.G8FAS.ClientLibrary
                                     objDataRows = objDatasetUserSettings.Tables[stringTabTableName].Select("ColumnName ='" + stringFieldName + "'");
                                     if (objDataRows.Length > 0)
                                     {
-                                        ((Evtaren.UserControls.GsDatePicker)objGridLeval1).Width = Convert.ToDouble(objDataRows[0]["ColumnWidth"].ToString());
-                                        if (objDataRows[0]["FieldType"].ToString().ToUpper() == "MANDATORY" && !((Evtaren.UserControls.GsDatePicker)objGridLeval1).GsFieldTypeChanged)
-                                            SetMandatory(((Evtaren.UserControls.GsDatePicker)objGridLeval1));
+                                        ((Evtaren.UserControls.GsDatePicker)objChildElement).Width = Convert.ToDouble(objDataRows[0]["ColumnWidth"].ToString());
+                                        if (objDataRows[0]["FieldType"].ToString().ToUpper() == "MANDATORY" && !((Evtaren.UserControls.GsDatePicker)objChildElement).GsFieldTypeChanged)
+                                            SetMandatory(((Evtaren.UserControls.GsDatePicker)objChildElement));
                                         else
                                             if (objDataRows[0]["FieldType"].ToString().ToUpper() == "OPTIONAL")
                                         {
-                                            SetOptional(((Evtaren.UserControls.GsDatePicker)objGridLeval1));
+                                            SetOptional(((Evtaren.UserControls.GsDatePicker)objChildElement));
                                         }
                                         else
                                             if (objDataRows[0]["FieldType"].ToString().ToUpper() == "READONLY")
                                         {
-                                            SetReadOnly(((Evtaren.UserControls.GsDatePicker)objGridLeval1));
+                                            SetReadOnly(((Evtaren.UserControls.GsDatePicker)objChildElement));
                                         }
                                         else
                                             if (objDataRows[0]["FieldType"].ToString().ToUpper() == "DESCRIPTION")
                                         {
-                                            SetDescription(((Evtaren.UserControls.GsDatePicker)objGridLeval1));
+                                            SetDescription(((Evtaren.UserControls.GsDatePicker)objChildElement));
                                         }
                                         if (objDataRows[0]["tag3"].ToString().Length > 0)
-                                            ((Evtaren.UserControls.GsDatePicker)objGridLeval1).GsTimeEnable = true;
+                                            ((Evtaren.UserControls.GsDatePicker)objChildElement).GsTimeEnable = true;
                                         if (objDataRows[0]["tag2"].ToString().Length > 0)
-                                            ((Evtaren.UserControls.GsDatePicker)objGridLeval1).GsComapreDate = objDataRows[0]["tag2"].ToString();
+                                            ((Evtaren.UserControls.GsDatePicker)objChildElement).GsComapreDate = objDataRows[0]["tag2"].ToString();
                                     }
                                 }
                             }

@@ -78,7 +78,6 @@ namespace Evtaren.G8FAS.ClientLibrary
                                         btnComponent.GsCommonWndID = (objUIElement as GsButton).GsCommonWndID;
                                         btnComponent.IsEnabled = (objUIElement as GsButton).IsEnabled;
                                         System.Windows.Data.BindingExpression be;
-                                        System.Windows.Data.Binding b;
                                         // This assumes the source button has a binding on
                                         // Localization_Value. Without one, be is null, the next
                                         // line throws, and building stops at that button.
@@ -88,8 +87,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                         // path already containing "btnComponent" is kept as is.
                                         // Replace changes every "btn" in the path, not just the
                                         // first.
-                                        b = new System.Windows.Data.Binding(be.ParentBinding.Path.Path.Contains("btnComponent") ? be.ParentBinding.Path.Path : be.ParentBinding.Path.Path.Replace("btn", "btnComponent"));
-                                        btnComponent.SetBinding(GsButton.Localization_Value, b);
+                                        btnComponent.SetBinding(GsButton.Localization_Value, new System.Windows.Data.Binding(be.ParentBinding.Path.Path.Contains("btnComponent") ? be.ParentBinding.Path.Path : be.ParentBinding.Path.Path.Replace("btn", "btnComponent")));
                                         // All shortcuts share one click handler, which passes the
                                         // click on to the page by reflection.
                                         btnComponent.Click += new RoutedEventHandler(objGsButton_Click);
@@ -118,10 +116,8 @@ namespace Evtaren.G8FAS.ClientLibrary
                                         btnComponent.IsEnabled = (objUIElement as GsButton).IsEnabled;
 
                                         System.Windows.Data.BindingExpression be;
-                                        System.Windows.Data.Binding b;
                                         be = System.Windows.Data.BindingOperations.GetBindingExpression((objUIElement as GsButton), GsButton.Localization_Value);
-                                        b = new System.Windows.Data.Binding(be.ParentBinding.Path.Path.Contains("btnComponent") ? be.ParentBinding.Path.Path : be.ParentBinding.Path.Path.Replace("btn", "btnComponent"));
-                                        btnComponent.SetBinding(GsButton.Localization_Value, b);
+                                        btnComponent.SetBinding(GsButton.Localization_Value, new System.Windows.Data.Binding(be.ParentBinding.Path.Path.Contains("btnComponent") ? be.ParentBinding.Path.Path : be.ParentBinding.Path.Path.Replace("btn", "btnComponent")));
                                         btnComponent.Click += new RoutedEventHandler(objGsButton_Click);
                                         objContextMenu.Items.Add(btnComponent);
                                     }
@@ -157,9 +153,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                     objPagecurrent.FontFamily = new System.Windows.Media.FontFamily(stringFontName);
                     objPagecurrent.FontSize = doubleFontSize;
                 }
-                object objContent;
-                objContent = objPagecurrent.FindName("ContentControlToolBar");
-                ContentControl objContentControl = (ContentControl)objContent;
+                ContentControl objContentControl = (ContentControl)objPagecurrent.FindName("ContentControlToolBar");
                 // The title is assigned before the server settings and localization are applied.
                 AsssignWindowTitle(objPagecurrent);
                 // objServerSettings holds a value only for the length of this call. The finally
@@ -206,12 +200,12 @@ namespace Evtaren.G8FAS.ClientLibrary
                             // stored window.
                             objPageCurrent = objPagecurrent;
                             objDataGridCurrent = (DataGrid)objPageCurrent.FindName("datagridLevel1");
-                            GsButton btnSerach =(GsButton)objPageCurrent.FindName("btnSearch");
-                            if (btnSerach != null)
+                            GsButton btnSearch =(GsButton)objPageCurrent.FindName("btnSearch");
+                            if (btnSearch != null)
                             {
                                 // With access granted, btnSearch is shown and btnFind is hidden.
                                 // Either may be absent from the window.
-                                btnSerach.Visibility=Visibility.Visible;
+                                btnSearch.Visibility=Visibility.Visible;
                             }
                              GsButton btnFind=(GsButton)objPageCurrent.FindName("btnFind");
                              if (btnFind != null)
@@ -251,19 +245,18 @@ namespace Evtaren.G8FAS.ClientLibrary
                 // the click does nothing.
                 if ((sender as GsButton).Content.ToString() != " >> ")
                 {
-                    System.Type type111 = objPageCurrent.GetType();
+                    System.Type typePage = objPageCurrent.GetType();
                     // DeclaredOnly means a BtnComponent_Click inherited from a base page type is
                     // not found.
-                    System.Reflection.MethodInfo method111 = type111.GetMethod("BtnComponent_Click", System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
-                    if (method111 != null)
-                        method111.Invoke(objPageCurrent, new object[] { sender, e });
+                    System.Reflection.MethodInfo objMethodInfo = typePage.GetMethod("BtnComponent_Click", System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                    if (objMethodInfo != null)
+                        objMethodInfo.Invoke(objPageCurrent, new object[] { sender, e });
                 }
                 else
                 {
                     // The " >> " button opens its own context menu on a left click instead of
                     // waiting for a right click.
-                    ContextMenu obj = (sender as GsButton).ContextMenu;
-                    obj.IsOpen = true;
+                    (sender as GsButton).ContextMenu.IsOpen = true;
                 }
             }
             catch (Exception ex)

@@ -59,8 +59,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                 {
                                     // Remove(0, 3) throws for names shorter than three characters.
                                     // The catch below then reports it and stops the whole scan.
-                                    string stringContent = ((GsButton)item).Name.Remove(0, 3);
-                                    Createnode(((GsButton)item).Name, stringContent);
+                                    Createnode(((GsButton)item).Name, ((GsButton)item).Name.Remove(0, 3));
                                 }
                             }
                             else if (item is GsLabel)
@@ -81,8 +80,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                                 ((GsButton)objStackItem).Content.ToString());
                                         else
                                         {
-                                            string stringContent = ((GsButton)objStackItem).Name.Remove(0, 3);
-                                            Createnode(((GsButton)objStackItem).Name, stringContent);
+                                            Createnode(((GsButton)objStackItem).Name, ((GsButton)objStackItem).Name.Remove(0, 3));
                                         }
                                     }
                                 }
@@ -148,8 +146,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                                 ((GsButton)objGridElement).Content.ToString());
                                         else
                                         {
-                                            string stringContent = ((GsButton)objGridElement).Name.Remove(0, 3);
-                                            Createnode(((GsButton)objGridElement).Name, stringContent);
+                                            Createnode(((GsButton)objGridElement).Name, ((GsButton)objGridElement).Name.Remove(0, 3));
                                         }
                                     }
                                     else if (objGridElement is GsLabel)
@@ -233,8 +230,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                             }
                                             else if (objTabItem is TabItem)
                                             {
-                                                TabItem objTabItemConetent = objTabItem as TabItem;
-                                                Grid objGridElementTabItemContentGrid = objTabItemConetent.Content as Grid;
+                                                Grid objGridElementTabItemContentGrid = (objTabItem as TabItem).Content as Grid;
                                                 foreach (FrameworkElement objElement in objGridElementTabItemContentGrid.Children)
                                                 {
                                                     if (objElement is Grid)
@@ -356,10 +352,9 @@ namespace Evtaren.G8FAS.ClientLibrary
                     // Only "&" is escaped. Any other markup in content is parsed as XML, and text
                     // that is not well-formed throws into the catch.
                     objXmlNode1.InnerXml = content.Replace("&", "&amp;");
-                    XmlNodeList childnodes = objXmlElement.ChildNodes;
                     // Duplicates are checked by element name only within this screen's block. The
                     // first caption recorded for a name is kept.
-                    foreach (XmlNode objXmlNodeTemp in childnodes)
+                    foreach (XmlNode objXmlNodeTemp in objXmlElement.ChildNodes)
                     {
                         if (objXmlNodeTemp.Name == objXmlNode1.Name)
                         {
@@ -459,12 +454,10 @@ namespace Evtaren.G8FAS.ClientLibrary
         private static string FormatString(string stringInput)
         {
             string stringOutput = "";
-            char charInput;
             try
             {
-                foreach (char val in stringInput)
+                foreach (char charInput in stringInput)
                 {
-                    charInput = val;
                     // Whitespace, punctuation and underscores are dropped, e.g. "Col. Name_1"
                     // gives "ColName1". An empty input gives "". Null is returned only after an
                     // exception.

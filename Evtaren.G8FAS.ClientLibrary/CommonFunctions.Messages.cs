@@ -44,9 +44,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                 // as ArgumentOutOfRangeException has no case of its own, so it falls to the
                 // default branch. FileNotFoundException has its own case and so is never handled
                 // as an IOException.
-                string stringError = objException.GetType().ToString();
-
-                switch (stringError)
+                switch (objException.GetType().ToString())
                 {
                     #region  "--------- System Exception ---------"
                     case "System.NullReferenceException":
@@ -593,8 +591,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                 // Example: 'Press "key" to save' with key F5 shows "Press F5 to
                                 // save". With fewer quotes, Split leaves no index 2 and the call
                                 // throws.
-                                string stringDisplayString = stringOutputMessage.Split('"')[0];
-                                System.Windows.MessageBox.Show(stringDisplayString + objShortcutKey.ToString() + stringOutputMessage.Split('"')[2], stringWindowTitle, System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Exclamation);
+                                System.Windows.MessageBox.Show(stringOutputMessage.Split('"')[0] + objShortcutKey.ToString() + stringOutputMessage.Split('"')[2], stringWindowTitle, System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Exclamation);
                             }
                             else
                             {

@@ -57,8 +57,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                 {
                                     if (objChildControl is DataGrid)
                                     {
-                                        DataGrid gridtmp = (objChildControl as DataGrid);
-                                        foreach (GsDataGridTemplateColumn c in gridtmp.Columns)
+                                        foreach (GsDataGridTemplateColumn c in (objChildControl as DataGrid).Columns)
                                         {
                                             if (c.GsFieldTypes == GsDataGridTemplateColumn._FieldTypes.UserSettings)
                                             {
@@ -367,10 +366,10 @@ namespace Evtaren.G8FAS.ClientLibrary
             DataSet objDataset = null;
             DataTable objDataTable;
             DataRow[] objDatarow = null;
-            string[] stringColName = null;
-            string stringMessage = null;
+            string[] stringTableNames = null;
+            string stringModuleName = null;
             string stringTableName;
-            int i = 1;
+            int intListViewPosition = 1;
             bool boolDataSetChanged = false;
             bool boolWidthChanged = false;
 
@@ -454,12 +453,12 @@ namespace Evtaren.G8FAS.ClientLibrary
                                             // "C009" and 10 becomes "C010". This holds up to 99
                                             // columns. Column 100 becomes "C0100", which sorts
                                             // before "C011".
-                                            objDatarow[0]["ListViewPosition"] = i < 10 ? "C00" + i++ : "C0" + i++;
+                                            objDatarow[0]["ListViewPosition"] = intListViewPosition < 10 ? "C00" + intListViewPosition++ : "C0" + intListViewPosition++;
                                         }
                                     }
                                     // Reset the counter so the next grid's numbering starts again
                                     // at "C001" instead of carrying on from this grid.
-                                    i = 1;      //re-assign i with one
+                                    intListViewPosition = 1;      //re-assign intListViewPosition with one
                                 }
 
                                 if (boolWidthChanged)
@@ -500,36 +499,36 @@ namespace Evtaren.G8FAS.ClientLibrary
                         // of the listed prefixes falls through to the AP settings.
                         if (objPageCurrent.Tag.ToString().StartsWith("FAD"))                       //Main Module - AD
                         {
-                            stringMessage = "AdminUserSettings";
+                            stringModuleName = "AdminUserSettings";
                         }
                         else if (objPageCurrent.Tag.ToString().StartsWith("FCL"))                   //Main Module - CL
                         {
-                            stringMessage = "CollaborationUserSettings";
+                            stringModuleName = "CollaborationUserSettings";
                         }
                         else if (objPageCurrent.Tag.ToString().StartsWith("FAR")) 
                         {
-                            stringMessage = "ARUserSettings";
+                            stringModuleName = "ARUserSettings";
                         }
                         else if (objPageCurrent.Tag.ToString().StartsWith("FGL")) 
                         {
-                            stringMessage = "GLUserSettings";
+                            stringModuleName = "GLUserSettings";
                         }
                         else if (objPageCurrent.Tag.ToString().StartsWith("FAS")) 
                         {
-                            stringMessage = "AccountsSetupUserSettings";
+                            stringModuleName = "AccountsSetupUserSettings";
                         }
                         else                                                                        //Main Module - AP
                         {
-                            stringMessage = "APUserSettings";
+                            stringModuleName = "APUserSettings";
                         }
 
                         // The table names are passed in the same order as the dataset's tables, so
                         // the server can pair each name with its table by index.
-                        stringColName = new string[objDataset.Tables.Count];
+                        stringTableNames = new string[objDataset.Tables.Count];
 
-                        for (int j1 = 0; j1 < stringColName.Length; j1++)
+                        for (int j1 = 0; j1 < stringTableNames.Length; j1++)
                         {
-                            stringColName[j1] = objDataset.Tables[j1].TableName;
+                            stringTableNames[j1] = objDataset.Tables[j1].TableName;
                         }
 
                         // A save goes to the default settings instead of the user's own only when
@@ -550,7 +549,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                             }
                         }
 
-                        objServerSt.SetUserSettingsR2V1(stringMessage, objDataset, stringColName, out stringStatus, out stringResult);
+                        objServerSt.SetUserSettingsR2V1(stringModuleName, objDataset, stringTableNames, out stringStatus, out stringResult);
 
                         if (stringStatus != "SUCCESS")
                         {
@@ -563,13 +562,13 @@ namespace Evtaren.G8FAS.ClientLibrary
                             ShowSystemMessage("SYS_MSG_00147", "User settings seved successfully");
 
                             //User settings cached changed
-                            foreach (DataTable o in objDataset.Tables)
+                            foreach (DataTable objDataTableSaved in objDataset.Tables)
                             {
                                 // The cached table is cleared before the merge so the saved rows
                                 // replace the old ones instead of being merged on top of them.
                                 // Each table exists in the cache because it was copied from there.
-                                objDatasetUserSettings.Tables[o.TableName].Clear();
-                                objDatasetUserSettings.Tables[o.TableName].Merge(o);
+                                objDatasetUserSettings.Tables[objDataTableSaved.TableName].Clear();
+                                objDatasetUserSettings.Tables[objDataTableSaved.TableName].Merge(objDataTableSaved);
                             }
                         }
                     }
@@ -599,8 +598,8 @@ namespace Evtaren.G8FAS.ClientLibrary
                 objDataset = null;
                 objDataTable = null;
                 objDatarow = null;
-                stringColName = null;
-                stringMessage = null;
+                stringTableNames = null;
+                stringModuleName = null;
                 stringTableName = null;
                 stringStatus = null;
                 stringResult = null;
@@ -609,24 +608,24 @@ namespace Evtaren.G8FAS.ClientLibrary
 
         public static void ResetPageLayout()
         {
-            ContentControl contntctrlmain;
+            ContentControl objContentControlToolBar;
             object objControl;
 
             try
             {
                 if (objPageCurrent != null)
                 {
-                    contntctrlmain = (ContentControl)objPageCurrent.FindName("ContentControlToolBar");
+                    objContentControlToolBar = (ContentControl)objPageCurrent.FindName("ContentControlToolBar");
 
                     // The toolbar template must contain all three buttons. If any is missing, the
                     // cast yields null, this throws, and the catch shows the error.
-                    objControl = contntctrlmain.Template.FindName("btnAdd", contntctrlmain);
+                    objControl = objContentControlToolBar.Template.FindName("btnAdd", objContentControlToolBar);
                     (objControl as GsButton).IsEnabled = true;
 
-                    objControl = contntctrlmain.Template.FindName("btnSave", contntctrlmain);
+                    objControl = objContentControlToolBar.Template.FindName("btnSave", objContentControlToolBar);
                     (objControl as GsButton).IsEnabled = true;
 
-                    objControl = contntctrlmain.Template.FindName("btnDelete", contntctrlmain);
+                    objControl = objContentControlToolBar.Template.FindName("btnDelete", objContentControlToolBar);
                     (objControl as GsButton).IsEnabled = true;
 
                     //fristtab
@@ -670,7 +669,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             }
             finally
             {
-                contntctrlmain = null;
+                objContentControlToolBar = null;
                 objControl = null;
             }
         }
@@ -710,16 +709,13 @@ namespace Evtaren.G8FAS.ClientLibrary
                     // Evtaren.G8FAS.Browser namespace. If the type is not found, no navigation
                     // happens.
                     Type type=Type.GetType("Evtaren.G8FAS.Browser."+ stringWindowName + ", G8FASR1V9");
-                    object obj;
 
                     if (type != null)
                     {
                         // The target window type must have a public parameterless constructor.
-                        obj = Activator.CreateInstance(type);
-                        objNavigationService.Navigate(obj);
+                        objNavigationService.Navigate(Activator.CreateInstance(type));
                     }
                     
-                    obj = null;
                 }
             }
             catch (Exception Ex)
@@ -751,18 +747,18 @@ namespace Evtaren.G8FAS.ClientLibrary
                             return objDatarow[0]["argument2"].ToString();
                         }
 
-                            foreach (DataRow o in objDatarow)
+                            foreach (DataRow objDataRowVersion in objDatarow)
                             {
                                 // Among several rows, a row whose argument2 contains the
                                 // application name without "G8FAS" is preferred, and the last such
                                 // row wins. Otherwise a row containing "R1V1" is used.
-                                if (o["argument2"].ToString().Contains(stringApplicationName.Replace("G8FAS", "")))
+                                if (objDataRowVersion["argument2"].ToString().Contains(stringApplicationName.Replace("G8FAS", "")))
                                 {
-                                    stringMainMenu = o["argument2"].ToString();
+                                    stringMainMenu = objDataRowVersion["argument2"].ToString();
                                 }
-                                else if (o["argument2"].ToString().Contains("R1V1"))
+                                else if (objDataRowVersion["argument2"].ToString().Contains("R1V1"))
                                 {
-                                    stringDashboard = o["argument2"].ToString();
+                                    stringDashboard = objDataRowVersion["argument2"].ToString();
                                 }
                             }
 

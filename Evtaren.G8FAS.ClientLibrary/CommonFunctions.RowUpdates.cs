@@ -96,7 +96,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         {
             string columnName;
             int intcheckChild2 = 0;
-            string[] arrstring = new string[] { "t2", "t4", "t5", "t6", "t7" };
+            string[] arrstrChildTables = new string[] { "t2", "t4", "t5", "t6", "t7" };
             string[] arrstrRelations = new string[] { "Child0", "Child1", "Child2", "Child3", "Child4" };
             try
             {
@@ -129,17 +129,17 @@ namespace Evtaren.G8FAS.ClientLibrary
                 
                 if (objDatagrid.Name == "datagridLevel1")
                 {
-                    for (int i = 0; i < arrstring.Length; i++)
+                    for (int i = 0; i < arrstrChildTables.Length; i++)
                     {
-                        if (objDatasetTosave != null && objDatasetTosave.Tables.Contains(arrstring[i]))
+                        if (objDatasetTosave != null && objDatasetTosave.Tables.Contains(arrstrChildTables[i]))
                         {
                             columnName = objDatasetTosave.Relations[arrstrRelations[i]].ChildColumns[0].ColumnName;
                             if (objDatagrid.SelectedItem is DataRowView && ((DataRowView)objDatagrid.SelectedItem).Row[columnName].ToString() != "")
                             {
-                                if (objDatasetTosave.Tables[arrstring[i]].Select(columnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[columnName].ToString() + "'").Length > 0)
+                                if (objDatasetTosave.Tables[arrstrChildTables[i]].Select(columnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[columnName].ToString() + "'").Length > 0)
                                 {
                       
-                                    if (objDatasetTosave.Tables[arrstring[i]].Select(columnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[columnName].ToString() + "' AND DML_INDICATOR = '' ").Length == 1 && objDatasetTosave.Tables[arrstring[i]].Rows[0].RowState == DataRowState.Added && objDatasetTodelete.Tables[arrstring[i]].Select(columnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[columnName].ToString() + "'").Length == 0)
+                                    if (objDatasetTosave.Tables[arrstrChildTables[i]].Select(columnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[columnName].ToString() + "' AND DML_INDICATOR = '' ").Length == 1 && objDatasetTosave.Tables[arrstrChildTables[i]].Rows[0].RowState == DataRowState.Added && objDatasetTodelete.Tables[arrstrChildTables[i]].Select(columnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[columnName].ToString() + "'").Length == 0)
                                     {
                                         intcheckChild2++;
                                     }
@@ -148,7 +148,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                         return true;
                                     }
                                 }
-                                if (objDatasetTodelete.Tables[arrstring[i]].Select(columnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[columnName].ToString() + "'").Length > 0)
+                                if (objDatasetTodelete.Tables[arrstrChildTables[i]].Select(columnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[columnName].ToString() + "'").Length > 0)
                                 {
                                     return true;
                                 }
@@ -378,7 +378,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             FrameworkElement objFrameworkElement = null;
             Object objWindowParent;
             GsTextBox objTextBox;
-            int intI = 0;
+            int intSelectedTabIndex = 0;
             try
             {
                 if (objPageCurrent != null && objFrameworkElementFocus != null)
@@ -386,7 +386,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                     objWindowParent = objPageCurrent.FindName("tabList");
                     if (objWindowParent is TabControl)
                     {
-                        intI = ((TabControl)objWindowParent).SelectedIndex;
+                        intSelectedTabIndex = ((TabControl)objWindowParent).SelectedIndex;
                     }
                     boolAvoidRepeatedCall = false;
 
@@ -409,7 +409,7 @@ namespace Evtaren.G8FAS.ClientLibrary
 
                     if (objWindowParent is TabControl)
                     {
-                        ((TabControl)objWindowParent).SelectedIndex = intI;
+                        ((TabControl)objWindowParent).SelectedIndex = intSelectedTabIndex;
                     }
                 }
             }

@@ -26,7 +26,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             Type objType;
             MethodInfo objMethodinfo;
             DataSet objDatasetClone = null;
-            bool boolTempMsg = false;
+            bool boolHideSaveMessage = false;
             try
             {
                 // Any status other than exactly "SUCCESS", including null, takes the failure
@@ -162,11 +162,11 @@ namespace Evtaren.G8FAS.ClientLibrary
                     // a missing key keeps it.
                     if (ConfigurationManager.AppSettings.AllKeys.Contains("SaveMessageBox") && ConfigurationManager.AppSettings["SaveMessageBox"].ToString() == "N")
                     {
-                        boolTempMsg = true;
+                        boolHideSaveMessage = true;
                     }
                         
                     //Showing Window Message
-                    if (!boolAutoSave && !boolTempMsg)
+                    if (!boolAutoSave && !boolHideSaveMessage)
                         ShowWindowMessage(MessageWindowTypes.save);
                 }
                 else
@@ -225,7 +225,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// </summary>
         public static void SaveProcess(String stringStatus, String[] stringResult)
         {
-            bool boolTempMsg = false;
+            bool boolHideSaveMessage = false;
             try
             {
                 if (stringStatus == "SUCCESS")
@@ -238,11 +238,11 @@ namespace Evtaren.G8FAS.ClientLibrary
 
                     if (ConfigurationManager.AppSettings.AllKeys.Contains("SaveMessageBox") && ConfigurationManager.AppSettings["SaveMessageBox"].ToString() == "N")
                     {
-                        boolTempMsg = true;
+                        boolHideSaveMessage = true;
                     }
                         
                     //Showing Window Message
-                    if (!boolAutoSave && !boolTempMsg)
+                    if (!boolAutoSave && !boolHideSaveMessage)
                         ShowWindowMessage(MessageWindowTypes.save);
                 }
                 else
@@ -265,7 +265,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             Type objType;
             MethodInfo objMethodinfo;
             DataSet objDatasetClone = null;
-            bool boolTempMsg = false;
+            bool boolHideSaveMessage = false;
             try
             {
                 if (stringStatus == "SUCCESS")
@@ -331,11 +331,11 @@ namespace Evtaren.G8FAS.ClientLibrary
 
                     if (ConfigurationManager.AppSettings.AllKeys.Contains("SaveMessageBox") && ConfigurationManager.AppSettings["SaveMessageBox"].ToString() == "N")
                     {
-                        boolTempMsg = true;
+                        boolHideSaveMessage = true;
                     }
                         
                     //Showing Window Message
-                    if (!boolAutoSave && !boolTempMsg)
+                    if (!boolAutoSave && !boolHideSaveMessage)
                         ShowWindowMessage(MessageWindowTypes.save);
                 }
                 else
@@ -555,7 +555,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         private static string stringSettingsName = null;
         public static bool boolFieldChangeByKeyIn = false;
         public static DataRow objDataRowCurrent = null;
-        private static bool boolInsetChild = false;
+        private static bool boolInsertChild = false;
         public static bool boolAvoidRepeatedCall = true;
         #endregion
     }

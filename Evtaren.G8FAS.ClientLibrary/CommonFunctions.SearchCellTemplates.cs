@@ -160,7 +160,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             FrameworkElementFactory objFrameworkElementfactorybutton;
             FrameworkElementFactory objFrameworkElementfactorycheckbox;
             FrameworkElementFactory objFrameworkElementfactorytextblock;
-            FrameworkElementFactory objFrameworkElementFactoryImageBtn;
+            FrameworkElementFactory objFrameworkElementFactoryImageGrid;
             FrameworkElementFactory objFrameworkElementFactoryImage;
             Binding objBinding;
             try
@@ -168,7 +168,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                 objDataTemplate = new DataTemplate();
                 if (objDataRow["ColumnName"].ToString() == "DOCUMENT_ATTACHED")
                 {
-                    objFrameworkElementFactoryImageBtn = new FrameworkElementFactory(typeof(Grid));
+                    objFrameworkElementFactoryImageGrid = new FrameworkElementFactory(typeof(Grid));
                     objFrameworkElementFactoryImage = new FrameworkElementFactory(typeof(Image));
                     // DocImageConverter turns the bound attachment value into an image source; the
                     // Grid wrapper only hosts the fixed 17 by 17 icon.
@@ -176,10 +176,10 @@ namespace Evtaren.G8FAS.ClientLibrary
                     objBinding.Converter = new DocImageConverter();
                     objFrameworkElementFactoryImage.SetValue(Image.SourceProperty, objBinding);
                     objFrameworkElementFactoryImage.SetValue(Image.StretchProperty, Stretch.Fill);
-                    objFrameworkElementFactoryImage.SetValue(Image.WidthProperty, Convert.ToDouble("17"));
-                    objFrameworkElementFactoryImage.SetValue(Image.HeightProperty, Convert.ToDouble("17"));
-                    objFrameworkElementFactoryImageBtn.AppendChild(objFrameworkElementFactoryImage);
-                    objDataTemplate.VisualTree = objFrameworkElementFactoryImageBtn;
+                    objFrameworkElementFactoryImage.SetValue(Image.WidthProperty, 17d);
+                    objFrameworkElementFactoryImage.SetValue(Image.HeightProperty, 17d);
+                    objFrameworkElementFactoryImageGrid.AppendChild(objFrameworkElementFactoryImage);
+                    objDataTemplate.VisualTree = objFrameworkElementFactoryImageGrid;
                 }
                 else if (objDataRow["ColumnName"].ToString().Length == 0)
                 {
@@ -281,7 +281,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                     // enlarge the row.
                     if (objDataRow["ColumnName"].ToString().Contains("REMARKS") || objDataRow["ColumnName"].ToString().Contains("INSTRUCTION") || objDataRow["ColumnName"].ToString().Contains("NAME") || objDataRow["ColumnName"].ToString().Contains("DESC") || objDataRow["ColumnName"].ToString().Contains("ADDRESS"))
                     {
-                        objFrameworkElementfactorytextblock.SetValue(TextBlock.HeightProperty, Convert.ToDouble("17"));
+                        objFrameworkElementfactorytextblock.SetValue(TextBlock.HeightProperty, 17d);
                     }
                     // tag1 is matched case-sensitively here ("IsReadOnly", "IsOptional",
                     // "Optional"), unlike the upper-cased checks in the editing template. The

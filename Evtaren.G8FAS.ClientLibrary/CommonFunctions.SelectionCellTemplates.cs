@@ -285,12 +285,12 @@ namespace Evtaren.G8FAS.ClientLibrary
                         // which is 14 nines. Otherwise the minimum is 0.
                         if (objDataRow.Table.Columns.Contains("ColumnSize") && objDataRow["ColumnSize"].ToString() == "Neg")
                         {
-                            ObjElement.SetValue(GsTextBox.MinimumValue, Convert.ToInt64(-99999999999999));
-                            ObjElement.SetValue(GsTextBox.MaximumValue, Convert.ToInt64(99999999999999));
+                            ObjElement.SetValue(GsTextBox.MinimumValue, -99999999999999L);
+                            ObjElement.SetValue(GsTextBox.MaximumValue, 99999999999999L);
                         }
                         else
                         {
-                            ObjElement.SetValue(GsTextBox.MinimumValue, Convert.ToInt64(0));
+                            ObjElement.SetValue(GsTextBox.MinimumValue, 0L);
 
                             // For the QTY column on FSL0101 tables only, the maximum is bound to
                             // the row's QTY_MAXFLAGS value, so the limit can differ from row to
@@ -302,7 +302,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                             }
                             else
                             {
-                                ObjElement.SetValue(GsTextBox.MaximumValue, Convert.ToInt64(99999999999999));
+                                ObjElement.SetValue(GsTextBox.MaximumValue, 99999999999999L);
                             }
                         }
 

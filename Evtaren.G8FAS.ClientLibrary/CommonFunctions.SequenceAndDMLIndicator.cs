@@ -41,8 +41,8 @@ namespace Evtaren.G8FAS.ClientLibrary
             // are consulted too, so a number held by a removed row is not handed out again. Any
             // exception is shown to the user and null is returned.
             string stringId = null;
-            long longProductId, longCurrentProductId;
-            DataRow objDataRowCurrent, objDataRowCurrent1;
+            long longNextLiveLine, longNextDeletedLine;
+            DataRow objDataRowCurrent, objDataRowDeleted;
             try
             {
                 if (objDatagrid != null)
@@ -69,7 +69,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                             // row of this parent. OrderBy compares strings, which ranks correctly
                             // only while every value keeps the fixed "L_" plus six-digit shape.
                             objDataRowCurrent = objDatasetTodelete.Tables[objDataTable.TableName].AsEnumerable().Where(selectrow => selectrow.Field<string>(stringParentName) == stringParentValue).
-                                OrderBy(FieldToGenerate => FieldToGenerate.Field<string>(stringField)).Last();
+                                OrderBy(objRow => objRow.Field<string>(stringField)).Last();
                         }
                     }
                     else if (objDatasetFindcopy == null)
@@ -77,26 +77,26 @@ namespace Evtaren.G8FAS.ClientLibrary
                         // Last() throws InvalidOperationException when no row of the table matches
                         // the parent. That exception is caught below and gives null.
                         objDataRowCurrent = objDataTable.AsEnumerable().Where(selectrow => selectrow.Field<string>(stringParentName) == stringParentValue).
-                                     OrderBy(FieldToGenerate => FieldToGenerate.Field<string>(stringField)).Last();
+                                     OrderBy(objRow => objRow.Field<string>(stringField)).Last();
 
                         // The deleted rows of the same parent can hold a higher number than any
                         // live row, and the larger of the two is used.
                         if (objDatasetTodelete.Tables[objDataTable.TableName].Rows.Count > 0 && objDatasetTodelete.Tables[objDataTable.TableName].Select(stringParentName + "='" + (stringParentValue ?? string.Empty).Replace("'", "''") + "'").Length != 0)
                         {
-                            objDataRowCurrent1 = objDatasetTodelete.Tables[objDataTable.TableName].AsEnumerable().Where(selectrow => selectrow.Field<string>(stringParentName) == stringParentValue).
-                                                        OrderBy(FieldToGenerate => FieldToGenerate.Field<string>(stringField)).Last();
+                            objDataRowDeleted = objDatasetTodelete.Tables[objDataTable.TableName].AsEnumerable().Where(selectrow => selectrow.Field<string>(stringParentName) == stringParentValue).
+                                                        OrderBy(objRow => objRow.Field<string>(stringField)).Last();
                             if (objDataRowCurrent[stringField].ToString().StartsWith("L_"))
                             {
                                 // Both candidates are incremented alike, so the comparison keeps
                                 // the same order as the raw numbers. For example, live "L_000007"
                                 // and deleted "L_000009" give 8 < 10, and the deleted row is
                                 // taken.
-                                longProductId = Convert.ToInt64(objDataRowCurrent[stringField].ToString().Substring(2, 6)) + 1;
-                                longCurrentProductId = Convert.ToInt64(objDataRowCurrent1[stringField].ToString().Substring(2, 6)) + 1;
-                                if (longProductId < longCurrentProductId)
+                                longNextLiveLine = Convert.ToInt64(objDataRowCurrent[stringField].ToString().Substring(2, 6)) + 1;
+                                longNextDeletedLine = Convert.ToInt64(objDataRowDeleted[stringField].ToString().Substring(2, 6)) + 1;
+                                if (longNextLiveLine < longNextDeletedLine)
                                 {
 
-                                    objDataRowCurrent = objDataRowCurrent1;
+                                    objDataRowCurrent = objDataRowDeleted;
 
                                 }
                             }
@@ -107,7 +107,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                         // While a find copy is loaded, the last number is taken from that copy
                         // instead of the live table.
                         objDataRowCurrent = objDatasetFindcopy.Tables[objDataTable.TableName].AsEnumerable().Where(selectrow => selectrow.Field<string>(stringParentName) == stringParentValue).
-                                     OrderBy(FieldToGenerate => FieldToGenerate.Field<string>(stringField)).Last();
+                                     OrderBy(objRow => objRow.Field<string>(stringField)).Last();
                     }
 
                 }
@@ -235,9 +235,8 @@ namespace Evtaren.G8FAS.ClientLibrary
             // Builds the next order number for a parent from the last four characters of the
             // highest existing value. It starts at "1001" and consults deleted rows the same way
             // SequenceGenerator does. On any exception it shows the error and returns null.
-            string stringId = null;
-            long longProductId, longCurrentProductId;
-            DataRow objDataRowCurrent = null, objDataRowCurrent1;
+            long longNextLiveOrder, longNextDeletedOrder;
+            DataRow objDataRowCurrent = null, objDataRowDeleted;
             try
             {
                 if (objDatagrid != null)
@@ -256,29 +255,29 @@ namespace Evtaren.G8FAS.ClientLibrary
                         else
                         {
                             objDataRowCurrent = objDatasetTodelete.Tables[objDataTable.TableName].AsEnumerable().Where(selectrow => selectrow.Field<string>(stringParentName) == stringParentValue).
-                                OrderBy(FieldToGenerate => FieldToGenerate.Field<string>(stringField)).Last();
+                                OrderBy(objRow => objRow.Field<string>(stringField)).Last();
                         }
                     }
                     else if (objDatasetFindcopy == null)
                     {
                         objDataRowCurrent = objDataTable.AsEnumerable().Where(selectrow => selectrow.Field<string>(stringParentName) == stringParentValue).
-                                     OrderBy(FieldToGenerate => FieldToGenerate.Field<string>(stringField)).Last();
+                                     OrderBy(objRow => objRow.Field<string>(stringField)).Last();
 
                         if (objDatasetTodelete.Tables[objDataTable.TableName].Rows.Count > 0 && objDatasetTodelete.Tables[objDataTable.TableName].Select(stringParentName + "='" + (stringParentValue ?? string.Empty).Replace("'", "''") + "'").Length != 0)
                         {
-                            objDataRowCurrent1 = objDatasetTodelete.Tables[objDataTable.TableName].AsEnumerable().Where(selectrow => selectrow.Field<string>(stringParentName) == stringParentValue).
-                                                        OrderBy(FieldToGenerate => FieldToGenerate.Field<string>(stringField)).Last();
+                            objDataRowDeleted = objDatasetTodelete.Tables[objDataTable.TableName].AsEnumerable().Where(selectrow => selectrow.Field<string>(stringParentName) == stringParentValue).
+                                                        OrderBy(objRow => objRow.Field<string>(stringField)).Last();
 
                             // Takes the last four characters as the number, so "ORD1005" gives
                             // 1005 + 1 = 1006. Values shorter than four characters make Substring
                             // throw ArgumentOutOfRangeException.
-                            longProductId = Convert.ToInt64(objDataRowCurrent[stringField].ToString().Substring(objDataRowCurrent[stringField].ToString().Length - 4)) + 1;
+                            longNextLiveOrder = Convert.ToInt64(objDataRowCurrent[stringField].ToString().Substring(objDataRowCurrent[stringField].ToString().Length - 4)) + 1;
                             // The deleted row's value is cut at the offset computed from the live
                             // row's length, so both values must have the same length.
-                            longCurrentProductId = Convert.ToInt64(objDataRowCurrent1[stringField].ToString().Substring(objDataRowCurrent[stringField].ToString().Length - 4)) + 1;
-                            if (longProductId < longCurrentProductId)
+                            longNextDeletedOrder = Convert.ToInt64(objDataRowDeleted[stringField].ToString().Substring(objDataRowCurrent[stringField].ToString().Length - 4)) + 1;
+                            if (longNextLiveOrder < longNextDeletedOrder)
                             {
-                                objDataRowCurrent = objDataRowCurrent1;
+                                objDataRowCurrent = objDataRowDeleted;
 
                             }
                         }
@@ -287,7 +286,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                     {
                         // While a find copy is loaded, the last number is read from that copy.
                         objDataRowCurrent = objDatasetFindcopy.Tables[objDataTable.TableName].AsEnumerable().Where(selectrow => selectrow.Field<string>(stringParentName) == stringParentValue).
-                                     OrderBy(FieldToGenerate => FieldToGenerate.Field<string>(stringField)).Last();
+                                     OrderBy(objRow => objRow.Field<string>(stringField)).Last();
                     }
 
                 }
@@ -297,8 +296,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                 {
                     // The result is the bare number with no prefix or padding. For example,
                     // "ORD1005" yields "1006".
-                    stringId = (Convert.ToInt64(objDataRowCurrent[stringField].ToString().Substring(objDataRowCurrent[stringField].ToString().Length - 4)) + 1).ToString();
-                    return (stringId);
+                    return (Convert.ToInt64(objDataRowCurrent[stringField].ToString().Substring(objDataRowCurrent[stringField].ToString().Length - 4)) + 1).ToString();
                 }
                 else
                 {
@@ -364,7 +362,6 @@ namespace Evtaren.G8FAS.ClientLibrary
             }
             finally
             {
-                stringId = null;                
                 objDataRowCurrent = null;
             }
         }
@@ -528,12 +525,12 @@ namespace Evtaren.G8FAS.ClientLibrary
                         e.Row.Table.RowChanged -= new DataRowChangeEventHandler(DataTable_RowChanged);
                         if (boolInsert && GsControlUpdated.boolUpdate)
                         {
-                            // A new row still marked "DEFAULT" becomes an insert. boolInsetChild
+                            // A new row still marked "DEFAULT" becomes an insert. boolInsertChild
                             // lets the insert branch below run on this same event, which carries
                             // the "I" up to the parent rows.
                             if (e.Row["DML_INDICATOR"].ToString() == "DEFAULT" && e.Row.RowState == DataRowState.Added)
                             {
-                                boolInsetChild = true;
+                                boolInsertChild = true;
                                 e.Row["DML_INDICATOR"] = "I";
                             }
                         }
@@ -620,9 +617,9 @@ namespace Evtaren.G8FAS.ClientLibrary
                         }
                         else if (boolInsert && GsControlUpdated.boolUpdate && e.Row["DML_INDICATOR"].ToString() != "U")
                         {
-                            // A row already marked "I" is handled again only while boolInsetChild
+                            // A row already marked "I" is handled again only while boolInsertChild
                             // is set, which lets an insert mark travel up the parents once.
-                            if (boolInsetChild || e.Row["DML_INDICATOR"].ToString() != "I")
+                            if (boolInsertChild || e.Row["DML_INDICATOR"].ToString() != "I")
                             {
                                 if (e.Row["DML_INDICATOR"].ToString() != "D" && e.Row.RowState == DataRowState.Added)
                                 {
@@ -727,7 +724,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                     }
                                     // Cleared so that later changes to rows already marked "I"
                                     // skip this branch.
-                                    boolInsetChild = false;
+                                    boolInsertChild = false;
                                 }
                             }
                         }

@@ -21,7 +21,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         {
             DataSet[] arrDataset = null;
             DataSet objSchema = null;
-            string stringComponent = null;
+            string stringModuleName = null;
             bool boolStatus = false;
 
             Evtaren.G8FAS.Proxy.Collaboration.CollaborationDataModification objCollaboration = null;
@@ -43,7 +43,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                     // false, so no UI tables are loaded.
                     if (stringComponentID.StartsWith("FCL"))
                     {
-                        stringComponent = "CollaborationUserSettings";
+                        stringModuleName = "CollaborationUserSettings";
                         objCollaboration = new Evtaren.G8FAS.Proxy.Collaboration.CollaborationDataModification(ServiceSettings(stringComponentID));
                         objSchema = objCollaboration.CollaborationDefaultStructure(out stringStatus, out stringResult);
                         if (stringStatus == "SUCCESS" && objSchema != null && objSchema.Tables.Count > 0)
@@ -61,7 +61,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                     }
                     else if (stringComponentID.StartsWith("FAD") || stringComponentID.StartsWith("FST"))
                     {
-                        stringComponent = "AdminUserSettings";
+                        stringModuleName = "AdminUserSettings";
                         objAdmin = new Evtaren.G8FAS.Proxy.Admin.AdminDataModification(ServiceSettings(stringComponentID));
                         objSchema = objAdmin.AdminDefaultStructure(out stringStatus, out stringResult);
                         if (stringStatus == "SUCCESS" && objSchema != null && objSchema.Tables.Count > 0)
@@ -81,7 +81,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                     }
                     else if (stringComponentID.StartsWith("FAP"))
                     {
-                        stringComponent = "APUserSettings";
+                        stringModuleName = "APUserSettings";
                         objAccountsPayment = new Proxy.AccountsPayment.AccountsPaymentDataModification(ServiceSettings(stringComponentID));
                         objSchema = objAccountsPayment.APDefaultStructure(out stringStatus, out stringResult);
                         if (stringStatus == "SUCCESS" && objSchema != null && objSchema.Tables.Count > 0)
@@ -99,7 +99,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                     }
                     else if (stringComponentID.StartsWith("FAR"))
                     {
-                        stringComponent = "ARUserSettings";
+                        stringModuleName = "ARUserSettings";
                         objAccountsReceipt = new Evtaren.G8FAS.Proxy.AccountsReceipt.AccountsReceiptDataModification(ServiceSettings(stringComponentID));
                         objSchema = objAccountsReceipt.ARDefaultStructure(out stringStatus, out stringResult);
                         if (stringStatus == "SUCCESS" && objSchema != null && objSchema.Tables.Count > 0)
@@ -117,7 +117,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                     }
                     else if (stringComponentID.StartsWith("FAS"))
                     {
-                        stringComponent = "AccountsSetupUserSettings";
+                        stringModuleName = "AccountsSetupUserSettings";
                         objAccountsSetup = new Evtaren.G8FAS.Proxy.AccountsSetup.AccountsSetupDataModification(ServiceSettings(stringComponentID));
                         objSchema = objAccountsSetup.ASDefaultStructure(out stringStatus, out stringResult);
                         if (stringStatus == "SUCCESS" && objSchema != null && objSchema.Tables.Count > 0)
@@ -135,7 +135,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                     }
                     else if (stringComponentID.StartsWith("FGL"))
                     {
-                        stringComponent = "GLUserSettings";
+                        stringModuleName = "GLUserSettings";
                         objGeneralLedger = new Evtaren.G8FAS.Proxy.GenralLedger.GenralLedgerDataModification(ServiceSettings(stringComponentID));
                         objSchema = objGeneralLedger.GLDefaultStructure(out stringStatus, out stringResult);
                         if (stringStatus == "SUCCESS" && objSchema != null && objSchema.Tables.Count > 0)
@@ -154,7 +154,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                     else if (stringComponentID.StartsWith("FTR"))
                     {
                         //TrackingOrder
-                        stringComponent = "TrackingUserSettings";
+                        stringModuleName = "TrackingUserSettings";
                         boolStatus = true;
                     }
                     else if (stringComponentID.StartsWith("FRE"))
@@ -175,7 +175,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                         {
                             objServerSettings = new clsServerSettings(CommonFunctions.ServiceSettings());
                         }
-                        arrDataset = objServerSettings.GeUIRelatedTablesR2V1(stringComponent, stringComponentID, out  stringStatus, out stringResult);
+                        arrDataset = objServerSettings.GeUIRelatedTablesR2V1(stringModuleName, stringComponentID, out  stringStatus, out stringResult);
                         if (stringStatus == "SUCCESS")
                         {
                             if (objDatasetLocalization == null)
@@ -184,7 +184,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                             }
                             objDatasetLocalization.Merge(arrDataset[0]);
 
-                            if (stringComponent != null)
+                            if (stringModuleName != null)
                             {
                                 if (objDatasetUserSettings == null)
                                 {
@@ -208,7 +208,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             {
                 arrDataset = null;
                 objSchema = null;
-                stringComponent = null;
+                stringModuleName = null;
                 objCollaboration = null;
             }
         }
@@ -358,7 +358,6 @@ namespace Evtaren.G8FAS.ClientLibrary
         public static string[] GetComponents(Grid objGrid)
         {
             Grid objMainGrid;
-            string[] stringComponentIDs = null;
             ArrayList arryComponents;
             try
             {
@@ -430,9 +429,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                 }
 
                 // An empty array when no component was found: the settings then cover them all.
-                stringComponentIDs = arryComponents.ToArray(Type.GetType("System.String")) as string[];
-
-                return stringComponentIDs;
+                return arryComponents.ToArray(Type.GetType("System.String")) as string[];
             }
             catch (Exception Exp)
             {
@@ -443,8 +440,6 @@ namespace Evtaren.G8FAS.ClientLibrary
             finally
             {
                 objMainGrid = null;
-                // Clearing the local in finally does not change the value already returned.
-                stringComponentIDs = null;
                 arryComponents = null;
             }
         }
@@ -538,9 +533,8 @@ namespace Evtaren.G8FAS.ClientLibrary
             }
         }
 
-        public static string ApplicationSettings(RoutedUICommand[] objRoutedUICommands, Application objApplicationCurrent, string[] stringComponents, Key objPropertyWindowKey, Key objobjShortcutWindowKey, Key objEditorWindowKey, Key objKeyclone, Key objFeildCopy)
+        public static string ApplicationSettings(RoutedUICommand[] objRoutedUICommands, Application objApplicationCurrent, string[] stringComponents, Key objPropertyWindowKey, Key objShortcutWindowKey, Key objEditorWindowKey, Key objKeyclone, Key objFeildCopy)
         {
-            string stringDefaultSettings;
             bool boolStatus;
             try
             {
@@ -618,7 +612,7 @@ namespace Evtaren.G8FAS.ClientLibrary
 
                         //Assigning Window Keys
                         objPropertyKey = objPropertyWindowKey;
-                        objShortcutKey = objobjShortcutWindowKey;
+                        objShortcutKey = objShortcutWindowKey;
                         objEditorKey = objEditorWindowKey;
                         objCloneKey = objKeyclone;
                         objFeildCopyKey = objFeildCopy;
@@ -639,18 +633,12 @@ namespace Evtaren.G8FAS.ClientLibrary
                         stringUserDepartment=objDatasetSAP.Tables["Default Settings"].Rows[0]["department"].ToString();
 
                         //Assigning Formats
-                        stringDefaultSettings = objDatasetSAP.Tables["Default Settings"].Rows[0]["QtyFormat"].ToString();
-                        ListViewQtyValueConverter.strinNumberFormat = stringDefaultSettings;
-                        stringDefaultSettings = objDatasetSAP.Tables["Default Settings"].Rows[0]["VolumeFormat"].ToString();
-                        ListViewVolumeValueConverter.strinNumberFormat = stringDefaultSettings;
-                        stringDefaultSettings = objDatasetSAP.Tables["Default Settings"].Rows[0]["WeightFormat"].ToString();
-                        ListViewWeightValueConverter.strinNumberFormat = stringDefaultSettings;
-                        stringDefaultSettings = objDatasetSAP.Tables["Default Settings"].Rows[0]["ExrateFormat"].ToString();
-                        ListViewExrateValueConverter.strinNumberFormat = stringDefaultSettings;
-                        stringDefaultSettings = objDatasetSAP.Tables["Default Settings"].Rows[0]["CurrencyFormat"].ToString();
-                        ListViewMoneyValueConverter.strinNumberFormat = stringDefaultSettings;
-                        stringDefaultSettings = objDatasetSAP.Tables["Default Settings"].Rows[0]["UnitFormat"].ToString();
-                        ListViewUnitPriceValueConverter.strinNumberFormat = stringDefaultSettings;
+                        ListViewQtyValueConverter.strinNumberFormat = objDatasetSAP.Tables["Default Settings"].Rows[0]["QtyFormat"].ToString();
+                        ListViewVolumeValueConverter.strinNumberFormat = objDatasetSAP.Tables["Default Settings"].Rows[0]["VolumeFormat"].ToString();
+                        ListViewWeightValueConverter.strinNumberFormat = objDatasetSAP.Tables["Default Settings"].Rows[0]["WeightFormat"].ToString();
+                        ListViewExrateValueConverter.strinNumberFormat = objDatasetSAP.Tables["Default Settings"].Rows[0]["ExrateFormat"].ToString();
+                        ListViewMoneyValueConverter.strinNumberFormat = objDatasetSAP.Tables["Default Settings"].Rows[0]["CurrencyFormat"].ToString();
+                        ListViewUnitPriceValueConverter.strinNumberFormat = objDatasetSAP.Tables["Default Settings"].Rows[0]["UnitFormat"].ToString();
 
                         stringRptQtyFormat = objDatasetSAP.Tables["Default Settings"].Rows[0]["QtyFormat"].ToString();
                         // Report formats reuse the screen number formats with 'N' changed to '#'
@@ -741,7 +729,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                         // With a currency set, that is the exchange-rate lookup, not the settings
                         // call.
                         GetServerTimeZone(out objServerTimeZoneInfo);
-                        return stringDefaultSettings = stringStatus;
+                        return stringStatus;
                                               
                     }
                     else
@@ -758,14 +746,14 @@ namespace Evtaren.G8FAS.ClientLibrary
                         {
                             ShowErrorMessage(stringResult);
                         }
-                        return stringDefaultSettings = stringStatus;
+                        return stringStatus;
                     }
                 }
                 else if (stringStatus == "SUCCESS" && stringResult[1] != null)
                 {
                     if (stringResult[1] == "Not an authenticated user")
                     {
-                        return stringDefaultSettings = stringResult[1];
+                        return stringResult[1];
                     }
                     else
                     {
@@ -781,99 +769,99 @@ namespace Evtaren.G8FAS.ClientLibrary
                 // first so that Shutdown() is not overridden by window-close rules.
                 objApplicationCurrent.ShutdownMode = ShutdownMode.OnExplicitShutdown;
                 objApplicationCurrent.Shutdown();
-                return stringDefaultSettings = "Error";
+                return "Error";
             }
             catch (NotSupportedException exep)
             {
                 ShowException(exep);
                 exep = null;
-                return stringDefaultSettings = null;
+                return null;
             }
             catch (ArgumentNullException exep)
             {
                 ShowException(exep);
                 exep = null;
-                return stringDefaultSettings = null;
+                return null;
             }
             catch (FormatException exep)
             {
                 ShowException(exep);
                 exep = null;
-                return stringDefaultSettings = null;
+                return null;
             }
             catch (OverflowException exep)
             {
                 ShowException(exep);
                 exep = null;
-                return stringDefaultSettings = null;
+                return null;
             }
             catch (ArgumentException exep)
             {
                 ShowException(exep);
                 exep = null;
-                return stringDefaultSettings = null;
+                return null;
             }
             catch (System.Net.Sockets.SocketException exp)
             {
                 objServerSettings.WriteLog(CommonFunctions.ServiceSettings(), exp);
                 MessageBox.Show(exp.Message, "Exception", MessageBoxButton.OK, MessageBoxImage.Hand);
                 exp = null;
-                return stringDefaultSettings = null;
+                return null;
             }
             catch (AddressAccessDeniedException exp)
             {
                 objServerSettings.WriteLog(CommonFunctions.ServiceSettings(), exp);
                 MessageBox.Show("you are not allowed to access the particular address", "Exception", MessageBoxButton.OK, MessageBoxImage.Hand);
                 exp = null;
-                return stringDefaultSettings = null;
+                return null;
             }
             catch (ProtocolException exp)
             {
                 objServerSettings.WriteLog(CommonFunctions.ServiceSettings(), exp);
                 MessageBox.Show("The Protocal configured with the server is in fault", "Exception", MessageBoxButton.OK, MessageBoxImage.Hand);
                 exp = null;
-                return stringDefaultSettings = null;
+                return null;
             }
             catch (ServerTooBusyException exp)
             {
                 objServerSettings.WriteLog(CommonFunctions.ServiceSettings(), exp);
                 MessageBox.Show("The WebServer is too Busy to Access the Exception", "Exception", MessageBoxButton.OK, MessageBoxImage.Hand);
                 exp = null;
-                return stringDefaultSettings = null;
+                return null;
             }
             catch (ServiceActivationException exp)
             {
                 objServerSettings.WriteLog(CommonFunctions.ServiceSettings(), exp);
                 MessageBox.Show("The Service Could not be Activated", "Exception", MessageBoxButton.OK, MessageBoxImage.Hand);
                 exp = null;
-                return stringDefaultSettings = null;
+                return null;
             }
             catch (CommunicationObjectAbortedException exp)
             {
                 objServerSettings.WriteLog(CommonFunctions.ServiceSettings(), exp);
                 MessageBox.Show("The Commucation Made to the server will be aborted", "Exception", MessageBoxButton.OK, MessageBoxImage.Hand);
                 exp = null;
-                return stringDefaultSettings = null;
+                return null;
             }
             catch (EndpointNotFoundException exp)
             {
                 objServerSettings.WriteLog(CommonFunctions.ServiceSettings(), exp);
                 MessageBox.Show("The Endpoint You are accessing is invalid", "Exception", MessageBoxButton.OK, MessageBoxImage.Hand);
                 exp = null;
-                return stringDefaultSettings = null;
+                return null;
             }
             catch (CommunicationException exp)
             {
                 objServerSettings.WriteLog(CommonFunctions.ServiceSettings(), exp);
                 MessageBox.Show("The Commucation is not made properly with server", "Exception", MessageBoxButton.OK, MessageBoxImage.Hand);
                 exp = null;
-                return stringDefaultSettings = null;
+                return null;
             }
             catch (Exception exep)
             {
                 ShowException(exep);
                 exep = null;
-                return stringDefaultSettings = null;
+                return null;
             }
             finally
             {

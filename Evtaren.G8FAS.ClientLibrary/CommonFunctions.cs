@@ -35,14 +35,13 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// </summary>        
         public static void GetServerTimeZone(out TimeZoneInfo objServerTimeZoneInfo)
         {
-            DateTime DateTime = DateTime.Now;
             clsListOfValues objListOfValuesTime;
-            string stringDate = "";
-            string stringDateTime = "";
-            string stringTimeInMiliSec = "";
-            string stringTime = "";
-            string[] stringMaxTransDate = null;
-            string[] stringTimeZoneLocation = null;
+            string stringNowTime = "";
+            string stringUtcTime = "";
+            string stringTimeZone = "";
+            string stringServerStatus = "";
+            string[] stringOffsetParts = null;
+            string[] stringServerResult = null;
             try
             {
                 // Builds a fixed-offset zone from the server's reported offset, with no
@@ -50,18 +49,18 @@ namespace Evtaren.G8FAS.ClientLibrary
                 objListOfValuesTime = new clsListOfValues(ServiceSettings());
 
                 ////Call to get the Values
-                objListOfValuesTime.ServerDefaultDateTimeR1V1(out stringDate, out stringDateTime, out stringTimeInMiliSec, out stringTime, out stringTimeZoneLocation);
+                objListOfValuesTime.ServerDefaultDateTimeR1V1(out stringNowTime, out stringUtcTime, out stringTimeZone, out stringServerStatus, out stringServerResult);
                 string strStandName = "Server Time";
                 string strDaylightName = "Application Server Time";
                 // The third out value is split as hours:minutes:seconds; "05:30:00" gives an
                 // offset of 5 h 30 min. Fewer than three parts throws IndexOutOfRangeException,
                 // which the catch turns into a null zone.
-                stringMaxTransDate = stringTimeInMiliSec.Split(':');
+                stringOffsetParts = stringTimeZone.Split(':');
                 // String.Split never returns null, so this test is always true and the else branch
                 // never runs.
-                if (stringMaxTransDate != null)
+                if (stringOffsetParts != null)
                 {
-                    TimeSpan baseUtcOffset = new TimeSpan(Convert.ToInt32(stringMaxTransDate[0]), Convert.ToInt32(stringMaxTransDate[1]), Convert.ToInt32(stringMaxTransDate[2]));
+                    TimeSpan baseUtcOffset = new TimeSpan(Convert.ToInt32(stringOffsetParts[0]), Convert.ToInt32(stringOffsetParts[1]), Convert.ToInt32(stringOffsetParts[2]));
                     // The display name is also the zone id; both names are labels only and play no
                     // part in the conversion.
                     objServerTimeZoneInfo = TimeZoneInfo.CreateCustomTimeZone(strDaylightName, baseUtcOffset, strStandName, strDaylightName);
@@ -79,7 +78,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                 objServerTimeZoneInfo = null;
                 ShowException(exSys);
                 exSys = null;
-                stringTimeInMiliSec = null;
+                stringTimeZone = null;
             }
         }//-------------------------------------------------------------------------------------
 
@@ -312,8 +311,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                         // When several rows match, the last match is selected. The index is the
                         // row's position in the table, which matches the grid row only while the
                         // grid view is unsorted and unfiltered.
-                        int sabse_last = objDataTable.Rows.IndexOf(objDataRow[objDataRow.Length - 1]);
-                        objDatagrid.SelectedIndex = sabse_last;
+                        objDatagrid.SelectedIndex = objDataTable.Rows.IndexOf(objDataRow[objDataRow.Length - 1]);
                     }
                     else
                     {
@@ -432,7 +430,6 @@ namespace Evtaren.G8FAS.ClientLibrary
             GridViewRowPresenter row;
             ContentPresenter cp;
             DataTemplate dt;
-            object obj;
             try
             {
                 // Rows not yet generated, for example off screen under virtualization, give null
@@ -456,8 +453,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                 dt = cp.ContentTemplate;
                                 // Each cell template must name an element "B1" of type Border;
                                 // without it DetailsBorder is null and setting Width throws.
-                                obj = dt.FindName("B1", cp);
-                                DetailsBorder = obj as Border;
+                                DetailsBorder = dt.FindName("B1", cp) as Border;
                                 DetailsBorder.Width = DatagridBorder.Width;
                             }
                         }
@@ -477,7 +473,6 @@ namespace Evtaren.G8FAS.ClientLibrary
                 row = null;
                 cp = null;
                 dt = null;
-                obj = null;
 
 
             }
@@ -1187,7 +1182,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                         // First match against the period dates as dd/MMM/yy text, which matches
                         // when the table holds dates in that form; a 2-digit year limits it to one
                         // century.
-                        string strExpresssion = "START_DATE <= '" + Convert.ToDateTime(objDateTimeTransDate).ToString("dd/MMM/yy", CultureInfo.InvariantCulture) + "' AND END_DATE >= '" + Convert.ToDateTime(objDateTimeTransDate).ToString("dd/MMM/yy", CultureInfo.InvariantCulture) + "'";
+                        string strExpresssion = "START_DATE <= '" + objDateTimeTransDate.ToString("dd/MMM/yy", CultureInfo.InvariantCulture) + "' AND END_DATE >= '" + objDateTimeTransDate.ToString("dd/MMM/yy", CultureInfo.InvariantCulture) + "'";
                         // Setting the dataset locale to invariant makes the filter parse these
                         // date literals the same way on every machine.
                         objDatasetAllRules.Locale = CultureInfo.InvariantCulture;
@@ -1263,7 +1258,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         public static bool IsValidateAccountPeriod()
         {
             string[] ConfigForms = { "FCL", "FAD", "FAS" };
-            bool boolIsValdateAcconutsPeriod = false;
+            bool boolIsValidateAccountPeriod = false;
 
             try
             {
@@ -1272,15 +1267,15 @@ namespace Evtaren.G8FAS.ClientLibrary
                 {
                     if (objPageCurrent.Tag.ToString().StartsWith(ConfigForm))
                     {
-                        boolIsValdateAcconutsPeriod = false;
+                        boolIsValidateAccountPeriod = false;
                         break;
                     }
                     else
                     {
-                        boolIsValdateAcconutsPeriod = true;
+                        boolIsValidateAccountPeriod = true;
                     }
                 }
-                return boolIsValdateAcconutsPeriod;
+                return boolIsValidateAccountPeriod;
             }
             catch (Exception exSys)
             {

@@ -108,12 +108,12 @@ namespace Evtaren.G8FAS.ClientLibrary
                     txtDatatype.Text = objTxtbox.GsDataType.ToString();
                     txtDatalength.Text = objTxtbox.MaxLength.ToString();
                     txtListvalue.Text = objTxtbox.GsShowListValue.ToString();
-                    System.Windows.Data.BindingExpression b = System.Windows.Data.BindingOperations.GetBindingExpression(objTxtbox, TextBox.TextProperty);
-                    if (b != null)
+                    System.Windows.Data.BindingExpression objBindingExpression = System.Windows.Data.BindingOperations.GetBindingExpression(objTxtbox, TextBox.TextProperty);
+                    if (objBindingExpression != null)
                     {
                         // The bound path is preferred. Tag is used as the column name only when
                         // Text has no binding.
-                        txtColumnName.Text = b.ParentBinding.Path.Path;
+                        txtColumnName.Text = objBindingExpression.ParentBinding.Path.Path;
                     }
                     else
                     {
@@ -138,8 +138,8 @@ namespace Evtaren.G8FAS.ClientLibrary
                     txtDatatype.Text = "DateTime";
                     txtDatalength.Text = "25";
                     txtListvalue.Text = objDatePicker.GsShowListValue.ToString();
-                    System.Windows.Data.BindingExpression b = System.Windows.Data.BindingOperations.GetBindingExpression(objDatePicker, GsDatePicker.ValueProperty);
-                    txtColumnName.Text = b != null ? b.ParentBinding.Path.Path : "";
+                    System.Windows.Data.BindingExpression objBindingExpression = System.Windows.Data.BindingOperations.GetBindingExpression(objDatePicker, GsDatePicker.ValueProperty);
+                    txtColumnName.Text = objBindingExpression != null ? objBindingExpression.ParentBinding.Path.Path : "";
                     txtCustomMessage.Text = objDatePicker.GsFieldErrorMsg;
                 }
                 else if (objCheckBox != null)
@@ -166,8 +166,8 @@ namespace Evtaren.G8FAS.ClientLibrary
                     txtDatatype.Text = "Char";
                     txtDatalength.Text = "1";
                     txtListvalue.Text = "-";
-                    System.Windows.Data.BindingExpression b = System.Windows.Data.BindingOperations.GetBindingExpression(objCheckBox, GsCheckBox.Input_Value);
-                    txtColumnName.Text = b != null ? b.ParentBinding.Path.Path : (objCheckBox.Tag != null ? objCheckBox.Tag.ToString() : "");
+                    System.Windows.Data.BindingExpression objBindingExpression = System.Windows.Data.BindingOperations.GetBindingExpression(objCheckBox, GsCheckBox.Input_Value);
+                    txtColumnName.Text = objBindingExpression != null ? objBindingExpression.ParentBinding.Path.Path : (objCheckBox.Tag != null ? objCheckBox.Tag.ToString() : "");
                     txtCustomMessage.Text = "-";
                 }
                 else if (objRadioButton != null)
@@ -190,8 +190,8 @@ namespace Evtaren.G8FAS.ClientLibrary
                     txtDatatype.Text = "Char";
                     txtDatalength.Text = "1";
                     txtListvalue.Text = "-";
-                    System.Windows.Data.BindingExpression b = System.Windows.Data.BindingOperations.GetBindingExpression(objRadioButton, GsRadioButton.Input_Value);
-                    txtColumnName.Text = b != null ? b.ParentBinding.Path.Path : (objRadioButton.Tag != null ? objRadioButton.Tag.ToString() : "");
+                    System.Windows.Data.BindingExpression objBindingExpression = System.Windows.Data.BindingOperations.GetBindingExpression(objRadioButton, GsRadioButton.Input_Value);
+                    txtColumnName.Text = objBindingExpression != null ? objBindingExpression.ParentBinding.Path.Path : (objRadioButton.Tag != null ? objRadioButton.Tag.ToString() : "");
                     txtCustomMessage.Text = "-";
                 }
             }

@@ -64,15 +64,15 @@ namespace Evtaren.G8FAS.ClientLibrary
                 new clsServerSettings(CommonFunctions.ServiceSettings());
                 if (objDataRowView != null)
                 {
-                    DateTimeFormatInfo dtDisPatchDateformat;
-                    CommonFunctions.DateTimeFormatInformation(out dtDisPatchDateformat);
+                    DateTimeFormatInfo objDateTimeFormatInfo;
+                    CommonFunctions.DateTimeFormatInformation(out objDateTimeFormatInfo);
                     objDataRow = objDataRowView.Row;
 
                     // All six audit columns and the SAP dataset must exist. If any is missing,
                     // nothing is filled and no message is shown.
                     if (objDataRow.Table.Columns.Contains("CREATED_ON") && objDataRow.Table.Columns.Contains("CREATED_AT") && objDataRow.Table.Columns.Contains("CREATED_BY") && objDataRow.Table.Columns.Contains("MODIFIED_ON") && objDataRow.Table.Columns.Contains("MODIFIED_AT") && objDataRow.Table.Columns.Contains("MODIFIED_BY") && CommonFunctions.objDatasetSAP != null)
                     {
-                        DateTime dt1;
+                        DateTime dtDateTime;
                         // An empty or DBNull value gives an empty string here, so the box stays
                         // blank instead of failing in the conversion.
                         if (objDataRow["CREATED_ON"].ToString().Length > 0)
@@ -80,31 +80,31 @@ namespace Evtaren.G8FAS.ClientLibrary
                             // Convert.ToDateTime reads the text with the current culture.
                             // Unreadable text throws FormatException, which skips every field
                             // after this one.
-                            dt1 = Convert.ToDateTime(objDataRow["CREATED_ON"].ToString());
+                            dtDateTime = Convert.ToDateTime(objDataRow["CREATED_ON"].ToString());
                             // A pattern that already has 24-hour "HH" is used as is. Any other
                             // pattern gets " tt" appended, so "dd-MM-yyyy hh:mm" becomes
                             // "dd-MM-yyyy hh:mm tt" and shows AM or PM.
-                            if (dtDisPatchDateformat.LongDatePattern.Contains("HH"))
+                            if (objDateTimeFormatInfo.LongDatePattern.Contains("HH"))
                             {
-                                txtCreatedOn.Text = dt1.ToString(dtDisPatchDateformat.LongDatePattern);
+                                txtCreatedOn.Text = dtDateTime.ToString(objDateTimeFormatInfo.LongDatePattern);
                             }
                             else
                             {
-                                txtCreatedOn.Text = dt1.ToString(dtDisPatchDateformat.LongDatePattern + " tt");
+                                txtCreatedOn.Text = dtDateTime.ToString(objDateTimeFormatInfo.LongDatePattern + " tt");
                             }
                         }
                         txtCreatedAt.Text = objDataRow["CREATED_AT"].ToString();
                         txtCreatedBy.Text = objDataRow["CREATED_BY"].ToString();
                         if (objDataRow["MODIFIED_ON"].ToString().Length > 0)
                         {
-                            dt1 = Convert.ToDateTime(objDataRow["MODIFIED_ON"].ToString());
-                            if (dtDisPatchDateformat.LongDatePattern.Contains("HH"))
+                            dtDateTime = Convert.ToDateTime(objDataRow["MODIFIED_ON"].ToString());
+                            if (objDateTimeFormatInfo.LongDatePattern.Contains("HH"))
                             {
-                                txtModifiedOn.Text = dt1.ToString(dtDisPatchDateformat.LongDatePattern);
+                                txtModifiedOn.Text = dtDateTime.ToString(objDateTimeFormatInfo.LongDatePattern);
                             }
                             else
                             {
-                                txtModifiedOn.Text = dt1.ToString(dtDisPatchDateformat.LongDatePattern + " tt");
+                                txtModifiedOn.Text = dtDateTime.ToString(objDateTimeFormatInfo.LongDatePattern + " tt");
                             }
                         }
                         txtModifiedAt.Text = objDataRow["MODIFIED_AT"].ToString();

@@ -175,7 +175,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// <summary>
         /// Integer  - To create the dynamic search controls
         /// </summary>
-        private int intTemp;
+        private int intAddedRowCount;
 
         /// <summary>
         /// integer  - Used to count the total record
@@ -618,8 +618,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                 CommonFunctions.CtrlsEnabled(21);
                 if (objDataTable != null)
                 {
-                    ComboBox[] objCmbbxCondition = { cmbbxCondition, cmbbxCondition1 };
-                    LoadContent(objCmbbxCondition, new ComboBox[] { cmbbxColumnName, cmbbxColumnName1 });
+                    LoadContent(new ComboBox[] { cmbbxCondition, cmbbxCondition1 }, new ComboBox[] { cmbbxColumnName, cmbbxColumnName1 });
                 }
 
                 if (objDatasetSettings != null && objDatasetSettings.Tables.Count > 0)
@@ -839,7 +838,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             {
                 if (ShortCutValidation() == true)
                 {
-                    intTemp++;
+                    intAddedRowCount++;
 
                     if (intGblCount < 10 && intGblCount < cmbbxColumnName.Items.Count)
                     {
@@ -938,14 +937,14 @@ namespace Evtaren.G8FAS.ClientLibrary
                         objValue.PreviewLostKeyboardFocus += new KeyboardFocusChangedEventHandler(TxtValue_PreviewLostKeyboardFocus);
                         objValue.KeyDown += new KeyEventHandler(Common_KeyDown);
 
-                        if (intTemp % 2 == 0)
+                        if (intAddedRowCount % 2 == 0)
                         {
                             stackpanelAndOr1.Children.Add(objLogic);
                             stackpanelColumnName.Children.Add(objColumnName);
                             stackpanelValue.Children.Add(objValue);
                             stackpanelCondition.Children.Add(objCondition);
                         }
-                        else if (intTemp == 1)
+                        else if (intAddedRowCount == 1)
                         {
                             stackpanelAndOr.Children.Add(objLogic);
 
@@ -1036,16 +1035,16 @@ namespace Evtaren.G8FAS.ClientLibrary
                         {
                             objLogic.SelectedIndex = 0;
                         }
-                        if (intTemp > 1 && intTemp % 2 == 0)
+                        if (intAddedRowCount > 1 && intAddedRowCount % 2 == 0)
                         {
-                            listviewSearch.Margin = new Thickness(24, (23) * intTemp / 2 + 144, 24, 35);
+                            listviewSearch.Margin = new Thickness(24, (23) * intAddedRowCount / 2 + 144, 24, 35);
                         }
                         objColumnName.Focus();
                     }
                     else
                     {
                         CommonFunctions.ShowSystemMessage("SYS_MSG_00045", "Selection range reached the maximum level.");
-                        intTemp--;
+                        intAddedRowCount--;
                     }
                 }
             }
@@ -1090,43 +1089,43 @@ namespace Evtaren.G8FAS.ClientLibrary
             {
                 if (ShortCutValidation() == true)
                 {
-                    if (intTemp > 0)
+                    if (intAddedRowCount > 0)
                     {
                         if (intGblCount >= 0)
                         {
                             //Code to handle children in stack panel
-                            if (intTemp % 2 == 0)
+                            if (intAddedRowCount % 2 == 0)
                             {
                                 //Remove event Handler
-                                ((ComboBox)stackpanelColumnName.Children[intTemp / 2]).DropDownClosed -= new EventHandler(Combobox_DropDownClosed);
-                                ((ComboBox)stackpanelColumnName.Children[intTemp / 2]).SelectionChanged -= new SelectionChangedEventHandler(CmbbxColumnName_SelectionChanged);
-                                ((ComboBox)stackpanelCondition.Children[intTemp / 2]).DropDownClosed -= new EventHandler(Combobox_DropDownClosed);
-                                ((ComboBox)stackpanelCondition.Children[intTemp / 2]).SelectionChanged -= new SelectionChangedEventHandler(CmbbxCondition_SelectionChanged);
+                                ((ComboBox)stackpanelColumnName.Children[intAddedRowCount / 2]).DropDownClosed -= new EventHandler(Combobox_DropDownClosed);
+                                ((ComboBox)stackpanelColumnName.Children[intAddedRowCount / 2]).SelectionChanged -= new SelectionChangedEventHandler(CmbbxColumnName_SelectionChanged);
+                                ((ComboBox)stackpanelCondition.Children[intAddedRowCount / 2]).DropDownClosed -= new EventHandler(Combobox_DropDownClosed);
+                                ((ComboBox)stackpanelCondition.Children[intAddedRowCount / 2]).SelectionChanged -= new SelectionChangedEventHandler(CmbbxCondition_SelectionChanged);
 
-                                if (stackpanelValue.Children[intTemp / 2] is TextBox)
+                                if (stackpanelValue.Children[intAddedRowCount / 2] is TextBox)
                                 {
-                                    ((TextBox)stackpanelValue.Children[intTemp / 2]).GotFocus -= new RoutedEventHandler(TxtValue_GotFocus);
-                                    ((TextBox)stackpanelValue.Children[intTemp / 2]).PreviewLostKeyboardFocus -= new KeyboardFocusChangedEventHandler(TxtValue_PreviewLostKeyboardFocus);
-                                    ((TextBox)stackpanelValue.Children[intTemp / 2]).KeyDown -= new KeyEventHandler(Common_KeyDown);
+                                    ((TextBox)stackpanelValue.Children[intAddedRowCount / 2]).GotFocus -= new RoutedEventHandler(TxtValue_GotFocus);
+                                    ((TextBox)stackpanelValue.Children[intAddedRowCount / 2]).PreviewLostKeyboardFocus -= new KeyboardFocusChangedEventHandler(TxtValue_PreviewLostKeyboardFocus);
+                                    ((TextBox)stackpanelValue.Children[intAddedRowCount / 2]).KeyDown -= new KeyEventHandler(Common_KeyDown);
                                 }
-                                else if (stackpanelValue.Children[intTemp / 2] is GsDatePicker)
+                                else if (stackpanelValue.Children[intAddedRowCount / 2] is GsDatePicker)
                                 {
-                                    ((GsDatePicker)stackpanelValue.Children[intTemp / 2]).GotFocus -= new RoutedEventHandler(TxtValue_GotFocus);
+                                    ((GsDatePicker)stackpanelValue.Children[intAddedRowCount / 2]).GotFocus -= new RoutedEventHandler(TxtValue_GotFocus);
                                 }
 
-                                stackpanelColumnName.Children.RemoveAt(intTemp / 2);
-                                stackpanelCondition.Children.RemoveAt(intTemp / 2);
-                                stackpanelValue.Children.RemoveAt(intTemp / 2);
+                                stackpanelColumnName.Children.RemoveAt(intAddedRowCount / 2);
+                                stackpanelCondition.Children.RemoveAt(intAddedRowCount / 2);
+                                stackpanelValue.Children.RemoveAt(intAddedRowCount / 2);
 
-                                if (intTemp != objDataTable.Columns.Count)
+                                if (intAddedRowCount != objDataTable.Columns.Count)
                                 {
-                                    stackpanelAndOr1.Children.RemoveAt((intTemp - 1) / 2);
+                                    stackpanelAndOr1.Children.RemoveAt((intAddedRowCount - 1) / 2);
                                 }
                             }
-                            else if (intTemp == 1)
+                            else if (intAddedRowCount == 1)
                             {
                                 grdNewStyleRight.Visibility = System.Windows.Visibility.Hidden;
-                                stackpanelAndOr.Children.RemoveAt((intTemp - 1) / 2);
+                                stackpanelAndOr.Children.RemoveAt((intAddedRowCount - 1) / 2);
 
                                 if (stackpanelValue1.Children.Count > 0)
                                 {
@@ -1144,29 +1143,29 @@ namespace Evtaren.G8FAS.ClientLibrary
                             else
                             {
                                 //Remove event Handler
-                                ((ComboBox)stackpanelColumnName1.Children[intTemp / 2]).DropDownClosed -= new EventHandler(Combobox_DropDownClosed);
-                                ((ComboBox)stackpanelColumnName1.Children[intTemp / 2]).SelectionChanged -= new SelectionChangedEventHandler(CmbbxColumnName_SelectionChanged);
-                                ((ComboBox)stackpanelCondition1.Children[intTemp / 2]).DropDownClosed -= new EventHandler(Combobox_DropDownClosed);
-                                ((ComboBox)stackpanelCondition1.Children[intTemp / 2]).SelectionChanged -= new SelectionChangedEventHandler(CmbbxCondition_SelectionChanged);
+                                ((ComboBox)stackpanelColumnName1.Children[intAddedRowCount / 2]).DropDownClosed -= new EventHandler(Combobox_DropDownClosed);
+                                ((ComboBox)stackpanelColumnName1.Children[intAddedRowCount / 2]).SelectionChanged -= new SelectionChangedEventHandler(CmbbxColumnName_SelectionChanged);
+                                ((ComboBox)stackpanelCondition1.Children[intAddedRowCount / 2]).DropDownClosed -= new EventHandler(Combobox_DropDownClosed);
+                                ((ComboBox)stackpanelCondition1.Children[intAddedRowCount / 2]).SelectionChanged -= new SelectionChangedEventHandler(CmbbxCondition_SelectionChanged);
 
-                                if (stackpanelValue1.Children[intTemp / 2] is TextBox)
+                                if (stackpanelValue1.Children[intAddedRowCount / 2] is TextBox)
                                 {
-                                    ((TextBox)stackpanelValue1.Children[intTemp / 2]).GotFocus -= new RoutedEventHandler(TxtValue_GotFocus);
-                                    ((TextBox)stackpanelValue1.Children[intTemp / 2]).PreviewLostKeyboardFocus -= new KeyboardFocusChangedEventHandler(TxtValue_PreviewLostKeyboardFocus);
-                                    ((TextBox)stackpanelValue1.Children[intTemp / 2]).KeyDown -= new KeyEventHandler(Common_KeyDown);
+                                    ((TextBox)stackpanelValue1.Children[intAddedRowCount / 2]).GotFocus -= new RoutedEventHandler(TxtValue_GotFocus);
+                                    ((TextBox)stackpanelValue1.Children[intAddedRowCount / 2]).PreviewLostKeyboardFocus -= new KeyboardFocusChangedEventHandler(TxtValue_PreviewLostKeyboardFocus);
+                                    ((TextBox)stackpanelValue1.Children[intAddedRowCount / 2]).KeyDown -= new KeyEventHandler(Common_KeyDown);
                                 }
-                                else if (stackpanelValue1.Children[intTemp / 2] is GsDatePicker)
+                                else if (stackpanelValue1.Children[intAddedRowCount / 2] is GsDatePicker)
                                 {
-                                    ((GsDatePicker)stackpanelValue1.Children[intTemp / 2]).GotFocus -= new RoutedEventHandler(TxtValue_GotFocus);
+                                    ((GsDatePicker)stackpanelValue1.Children[intAddedRowCount / 2]).GotFocus -= new RoutedEventHandler(TxtValue_GotFocus);
                                 }
 
-                                stackpanelColumnName1.Children.RemoveAt(intTemp / 2);
-                                stackpanelCondition1.Children.RemoveAt(intTemp / 2);
-                                stackpanelValue1.Children.RemoveAt(intTemp / 2);
+                                stackpanelColumnName1.Children.RemoveAt(intAddedRowCount / 2);
+                                stackpanelCondition1.Children.RemoveAt(intAddedRowCount / 2);
+                                stackpanelValue1.Children.RemoveAt(intAddedRowCount / 2);
 
-                                if (intTemp != objDataTable.Columns.Count)
+                                if (intAddedRowCount != objDataTable.Columns.Count)
                                 {
-                                    stackpanelAndOr.Children.RemoveAt((intTemp - 1) / 2);
+                                    stackpanelAndOr.Children.RemoveAt((intAddedRowCount - 1) / 2);
                                 }
                             }
                         }
@@ -1178,15 +1177,15 @@ namespace Evtaren.G8FAS.ClientLibrary
                             ((ComboBox)stackpanelCondition.Children[10]).DropDownClosed -= new EventHandler(Combobox_DropDownClosed);
                             ((ComboBox)stackpanelCondition.Children[10]).SelectionChanged -= new SelectionChangedEventHandler(CmbbxCondition_SelectionChanged);
 
-                            if (stackpanelValue.Children[intTemp / 2] is TextBox)
+                            if (stackpanelValue.Children[intAddedRowCount / 2] is TextBox)
                             {
-                                ((TextBox)stackpanelValue.Children[intTemp / 2]).GotFocus -= new RoutedEventHandler(TxtValue_GotFocus);
-                                ((TextBox)stackpanelValue.Children[intTemp / 2]).PreviewLostKeyboardFocus -= new KeyboardFocusChangedEventHandler(TxtValue_PreviewLostKeyboardFocus);
-                                ((TextBox)stackpanelValue.Children[intTemp / 2]).KeyDown -= new KeyEventHandler(Common_KeyDown);
+                                ((TextBox)stackpanelValue.Children[intAddedRowCount / 2]).GotFocus -= new RoutedEventHandler(TxtValue_GotFocus);
+                                ((TextBox)stackpanelValue.Children[intAddedRowCount / 2]).PreviewLostKeyboardFocus -= new KeyboardFocusChangedEventHandler(TxtValue_PreviewLostKeyboardFocus);
+                                ((TextBox)stackpanelValue.Children[intAddedRowCount / 2]).KeyDown -= new KeyEventHandler(Common_KeyDown);
                             }
-                            else if (stackpanelValue.Children[intTemp / 2] is GsDatePicker)
+                            else if (stackpanelValue.Children[intAddedRowCount / 2] is GsDatePicker)
                             {
-                                ((GsDatePicker)stackpanelValue.Children[intTemp / 2]).GotFocus -= new RoutedEventHandler(TxtValue_GotFocus);
+                                ((GsDatePicker)stackpanelValue.Children[intAddedRowCount / 2]).GotFocus -= new RoutedEventHandler(TxtValue_GotFocus);
                             }
 
                             stackpanelAndOr.Children.RemoveAt(10);
@@ -1200,26 +1199,26 @@ namespace Evtaren.G8FAS.ClientLibrary
                         //Decrement height and index
                         Height = Height - 21;
                         intIndex = intIndex - 4;
-                        intTemp--;
+                        intAddedRowCount--;
 
-                        if (intTemp == 0)
+                        if (intAddedRowCount == 0)
                         {
                             btnDelete.IsEnabled = false;
                         }
 
-                        if (intTemp > 0 && intTemp % 2 != 0)
+                        if (intAddedRowCount > 0 && intAddedRowCount % 2 != 0)
                         {
-                            if (intTemp == 1)
+                            if (intAddedRowCount == 1)
                             {
-                                listviewSearch.Margin = new Thickness(24, (23) * (intTemp + 1) / 2 + 129, 24, 35);
+                                listviewSearch.Margin = new Thickness(24, (23) * (intAddedRowCount + 1) / 2 + 129, 24, 35);
                             }
                             else
                             {
-                                listviewSearch.Margin = new Thickness(24, (23) * (intTemp + 1) / 2 + 121, 24, 35);
+                                listviewSearch.Margin = new Thickness(24, (23) * (intAddedRowCount + 1) / 2 + 121, 24, 35);
                             }
                         }
 
-                        if (intTemp % 2 == 0)
+                        if (intAddedRowCount % 2 == 0)
                         {
                             stackpanelValue.Children[stackpanelValue.Children.Count - 1].Focus();
                         }
@@ -1541,13 +1540,13 @@ namespace Evtaren.G8FAS.ClientLibrary
             {
                 if (e.Key == Key.Return)
                 {
-                    int intCmbVal;
+                    int intPageNo;
 
-                    if (int.TryParse(txtPageNo.Text.Trim(), out intCmbVal))
+                    if (int.TryParse(txtPageNo.Text.Trim(), out intPageNo))
                     {
-                        if (intCmbVal >= 1 && intCmbVal <= ((intTotalRecord / intMaxRow) + 1))
+                        if (intPageNo >= 1 && intPageNo <= ((intTotalRecord / intMaxRow) + 1))
                         {
-                            intRecordFrom = ((intCmbVal - 1) * intMaxRow) + 1;
+                            intRecordFrom = ((intPageNo - 1) * intMaxRow) + 1;
                             intRecordTo = intRecordFrom + (intMaxRow - 1);
                             LoadDataSet(intRecordFrom, intRecordTo);
                         }
@@ -1615,11 +1614,11 @@ namespace Evtaren.G8FAS.ClientLibrary
                 {
                     if (((ComboBox)sender).Parent == stackpanelCondition)
                     {
-                        LoadConditionCombboox(sender, stackpanelColumnName, stackpanelCondition, stackpanelValue);
+                        ReplaceValueControl(sender, stackpanelColumnName, stackpanelCondition, stackpanelValue);
                     }
                     else
                     {
-                        LoadConditionCombboox(sender, stackpanelColumnName1, stackpanelCondition1, stackpanelValue1);
+                        ReplaceValueControl(sender, stackpanelColumnName1, stackpanelCondition1, stackpanelValue1);
                     }
                 }
                 boolcmmbxCondiChange = true;
@@ -2789,7 +2788,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// <summary>
         /// Replaces the value control when the condition changes.
         /// </summary>
-        private void LoadConditionCombboox(object sender, StackPanel objStackPanelColumnName, StackPanel objStackpanelCondition, StackPanel objStackpanelValue)
+        private void ReplaceValueControl(object sender, StackPanel objStackPanelColumnName, StackPanel objStackpanelCondition, StackPanel objStackpanelValue)
         {
             ComboBox objCondition = sender as ComboBox;
             ComboBox objNullComboBox;

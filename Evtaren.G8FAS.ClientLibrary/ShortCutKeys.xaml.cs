@@ -61,7 +61,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             RoutedCommand command;
             DataRow objDataRow;
             Binding objBinding;
-            string strKey = "";
+            string strModifiers = "";
 
             try
             {
@@ -109,19 +109,19 @@ namespace Evtaren.G8FAS.ClientLibrary
                     // "Control, Shift+S" and Alt on F4 shows "Alt+F4".
                     if (((KeyGesture)command.InputGestures[0]).Modifiers == ModifierKeys.Control)
                     {
-                        strKey = "Ctrl";
+                        strModifiers = "Ctrl";
                     }
                     else if (((KeyGesture)command.InputGestures[0]).Modifiers == ModifierKeys.None)
                     {
-                        strKey = "";
+                        strModifiers = "";
                     }
                     else
                     {
-                        strKey = ((KeyGesture)command.InputGestures[0]).Modifiers.ToString();
+                        strModifiers = ((KeyGesture)command.InputGestures[0]).Modifiers.ToString();
                     }
-                    if (strKey != "")
+                    if (strModifiers != "")
                     {
-                        objDataRow[1] = strKey + "+" + ((KeyGesture)command.InputGestures[0]).Key.ToString();
+                        objDataRow[1] = strModifiers + "+" + ((KeyGesture)command.InputGestures[0]).Key.ToString();
 
                     }
                     else

@@ -547,7 +547,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         private void ReplaceAllText(string stringInputText, string stringReplaceWith)
         {
             string stringSearch = "";
-            int intMatchedString = 0;
+            int intMatchIndex = 0;
             try
             {
                 stringSearch = txtEditor.Text;
@@ -558,18 +558,18 @@ namespace Evtaren.G8FAS.ClientLibrary
                     //MATCHCASE OPTION
                     if (boolMatchCase == false)
                     {
-                        intMatchedString = stringSearch.IndexOf(stringInputText, 0, StringComparison.OrdinalIgnoreCase);
+                        intMatchIndex = stringSearch.IndexOf(stringInputText, 0, StringComparison.OrdinalIgnoreCase);
                     }
                     else
                     {
-                        intMatchedString = stringSearch.IndexOf(stringInputText);
+                        intMatchIndex = stringSearch.IndexOf(stringInputText);
                     }
 
                     //No Instances Found !!
-                    if (intMatchedString == -1)
+                    if (intMatchIndex == -1)
                     {
                         CommonFunctions.ShowSystemMessage("SYS_MSG_00046", "No more instances found.");
-                        intMatchedString = 0;
+                        intMatchIndex = 0;
                     }
                     else
                     {

@@ -88,8 +88,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         {
             try
             {
-                DateTime objDateStartOfYear = GetStartOfYear(intYear);
-                return objDateStartOfYear.AddDays((intWeek - 1) * 7);
+                return GetStartOfYear(intYear).AddDays((intWeek - 1) * 7);
             }
             catch (Exception objException)
             {
@@ -102,10 +101,9 @@ namespace Evtaren.G8FAS.ClientLibrary
         {
             try
             {
-                DateTime objDateStartOfYear = GetStartOfYear(intYear);
                 // End is midnight at the start of the 7th day, not 23:59:59.999; week 1 of 2024
                 // ends 7 Jan 00:00. Week 0 or below gives dates before the year.
-                return objDateStartOfYear.AddDays(intWeek * 7 - 1);
+                return GetStartOfYear(intYear).AddDays(intWeek * 7 - 1);
             }
             catch (Exception objException)
             {

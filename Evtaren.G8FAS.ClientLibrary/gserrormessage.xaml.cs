@@ -76,11 +76,11 @@ namespace Evtaren.G8FAS.ClientLibrary
         private void BtnAutoSent_Click(object sender, RoutedEventArgs e)
         {
             string[] stringbeids, stringresult;
-            string strpath = "";
-            GSGCSSInterfaceDataModification objGCSSIMFD;
+            string stringStatus = "";
+            GSGCSSInterfaceDataModification objGCSSDataModification;
             clsGCSSListOfValues objGCSSListValues;
             clsGCSSFileTransfer objGCSSFileUpload;
-            string stringTransdate;
+            string stringRequestID;
             string[] stringFileNames;
             string stringmailids;
             string stringSupportCustomerID = System.Configuration.ConfigurationManager.AppSettings["SupporCusID"].ToString();
@@ -98,15 +98,15 @@ namespace Evtaren.G8FAS.ClientLibrary
                 // unmodified settings.
                 stringbeids[0] = "G8GCSS";
                 stringbeids[1] = "EVTAREN";
-                objGCSSIMFD = new GSGCSSInterfaceDataModification(stringbeids);
+                objGCSSDataModification = new GSGCSSInterfaceDataModification(stringbeids);
                 objRequests = new clsRequests(stringbeids);
                 objGCSSListValues = new clsGCSSListOfValues(CommonFunctions.ServiceSettings(this.Tag.ToString()));
 
-                stringmailids = objGCSSListValues.ReteriveUsersDesignationEmailsR1V1(CommonFunctions.stringUserManager, out strpath, out stringresult);
+                stringmailids = objGCSSListValues.ReteriveUsersDesignationEmailsR1V1(CommonFunctions.stringUserManager, out stringStatus, out stringresult);
 
                 // A failed email lookup is only reported. Processing continues with whatever
                 // stringmailids holds.
-                if (strpath != "SUCCESS")
+                if (stringStatus != "SUCCESS")
                 {
                     CommonFunctions.ShowErrorMessage(stringresult);
                 }
@@ -124,16 +124,16 @@ namespace Evtaren.G8FAS.ClientLibrary
 
                  
 
-                stringTransdate = objRequests.GetRequestsSequenceR1V1(stringSupportCustomerID, out strpath, out stringresult);
+                stringRequestID = objRequests.GetRequestsSequenceR1V1(stringSupportCustomerID, out stringStatus, out stringresult);
 
-                if (strpath == "SUCCESS")
+                if (stringStatus == "SUCCESS")
                 {
 
                         // The conversation ID is the key the screenshot is uploaded under, and
                         // ListFiles later looks files up under that same ID to set ATTACHMENT.
-                        string convid = objRequests.GetRequestsConversationSequenceR1V1(out strpath, out stringresult);
+                        string convid = objRequests.GetRequestsConversationSequenceR1V1(out stringStatus, out stringresult);
 
-                        if (strpath == "SUCCESS"&& ObjDSitem!=null)
+                        if (stringStatus == "SUCCESS"&& ObjDSitem!=null)
                         {
                             // Values are set as column DefaultValue rather than on a row, so the
                             // single NewRow added below picks them all up at once.
@@ -148,13 +148,13 @@ namespace Evtaren.G8FAS.ClientLibrary
                             }
                             
                         }
-                        if (strpath != "SUCCESS")
+                        if (stringStatus != "SUCCESS")
                         {
                             CommonFunctions.ShowErrorMessage(stringresult);
                         }
                         
                         ObjDSitem.Tables["t1"].Columns["TRANS_DATE"].DefaultValue = DateTime.Now;
-                        ObjDSitem.Tables["t1"].Columns["REQ_ID"].DefaultValue = stringTransdate;
+                        ObjDSitem.Tables["t1"].Columns["REQ_ID"].DefaultValue = stringRequestID;
                     ObjDSitem.Tables["t1"].Columns["REQ_BE_ID"].DefaultValue = "EVTAREN";
                         ObjDSitem.Tables["t1"].Columns["CUS_ID"].DefaultValue = System.Configuration.ConfigurationManager.AppSettings["SupporCusID"].ToString();
                         ObjDSitem.Tables["t1"].Columns["PDT_ID"].DefaultValue = System.Configuration.ConfigurationManager.AppSettings["SupporPDTID"].ToString();
@@ -182,8 +182,8 @@ namespace Evtaren.G8FAS.ClientLibrary
                         {
                             ObjDSitem.Tables["t1"].Rows[0]["ATTACHMENT"] = "N";
                         }
-                        objGCSSIMFD.DataManipulate(ObjDSitem.GetChanges(), out strpath, out stringresult);
-                        if (strpath == "SUCCESS")
+                        objGCSSDataModification.DataManipulate(ObjDSitem.GetChanges(), out stringStatus, out stringresult);
+                        if (stringStatus == "SUCCESS")
                         {
                             // On success, stringresult[0] carries the new request ID shown to the
                             // user.
@@ -212,12 +212,12 @@ namespace Evtaren.G8FAS.ClientLibrary
                 // Topmost itself, is not covered.
                 this.Topmost = false;
                 this.Hide();
-                GCSSRequests w = new GCSSRequests();
-                w.Topmost=true;
-                w._StringResultDetails = stringResultDetail;
+                GCSSRequests objGCSSRequests = new GCSSRequests();
+                objGCSSRequests.Topmost=true;
+                objGCSSRequests._StringResultDetails = stringResultDetail;
                 // The wait cursor is set just before the modal form opens. It is not reset here.
                 Mouse.OverrideCursor = System.Windows.Input.Cursors.Wait;
-                w.ShowDialog();
+                objGCSSRequests.ShowDialog();
                 // The screenshot is deleted only after the form closes, so the form can still
                 // reach it while open.
                 string Path = System.Configuration.ConfigurationManager.AppSettings["ExportPath"].ToString();

@@ -100,12 +100,12 @@ namespace GSValidationManager
                     #region Check The Validation Types
 
                     objTextBox = objControl as Evtaren.UserControls.GsTextBox;
-                    string stringTemp = objTextBox.Text;
+                    string stringUntrimmedText = objTextBox.Text;
                     // Writes the trimmed text back into the box. The change flag is raised only
                     // when trimming actually altered the text, so a screen is not marked dirty by
                     // validation alone.
                     objTextBox.Text = objTextBox.Text.Trim();
-                    if (stringTemp != objTextBox.Text)
+                    if (stringUntrimmedText != objTextBox.Text)
                         Evtaren.UserControls.GsControlUpdated.boolUpdate = true;
                     stringText = objTextBox.Text;
                     // The field's custom error message is captured here, but the messages below
@@ -120,11 +120,11 @@ namespace GSValidationManager
                     if (stringText != "" && stringText != null)
                     {
                         char[] quote = { '\'' };
-                        int int32 = 0;
-                        int32 = stringText.IndexOfAny(quote, 0);
+                        int intQuoteIndex = 0;
+                        intQuoteIndex = stringText.IndexOfAny(quote, 0);
                         // Type checks run only when the text has no single quote. Text containing
                         // one skips the whole switch and is still marked validated below.
-                        if (int32 < 0)
+                        if (intQuoteIndex < 0)
                         {
                             switch (objTextBox.GsDataType)
                             {
@@ -213,7 +213,7 @@ namespace GSValidationManager
                                     // The range is enforced only when at least one bound has been
                                     // narrowed from the default int range. A box left at
                                     // -2147483648..2147483647 accepts any decimal.
-                                    if ((objTextBox.GsMinValue > -2147483648) || (objTextBox.GsMaxValue < 2147483647))
+                                    if ((objTextBox.GsMinValue > int.MinValue) || (objTextBox.GsMaxValue < int.MaxValue))
                                     {
                                         if (decDecimal < objTextBox.GsMinValue || decDecimal > objTextBox.GsMaxValue)
                                         {
@@ -231,13 +231,12 @@ namespace GSValidationManager
                                     // "." is left as typed.
                                     if (stringText.Contains("."))
                                     {
-                                        clsValidationManager objVM = this;
 
                                         // Only the last "."-separated piece is kept. The
                                         // NumberStyles.Number parse above allows at most one
                                         // decimal point, so this piece is the fraction.
-                                        string[]  strAddressLines = stringText.Split(new Char[] { '.' });
-                                        objVM.stringText = strAddressLines[stringText.Split(new Char[] { '.' }).Length - 1];
+                                        string[]  strDecimalParts = stringText.Split(new Char[] { '.' });
+                                        stringText = strDecimalParts[stringText.Split(new Char[] { '.' }).Length - 1];
 
                                         // stringText now holds only the fraction, so this
                                         // difference is the count of surplus fractional digits. No
@@ -270,7 +269,7 @@ namespace GSValidationManager
                                         return false;
                                     }
 
-                                    if ((objTextBox.GsMinValue > -2147483648) || (objTextBox.GsMaxValue < 2147483647))
+                                    if ((objTextBox.GsMinValue > int.MinValue) || (objTextBox.GsMaxValue < int.MaxValue))
                                     {
                                         if (decDouble < objTextBox.GsMinValue || decDouble > objTextBox.GsMaxValue)
                                         {

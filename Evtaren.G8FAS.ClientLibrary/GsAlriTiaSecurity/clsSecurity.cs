@@ -375,19 +375,19 @@ namespace GsAlriTiaSecurity
                     objLink = CommonFunctions.objPageCurrent.FindName("stackpanelComponent");
                     if (objLink is StackPanel)
                     {
-                        foreach (FrameworkElement T in (objLink as StackPanel).Children)
+                        foreach (FrameworkElement objFrameworkElement in (objLink as StackPanel).Children)
                         {
-                            if (T is GsButton)
+                            if (objFrameworkElement is GsButton)
                             {
                                 // Each button runs the single-component check, including the
                                 // suffix retry, so a Tag may omit the application suffix.
-                                if ((T as GsButton).Tag != null && SystemAccessPolicy(objDataset, (T as GsButton).Tag.ToString()))
+                                if ((objFrameworkElement as GsButton).Tag != null && SystemAccessPolicy(objDataset, (objFrameworkElement as GsButton).Tag.ToString()))
                                 {
-                                    (T as GsButton).IsEnabled = true;
+                                    (objFrameworkElement as GsButton).IsEnabled = true;
                                 }
                                 else
                                 {
-                                    (T as GsButton).IsEnabled = false;
+                                    (objFrameworkElement as GsButton).IsEnabled = false;
                                 }
                             }
                         }

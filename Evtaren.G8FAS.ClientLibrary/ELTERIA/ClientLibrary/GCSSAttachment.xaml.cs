@@ -37,7 +37,7 @@ namespace Evtaren.ELTERIA.ClientLibrary
         private string stringID = "";
         private string stringPath;
         string[] stringFileCollection = null;
-        private int intLength;
+        private int intMaxFiles;
         private long longMaxSize;
         private string stringFilter = "";
         private bool boolProcess;
@@ -153,7 +153,7 @@ namespace Evtaren.ELTERIA.ClientLibrary
                     // Convert.ToUInt16 accepts only 0 to 65535. A larger or non-numeric value
                     // throws, the matching catch below reports it, and the remaining rows are
                     // skipped.
-                    intLength = Convert.ToUInt16(row["noFiles"].ToString());
+                    intMaxFiles = Convert.ToUInt16(row["noFiles"].ToString());
                     // The maximum size is in megabytes. BtnUpload_Click compares it with the file
                     // length divided by 1048576.
                     longMaxSize = Convert.ToUInt16(row["maxFileSize"].ToString());
@@ -328,11 +328,11 @@ namespace Evtaren.ELTERIA.ClientLibrary
                 if (boolProduct == true)
                 {
                     // Product mode allows exactly one picture, whatever limit the settings give.
-                    intLength = 1;
+                    intMaxFiles = 1;
                 }
                 // The limit is compared with the rows currently shown in the grid, not with a
                 // fresh server listing.
-                if (DataGridFileAttached.Items.Count < intLength)
+                if (DataGridFileAttached.Items.Count < intMaxFiles)
                 {
                     stringPath = "";
 
