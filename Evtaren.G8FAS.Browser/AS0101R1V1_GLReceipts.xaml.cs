@@ -35,7 +35,7 @@ namespace Evtaren.G8FAS.Browser
         bool boolFirstLevelOnly;
         bool boolRowHeader ;
         bool boolFirstEntry;
-        MultipleSelection objProductProfiles ;
+        MultipleSelection objMultipleSelection ;
         private string stringExrate1 ;
         private int intTotal;
         clsListOfValues objListOfValues;
@@ -198,9 +198,9 @@ namespace Evtaren.G8FAS.Browser
                 // window's own command bindings.
                 if ((e.Key == App.objShortcutKey) && (!CommonFunctions.ShowSingleWindow("ShortCutKeys1")))
                 {
-                    ShortCutKeys objShowMessage = new ShortCutKeys();
-                    objShowMessage._objCommandBindingCol = this.CommandBindings;
-                    CommonFunctions.ShowWindow(objShowMessage);
+                    ShortCutKeys objShortCutKeys = new ShortCutKeys();
+                    objShortCutKeys._objCommandBindingCol = this.CommandBindings;
+                    CommonFunctions.ShowWindow(objShortCutKeys);
                 }
                 this.Cursor = Cursors.Arrow;
             }
@@ -376,16 +376,16 @@ namespace Evtaren.G8FAS.Browser
                                 // window shows.
                                 if (CommonFunctions.stringWMSItemLOVType == "CUS")
                                 {
-                                    objProductProfiles = new MultipleSelection("General Ledgers", "BECUS_ID", "");
+                                    objMultipleSelection = new MultipleSelection("General Ledgers", "BECUS_ID", "");
                                 }
                                 else if (CommonFunctions.stringWMSItemLOVType == "SUP")
                                 {
-                                    objProductProfiles = new MultipleSelection("General Ledgers", "BESUP_ID", "");
+                                    objMultipleSelection = new MultipleSelection("General Ledgers", "BESUP_ID", "");
                                 }
                                 // ProductRowCollection runs as the callback when the user confirms
                                 // a selection.
-                                objProductProfiles.delPassDataRow = new MultipleSelection.PassDataRow(ProductRowCollection);
-                                CommonFunctions.ShowWindow(objProductProfiles);
+                                objMultipleSelection.delPassDataRow = new MultipleSelection.PassDataRow(ProductRowCollection);
+                                CommonFunctions.ShowWindow(objMultipleSelection);
                             }
                         }
                     }
@@ -398,7 +398,7 @@ namespace Evtaren.G8FAS.Browser
             }
             finally
             {
-                objProductProfiles = null;
+                objMultipleSelection = null;
                 stringResult = null;
             }
             Cursor = Cursors.Arrow;
@@ -842,7 +842,7 @@ namespace Evtaren.G8FAS.Browser
             }
             finally
             {
-                objProductProfiles = null;
+                objMultipleSelection = null;
                 stringResult = null;
             }
             Cursor = Cursors.Arrow;
@@ -1231,7 +1231,7 @@ namespace Evtaren.G8FAS.Browser
                         }
                     }
 
-                    //It moves the cursor to last of the textbox. The select all reseleccts all the values,fixed bug.
+                    //It moves the cursor to last of the textbox. The select all reseleccts all the values.
                     if (CommonFunctions.objDataGridCurrent.CurrentItem != CollectionView.NewItemPlaceholder)
                     {
                         // After a header click the grid does not begin an edit, so the click only
@@ -1840,7 +1840,7 @@ namespace Evtaren.G8FAS.Browser
             {
                 // Called back from the multiple-selection window. An empty selection leaves every
                 // table unchanged.
-                objDatatable = objProductProfiles.SelectedProduct();
+                objDatatable = objMultipleSelection.SelectedProduct();
                 if (objDatatable.Rows.Count > 0)
                 {
                     if (datagridLevel1.SelectedIndex >= 0)
@@ -2124,18 +2124,18 @@ namespace Evtaren.G8FAS.Browser
 
         private void CopyGLReceipt(string stringID, string stringTransDate, string stringSupplierInvoice)
         {
-            string stringNewSIID = null;
+            string stringNewGRID = null;
             try
             {
                 Cursor = Cursors.Wait;
                 //Copies the current GL receipt into a new GL receipt.
-                stringNewSIID = objARInvoice.CopyDetailsR1V1(txtGRID.Text.Trim(), stringTransDate, "GR", "", out stringStatus, out stringResult);
+                stringNewGRID = objARInvoice.CopyDetailsR1V1(txtGRID.Text.Trim(), stringTransDate, "GR", "", out stringStatus, out stringResult);
                 if (stringStatus == "SUCCESS")
                 {
-                    MessageBox.Show("Selected GL Receipt ID " + txtGRID.Text.Trim() + " is Copied in to New GL Receipt ID " + stringNewSIID, "Information", MessageBoxButton.OK, MessageBoxImage.Information);
+                    MessageBox.Show("Selected GL Receipt ID " + txtGRID.Text.Trim() + " is Copied in to New GL Receipt ID " + stringNewGRID, "Information", MessageBoxButton.OK, MessageBoxImage.Information);
                     // The new id becomes the pending id, so the reload shows the copy instead of
                     // the original.
-                    CommonFunctions.stringID = stringNewSIID;
+                    CommonFunctions.stringID = stringNewGRID;
                     LoadData(true);
                 }
                 else

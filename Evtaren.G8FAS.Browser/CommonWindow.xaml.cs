@@ -780,7 +780,9 @@ namespace Evtaren.G8FAS.Browser
             {
                 if (CommonFunctions.objDataGridCurrent != datagridLevel1)
                 {
-                    // BUG THAT QUERY RUN TWICE WHEN DOUBLE CLICKED
+                    // Unless the level 1 grid is current, the next DataGrid_GotFocus sees this flag, puts
+                    // focus back on the field and skips the cell edit, so a double click does not run the
+                    // query twice.
                     CommonFunctions.boolDoubleClick = true;
                 }
             }
@@ -876,8 +878,8 @@ namespace Evtaren.G8FAS.Browser
                 }
                 else if (CommonFunctions.objPageCurrent.Tag.ToString().StartsWith("FCL"))
                 {
-                    string stringTemp = (stringExpression == null || stringExpression == "" ? " " : stringExpression) + ((stringOrderBy == null || stringOrderBy == "") ? "" : "---" + stringOrderBy);
-                    CommonFunctions.objDatasetTosave = objCollaborationDataModification.SearchList(stringTemp, intFrom, intTo, out intTotal, out stringStatus, out stringResult);
+                    string stringSearchExpression = (stringExpression == null || stringExpression == "" ? " " : stringExpression) + ((stringOrderBy == null || stringOrderBy == "") ? "" : "---" + stringOrderBy);
+                    CommonFunctions.objDatasetTosave = objCollaborationDataModification.SearchList(stringSearchExpression, intFrom, intTo, out intTotal, out stringStatus, out stringResult);
                    
                     CommonFunctions.LoadProcess(stringStatus, stringResult, null, false);
                     if (CommonFunctions.objDatasetTosave != null && boolSearch && CommonFunctions.objDatasetTosave.Tables[0].Rows.Count == 1
@@ -889,8 +891,8 @@ namespace Evtaren.G8FAS.Browser
                 }
                 else if (CommonFunctions.objPageCurrent.Tag.ToString().StartsWith("FAS"))
                 {
-                    string stringTemp = (stringExpression == null || stringExpression == "" ? " " : stringExpression) + ((stringOrderBy == null || stringOrderBy == "") ? "" : "---" + stringOrderBy);
-                    CommonFunctions.objDatasetTosave = objAccountsSetupDataModification.SearchList(stringTemp, intFrom, intTo, out intTotal, out stringStatus, out stringResult);
+                    string stringSearchExpression = (stringExpression == null || stringExpression == "" ? " " : stringExpression) + ((stringOrderBy == null || stringOrderBy == "") ? "" : "---" + stringOrderBy);
+                    CommonFunctions.objDatasetTosave = objAccountsSetupDataModification.SearchList(stringSearchExpression, intFrom, intTo, out intTotal, out stringStatus, out stringResult);
                     CommonFunctions.LoadProcess(stringStatus, stringResult, null, false);
                     if (CommonFunctions.objDatasetTosave != null && boolSearch && CommonFunctions.objDatasetTosave.Tables[0].Rows.Count == 1
                         && CommonFunctions.objDatasetTosave.Tables[0].Columns.Contains("DML_INDICATOR") && CommonFunctions.objDatasetTosave.Tables[0].Rows[0]["DML_INDICATOR"].ToString() == "I")

@@ -356,28 +356,28 @@ namespace Evtaren.G8FAS.Browser
                 // another panel when it is added here.
                 objgrdClear.Children.Add(objTextBox);
 
-                GsButton objBtnClose = new GsButton();
-                objBtnClose.Background = Brushes.Transparent;
-                objBtnClose.HorizontalAlignment = HorizontalAlignment.Right;
+                GsButton objBtnClear = new GsButton();
+                objBtnClear.Background = Brushes.Transparent;
+                objBtnClear.HorizontalAlignment = HorizontalAlignment.Right;
                 // The button's Tag carries the input's name, which is how the click handler finds
                 // the input to clear.
-                objBtnClose.Tag = objTextBox.Name.ToString();
-                objBtnClose.Height = 15;
-                objBtnClose.Width = 15;
-                objBtnClose.ToolTip = "Clear";
-                objBtnClose.VerticalAlignment = VerticalAlignment.Top;
-                objBtnClose.Style = (Style)this.FindResource("MetroWindowButtonStyle");
+                objBtnClear.Tag = objTextBox.Name.ToString();
+                objBtnClear.Height = 15;
+                objBtnClear.Width = 15;
+                objBtnClear.ToolTip = "Clear";
+                objBtnClear.VerticalAlignment = VerticalAlignment.Top;
+                objBtnClear.Style = (Style)this.FindResource("MetroWindowButtonStyle");
                 //Adding Event Handler to Reset Button
-                objBtnClose.Click += new System.Windows.RoutedEventHandler(BtntxtClear_Click);
+                objBtnClear.Click += new System.Windows.RoutedEventHandler(BtntxtClear_Click);
                 //Image to the button
                 Image objImage = new Image();
                 Uri objImgeUri = new System.Uri("pack://application:,,,/Images/ClearText.png", UriKind.RelativeOrAbsolute);
                 objImage.Source = BitmapFrame.Create(objImgeUri);
-                objBtnClose.Content = objImage;
+                objBtnClear.Content = objImage;
                 // Only one column is defined, so WPF places column 1 in the last column. The
                 // button overlays the input's top-right corner instead of sitting beside it.
-                Grid.SetColumn(objBtnClose, 1);
-                objgrdClear.Children.Add(objBtnClose);
+                Grid.SetColumn(objBtnClear, 1);
+                objgrdClear.Children.Add(objBtnClear);
 
                 return objgrdClear;
             }

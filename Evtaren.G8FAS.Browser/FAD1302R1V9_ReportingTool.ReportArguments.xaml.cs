@@ -27,9 +27,9 @@ namespace Evtaren.G8FAS.Browser
         /// </summary>
         private bool boolFindControl(string stringControlName)
         {
-            // boolFindControl is true while searching and set false once a match is found. It
+            // boolSearching is true while searching and set false once a match is found. It
             // controls the breaks and stops the later panels from being scanned.
-            bool boolFindControl = true; // To return boolFindControl
+            bool boolSearching = true; // To return boolSearching
             bool boolFindControlResult = false; // To return boolFindControlResult
             try
             {
@@ -56,11 +56,11 @@ namespace Evtaren.G8FAS.Browser
                                             // If the control is a gstextbox and name of the control is equal to stringControlName
                                             if (objectChildGrid is GsTextBox && ((GsTextBox)objectChildGrid).Name == stringControlName)
                                             {
-                                                boolFindControl = false;
+                                                boolSearching = false;
                                                 boolFindControlResult = true;
                                             }
-                                            // If boolFindControl is flase that is if control is found
-                                            if (!boolFindControl)
+                                            // If boolSearching is flase that is if control is found
+                                            if (!boolSearching)
                                             {
                                                 break; // Breaks the loop i.e foreach 
                                             }
@@ -72,11 +72,11 @@ namespace Evtaren.G8FAS.Browser
                                     }// If the control is a gstextbox and name of the control is equal to given control
                                     if (objectChild is GsTextBox && ((GsTextBox)objectChild).Name == stringControlName)
                                     {
-                                        boolFindControl = false;
+                                        boolSearching = false;
                                         boolFindControlResult = true;
                                     }
-                                    // If boolFindControl is flase that is if control is found
-                                    if (boolFindControl)
+                                    // If boolSearching is flase that is if control is found
+                                    if (boolSearching)
                                     {
                                         // While no match is found, the search moves to the next
                                         // child. Once found, it breaks out of this panel's child
@@ -90,24 +90,24 @@ namespace Evtaren.G8FAS.Browser
                                 {
                                     if (objectChild is GsDatePicker && ((GsDatePicker)objectChild).Name == stringControlName)
                                     {
-                                        boolFindControl = false;
+                                        boolSearching = false;
                                         boolFindControlResult = true;
                                     }
-                                    if (!boolFindControl)
+                                    if (!boolSearching)
                                     {
                                         break; // Breaks the loop i.e foreach 
                                     }
                                 }
                             }
                         }
-                        if (!boolFindControl)
+                        if (!boolSearching)
                         {
                             break; // Breaks the loop i.e foreach 
                         }
                     }
                 }
                 // If stackpanel has child and if controls is not found in the the control in the previous stackpanel
-                if (boolFindControl && objStackPanel1.Children.Count > 0)
+                if (boolSearching && objStackPanel1.Children.Count > 0)
                 {
                     // Retrieves all the child controls of the given stackpanel
                     foreach (object objectOuterChild in objStackPanel1.Children)
@@ -130,11 +130,11 @@ namespace Evtaren.G8FAS.Browser
                                             // If the control is a gstextbox and name of the control is equal to stringControlName
                                             if (objectChildGrid is GsTextBox && ((GsTextBox)objectChildGrid).Name == stringControlName)
                                             {
-                                                boolFindControl = false;
+                                                boolSearching = false;
                                                 boolFindControlResult = true;
                                             }
-                                            // If boolFindControl is flase that is if control is found
-                                            if (!boolFindControl)
+                                            // If boolSearching is flase that is if control is found
+                                            if (!boolSearching)
                                             {
                                                 break; // Breaks the loop i.e foreach 
                                             }
@@ -143,11 +143,11 @@ namespace Evtaren.G8FAS.Browser
                                     }// If the control is a gstextbox and name of the control is equal to given control
                                     if (objectChild is GsTextBox && ((GsTextBox)objectChild).Name == stringControlName)
                                     {
-                                        boolFindControl = false;
+                                        boolSearching = false;
                                         boolFindControlResult = true;
                                     }
-                                    // If boolFindControl is flase that is if control is found
-                                    if (boolFindControl)
+                                    // If boolSearching is flase that is if control is found
+                                    if (boolSearching)
                                     {
                                         continue; // Continues with the next iteration
                                     }
@@ -158,24 +158,24 @@ namespace Evtaren.G8FAS.Browser
                                 {
                                     if (objectChild is GsDatePicker && ((GsDatePicker)objectChild).Name == stringControlName)
                                     {
-                                        boolFindControl = false;
+                                        boolSearching = false;
                                         boolFindControlResult = true;
                                     }
-                                    if (!boolFindControl)
+                                    if (!boolSearching)
                                     {
                                         break; // Breaks the loop i.e foreach 
                                     }
                                 }
                             }
                         }
-                        if (!boolFindControl)
+                        if (!boolSearching)
                         {
                             break; // Breaks the loop i.e foreach 
                         }
                     }
                 }
                 // If stackpanel has child and if controls is not found in the the control in the previous stackpanel
-                if (boolFindControl && objStackPanel2.Children.Count > 0)
+                if (boolSearching && objStackPanel2.Children.Count > 0)
                 {
                     // Retrieves all the child controls of the given stackpanel
                     foreach (object objectOuterChild in objStackPanel2.Children)
@@ -198,11 +198,11 @@ namespace Evtaren.G8FAS.Browser
                                             // If the control is a gstextbox and name of the control is equal to stringControlName
                                             if (objectChildGrid is GsTextBox && ((GsTextBox)objectChildGrid).Name == stringControlName)
                                             {
-                                                boolFindControl = false;
+                                                boolSearching = false;
                                                 boolFindControlResult = true;
                                             }
-                                            // If boolFindControl is flase that is if control is found
-                                            if (!boolFindControl)
+                                            // If boolSearching is flase that is if control is found
+                                            if (!boolSearching)
                                             {
                                                 break; // Breaks the loop i.e foreach 
                                             }
@@ -211,11 +211,11 @@ namespace Evtaren.G8FAS.Browser
                                     }// If the control is a gstextbox and name of the control is equal to given control
                                     if (objectChild is GsTextBox && ((GsTextBox)objectChild).Name == stringControlName)
                                     {
-                                        boolFindControl = false;
+                                        boolSearching = false;
                                         boolFindControlResult = true;
                                     }
-                                    // If boolFindControl is flase that is if control is found
-                                    if (boolFindControl)
+                                    // If boolSearching is flase that is if control is found
+                                    if (boolSearching)
                                     {
                                         continue; // Continues with the next iteration
                                     }
@@ -226,17 +226,17 @@ namespace Evtaren.G8FAS.Browser
                                 {
                                     if (objectChild is GsDatePicker && ((GsDatePicker)objectChild).Name == stringControlName)
                                     {
-                                        boolFindControl = false;
+                                        boolSearching = false;
                                         boolFindControlResult = true;
                                     }
-                                    if (!boolFindControl)
+                                    if (!boolSearching)
                                     {
                                         break; // Breaks the loop i.e foreach 
                                     }
                                 }
                             }
                         }
-                        if (!boolFindControl)
+                        if (!boolSearching)
                         {
                             break; // Breaks the loop i.e foreach 
                         }
@@ -257,7 +257,7 @@ namespace Evtaren.G8FAS.Browser
         /// text box's field. The sender must be a GsTextBox, or the cast fails and the exception is
         /// shown.
         /// </summary>
-        private void MoveToNextControl(object objectControlName)
+        private void MoveToNextControl(object objectControl)
         {
             try
             {
@@ -266,12 +266,12 @@ namespace Evtaren.G8FAS.Browser
                     // The field name is placed inside the filter expression without escaping, so a
                     // name holding a single quote would make the filter fail and land in the catch
                     // below.
-                    DataRow[] objDataRowafterthis = objDataRptArgTable.Select("displayName = '" + ((GsTextBox)objectControlName).GsFieldName + "'", "");
-                    if (objDataRowafterthis.Length > 0)
+                    DataRow[] objDataRowCurrent = objDataRptArgTable.Select("displayName = '" + ((GsTextBox)objectControl).GsFieldName + "'", "");
+                    if (objDataRowCurrent.Length > 0)
                     {
                         // The current position is read by dropping every "C" and parsing the rest
                         // as a number, so "C0012" gives 12 and the next position is 13.
-                        string stringNextPosition = (Convert.ToDouble(objDataRowafterthis[0]["ListViewPosition"].ToString().Replace("C", "")) + 1).ToString();
+                        string stringNextPosition = (Convert.ToDouble(objDataRowCurrent[0]["ListViewPosition"].ToString().Replace("C", "")) + 1).ToString();
                         // The position number is re-padded to the stored "C" code form: one that
                         // is four digits or longer after the increment gets "C0", otherwise "C00".
                         // For example "C009" becomes 10, whose two characters get "C00" to make
@@ -326,13 +326,13 @@ namespace Evtaren.G8FAS.Browser
         /// tag2 row is cleared. Then every field whose parant_1 is this field is cleared, together
         /// with that child's tag2 field, so stale values are not sent with a changed parent.
         /// </summary>
-        private void ClearRelatedTextBox(object objectControlName)
+        private void ClearRelatedTextBox(object objectControl)
         {
             try
             {
                 if (objDataRptArgTable != null)
                 {
-                    DataRow[] objDataRowFindClear = objDataRptArgTable.Select("displayName = '" + ((GsTextBox)objectControlName).GsFieldName + "'", "");
+                    DataRow[] objDataRowFindClear = objDataRptArgTable.Select("displayName = '" + ((GsTextBox)objectControl).GsFieldName + "'", "");
                     // tag2 names a companion field whose text belongs with this one, so it is
                     // emptied whenever this field changes.
                     if (objDataRowFindClear.Length > 0 && objDataRowFindClear[0]["tag2"].ToString().Length > 0)
@@ -350,7 +350,7 @@ namespace Evtaren.G8FAS.Browser
 
                     // Rows whose parant_1 equals this field's name are the direct children. Only
                     // one level is cleared here.
-                    objDataRowFindClear = objDataRptArgTable.Select("parant_1 = '" + ((GsTextBox)objectControlName).GsFieldName + "'", "");
+                    objDataRowFindClear = objDataRptArgTable.Select("parant_1 = '" + ((GsTextBox)objectControl).GsFieldName + "'", "");
                     foreach (DataRow objDataRowClearChild in objDataRowFindClear)
                     {
                         string stringFindControlName = "txt" + GetStringName(objDataRowClearChild["displayName"].ToString());
@@ -492,7 +492,7 @@ namespace Evtaren.G8FAS.Browser
                             else if (FindControl("txt" + GetStringName(objDataRowFindControl["displayName"].ToString())) == null)
                             {
                                 //Sets tag4 if there is no corresponding textbox
-                                //Bug 16104 Report Id - CL009R43. TO narrow the month range values have been set as tag4
+                                // tag4 narrows the month range (for example for report CL009R43)
                                 if (objDataRowFindControl.Table.Columns.Contains("tag4") && objDataRowFindControl["tag4"].ToString().Length > 0)
                                 {
                                     // When the field has no text box, tag4 supplies a fixed
@@ -518,7 +518,6 @@ namespace Evtaren.G8FAS.Browser
                             else if (FindControl("dtp" + GetStringName(objDataRowFindControl["displayName"].ToString())) == null)
                             {
                                 //Sets tag4 if there is no corresponding textbox 
-                                //Bug 16104 Report id - CL009R43
                                 //Defaulted present date
                                 if (objDataRowFindControl.Table.Columns.Contains("tag4") && objDataRowFindControl["tag4"].ToString().Length > 0)
                                 {
@@ -597,7 +596,7 @@ namespace Evtaren.G8FAS.Browser
                             else if (FindControl("txt" + GetStringName(objDataRowFindControl["displayName"].ToString())) == null)
                             {
                                 //Sets tag4 if there is no corresponding textbox
-                                //Bug 16104 Report Id - CL009R43. TO narrow the month range values have been set as tag4
+                                // tag4 narrows the month range (for example for report CL009R43)
                                 if (objDataRowFindControl.Table.Columns.Contains("tag4") && objDataRowFindControl["tag4"].ToString().Length > 0)
                                 {
                                     arrStringRptArg[i] = objDataRowFindControl["tag4"].ToString();
@@ -621,7 +620,6 @@ namespace Evtaren.G8FAS.Browser
                             else if (FindControl("dtp" + GetStringName(objDataRowFindControl["displayName"].ToString())) == null)
                             {
                                 //Sets tag4 if there is no corresponding textbox 
-                                //Bug 16104 Report id - CL009R43
                                 //Defaulted present date
                                 if (objDataRowFindControl.Table.Columns.Contains("tag4") && objDataRowFindControl["tag4"].ToString().Length > 0)
                                 {
@@ -699,7 +697,6 @@ namespace Evtaren.G8FAS.Browser
                                 if ((GsTextBox)FindControl("txt" + GetStringName(objDataRowReportArg["displayName"].ToString())) == null)
                                 {
                                     //Sets tag4 if there is no corresponding textbox 
-                                    //Bug 16104 Report id - CL009R43
                                     //Pass the default values in tag4
                                     if (objDataRowReportArg.Table.Columns.Contains("tag4") && objDataRowReportArg["tag4"].ToString().Length > 0)
                                     {
@@ -765,7 +762,6 @@ namespace Evtaren.G8FAS.Browser
                                 if (FindControl("dtp" + GetStringName(objDataRowReportArg["displayName"].ToString())) == null)
                                 {
                                     //Sets tag4 if there is no corresponding textbox 
-                                    //Bug 16104 Report id - CL009R43
                                     //Defaulted present date
                                     if (objDataRowReportArg.Table.Columns.Contains("tag4") && objDataRowReportArg["tag4"].ToString().Length > 0)
                                     {

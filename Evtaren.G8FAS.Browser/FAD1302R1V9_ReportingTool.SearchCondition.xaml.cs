@@ -328,18 +328,18 @@ namespace Evtaren.G8FAS.Browser
         /// <summary>
         /// This function to construct advance search expression.
         /// </summary>
-        public void CreateAdvSearchExpression(System.Windows.Controls.StackPanel objStackPanel)
+        public void CreateAdvSearchExpression(System.Windows.Controls.StackPanel objStackPanelColumn)
         {
-            System.Data.DataRow[] drAdvSearst;
+            System.Data.DataRow[] drAdvSearch;
             Evtaren.UserControls.GsDatePicker objDtpTo = null;
             string stringControlName = "";
             try
             {
                 // Only text boxes and date pickers one level down inside child StackPanels are
                 // read; controls nested deeper are not.
-                if (objStackPanel.Children.Count > 0)
+                if (objStackPanelColumn.Children.Count > 0)
                 {
-                    foreach (object objStchildChildren in objStackPanel.Children)
+                    foreach (object objStchildChildren in objStackPanelColumn.Children)
                     {
                         if (objStchildChildren is System.Windows.Controls.StackPanel)
                         {
@@ -376,23 +376,23 @@ namespace Evtaren.G8FAS.Browser
                                             // alone, ordered by ListViewPosition, so when several
                                             // rows share a display name only the first one decides
                                             // how this date is filtered.
-                                            drAdvSearst = objDataRptArgTable.Select("displayName = '" + ((Evtaren.UserControls.GsDatePicker)objchildChildren).GsFieldName + "'", "ListViewPosition ASC");
+                                            drAdvSearch = objDataRptArgTable.Select("displayName = '" + ((Evtaren.UserControls.GsDatePicker)objchildChildren).GsFieldName + "'", "ListViewPosition ASC");
                                             // A non-empty tag3 on the argument row leaves this
                                             // date out of the expression entirely; only rows with
                                             // no tag3 column or an empty tag3 add a date
                                             // condition.
-                                            if (!drAdvSearst[0].Table.Columns.Contains("tag3") || (drAdvSearst[0].Table.Columns.Contains("tag3") && drAdvSearst[0]["tag3"].ToString().Length == 0))
+                                            if (!drAdvSearch[0].Table.Columns.Contains("tag3") || (drAdvSearch[0].Table.Columns.Contains("tag3") && drAdvSearch[0]["tag3"].ToString().Length == 0))
                                             {
                                                 // tag1 = "Y" with a control suffix in tag2 marks the
                                                 // start of a date range; the end of the range is
                                                 // read from a second date picker in the panels.
-                                                if ((drAdvSearst != null) && (drAdvSearst.Length > 0) && (drAdvSearst[0].Table.Columns.Contains("tag1")) && (drAdvSearst[0].Table.Columns.Contains("tag2")) && (drAdvSearst[0]["tag1"].ToString() == "Y") && (drAdvSearst[0]["tag2"].ToString().Length > 0))
+                                                if ((drAdvSearch != null) && (drAdvSearch.Length > 0) && (drAdvSearch[0].Table.Columns.Contains("tag1")) && (drAdvSearch[0].Table.Columns.Contains("tag2")) && (drAdvSearch[0]["tag1"].ToString() == "Y") && (drAdvSearch[0]["tag2"].ToString().Length > 0))
                                                 {
                                                     // The end picker is found by name, so its name must
                                                     // be "dtp" followed by whatever GetStringName
                                                     // returns for tag2, or the range falls back to an
                                                     // equality test.
-                                                    stringControlName = "dtp" + GetStringName(drAdvSearst[0]["tag2"].ToString());
+                                                    stringControlName = "dtp" + GetStringName(drAdvSearch[0]["tag2"].ToString());
                                                     objDtpTo = (Evtaren.UserControls.GsDatePicker)FindControl(stringControlName);
                                                     if (objDtpTo != null)
                                                     {
@@ -406,13 +406,13 @@ namespace Evtaren.G8FAS.Browser
                                                     else
                                                         stringExpression += "To_Date(" + ((Evtaren.UserControls.GsDatePicker)objchildChildren).Tag.ToString() + ") = To_Date('" + ((Evtaren.UserControls.GsDatePicker)objchildChildren).Value.Value.ToString("dd-MMM-yy", new System.Globalization.DateTimeFormatInfo()) + "') AND ";
                                                 }
-                                                else if ((drAdvSearst != null) && (drAdvSearst.Length > 0) && (drAdvSearst[0].Table.Columns.Contains("parant_1")) && (drAdvSearst[0]["parant_1"].ToString().Contains(">") || drAdvSearst[0]["parant_1"].ToString().Contains("<")))
+                                                else if ((drAdvSearch != null) && (drAdvSearch.Length > 0) && (drAdvSearch[0].Table.Columns.Contains("parant_1")) && (drAdvSearch[0]["parant_1"].ToString().Contains(">") || drAdvSearch[0]["parant_1"].ToString().Contains("<")))
                                                 {
                                                     // parant_1 is pasted in as the operator itself, so
                                                     // it must hold a complete comparison such as ">=" or
                                                     // "<"; no space is put before To_Date, which a
                                                     // trailing space in parant_1 would supply.
-                                                    stringExpression += "To_Date(" + ((Evtaren.UserControls.GsDatePicker)objchildChildren).Tag.ToString() + ") " + drAdvSearst[0]["parant_1"].ToString() + "To_Date('" + ((Evtaren.UserControls.GsDatePicker)objchildChildren).Value.Value.ToString("dd-MMM-yy", new System.Globalization.DateTimeFormatInfo()) + "') AND ";
+                                                    stringExpression += "To_Date(" + ((Evtaren.UserControls.GsDatePicker)objchildChildren).Tag.ToString() + ") " + drAdvSearch[0]["parant_1"].ToString() + "To_Date('" + ((Evtaren.UserControls.GsDatePicker)objchildChildren).Value.Value.ToString("dd-MMM-yy", new System.Globalization.DateTimeFormatInfo()) + "') AND ";
                                                 }
                                                 else
                                                     stringExpression += "To_Date(" + ((Evtaren.UserControls.GsDatePicker)objchildChildren).Tag.ToString() + ") = To_Date('" + ((Evtaren.UserControls.GsDatePicker)objchildChildren).Value.Value.ToString("dd-MMM-yy", new System.Globalization.DateTimeFormatInfo()) + "') AND ";
@@ -441,8 +441,7 @@ namespace Evtaren.G8FAS.Browser
         /// <returns></returns>
         private object FindControl(string stringControlName)
         {
-            bool blnChildFound = true;
-            Evtaren.UserControls.GsDatePicker objDtpTo = null;
+            bool blnChildNotFound = true;
             try
             {
                 if (objStackPanel.Children.Count > 0)
@@ -465,36 +464,36 @@ namespace Evtaren.G8FAS.Browser
                                         {
                                             if (obj is Evtaren.UserControls.GsTextBox && ((Evtaren.UserControls.GsTextBox)obj).Name == stringControlName)
                                             {
-                                                blnChildFound = false;
+                                                blnChildNotFound = false;
                                                 return (Evtaren.UserControls.GsTextBox)obj;
                                             }
-                                            if (!blnChildFound) break;
+                                            if (!blnChildNotFound) break;
                                         }
                                     }
                                     else if (objchildChildren is Evtaren.UserControls.GsTextBox && ((Evtaren.UserControls.GsTextBox)objchildChildren).Name == stringControlName)
                                     {
-                                        blnChildFound = false;
+                                        blnChildNotFound = false;
                                         return objchildChildren;
                                     }
-                                    if (!blnChildFound) break;
+                                    if (!blnChildNotFound) break;
                                 }
                                 else if (stringControlName.StartsWith("dtp"))
                                 {
                                     if (objchildChildren is Evtaren.UserControls.GsDatePicker && ((Evtaren.UserControls.GsDatePicker)objchildChildren).Name == stringControlName)
                                     {
-                                        blnChildFound = false;
+                                        blnChildNotFound = false;
                                         return objchildChildren;
                                     }
-                                    if (!blnChildFound) break;
+                                    if (!blnChildNotFound) break;
                                 }
 
                             }
                         }
-                        if (!blnChildFound) break;
+                        if (!blnChildNotFound) break;
 
                     }
                 }//First Panel Completed
-                if (blnChildFound && objStackPanel1.Children.Count > 0)
+                if (blnChildNotFound && objStackPanel1.Children.Count > 0)
                 {
                     // For Second Panel
                     foreach (object objStchildChildren in objStackPanel1.Children)
@@ -511,36 +510,36 @@ namespace Evtaren.G8FAS.Browser
                                         {
                                             if (obj is Evtaren.UserControls.GsTextBox && ((Evtaren.UserControls.GsTextBox)obj).Name == stringControlName)
                                             {
-                                                blnChildFound = false;
+                                                blnChildNotFound = false;
                                                 return (Evtaren.UserControls.GsTextBox)obj;
                                             }
-                                            if (!blnChildFound) break;
+                                            if (!blnChildNotFound) break;
                                         }
                                     }
                                     else if (objchildChildren is Evtaren.UserControls.GsTextBox && ((Evtaren.UserControls.GsTextBox)objchildChildren).Name == stringControlName)
                                     {
-                                        blnChildFound = false;
+                                        blnChildNotFound = false;
                                         return objchildChildren;
                                     }
-                                    if (!blnChildFound) break;
+                                    if (!blnChildNotFound) break;
                                 }
                                 else if (stringControlName.StartsWith("dtp"))
                                 {
                                     if (objchildChildren is Evtaren.UserControls.GsDatePicker && ((Evtaren.UserControls.GsDatePicker)objchildChildren).Name == stringControlName)
                                     {
-                                        blnChildFound = false;
+                                        blnChildNotFound = false;
                                         return objchildChildren;
                                     }
-                                    if (!blnChildFound) break;
+                                    if (!blnChildNotFound) break;
                                 }
 
                             }
                         }
-                        if (!blnChildFound) break;
+                        if (!blnChildNotFound) break;
 
                     }
                 }//second Panel Completed
-                if (blnChildFound && objStackPanel2.Children.Count > 0)
+                if (blnChildNotFound && objStackPanel2.Children.Count > 0)
                 {
                     // For Third Panel
                     foreach (object objStchildChildren in objStackPanel2.Children)
@@ -557,37 +556,37 @@ namespace Evtaren.G8FAS.Browser
                                         {
                                             if (obj is Evtaren.UserControls.GsTextBox && ((Evtaren.UserControls.GsTextBox)obj).Name == stringControlName)
                                             {
-                                                blnChildFound = false;
+                                                blnChildNotFound = false;
                                                 return (Evtaren.UserControls.GsTextBox)obj;
                                             }
-                                            if (!blnChildFound) break;
+                                            if (!blnChildNotFound) break;
                                         }
                                     }
                                     else if (objchildChildren is Evtaren.UserControls.GsTextBox && ((Evtaren.UserControls.GsTextBox)objchildChildren).Name == stringControlName)
                                     {
-                                        blnChildFound = false;
+                                        blnChildNotFound = false;
                                         return objchildChildren;
                                     }
-                                    if (!blnChildFound) break;
+                                    if (!blnChildNotFound) break;
                                 }
                                 else if (stringControlName.StartsWith("dtp"))
                                 {
                                     if (objchildChildren is Evtaren.UserControls.GsDatePicker && ((Evtaren.UserControls.GsDatePicker)objchildChildren).Name == stringControlName)
                                     {
-                                        blnChildFound = false;
+                                        blnChildNotFound = false;
                                         return objchildChildren;
                                     }
-                                    if (!blnChildFound) break;
+                                    if (!blnChildNotFound) break;
                                 }
 
                             }
                         }
-                        if (!blnChildFound) break;
+                        if (!blnChildNotFound) break;
 
                     }
                 }//Third Panel Completed
-                // objDtpTo is never assigned, so reaching this line always returns null.
-                return objDtpTo;
+                // Every match returns above, so reaching this line means no control was found.
+                return null;
             }
             catch (System.Exception e)
             {

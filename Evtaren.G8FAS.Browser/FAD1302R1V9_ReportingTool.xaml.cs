@@ -296,11 +296,11 @@ namespace Evtaren.G8FAS.Browser
                     // and that mode's flag is not yet set.
                     foreach (object objGridReportLevel in grdFilters.Children)
                     {
-                        foreach (object objTabItem in objStackPanel.Children)
+                        foreach (object objFieldRow in objStackPanel.Children)
                         {
-                            if (objTabItem is StackPanel)
+                            if (objFieldRow is StackPanel)
                             {
-                                foreach (object objComponent in ((StackPanel)(objTabItem)).Children)
+                                foreach (object objComponent in ((StackPanel)(objFieldRow)).Children)
                                 {
                                     GsTextBox gsTextBoxtemp = objComponent as GsTextBox;
                                     if (gsTextBoxtemp != null)
@@ -332,11 +332,11 @@ namespace Evtaren.G8FAS.Browser
                             }
 
                         }
-                        foreach (object objTabItem in objStackPanel1.Children)
+                        foreach (object objFieldRow in objStackPanel1.Children)
                         {
-                            if (objTabItem is StackPanel)
+                            if (objFieldRow is StackPanel)
                             {
-                                foreach (object objComponent in ((StackPanel)(objTabItem)).Children)
+                                foreach (object objComponent in ((StackPanel)(objFieldRow)).Children)
                                 {
                                     GsTextBox gsTextBoxtemp = objComponent as GsTextBox;
                                     if (gsTextBoxtemp != null)
@@ -365,11 +365,11 @@ namespace Evtaren.G8FAS.Browser
                             }
 
                         }
-                        foreach (object objTabItem in objStackPanel2.Children)
+                        foreach (object objFieldRow in objStackPanel2.Children)
                         {
-                            if (objTabItem is StackPanel)
+                            if (objFieldRow is StackPanel)
                             {
-                                foreach (object objComponent in ((StackPanel)(objTabItem)).Children)
+                                foreach (object objComponent in ((StackPanel)(objFieldRow)).Children)
                                 {
                                     GsTextBox gsTextBoxtemp = objComponent as GsTextBox;
                                     if (gsTextBoxtemp != null)
@@ -585,8 +585,8 @@ namespace Evtaren.G8FAS.Browser
                     tabLevel3.Visibility = Visibility.Visible;
                     tabLevel4.Visibility = Visibility.Visible;
                     tabLevel5.Visibility = Visibility.Collapsed;
-                    double dblFiscalYearof;
-                    double dblValueTo;
+                    double dblHeight;
+                    double dblWidth;
                     DataSet objDataSet;
                     // Account setup is looked up for the current calendar year, not a chosen
                     // fiscal year.
@@ -608,7 +608,7 @@ namespace Evtaren.G8FAS.Browser
                         {
                             // Once an argument's ref_4 or ref_5 matches these values, the flag
                             // stays set for every argument that follows.
-                            if ((drv.Table.Columns.Contains("ref_4") && drv["ref_4"].ToString().Length > 0 && double.TryParse(drv["ref_4"].ToString(), out dblFiscalYearof) && dblFiscalYearof == 44) || ((drv.Table.Columns.Contains("ref_5") && drv["ref_5"].ToString().Length > 0 && double.TryParse(drv["ref_5"].ToString(), out dblValueTo) && dblValueTo == 382)))
+                            if ((drv.Table.Columns.Contains("ref_4") && drv["ref_4"].ToString().Length > 0 && double.TryParse(drv["ref_4"].ToString(), out dblHeight) && dblHeight == 44) || ((drv.Table.Columns.Contains("ref_5") && drv["ref_5"].ToString().Length > 0 && double.TryParse(drv["ref_5"].ToString(), out dblWidth) && dblWidth == 382)))
                             {
                                 boolDateDifferenze = true;
                             }

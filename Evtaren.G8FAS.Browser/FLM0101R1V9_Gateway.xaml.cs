@@ -250,7 +250,7 @@ namespace Evtaren.G8FAS.Browser
             clsNavigation objNavigation = null;
             try
             {
-                // The sender must be a GsButton. If it is not, the cast on line 237 gives null and
+                // The sender must be a GsButton. If it is not, the sender as GsButton cast below gives null and
                 // the exception is only shown.
                 FrameworkElement objFrameworkElement = sender as FrameworkElement;
                 // The sibling controls of the clicked button are published for the target form. A

@@ -203,7 +203,6 @@ namespace Evtaren.G8FAS.Browser
             SelectBusinessUnit objBUSelection;
             FLM0101R1V9_Gateway objGateway;
             Grid grdFields = null;
-            object obj = null;
             try
             {
                 Cursor = System.Windows.Input.Cursors.Wait;
@@ -257,12 +256,8 @@ namespace Evtaren.G8FAS.Browser
                             // This Gateway instance is only used to read the control names from
                             // its "grdAR" grid for the application settings; a separate Gateway is
                             // shown below.
-                            FLM0101R1V9_Gateway awindow = new FLM0101R1V9_Gateway(true);
-                            obj = awindow.FindName("grdAR");
-                            if (obj != null)
-                            {
-                                grdFields = obj as Grid;
-                            }
+                            FLM0101R1V9_Gateway objGatewayForNames = new FLM0101R1V9_Gateway(true);
+                            grdFields = objGatewayForNames.FindName("grdAR") as Grid;
                             string[] stringControlNames = Evtaren.G8FAS.ClientLibrary.CommonFunctions.GetComponents(grdFields);
                             // The Editor command must have a KeyGesture as its first input
                             // gesture, because its key is read directly here.

@@ -104,15 +104,15 @@ namespace Evtaren.G8FAS.Browser.Class
                                 
                                 else if (fe is ListView)
                                 {
-                                    string[] tbaleFull = new string[] { "Search", "First", "Secound", "Third" };
+                                    string[] stringTableSuffixes = new string[] { "Search", "First", "Secound", "Third" };
                                     // This DataSet is new and has no tables, so Contains is false
                                     // for every name and no column header is written.
                                     DataSet ds = new DataSet();
-                                    foreach (string tbaleNmae in tbaleFull)
+                                    foreach (string stringTableSuffix in stringTableSuffixes)
                                     {
-                                        if (ds.Tables.Contains(stringRootNodeName + tbaleNmae))
+                                        if (ds.Tables.Contains(stringRootNodeName + stringTableSuffix))
                                         {
-                                            foreach (DataRow row in ds.Tables[stringRootNodeName + tbaleNmae].Rows)
+                                            foreach (DataRow row in ds.Tables[stringRootNodeName + stringTableSuffix].Rows)
                                             {
                                                 // The element name drops spaces and dots from the
                                                 // header, so a header of "Acc. No" becomes
@@ -137,10 +137,10 @@ namespace Evtaren.G8FAS.Browser.Class
                                 Border bdr = fe as Border;
                                 // The Border's child must be a Grid, or the loop below throws.
                                 Grid objexpgrd = bdr.Child as Grid;
-                                foreach (FrameworkElement Expander in objexpgrd.Children)
+                                foreach (FrameworkElement objFrameworkElement1 in objexpgrd.Children)
                                 {
-                                    if (Expander is GsButton)
-                                        Createnode(((GsButton)Expander).Name, ((GsButton)Expander).Content.ToString());
+                                    if (objFrameworkElement1 is GsButton)
+                                        Createnode(((GsButton)objFrameworkElement1).Name, ((GsButton)objFrameworkElement1).Content.ToString());
                                 }
                             }
                         }
@@ -262,7 +262,7 @@ namespace Evtaren.G8FAS.Browser.Class
 
             if (objXmlNode != null)
             {
-                InsideGrig(LayoutRoot);
+                InsideGrid(LayoutRoot);
                 
             }
         }
@@ -270,7 +270,7 @@ namespace Evtaren.G8FAS.Browser.Class
         /// Only TabControls directly under LayoutRoot are searched, and only their tabs' direct
         /// children. Inputs in nested grids are not reached.
         /// </summary>
-        private void InsideGrig(Grid LayoutRoot)
+        private void InsideGrid(Grid LayoutRoot)
         {
             foreach (FrameworkElement objFrameworkElement in LayoutRoot.Children)
             {

@@ -21,7 +21,7 @@ namespace Evtaren.G8FAS.Browser
     /// </summary>
     public partial class DocumentReport : Window
     {
-        private clsServerSettings objerverSettings;
+        private clsServerSettings objServerSettings;
         private DataSet objDataSet;
         private string stringTransID;
         private string stringTransID1;
@@ -31,7 +31,7 @@ namespace Evtaren.G8FAS.Browser
         private string stringReportID;
         private string stringReportTItle;
         private string stringReportFormat;
-        private string stringReportFormat1;
+        private string stringReportFormatCode;
         private string[] stringResult;
         private bool boolMouseDown = false;
         public bool boolClose = true;
@@ -44,8 +44,8 @@ namespace Evtaren.G8FAS.Browser
                 InitializeComponent();
 
                 //Getting the document report access policies
-                objerverSettings = new clsServerSettings(ELTERIAClientLibrary.ServiceSettings());
-                objDataSet = objerverSettings.DocumentReportAccessPolices(out stringStatus, out stringResult);
+                objServerSettings = new clsServerSettings(ELTERIAClientLibrary.ServiceSettings());
+                objDataSet = objServerSettings.DocumentReportAccessPolices(out stringStatus, out stringResult);
                 if (stringStatus == "SUCCESS")
                 {
                     // These columns are added to the table the service returned before the loop
@@ -119,13 +119,13 @@ namespace Evtaren.G8FAS.Browser
         /// with the report request. The list of reports is loaded the same way as in the other
         /// constructors.
         /// </summary>
-        public DocumentReport(string stringFormID)
+        public DocumentReport(string stringTransactionID)
         {
             try
             {
                 InitializeComponent();
 
-                stringTransID = stringFormID;
+                stringTransID = stringTransactionID;
                 string[] strings = ELTERIAClientLibrary.ServiceSettings();
 
                 if (strings[8].StartsWith("FSL0104"))
@@ -133,8 +133,8 @@ namespace Evtaren.G8FAS.Browser
                     strings[8] = strings[8].Replace("FSL0104", "FSL0201");
                 }
                 //Getting the document report access policies
-                objerverSettings = new clsServerSettings(ELTERIAClientLibrary.ServiceSettings());
-                objDataSet = objerverSettings.DocumentReportAccessPolices(out stringStatus, out stringResult);
+                objServerSettings = new clsServerSettings(ELTERIAClientLibrary.ServiceSettings());
+                objDataSet = objServerSettings.DocumentReportAccessPolices(out stringStatus, out stringResult);
                 if (stringStatus == "SUCCESS")
                 {
                     objDataSet.Tables[0].Columns.Add("S_NO");
@@ -190,17 +190,17 @@ namespace Evtaren.G8FAS.Browser
         /// Keeps two transaction ids. A non-null stringTransID1 picks one of the two multi-id
         /// request shapes in GenerateReport.
         /// </summary>
-        public DocumentReport(string stringFormID, string stringID1)
+        public DocumentReport(string stringTransactionID, string stringID1)
         {
             try
             {
                 InitializeComponent();
 
-                stringTransID = stringFormID;
+                stringTransID = stringTransactionID;
                 stringTransID1 = stringID1;
                 //Getting the document report access policies
-                objerverSettings = new clsServerSettings(ELTERIAClientLibrary.ServiceSettings());
-                objDataSet = objerverSettings.DocumentReportAccessPolices(out stringStatus, out stringResult);
+                objServerSettings = new clsServerSettings(ELTERIAClientLibrary.ServiceSettings());
+                objDataSet = objServerSettings.DocumentReportAccessPolices(out stringStatus, out stringResult);
                 if (stringStatus == "SUCCESS")
                 {
                     objDataSet.Tables[0].Columns.Add("S_NO");
@@ -256,18 +256,18 @@ namespace Evtaren.G8FAS.Browser
         /// Also keeps a billing status. Only the widest request in GenerateReport sends it, as the
         /// fourth id.
         /// </summary>
-        public DocumentReport(string stringFormID, string stringID1, string stringBillStatus)
+        public DocumentReport(string stringTransactionID, string stringID1, string stringBillStatus)
         {
             try
             {
                 InitializeComponent();
 
-                stringTransID = stringFormID;
+                stringTransID = stringTransactionID;
                 stringTransID1 = stringID1;
                 stringBillingStatus = stringBillStatus;
                 //Getting the document report access policies
-                objerverSettings = new clsServerSettings(ELTERIAClientLibrary.ServiceSettings());
-                objDataSet = objerverSettings.DocumentReportAccessPolices(out stringStatus, out stringResult);
+                objServerSettings = new clsServerSettings(ELTERIAClientLibrary.ServiceSettings());
+                objDataSet = objServerSettings.DocumentReportAccessPolices(out stringStatus, out stringResult);
                 if (stringStatus == "SUCCESS")
                 {
                     objDataSet.Tables[0].Columns.Add("S_NO");
@@ -344,30 +344,30 @@ namespace Evtaren.G8FAS.Browser
                     stringReportFormat = ((DataRowView)datagridLevel1.SelectedItem).Row["argument1"].ToString();
 
                     // Turns the shown name back into the service code. A name outside these five
-                    // leaves stringReportFormat1 set to the last format sent, or null if nothing
+                    // leaves stringReportFormatCode set to the last format sent, or null if nothing
                     // has been generated yet.
                     if (stringReportFormat == "Pdf")
                     {
-                        stringReportFormat1 = "PORTALBLEDOCFORMAT";
+                        stringReportFormatCode = "PORTALBLEDOCFORMAT";
                     }
                     else if (stringReportFormat == "Rich Text")
                     {
-                        stringReportFormat1 = "RICHTEXT";
+                        stringReportFormatCode = "RICHTEXT";
                     }
                     else if (stringReportFormat == "Word For Window")
                     {
-                        stringReportFormat1 = "WORDFORWINDOW";
+                        stringReportFormatCode = "WORDFORWINDOW";
                     }
                     else if (stringReportFormat == "Excel")
                     {
-                        stringReportFormat1 = "EXCEL";
+                        stringReportFormatCode = "EXCEL";
                     }
                     else if (stringReportFormat == "Excel Record")
                     {
-                        stringReportFormat1 = "EXCELRECORD";
+                        stringReportFormatCode = "EXCELRECORD";
                     }
                     
-                    GenerateReport(stringReportID, stringReportFormat1);
+                    GenerateReport(stringReportID, stringReportFormatCode);
                 }
             }
             catch (Exception ex)

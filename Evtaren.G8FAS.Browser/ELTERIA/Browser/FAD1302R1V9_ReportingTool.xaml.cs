@@ -75,20 +75,20 @@ namespace Evtaren.G8FAS.Browser
                 lblReportFormat.Name = "lblReportFormat";
                 lblReportFormat.Content = "Report Format :";
 
-                StackPanel obj = new StackPanel();
-                obj.Orientation = Orientation.Horizontal;
-                obj.Children.Add(lblReportFormat);
-                obj.Children.Add(txtReportFormat);
-                obj.Children.Add(txtReportFormatDes);
+                StackPanel objStackPanelRow = new StackPanel();
+                objStackPanelRow.Orientation = Orientation.Horizontal;
+                objStackPanelRow.Children.Add(lblReportFormat);
+                objStackPanelRow.Children.Add(txtReportFormat);
+                objStackPanelRow.Children.Add(txtReportFormatDes);
                 // Fields are placed by intCount. A count of 8 or less goes to the first column, 9
                 // to 16 to the second, and 17 to 24 to the third. A count above 24 leaves the row
                 // out of every panel.
                 if (intCount <= 8)
-                    objStackPanel.Children.Add(obj);
+                    objStackPanel.Children.Add(objStackPanelRow);
                 if (intCount > 8 && intCount <= 16)
-                    objStackPanel1.Children.Add(obj);
+                    objStackPanel1.Children.Add(objStackPanelRow);
                 if (intCount > 16 && intCount <= 24)
-                    objStackPanel2.Children.Add(obj);
+                    objStackPanel2.Children.Add(objStackPanelRow);
             }
             catch (Exception ex)
             {
@@ -149,19 +149,19 @@ namespace Evtaren.G8FAS.Browser
                 lblExcelFormat.Width = 100;
                 lblExcelFormat.Name = "lblExcelFormat";
                 lblExcelFormat.Content = "Excel Format:";
-                StackPanel obj = new StackPanel();
-                obj.Orientation = Orientation.Horizontal;
-                obj.Children.Add(lblExcelFormat);
-                obj.Children.Add(txtExcelFormat);
+                StackPanel objStackPanelRow = new StackPanel();
+                objStackPanelRow.Orientation = Orientation.Horizontal;
+                objStackPanelRow.Children.Add(lblExcelFormat);
+                objStackPanelRow.Children.Add(txtExcelFormat);
 
                 // Uses the same three column ranges as the other field builders, so the Excel
                 // field lands in the column of the current count.
                 if(intCount <= 8)
-                    objStackPanel.Children.Add(obj);
+                    objStackPanel.Children.Add(objStackPanelRow);
                 if (intCount > 8 && intCount <= 16)
-                    objStackPanel1.Children.Add(obj);
+                    objStackPanel1.Children.Add(objStackPanelRow);
                 if (intCount > 16 && intCount <= 24)
-                    objStackPanel2.Children.Add(obj);
+                    objStackPanel2.Children.Add(objStackPanelRow);
             }
             catch (Exception ex)
             {
@@ -259,148 +259,148 @@ namespace Evtaren.G8FAS.Browser
         {
             try
             {
-                GsTextBox obj = new GsTextBox();
-                GsTextBox obj1 = null;
-                bool flag = false;
+                GsTextBox txtParameter = new GsTextBox();
+                GsTextBox txtDescription = null;
+                bool boolClearButton = false;
                 double objheight;
                 double objwidth; 
 
                     
                 // Only a ref_4 value of exactly 44 changes the height. For example, "44" gives
-                // height 44 and sets flag, while "40", an empty value or a missing column gives
+                // height 44 and sets boolClearButton, while "40", an empty value or a missing column gives
                 // 21.
                 if (objDataRow.Table.Columns.Contains("ref_4") && objDataRow["ref_4"].ToString().Length > 0 
                     &&  double.TryParse(objDataRow["ref_4"].ToString(),out objheight) && objheight == 44)
                 {
-                    obj.Height = objheight;
-                    flag = true;
+                    txtParameter.Height = objheight;
+                    boolClearButton = true;
                 }
                
                 else
                 {
-                    obj.Height = 21;
+                    txtParameter.Height = 21;
                 }
                 // Only a ref_5 value of exactly 382 changes the width. Any other value, or a
                 // missing column, gives 150.
                 if (objDataRow.Table.Columns.Contains("ref_5") && objDataRow["ref_5"].ToString().Length > 0 && double.TryParse(objDataRow["ref_5"].ToString(), out objwidth) && objwidth == 382) 
                 {
-                    obj.Width = objwidth;
-                    flag = true;
+                    txtParameter.Width = objwidth;
+                    boolClearButton = true;
                 }
                
                else
                 {
-                    obj.Width = 150;
+                    txtParameter.Width = 150;
                 }
                 // The tag carries the column name and the field name carries the display name.
                 // Both come straight from the row, so a missing column throws and the row comes
                 // back null.
-                obj.Tag = objDataRow["ColumnName"].ToString();
-                obj.GsFieldName = objDataRow["displayName"].ToString();
-                obj.GsDBConnection = false;
+                txtParameter.Tag = objDataRow["ColumnName"].ToString();
+                txtParameter.GsFieldName = objDataRow["displayName"].ToString();
+                txtParameter.GsDBConnection = false;
                 string strName = GetStringName(objDataRow["displayName"].ToString());
-                obj.BorderThickness = new Thickness(0.6);
-                obj.SetValue(StyleProperty,(Style) FindResource("GSTextBoxStyle"));
-                obj.SetValue(FontSizeProperty, CommonFunctions.doubleFontSize - 1);
+                txtParameter.BorderThickness = new Thickness(0.6);
+                txtParameter.SetValue(StyleProperty,(Style) FindResource("GSTextBoxStyle"));
+                txtParameter.SetValue(FontSizeProperty, CommonFunctions.doubleFontSize - 1);
                 // FieldType is compared without regard to case. A value outside the four known
                 // types leaves the box without any of these settings.
                 if (objDataRow["FieldType"].ToString().ToUpper() == "MANDATORY")
-                    CommonFunctions.SetMandatory(obj);
+                    CommonFunctions.SetMandatory(txtParameter);
                 else if (objDataRow["FieldType"].ToString().ToUpper() == "OPTIONAL")
-                    CommonFunctions.SetOptional(obj);
+                    CommonFunctions.SetOptional(txtParameter);
                 else if (objDataRow["FieldType"].ToString().ToUpper() == "READONLY")
-                    CommonFunctions.SetReadOnly(obj);
+                    CommonFunctions.SetReadOnly(txtParameter);
                 else if (objDataRow["FieldType"].ToString().ToUpper() == "DESCRIPTION")
-                    CommonFunctions.SetDescription(obj);
+                    CommonFunctions.SetDescription(txtParameter);
                 // Right alignment applies only when dataType is exactly "DECIMAL", with case
                 // significant.
                 if (objDataRow["dataType"].ToString() == "DECIMAL")
-                    obj.SetValue(TextBlock.TextAlignmentProperty, TextAlignment.Right);
+                    txtParameter.SetValue(TextBlock.TextAlignmentProperty, TextAlignment.Right);
                 if (objDataRow["tag2"].ToString().Length > 0)
                 {
-                    obj.SetValue(GsTextBox.Description, objDataRow["tag2"].ToString());
+                    txtParameter.SetValue(GsTextBox.Description, objDataRow["tag2"].ToString());
                 }
-                obj.TabIndex = intCount;
+                txtParameter.TabIndex = intCount;
                 // List lookup settings apply only to STRING fields that name a field source. Other
                 // types keep free typing.
                 if (objDataRow["dataType"].ToString() == "STRING" && objDataRow["fieldSource"].ToString().Length > 0)
                 {
-                    obj.GsShowListValue = true;
-                    obj.AllowDrop = false;
-                    obj.ContextMenu = null;
-                    obj.CharacterCasing = CharacterCasing.Upper;
-                    obj.GsFieldSource = objDataRow["fieldSource"].ToString();
+                    txtParameter.GsShowListValue = true;
+                    txtParameter.AllowDrop = false;
+                    txtParameter.ContextMenu = null;
+                    txtParameter.CharacterCasing = CharacterCasing.Upper;
+                    txtParameter.GsFieldSource = objDataRow["fieldSource"].ToString();
                     // The description box exists only for list fields with a non-empty tag2. Its
                     // name is "txt" plus the name derived from tag2, which keeps it apart from the
                     // main box.
                     if (objDataRow.Table.Columns.Contains("tag2") && objDataRow["tag2"].ToString().Length > 0)
                     {
-                        obj1 = new GsTextBox();
-                        obj1.Height = 21;
-                        obj1.Width = 230;
-                        obj1.BorderThickness = new Thickness(0.6);
-                        obj1.Tag = objDataRow["tag2"].ToString();
-                        obj1.GsFieldName = objDataRow["tag2"].ToString();
-                        CommonFunctions.SetDescription(obj1);
-                        obj1.AllowDrop = false;
-                        obj1.Name = "txt" + GetStringName(objDataRow["tag2"].ToString());
-                        obj1.SetValue(StyleProperty,(Style) FindResource("GSTextBoxStyle"));
-                        obj1.AddHandler(KeyUpEvent, new KeyEventHandler(TextBox_KeyUp));
+                        txtDescription = new GsTextBox();
+                        txtDescription.Height = 21;
+                        txtDescription.Width = 230;
+                        txtDescription.BorderThickness = new Thickness(0.6);
+                        txtDescription.Tag = objDataRow["tag2"].ToString();
+                        txtDescription.GsFieldName = objDataRow["tag2"].ToString();
+                        CommonFunctions.SetDescription(txtDescription);
+                        txtDescription.AllowDrop = false;
+                        txtDescription.Name = "txt" + GetStringName(objDataRow["tag2"].ToString());
+                        txtDescription.SetValue(StyleProperty,(Style) FindResource("GSTextBoxStyle"));
+                        txtDescription.AddHandler(KeyUpEvent, new KeyEventHandler(TextBox_KeyUp));
                     }
                     
                     if(objDataRow["tag2"].ToString().Length > 0){
-                        obj.SetValue(GsTextBox.Description, objDataRow["tag2"].ToString());
+                        txtParameter.SetValue(GsTextBox.Description, objDataRow["tag2"].ToString());
                     }
-                    obj.AddHandler(FrameworkElement.GotFocusEvent, new RoutedEventHandler(TextBox_GotFocus));
-                    obj.AddHandler(MouseDoubleClickEvent, new MouseButtonEventHandler(TextBox_MouseDoubleClick));
+                    txtParameter.AddHandler(FrameworkElement.GotFocusEvent, new RoutedEventHandler(TextBox_GotFocus));
+                    txtParameter.AddHandler(MouseDoubleClickEvent, new MouseButtonEventHandler(TextBox_MouseDoubleClick));
                     // Columns whose name contains P_BEDEP_ID get no lost-focus handler, so leaving
                     // them does not run that handler's check.
                     if (!objDataRow["ColumnName"].ToString().Contains("P_BEDEP_ID"))
-                        obj.AddHandler(PreviewLostKeyboardFocusEvent,
+                        txtParameter.AddHandler(PreviewLostKeyboardFocusEvent,
                             new KeyboardFocusChangedEventHandler(TextBox_PreviewLostKeyboardFocus));
                 }
                 
-                obj.AddHandler(KeyUpEvent, new KeyEventHandler(TextBox_KeyUp));
-                obj.Name = "txt" + strName;
+                txtParameter.AddHandler(KeyUpEvent, new KeyEventHandler(TextBox_KeyUp));
+                txtParameter.Name = "txt" + strName;
                 // tag4, when present and non-empty, is the starting text of the box.
                 if (objDataRow.Table.Columns.Contains("tag4") && objDataRow["tag4"].ToString().Length > 0)
                 {
-                    obj.Text = objDataRow["tag4"].ToString();
+                    txtParameter.Text = objDataRow["tag4"].ToString();
                 }
-                    FindFiscalYear_StartandEndDate(obj); 
+                    FindFiscalYear_StartandEndDate(txtParameter); 
                 if (intCount <= 8)
                 {
-                    obj.Margin = new Thickness(0, 0, 2, 2);
+                    txtParameter.Margin = new Thickness(0, 0, 2, 2);
                 }
                 if (intCount > 8 && intCount <= 16)
                 {
-                    obj.Margin = new Thickness(0, 0, 2, 2);
+                    txtParameter.Margin = new Thickness(0, 0, 2, 2);
                 }
                 // Only the third column moves the description box with a right margin of 5.
                 if (intCount > 16 && intCount <= 24)
                 {
-                    obj.Margin = new Thickness(0, 0, 2, 2);
+                    txtParameter.Margin = new Thickness(0, 0, 2, 2);
                     
-                    if (obj1 != null)
+                    if (txtDescription != null)
                     {
-                        obj1.Margin = new Thickness(0, 0, 5, 0);
+                        txtDescription.Margin = new Thickness(0, 0, 5, 0);
                     }
                 }
                
-                FindFiscalYear_StartandEndDate(obj);
-                StackPanel objStackPanel = new StackPanel();
-                objStackPanel.Width = Double.NaN;
-                objStackPanel.Orientation = Orientation.Horizontal;
-                objStackPanel.Children.Add(CreateGsLable(objDataRow));
+                FindFiscalYear_StartandEndDate(txtParameter);
+                StackPanel objStackPanelRow = new StackPanel();
+                objStackPanelRow.Width = Double.NaN;
+                objStackPanelRow.Orientation = Orientation.Horizontal;
+                objStackPanelRow.Children.Add(CreateGsLable(objDataRow));
                 // When either size rule matched, the box is wrapped with a clear button instead of
                 // being added directly.
-                if(flag)
-                    objStackPanel.Children.Add(TxtboxWithClearbtn(obj));
+                if(boolClearButton)
+                    objStackPanelRow.Children.Add(TxtboxWithClearbtn(txtParameter));
                 else
-                    objStackPanel.Children.Add(obj);
-                if (obj1 != null)
-                    objStackPanel.Children.Add(obj1);
-                return objStackPanel;
+                    objStackPanelRow.Children.Add(txtParameter);
+                if (txtDescription != null)
+                    objStackPanelRow.Children.Add(txtDescription);
+                return objStackPanelRow;
             }
             catch (Exception ex)
             {
@@ -417,28 +417,28 @@ namespace Evtaren.G8FAS.Browser
         {
             try
             {
-                GsDatePicker obj = new GsDatePicker();
-                obj.Height = 21;
-                obj.Width = 150;
+                GsDatePicker dtpParameter = new GsDatePicker();
+                dtpParameter.Height = 21;
+                dtpParameter.Width = 150;
                 String strName = GetStringName(objDataRow["displayName"].ToString());
                 string strClientDate = ""; 
                 string strDateFormat = ""; 
                 string strTimeFormat = "";
-                obj.BorderThickness = new Thickness(0.6);
-                obj.SetValue(StyleProperty, (Style) FindResource("GsDatePickerStyle"));
-                obj.SetValue(FontSizeProperty, CommonFunctions.doubleFontSize - 1);
-                obj.Name = "dtp" + strName;
-                obj.Tag = objDataRow["ColumnName"].ToString();
-                obj.GsFieldName = objDataRow["displayName"].ToString();
-                obj.TabIndex = intCount;
+                dtpParameter.BorderThickness = new Thickness(0.6);
+                dtpParameter.SetValue(StyleProperty, (Style) FindResource("GsDatePickerStyle"));
+                dtpParameter.SetValue(FontSizeProperty, CommonFunctions.doubleFontSize - 1);
+                dtpParameter.Name = "dtp" + strName;
+                dtpParameter.Tag = objDataRow["ColumnName"].ToString();
+                dtpParameter.GsFieldName = objDataRow["displayName"].ToString();
+                dtpParameter.TabIndex = intCount;
                 if (objDataRow["FieldType"].ToString().ToUpper() == "MANDATORY")
-                    CommonFunctions.SetMandatory(obj);
+                    CommonFunctions.SetMandatory(dtpParameter);
                 else if (objDataRow["FieldType"].ToString().ToUpper() == "OPTIONAL")
-                    CommonFunctions.SetOptional(obj);
+                    CommonFunctions.SetOptional(dtpParameter);
                 else if (objDataRow["FieldType"].ToString().ToUpper() == "READONLY")
-                    CommonFunctions.SetReadOnly(obj);
+                    CommonFunctions.SetReadOnly(dtpParameter);
                 else if (objDataRow["FieldType"].ToString().ToUpper() == "DESCRIPTION")
-                    CommonFunctions.SetDescription(obj);
+                    CommonFunctions.SetDescription(dtpParameter);
                 // For a date, tag4 is a day offset from the server's client date. For example,
                 // "-1" gives the day before and "0" gives the same day.
                 if (objDataRow.Table.Columns.Contains("tag4") && objDataRow["tag4"].ToString().Length > 0)
@@ -453,13 +453,13 @@ namespace Evtaren.G8FAS.Browser
                     // number throws in the conversion, so the row comes back null.
                     if (stringStatus == "SUCCESS")
                     {
-                        obj.Value = CommonFunctions.ConvertToLocalDateTime(strClientDate).AddDays(Convert.ToDouble(objDataRow["tag4"]));
+                        dtpParameter.Value = CommonFunctions.ConvertToLocalDateTime(strClientDate).AddDays(Convert.ToDouble(objDataRow["tag4"]));
                     }
                 }
                     
-                FindFiscalYear_StartandEndDate(obj); 
-                obj.Margin = new Thickness(0, 0, 2, 2);
-                return new StackPanel() { Orientation = Orientation.Horizontal, Children = { CreateGsLable(objDataRow), obj } };
+                FindFiscalYear_StartandEndDate(dtpParameter); 
+                dtpParameter.Margin = new Thickness(0, 0, 2, 2);
+                return new StackPanel() { Orientation = Orientation.Horizontal, Children = { CreateGsLable(objDataRow), dtpParameter } };
             }
             catch (Exception ex)
             {
@@ -476,14 +476,14 @@ namespace Evtaren.G8FAS.Browser
         {
             try
             {
-                GsCheckBox obj = new GsCheckBox();
-                obj.Content = objDataRow["displayName"]+":";
-                obj.Height = 13;
-                obj.Width = 13;
-                obj.Name = "chbx" + GetStringName(objDataRow["displayName"].ToString());
-                obj.TabIndex = intCount;
+                GsCheckBox chbxParameter = new GsCheckBox();
+                chbxParameter.Content = objDataRow["displayName"]+":";
+                chbxParameter.Height = 13;
+                chbxParameter.Width = 13;
+                chbxParameter.Name = "chbx" + GetStringName(objDataRow["displayName"].ToString());
+                chbxParameter.TabIndex = intCount;
 
-                return new StackPanel() { Orientation = Orientation.Horizontal, Children = { CreateGsLable(objDataRow), obj } };
+                return new StackPanel() { Orientation = Orientation.Horizontal, Children = { CreateGsLable(objDataRow), chbxParameter } };
             }
             catch (Exception ex)
             {

@@ -17,7 +17,7 @@ namespace Evtaren.G8FAS.Browser
     {
         #region Private Declarations
 
-        private clsServerSettings objerverSettings = null;
+        private clsServerSettings objServerSettings = null;
         private DataSet objDataSet;
         private DataTable objDataTable;
         private DataTable objDataTableFind;
@@ -340,10 +340,10 @@ namespace Evtaren.G8FAS.Browser
                 objDataTable = objDataSet.Tables["t1"];
                 objDataTableFind = objDatasetFind.Tables["t1"];
 
-                objerverSettings = new clsServerSettings(CommonFunctions.ServiceSettings());
+                objServerSettings = new clsServerSettings(CommonFunctions.ServiceSettings());
                 // Replaces the empty "t1" table built above with the table returned by the server,
                 // so every search runs against a fresh lookup.
-                objDataTable = objerverSettings.GetBusiness_Units(null, out stringStatus, out stringResult);
+                objDataTable = objServerSettings.GetBusiness_Units(null, out stringStatus, out stringResult);
                
                 // Only a successful lookup with two or more units fills the grid. A single unit,
                 // an empty result or a non-SUCCESS status all fall to the else branch and close
@@ -367,8 +367,7 @@ namespace Evtaren.G8FAS.Browser
                                 // If more than one row matches, the last match is the one
                                 // selected. The index is taken from the unsorted table, so it
                                 // matches the grid only while the default view is unsorted.
-                                int index = objDataTable.Rows.IndexOf(objDataRows[objDataRows.Length - 1]);
-                                datagridLevel1.SelectedIndex = index;
+                                datagridLevel1.SelectedIndex = objDataTable.Rows.IndexOf(objDataRows[objDataRows.Length - 1]);
                             }
                         }      
                     }
