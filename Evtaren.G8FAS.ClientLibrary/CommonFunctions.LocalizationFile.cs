@@ -42,7 +42,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                     objXmlNode = objXmlDocument.SelectSingleNode("/configuration");
                     // The screen's block is one element named after the upper-cased root node
                     // name. Createnode fills it and attaches it under /configuration.
-                    objXmlElement = objXmlDocument.CreateElement(stringRootNodeName.ToUpper());
+                    objXmlElement = (objXmlNode != null ? objXmlNode.SelectSingleNode(stringRootNodeName.ToUpper()) as XmlElement : null) ?? objXmlDocument.CreateElement(stringRootNodeName.ToUpper());
                     if (objXmlNode != null)
                     {
                         foreach (FrameworkElement item in LayoutRoot.Children)
@@ -53,7 +53,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                 // type name rather than a caption. The key then stands in for
                                 // text: the name minus its first three characters, so "btnSave"
                                 // gives "Save".
-                                if (((GsButton)item).Content.ToString() != "System.Windows.Controls.Image")
+                                if (((GsButton)item).Content != null && ((GsButton)item).Content.ToString() != "System.Windows.Controls.Image")
                                     Createnode(((GsButton)item).Name, ((GsButton)item).Content.ToString());
                                 else
                                 {
@@ -134,7 +134,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                         Grid objGridInsideBorder = objBorder.Child as Grid;
                                         foreach (FrameworkElement objBorderElement in objGridInsideBorder.Children)
                                         {
-                                            if (objBorderElement is GsButton)
+                                            if (objBorderElement is GsButton && ((GsButton)objBorderElement).Content != null)
                                                 Createnode(((GsButton)objBorderElement).Name,
                                                     ((GsButton)objBorderElement).Content.ToString());
                                         }
@@ -341,17 +341,16 @@ namespace Evtaren.G8FAS.ClientLibrary
             bool exist = false;
             try
             {
-                // Empty names or contents and bare arrow glyphs get no entry. A lone "<" would
-                // also fail when parsed as InnerXml below.
+                // Empty names or contents and bare arrow glyphs get no entry.
                 if (name != "" && content != ""
                     && content != "<<" && content != ">>" && content != ">" && content != "<")
                 {
                     // CreateElement throws for a name that is not a valid XML name. The catch
                     // reports it and that one caption is skipped.
                     objXmlNode1 = objXmlDocument.CreateElement(name);
-                    // Only "&" is escaped. Any other markup in content is parsed as XML, and text
-                    // that is not well-formed throws into the catch.
-                    objXmlNode1.InnerXml = content.Replace("&", "&amp;");
+                    // The caption goes in as InnerText, so a caption holding '<' or '&' is stored
+                    // as escaped text.
+                    objXmlNode1.InnerText = content;
                     // Duplicates are checked by element name only within this screen's block. The
                     // first caption recorded for a name is kept.
                     foreach (XmlNode objXmlNodeTemp in objXmlElement.ChildNodes)
@@ -511,10 +510,11 @@ namespace Evtaren.G8FAS.ClientLibrary
                                 && objDataGridRow.Item is DataRowView
                                 && (objDataGridRow.Item as DataRowView).Row.Table.Columns.Contains(((GsTextBox)sender).Tag.ToString()))
                             {
-                                // An empty cell leaves stringLostFocusValue as it was before this
-                                // focus.
+                                // An empty cell sets stringLostFocusValue to an empty string.
                                 if ((objDataGridRow.Item as DataRowView).Row[((GsTextBox)sender).Tag.ToString()].ToString().Length > 0)
                                     stringLostFocusValue = (objDataGridRow.Item as DataRowView).Row[((GsTextBox)sender).Tag.ToString()].ToString();
+                                else
+                                    stringLostFocusValue = "";
                             }
                             else
                                 stringLostFocusValue = "";
