@@ -100,7 +100,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                     {
                                         boolFieldChangeByKeyIn = false;
                                     }
-                                    else if (objSender is Evtaren.UserControls.GsDateTimePicker && stringPreviousValue != (objSender as Evtaren.UserControls.GsDateTimePicker).Text)
+                                    else if (objSender is Evtaren.UserControls.GsDateTimePicker && stringPreviousValue == (objSender as Evtaren.UserControls.GsDateTimePicker).Text)
                                     {
                                         boolFieldChangeByKeyIn = false;
                                     }
@@ -353,7 +353,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                             // Value.
                             case 16:
 
-                                if (objPageCurrent.Tag.ToString().StartsWith("FCL"))
+                                if (objPageCurrent.Tag != null && objPageCurrent.Tag.ToString().StartsWith("FCL"))
                                 {
                                     (objContent.Template.FindName("btnDelete", objContent) as Evtaren.UserControls.GsButton).IsEnabled = true;
                                     (objContent.Template.FindName("btnAdd", objContent) as Evtaren.UserControls.GsButton).IsEnabled = true;
