@@ -295,7 +295,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                 }
                 else
                 {
-                    ShowException(ex);
+                    System.Windows.MessageBox.Show(objException.Message, "Error", System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Error);
                     objException = null;
                 }
             }
@@ -390,11 +390,15 @@ namespace Evtaren.G8FAS.ClientLibrary
         {
             try
             {
-                // If the component ID is not cached, the previous objDatasetDefault is kept and
-                // prepared again under the new name.
+                // If the component ID is not cached, objDatasetDefault is cleared so that no other
+                // screen's dataset is prepared again under the new name.
                 if (objDatasetAppDefault.ContainsKey(stringComponentID))
                 {
                     objDatasetDefault = objDatasetAppDefault[stringComponentID];
+                }
+                else
+                {
+                    objDatasetDefault = null;
                 }
 
                 if (objDatasetDefault != null)
