@@ -789,7 +789,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                             if (objDataGridCurrent.Tag.ToString() != null)
                             {
                                 //For any sequence number genaration this part should be followed
-                                if (stringParentColumnName != null && stringSequenceNo != null && intLevel >= 3 && intLevel <= 9)
+                                if (stringParentColumnName != null && intLevel >= 3 && intLevel <= 9)
                                 {
                                     if (stringSequenceNo != null)
                                     {
