@@ -404,7 +404,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                             if (objChildElement is Evtaren.UserControls.GsTextBox)
                             {
                                 be = BindingOperations.GetBindingExpression((Evtaren.UserControls.GsTextBox)objChildElement, Evtaren.UserControls.GsTextBox.TextProperty);
-                                stringFieldName = objChildElement.Tag.ToString();
+                                stringFieldName = objChildElement.Tag == null ? null : objChildElement.Tag.ToString();
                                 if (be != null)
                                 {
                                     objDataRows = objDatasetUserSettings.Tables[stringTabTableName].Select("ColumnName ='" + be.ParentBinding.Path.Path + "'");
@@ -580,7 +580,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                 // Only width, field type, time entry and compare date are applied
                                 // to them.
                                 be = BindingOperations.GetBindingExpression((Evtaren.UserControls.GsDatePicker)objChildElement, Evtaren.UserControls.GsDatePicker.ValueProperty);
-                                stringFieldName = objChildElement.Tag.ToString();
+                                stringFieldName = objChildElement.Tag == null ? null : objChildElement.Tag.ToString();
                                 if (be != null)
                                 {
                                     objDataRows = objDatasetUserSettings.Tables[stringTabTableName].Select("ColumnName ='" + be.ParentBinding.Path.Path + "'");
