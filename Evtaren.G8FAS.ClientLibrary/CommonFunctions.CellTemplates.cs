@@ -52,10 +52,10 @@ namespace Evtaren.G8FAS.ClientLibrary
                     // clickable action button that shows DisplayName as its caption.
                     objButtonElement = new System.Windows.FrameworkElementFactory(typeof(Evtaren.UserControls.GsButton));
                     
-                    // Spaces are stripped because an element name cannot contain them. No other
-                    // characters are removed here, so a DisplayName holding punctuation can still
-                    // give an invalid name and land in the catch block.
-                    objButtonElement.SetValue(FrameworkElement.NameProperty,"btn"+objDataRow["DisplayName"].ToString().Replace(" ", "") );
+                    // Spaces and single quotes are stripped because an element name cannot contain
+                    // them. No other characters are removed here, so a DisplayName holding other
+                    // punctuation can still give an invalid name and land in the catch block.
+                    objButtonElement.SetValue(FrameworkElement.NameProperty,"btn"+objDataRow["DisplayName"].ToString().Replace(" ", "").Replace("'", "") );
                     objButtonElement.SetValue(System.Windows.Controls.ContentControl.ContentProperty, objDataRow["DisplayName"].ToString());
                     objButtonElement.SetValue(Evtaren.UserControls.GsButton.BorderThicknessProperty, new Thickness(0));
                     // The negative vertical padding pulls the caption into the row height so the
@@ -121,11 +121,11 @@ objBrushDescFg = (Brush)objPageInstance.FindResource("GSDescriptionTextBoxForeBr
                 objFrameWorkElement = new System.Windows.FrameworkElementFactory(typeof(Evtaren.UserControls.GsTextBlock));
                     objBinding = new System.Windows.Data.Binding(objDataRow["ColumnName"].ToString());
                     objBinding.UpdateSourceTrigger = System.Windows.Data.UpdateSourceTrigger.LostFocus;
-                    // Any DataType other than STRING counts as numeric. tag4 picks the number
-                    // format, and an unknown tag4 value leaves the binding with no converter. A
-                    // layout table with no tag4 column falls back to the quantity format. Every
-                    // non-string column is right-aligned either way.
-                    if (objDataRow["DataType"].ToString().ToUpper() != "STRING")
+                    // Any DataType other than STRING or DATE counts as numeric. tag4 picks the
+                    // number format, and an unknown tag4 value leaves the binding with no
+                    // converter. A layout table with no tag4 column falls back to the quantity
+                    // format. Every numeric column is right-aligned either way.
+                    if (objDataRow["DataType"].ToString().ToUpper() != "STRING" && objDataRow["DataType"].ToString().ToUpper() != "DATE")
                     {
                         if (objDataRow.Table.Columns.Contains("tag4"))
                         {
@@ -160,7 +160,7 @@ objBrushDescFg = (Brush)objPageInstance.FindResource("GSDescriptionTextBoxForeBr
                         }
                         objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.TextAlignmentProperty, System.Windows.TextAlignment.Right);
                     }
-                    else if (objDataRow["ColumnName"].ToString().Contains("DATE"))
+                    else if ((objDataRow["ColumnName"].ToString().Contains("DATE") && objDataRow["ColumnName"].ToString() != "UPDATE_STATUS") || objDataRow["DataType"].ToString().ToUpper() == "DATE")
                     {
                         if (objDataRow["tag3"].ToString().Contains("Y"))
                         {
@@ -286,8 +286,8 @@ objBrushDescFg = (Brush)objPageInstance.FindResource("GSDescriptionTextBoxForeBr
                     }
                     objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.TagProperty, objDataRow["ColumnName"].ToString());
                     // These characters are stripped so DisplayName can form an element name. The
-                    // Replace("''") call removes only a pair of single quotes, not a lone one.
-                    objFrameWorkElement.SetValue(FrameworkElement.NameProperty, "txtbx" + objDataRow["DisplayName"].ToString().Replace(" ", "").Replace(".", "").Replace("/", "").Replace("-", "").Replace("(", "").Replace(")", "").Replace("''", "").Replace("\\", "").Replace(":", ""));
+                    // Replace("'") call removes every single quote.
+                    objFrameWorkElement.SetValue(FrameworkElement.NameProperty, "txtbx" + objDataRow["DisplayName"].ToString().Replace(" ", "").Replace(".", "").Replace("/", "").Replace("-", "").Replace("(", "").Replace(")", "").Replace("'", "").Replace("\\", "").Replace(":", ""));
                     // Grid text is drawn one point smaller than the shared doubleFontSize.
                     objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.FontSizeProperty, doubleFontSize - 1);
 
@@ -377,7 +377,7 @@ objBrushDescFg = (Brush)objPageInstance.FindResource("GSDescriptionTextBoxForeBr
                     objFrameWorkElement = new System.Windows.FrameworkElementFactory(typeof(Evtaren.UserControls.GsTextBlock));
                     objBinding = new System.Windows.Data.Binding(objDataRow["ColumnName"].ToString());
                     objBinding.UpdateSourceTrigger = System.Windows.Data.UpdateSourceTrigger.LostFocus;
-                    if (objDataRow["DataType"].ToString().ToUpper() != "STRING")
+                    if (objDataRow["DataType"].ToString().ToUpper() != "STRING" && objDataRow["DataType"].ToString().ToUpper() != "DATE")
                     {
                         if (objDataRow.Table.Columns.Contains("tag4"))
                         {
@@ -412,7 +412,7 @@ objBrushDescFg = (Brush)objPageInstance.FindResource("GSDescriptionTextBoxForeBr
                         }
                         objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.TextAlignmentProperty, System.Windows.TextAlignment.Right);
                     }
-                    else if (objDataRow["ColumnName"].ToString().Contains("DATE") || objDataRow["ColumnName"].ToString() == "VALID_TILL")
+                    else if ((objDataRow["ColumnName"].ToString().Contains("DATE") && objDataRow["ColumnName"].ToString() != "UPDATE_STATUS") || objDataRow["ColumnName"].ToString() == "VALID_TILL" || objDataRow["DataType"].ToString().ToUpper() == "DATE")
                     {
                         objBinding.Converter = new Evtaren.UserControls.ListViewDateValueConverter();   
                     }
@@ -421,7 +421,7 @@ objBrushDescFg = (Brush)objPageInstance.FindResource("GSDescriptionTextBoxForeBr
                     // Every search cell has a fixed height of 17, whatever its content.
                     objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.HeightProperty, 17d);
                     objFrameWorkElement.SetValue(FrameworkElement.TagProperty, objDataRow["ColumnName"].ToString());
-                    objFrameWorkElement.SetValue(FrameworkElement.NameProperty, "txtbx" + objDataRow["DisplayName"].ToString().Replace(" ", "").Replace(".", "").Replace("/", "").Replace("-", "").Replace("(", "").Replace(")", ""));
+                    objFrameWorkElement.SetValue(FrameworkElement.NameProperty, "txtbx" + objDataRow["DisplayName"].ToString().Replace(" ", "").Replace(".", "").Replace("/", "").Replace("-", "").Replace("(", "").Replace(")", "").Replace("'", ""));
 
                     // All search cells use the mandatory selection colour, whatever their field
                     // type.
