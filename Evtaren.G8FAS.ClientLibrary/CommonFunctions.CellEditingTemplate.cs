@@ -116,7 +116,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                     // The control name is "dtp" plus the display name with spaces and these
                     // punctuation characters stripped. For example, "Exp. Date (From)" becomes
                     // "dtpExpDateFrom". Any character not listed is kept.
-                    objFEFactory.SetValue(System.Windows.FrameworkElement.NameProperty, "dtp" + objDataRow["DisplayName"].ToString().Replace(" ", "").Replace(".", "").Replace("/", "").Replace("\\", "").Replace("\\", "").Replace("-", "").Replace("(", "").Replace(")", "").Replace(":", "").Replace("*", "").Replace("+", ""));
+                    objFEFactory.SetValue(System.Windows.FrameworkElement.NameProperty, "dtp" + objDataRow["DisplayName"].ToString().Replace(" ", "").Replace(".", "").Replace("/", "").Replace("\\", "").Replace("\\", "").Replace("-", "").Replace("(", "").Replace(")", "").Replace(":", "").Replace("*", "").Replace("+", "").Replace("'", ""));
                     objFEFactory.SetValue(Evtaren.UserControls.GsDatePicker.DpAdjacentLabel, objDataRow["DisplayName"].ToString());
                     objFEFactory.SetValue(System.Windows.FrameworkElement.TagProperty, objDataRow["ColumnName"].ToString());
                     objFEFactory.SetValue(System.Windows.UIElement.AllowDropProperty, false);
@@ -242,12 +242,12 @@ namespace Evtaren.G8FAS.ClientLibrary
                         if (objDataRow["tag5"].ToString().ToUpper() == "EXPRESSION")
                             objBinding.Mode = System.Windows.Data.BindingMode.OneWay;
                     }
-                    // objBinding is reused. Once it is replaced here, the Input_Value setting
-                    // below receives the _UIFLAGS binding.
+                    // The _UIFLAGS binding is kept separate, so the Input_Value setting below
+                    // receives the data column binding.
                     if (objDataRow["tag1"].ToString().ToUpper().Contains("ISREADONLY"))
                     {
-                        objBinding = new System.Windows.Data.Binding(objDataRow["ColumnName"].ToString() + "_UIFLAGS");
-                        objFEFactory2.SetValue(System.Windows.UIElement.IsEnabledProperty, objBinding);
+                        System.Windows.Data.Binding objFlagBinding = new System.Windows.Data.Binding(objDataRow["ColumnName"].ToString() + "_UIFLAGS");
+                        objFEFactory2.SetValue(System.Windows.UIElement.IsEnabledProperty, objFlagBinding);
                     }
 
                     objFEFactory2.SetValue(Evtaren.UserControls.GsCheckBox.Input_Value, objBinding);
@@ -403,7 +403,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                 if (((objDataRow["ColumnName"].ToString() == "BATCH_NO" || objDataRow["ColumnName"].ToString() == "CONTAINER_NO" || objDataRow["ColumnName"].ToString() == "MFG_DATE" || objDataRow["ColumnName"].ToString() == "EXPIRY_DATE")))
                                 {
                                     objBinding = new System.Windows.Data.Binding(objDataRow["ColumnName"].ToString() + "_FLAGS");
-                                    objFEFactory.SetValue(Evtaren.UserControls.GsDatePicker.Producted_Field, objBinding);
+                                    objFEFactory.SetValue(Evtaren.UserControls.GsTextBox.Producted_Field, objBinding);
                                 }
                                 else
                                 {
@@ -463,7 +463,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                     // The name is stripped the same way as the date picker name, with a "txt"
                     // prefix, so it starts with letters even when the display name begins with a
                     // digit.
-                    objFEFactory.SetValue(System.Windows.FrameworkElement.NameProperty, "txt" + objDataRow["DisplayName"].ToString().Replace(" ", "").Replace(".", "").Replace("/", "").Replace("\\", "").Replace("\\", "").Replace("-", "").Replace("(", "").Replace(")", "").Replace(":", "").Replace("*", "").Replace("+", ""));
+                    objFEFactory.SetValue(System.Windows.FrameworkElement.NameProperty, "txt" + objDataRow["DisplayName"].ToString().Replace(" ", "").Replace(".", "").Replace("/", "").Replace("\\", "").Replace("\\", "").Replace("-", "").Replace("(", "").Replace(")", "").Replace(":", "").Replace("*", "").Replace("+", "").Replace("'", ""));
                     objFEFactory.SetValue(Evtaren.UserControls.GsTextBox.AdjacentLabel, objDataRow["DisplayName"].ToString());
                     objFEFactory.SetValue(System.Windows.Controls.Control.BorderThicknessProperty, new System.Windows.Thickness(0));
                     objFEFactory.SetValue(System.Windows.FrameworkElement.TagProperty, objDataRow["ColumnName"].ToString());
