@@ -184,10 +184,10 @@ namespace Evtaren.G8FAS.ClientLibrary
                 else if (objDataRow["ColumnName"].ToString().Length == 0)
                 {
                     objFrameworkElementfactorybutton = new FrameworkElementFactory(typeof(GsButton));
-                    // Spaces are stripped from DisplayName so the element name stays a single
-                    // token; other punctuation in DisplayName is left in and could make the name
-                    // invalid.
-                    objFrameworkElementfactorybutton.SetValue(GsButton.NameProperty, "btn" + objDataRow["DisplayName"].ToString().Replace(" ", ""));
+                    // Spaces and single quotes are stripped from DisplayName so the element name
+                    // stays a single token; other punctuation in DisplayName is left in and could
+                    // make the name invalid.
+                    objFrameworkElementfactorybutton.SetValue(GsButton.NameProperty, "btn" + objDataRow["DisplayName"].ToString().Replace(" ", "").Replace("'", ""));
                     objFrameworkElementfactorybutton.SetValue(GsButton.ContentProperty, objDataRow["DisplayName"].ToString());
                     objFrameworkElementfactorybutton.SetValue(GsButton.BorderThicknessProperty, new Thickness(0));
                     // The negative top and bottom padding shrinks the button so it fits the row
@@ -220,11 +220,9 @@ namespace Evtaren.G8FAS.ClientLibrary
                     objFrameworkElementfactorytextblock = new FrameworkElementFactory(typeof(GsTextBlock));
                     objBinding = new Binding(objDataRow["ColumnName"].ToString());
                     objBinding.UpdateSourceTrigger = UpdateSourceTrigger.LostFocus;
-                    // Unlike the editing template, a DATE DataType here takes the numeric branch.
-                    // It gets quantity formatting when there is no tag4, or no converter when
-                    // there is a tag4 that matches nothing. Date formatting here comes only from
-                    // the column name in the string branch.
-                    if (objDataRow["DataType"].ToString().ToUpper() != "STRING")
+                    // As in the editing template, a DATE DataType takes the date branch below,
+                    // not the numeric one.
+                    if (objDataRow["DataType"].ToString().ToUpper() != "STRING" && objDataRow["DataType"].ToString().ToUpper() != "DATE")
                     {
                         if (objDataRow.Table.Columns.Contains("tag4"))
                         {
@@ -261,9 +259,9 @@ namespace Evtaren.G8FAS.ClientLibrary
                     }
                     else
                     {
-                        // There is no UPDATE_STATUS exception here, so a string column with that
-                        // name gets the date converter in display but not in editing.
-                        if (objDataRow["ColumnName"].ToString().Contains("DATE") || objDataRow["ColumnName"].ToString() == "CREATED_ON" || objDataRow["ColumnName"].ToString() == "MODIFIED_ON")
+                        // UPDATE_STATUS is excluded, as in the editing template, because "UPDATE"
+                        // contains "DATE".
+                        if ((objDataRow["ColumnName"].ToString().Contains("DATE") && objDataRow["ColumnName"].ToString() != "UPDATE_STATUS") || objDataRow["ColumnName"].ToString() == "CREATED_ON" || objDataRow["ColumnName"].ToString() == "MODIFIED_ON" || objDataRow["DataType"].ToString().ToUpper() == "DATE")
                         {
                             if (objDataRow["tag3"].ToString().Contains("Y"))
                             {
@@ -345,9 +343,9 @@ namespace Evtaren.G8FAS.ClientLibrary
                     }
                     objFrameworkElementfactorytextblock.SetValue(TextBlock.TagProperty, objDataRow["ColumnName"].ToString());
                     // The name is built from DisplayName with spaces, dots, slashes, hyphens,
-                    // parentheses, doubled single quotes and backslashes removed, so it can serve
-                    // as an element name. Example: "Qty (Kg)" becomes "txtbxQtyKg".
-                    objFrameworkElementfactorytextblock.SetValue(TextBlock.NameProperty, "txtbx" + objDataRow["DisplayName"].ToString().Replace(" ", "").Replace(".", "").Replace("/", "").Replace("-", "").Replace("(", "").Replace(")", "").Replace("''", "").Replace("\\", ""));
+                    // parentheses, single quotes and backslashes removed, so it can serve as an
+                    // element name. Example: "Qty (Kg)" becomes "txtbxQtyKg".
+                    objFrameworkElementfactorytextblock.SetValue(TextBlock.NameProperty, "txtbx" + objDataRow["DisplayName"].ToString().Replace(" ", "").Replace(".", "").Replace("/", "").Replace("-", "").Replace("(", "").Replace(")", "").Replace("'", "").Replace("\\", ""));
                     // Text cells use one point smaller than the shared font size, so they fit the
                     // fixed row height used by the buttons.
                     objFrameworkElementfactorytextblock.SetValue(TextBlock.FontSizeProperty, (doubleFontSize - 1));
