@@ -373,14 +373,14 @@ namespace Evtaren.G8FAS.ClientLibrary
                                                 // filter.
                                                 stringExpression = stringExpression + objGsTextBlock.Tag + " LIKE '" + objGsTextBlock.Text.Trim().Replace("'", "''") + "' AND ";
                                             }
-                                            else
+                                            else if (objGsTextBlock.Text.Trim().Length > 0)
                                             {
                                                 // Without a % of its own, the text becomes a prefix
                                                 // match: typing AB gives "Tag LIKE 'AB%' AND ".
                                                 stringExpression = stringExpression + objGsTextBlock.Tag + " LIKE '" + objGsTextBlock.Text.Trim().Replace("'", "''") + "%' AND ";
                                             }
                                         }
-                                        else
+                                        else if (objGsTextBlock.Text.Trim().Length > 0)
                                         {
                                             // Right-aligned text blocks are taken as numeric and
                                             // converted to a string before LIKE, because LIKE only
@@ -746,11 +746,10 @@ namespace Evtaren.G8FAS.ClientLibrary
                                 && objDatarowUserSetting[0]["tag2"].ToString().ToUpper() == "Y")
                             {
                                 System.Windows.Controls.TextBlock objTextBlockTotal = new System.Windows.Controls.TextBlock();
-                                // The binding path TOTAL_ + upper-case name must resolve to the
-                                // computed column added below. It resolves only because DataColumn
-                                // names are matched case-insensitively when the exact case is not
-                                // found.
-                                Binding objBindingTotal = new Binding("TOTAL_" + objDataGridColumn.SortMemberPath.ToUpper());
+                                // The binding path TOTAL_ + setting column name must resolve to the
+                                // computed column added below, which is named from the same
+                                // setting value.
+                                Binding objBindingTotal = new Binding("TOTAL_" + objDatarowUserSetting[0]["ColumnName"].ToString());
 
 
                                 // A tag4 value not in this list leaves the total without a
