@@ -241,9 +241,9 @@ namespace Evtaren.G8FAS.ClientLibrary
             {
                 if (objDatagrid != null)
                 {
-                    // Unlike SequenceGenerator, only a count of zero counts as empty here, and the
-                    // new-row placeholder is not checked.
-                    if (objDatagrid.Items.Count == 0)
+                    // As in SequenceGenerator, the grid counts as empty when it has no items or
+                    // only the new-row placeholder.
+                    if (objDatagrid.Items.Count == 0 || (objDatagrid.Items.Count == 1 && objDatagrid.Items[0] == CollectionView.NewItemPlaceholder))
                     {
                         if (objDatasetTodelete.Tables[objDataTable.TableName].Rows.Count == 0 ||
                         objDatasetTodelete.Tables[objDataTable.TableName].Select(stringParentName + "='" + (stringParentValue ?? string.Empty).Replace("'", "''") + "'").Length == 0)
@@ -523,6 +523,8 @@ namespace Evtaren.G8FAS.ClientLibrary
                         // detached first so those writes do not re-enter this method, and it is
                         // attached again at the end.
                         e.Row.Table.RowChanged -= new DataRowChangeEventHandler(DataTable_RowChanged);
+                        try
+                        {
                         if (boolInsert && GsControlUpdated.boolUpdate)
                         {
                             // A new row still marked "DEFAULT" becomes an insert. boolInsertChild
@@ -728,8 +730,12 @@ namespace Evtaren.G8FAS.ClientLibrary
                                 }
                             }
                         }
-                        // Reattaches the handler detached above, so later edits are tracked again.
-                        e.Row.Table.RowChanged += new DataRowChangeEventHandler(DataTable_RowChanged);
+                        }
+                        finally
+                        {
+                            // Reattaches the handler detached above, so later edits are tracked again.
+                            e.Row.Table.RowChanged += new DataRowChangeEventHandler(DataTable_RowChanged);
+                        }
                     }
                 }
             }
