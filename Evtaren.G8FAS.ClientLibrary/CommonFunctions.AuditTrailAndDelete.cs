@@ -35,10 +35,12 @@ namespace Evtaren.G8FAS.ClientLibrary
                 {
 
                     // The handler is removed first because the writes below change the row again
-                    // and would re-raise RowChanged into this same handler. It is re-added only at
-                    // the end of this block, so an exception thrown in between leaves the table
-                    // with no handler attached.
+                    // and would re-raise RowChanged into this same handler. It is re-added in the
+                    // finally at the end of this block, so the table keeps its handler even when
+                    // an exception is thrown in between.
                     objDataRow.Table.RowChanged -= new DataRowChangeEventHandler(DataTable_RowChanged);//unsubscribe the event to avoid looping.
+                    try
+                    {
 
                     //Check whether the content is in edited mode or not.
                     //If equal to true means, the edit button is pressed and data
@@ -147,9 +149,13 @@ namespace Evtaren.G8FAS.ClientLibrary
                         }
                     }
 
+                    }
+                    finally
+                    {
                     // Re-subscribing here undoes the removal above, so the table keeps exactly one
                     // handler per pass.
                     objDataRow.Table.RowChanged += new DataRowChangeEventHandler(DataTable_RowChanged);
+                    }
                 }
             }
             catch (FormatException FormatException)
@@ -671,14 +677,12 @@ namespace Evtaren.G8FAS.ClientLibrary
                             {
                                 //If new Row is added and then deleted then return false;
                                 if ((objDatasetTosave.Tables["t3"].Select(stringChildColumnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName].ToString() + "' AND DML_INDICATOR = '' ").Length == 1) &&
-                                    (objDatasetTosave.Tables["t3"].Rows[0].RowState == DataRowState.Added) &&
+                                    (objDatasetTosave.Tables["t3"].Select(stringChildColumnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName].ToString() + "'").All(objRow => objRow.RowState == DataRowState.Added)) &&
                                     (objDatasetTodelete.Tables["t3"].Select(stringChildColumnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName].ToString() + "'").Length == 0))
                                 {
                                     // The parent may still be deleted when it has exactly one
-                                    // unflagged child, the table's first row is newly added, and
-                                    // none of the children are queued for deletion. Note that the
-                                    // added-state test is made on Rows[0], not on the matching
-                                    // child.
+                                    // unflagged child, all of its children are newly added, and
+                                    // none of the children are queued for deletion.
                                     return false;
                                 }
                                 return true;
@@ -705,7 +709,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                             {
                                 //If new Row is added and then deleted then return false;
                                 if ((objDatasetTosave.Tables["t2"].Select(stringChildColumnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName].ToString() + "' AND (DML_INDICATOR = '' OR DML_INDICATOR = 'DEFAULT')").Length == 1) &&
-                                   (objDatasetTosave.Tables["t2"].Rows[0].RowState == DataRowState.Added) &&
+                                   (objDatasetTosave.Tables["t2"].Select(stringChildColumnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName].ToString() + "'").All(objRow => objRow.RowState == DataRowState.Added)) &&
                                     (objDatasetTodelete.Tables["t2"].Select(stringChildColumnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName].ToString() + "'").Length == 0))
                                 {
                                     return false;
@@ -851,7 +855,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                             {
                                 //If new Row is added and then deleted then return false;
                                 if ((objDatasetTosave.Tables["t5"].Select(stringChildColumnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName].ToString() + "' AND DML_INDICATOR = '' ").Length == 1) &&
-                                        (objDatasetTosave.Tables["t5"].Rows[0].RowState == DataRowState.Added) &&
+                                        (objDatasetTosave.Tables["t5"].Select(stringChildColumnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName].ToString() + "'").All(objRow => objRow.RowState == DataRowState.Added)) &&
                                         (objDatasetTodelete.Tables["t5"].Select(stringChildColumnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName].ToString() + "'").Length == 0))
                                 {
                                     return false;
@@ -876,7 +880,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                             {
                                 //If new Row is added and then deleted then return false;
                                 if ((objDatasetTosave.Tables["t3"].Select(stringChildColumnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName].ToString() + "' AND DML_INDICATOR = '' ").Length == 1) &&
-                                        (objDatasetTosave.Tables["t3"].Rows[0].RowState == DataRowState.Added) &&
+                                        (objDatasetTosave.Tables["t3"].Select(stringChildColumnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName].ToString() + "'").All(objRow => objRow.RowState == DataRowState.Added)) &&
                                         (objDatasetTodelete.Tables["t3"].Select(stringChildColumnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName].ToString() + "'").Length == 0))
                                 {
                                     return false;
@@ -903,7 +907,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                 {
                                     //If new Row is added and then deleted then return false;
                                     if ((objDatasetTosave.Tables[arrDetailTable[intLoop]].Select(stringChildColumnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName].ToString() + "' AND DML_INDICATOR = '' ").Length == 1) &&
-                                            (objDatasetTosave.Tables[arrDetailTable[intLoop]].Rows[0].RowState == DataRowState.Added) &&
+                                            (objDatasetTosave.Tables[arrDetailTable[intLoop]].Select(stringChildColumnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName].ToString() + "'").All(objRow => objRow.RowState == DataRowState.Added)) &&
                                             (objDatasetTodelete.Tables[arrDetailTable[intLoop]].Select(stringChildColumnName + "='" + ((DataRowView)objDatagrid.SelectedItem).Row[stringChildColumnName].ToString() + "'").Length == 0))
                                     {
                                         // intCount counts the detail tables whose only child is
