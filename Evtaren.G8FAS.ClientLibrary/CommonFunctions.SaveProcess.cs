@@ -81,10 +81,9 @@ namespace Evtaren.G8FAS.ClientLibrary
                         {
                             foreach (DataRow objDataRow in objDataTable.Rows)
                             {
-                                // Only rows flagged "I" get the new key; stringResult is indexed
-                                // without a null check, so this line assumes stringResult is not
-                                // null.
-                                if (objDataRow["DML_INDICATOR"].ToString() == "I" && stringResult[0] != null && stringResult[0] != "" && stringID != stringResult[0])
+                                // Only rows flagged "I" get the new key, and only when
+                                // stringResult holds one.
+                                if (objDataRow["DML_INDICATOR"].ToString() == "I" && stringResult != null && stringResult[0] != null && stringResult[0] != "" && stringID != stringResult[0])
                                 {
                                     objDataRow[stringIDColumn] = stringResult[0];
                                 }
@@ -274,10 +273,10 @@ namespace Evtaren.G8FAS.ClientLibrary
                     {
                         foreach (DataRow objDataRowDelete in objDataTableDelete.Rows)
                         {
-                            // Unlike the shared-state version, this has no existence check: a
-                            // queued ROWID missing from the save set makes the lookup fail with an
-                            // index error and ends the save early.
-                            objDatasetSave.Tables[objDataTableDelete.TableName].Rows.Remove(objDatasetSave.Tables[objDataTableDelete.TableName].Select("ROWID ='" + objDataRowDelete["ROWID"].ToString() + "'")[0]);
+                            // As in the shared-state version, a queued ROWID missing from the save
+                            // set is skipped.
+                            if (objDatasetSave.Tables[objDataTableDelete.TableName].Select("ROWID ='" + objDataRowDelete["ROWID"].ToString() + "'").Length > 0)
+                                objDatasetSave.Tables[objDataTableDelete.TableName].Rows.Remove(objDatasetSave.Tables[objDataTableDelete.TableName].Select("ROWID ='" + objDataRowDelete["ROWID"].ToString() + "'")[0]);
                         }
                         objDataTableDelete.Clear();
                     }
@@ -346,7 +345,8 @@ namespace Evtaren.G8FAS.ClientLibrary
                     {
                         foreach (DataRow objDataRow in objDataTable.Rows)
                         {
-                            objDatasetSave.Tables[objDataTable.TableName].Rows.Remove(objDatasetSave.Tables[objDataTable.TableName].Select("ROWID ='" + objDataRow["ROWID"].ToString() + "'")[0]);
+                            if (objDatasetSave.Tables[objDataTable.TableName].Select("ROWID ='" + objDataRow["ROWID"].ToString() + "'").Length > 0)
+                                objDatasetSave.Tables[objDataTable.TableName].Rows.Remove(objDatasetSave.Tables[objDataTable.TableName].Select("ROWID ='" + objDataRow["ROWID"].ToString() + "'")[0]);
                         }
                         objDataTable.Clear();
                     }
