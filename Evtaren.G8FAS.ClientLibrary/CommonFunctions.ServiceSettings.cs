@@ -223,9 +223,8 @@ namespace Evtaren.G8FAS.ClientLibrary
                 {
                     objServerSettings = new clsServerSettings(CommonFunctions.ServiceSettings());
                 }
-                // This gateway variant passes no settings name. It fills each cache only when that
-                // cache is still null, so a later component's tables are not merged once the cache
-                // exists.
+                // This gateway variant passes no settings name. It merges the fetched tables into
+                // each cache, creating the cache first when it is still null.
                 if (objDatasetLocalization == null || !objDatasetLocalization.Tables.Contains(stringComponentID))
                 {
                     arrDataset = objServerSettings.GeUIRelatedTablesR2V1(null, stringComponentID, out  stringStatus, out stringResult);
@@ -234,14 +233,14 @@ namespace Evtaren.G8FAS.ClientLibrary
                         if (objDatasetLocalization == null)
                         {
                             objDatasetLocalization = new DataSet();
-                            objDatasetLocalization.Merge(arrDataset[0]);
                         }
+                        objDatasetLocalization.Merge(arrDataset[0]);
 
                         if (objDatasetUserSettings == null)
                         {
                             objDatasetUserSettings = new DataSet();
-                            objDatasetUserSettings.Merge(arrDataset[1]);
                         }
+                        objDatasetUserSettings.Merge(arrDataset[1]);
                     }
                     else
                     {
