@@ -152,7 +152,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                     }
                 }
                 else
-                    if (CommonFunctions.objDatasetTosave.Tables["t1"].Columns.Contains("DOCUMENT_ATTACHED"))
+                    if (CommonFunctions.objDatasetTosave != null && CommonFunctions.objDatasetTosave.Tables["t1"].Columns.Contains("DOCUMENT_ATTACHED"))
                         if (CommonFunctions.objDatasetTosave.Tables["t1"].Rows[0]["DOCUMENT_ATTACHED"].ToString() != "N")
                         {
                             GsControlUpdated.boolUpdate = true;
@@ -162,7 +162,7 @@ namespace Evtaren.G8FAS.ClientLibrary
 
                 // When table "t7" exists, the row passed in through _DataRowViewCurrent gets the
                 // same Y/N flag, so that property must be set before the window closes.
-                if (CommonFunctions.objDatasetTosave.Tables.Contains("t7"))
+                if (CommonFunctions.objDatasetTosave != null && CommonFunctions.objDatasetTosave.Tables.Contains("t7"))
                 {
                     if (DataGridFileAttached.Items.Count > 0 && CommonFunctions.objDatasetTosave != null && CommonFunctions.objDatasetTosave.Tables["t7"].Columns.Contains("DOCUMENT_ATTACHED"))
                     {
@@ -236,9 +236,10 @@ namespace Evtaren.G8FAS.ClientLibrary
 
                         objFile = new FileInfo(stringPath);
 
-                        // The extension, for example ".pdf", is matched as "*.pdf" inside the
-                        // allowed pattern list.
-                        if (stringFilter.Contains("*" + objFile.Extension))
+                        // The extension, for example ".pdf", is compared as "*.pdf", ignoring case,
+                        // with each entry of the allowed pattern list; a product allows only "*.jpg".
+                        string stringAllowed = boolProduct ? "*.jpg" : stringFilter;
+                        if (Array.Exists(stringAllowed.Split(';'), stringPattern => string.Equals(stringPattern, "*" + objFile.Extension, StringComparison.OrdinalIgnoreCase)))
                         {
                             // Converts bytes to megabytes so the size can be compared with the
                             // limit, which is in MB. For example, 5,242,880 bytes gives 5.0.
