@@ -253,7 +253,7 @@ namespace Evtaren.ELTERIA.ClientLibrary
                         }
                     }
                 }
-                else if (CommonFunctions.objDatasetTosave.Tables["t1"].Columns.Contains("DOCUMENT_ATTACHED"))
+                else if (CommonFunctions.objDatasetTosave != null && CommonFunctions.objDatasetTosave.Tables["t1"].Columns.Contains("DOCUMENT_ATTACHED"))
                 {
                     if (CommonFunctions.objDatasetTosave.Tables["t1"].Rows[0]["DOCUMENT_ATTACHED"].ToString() != "N")
                     {
@@ -268,7 +268,7 @@ namespace Evtaren.ELTERIA.ClientLibrary
 
                 // When table "t7" exists, the same flag is also kept on the row passed in through
                 // _DataRowViewCurrent. That row must be set before the window closes.
-                if (CommonFunctions.objDatasetTosave.Tables.Contains("t7"))
+                if (CommonFunctions.objDatasetTosave != null && CommonFunctions.objDatasetTosave.Tables.Contains("t7"))
                 {
                     if (DataGridFileAttached.Items.Count > 0 && CommonFunctions.objDatasetTosave != null)
                     {
@@ -354,10 +354,11 @@ namespace Evtaren.ELTERIA.ClientLibrary
                     {
                         stringPath = dialog.FileName;
                         FileInfo fileSelected = new FileInfo(stringPath);
-                        // The check is a substring test against the filter. ".pdf" matches because
-                        // "*.pdf" appears in it. In product mode stringFilter still holds the
-                        // settings list, not "*.jpg".
-                        if (stringFilter.Contains("*" + fileSelected.Extension))
+                        // The check compares the extension, ignoring case, with each pattern of the
+                        // filter. ".pdf" matches because "*.pdf" is one of them. In product mode only
+                        // "*.jpg" is allowed.
+                        string stringAllowed = boolProduct == true ? "*.jpg" : stringFilter;
+                        if (Array.Exists(stringAllowed.Split(';'), stringPattern => string.Equals(stringPattern, "*" + fileSelected.Extension, StringComparison.OrdinalIgnoreCase)))
                         {
                             // Converts bytes to megabytes. A 3,670,016-byte file is 3.5 MB, so it
                             // passes a limit of 4 and fails a limit of 3.
@@ -558,10 +559,11 @@ namespace Evtaren.ELTERIA.ClientLibrary
                 {
                     objAlriTiaGCSSFileTransfer.ExportintoServer(CommonFunctions.stringUserID, CommonFunctions.stringPassword, CommonFunctions.stringAuthenType, stringPath, stringID, out stringResult, out stringFileName);
                 }
-                // stringResult is filled only by ExportintoServer. Unless it is "SUCCESS",
+                // stringResult is filled only by ExportintoServer. In product mode the list is
+                // read after the picture upload. Otherwise, unless it is "SUCCESS",
                 // stringFileCollection is left null, and the completed handler then disables
                 // Download and Delete.
-                if (stringResult == "SUCCESS")
+                if (boolProduct == true || stringResult == "SUCCESS")
                 {
                     stringFileCollection = objAlriTiaGCSSFileTransfer.ListFiles(CommonFunctions.stringUserID, CommonFunctions.stringPassword, CommonFunctions.stringAuthenType, stringID);
                 }
@@ -594,7 +596,7 @@ namespace Evtaren.ELTERIA.ClientLibrary
                 if (stringFileCollection != null)
                 {
                     LoadData();
-                    btnDownload.IsEnabled = true;
+                    btnDownload.IsEnabled = boolProduct == false;
                     btnDelete.IsEnabled = true;
                 }
                 else
