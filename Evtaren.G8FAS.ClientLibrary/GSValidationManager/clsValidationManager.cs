@@ -816,7 +816,7 @@ namespace GSValidationManager
                 {
                     stringReturnValue = objFKValidation.ValidateCustomerType(stringInput, out stringStatus, out stringResult);
                 }
-                else if (!CommonFunctions.stringApplicationName.EndsWith("R1V4") && stringColumnName == "BELOC_ID" || stringColumnName == "LOC_ID" || stringColumnName == "BELOC_ID_1" || stringColumnName == "KIT_LOCATION" || stringColumnName == "DEFAULT_RECEIVE_LOCATION")
+                else if ((!CommonFunctions.stringApplicationName.EndsWith("R1V4") && (stringColumnName == "BELOC_ID" || stringColumnName == "BELOC_ID_1")) || stringColumnName == "LOC_ID" || stringColumnName == "KIT_LOCATION" || stringColumnName == "DEFAULT_RECEIVE_LOCATION")
                 {
                     stringReturnValue = objFKValidation.ValidateLocation(stringInput, out stringStatus, out stringResult);
                 }
