@@ -16,9 +16,8 @@ namespace Evtaren.G8FAS.ClientLibrary
         // private delcarations 
         private BackgroundWorker objBackgroundWorker = new BackgroundWorker();
         /// <summary>
-        /// Holds the code collection between RetreiveAllDescriptions and the worker thread; a
-        /// second call before the first finishes replaces it, so the running lookup reads whichever
-        /// collection is stored last.
+        /// Holds the code collection for the worker thread; it is set from the worker argument when
+        /// a run starts, so a second call while the worker is busy does not replace it.
         /// </summary>
         private System.Collections.Specialized.NameValueCollection objInputCollection;
 
@@ -31,15 +30,16 @@ namespace Evtaren.G8FAS.ClientLibrary
             try
             {
                 //Received collection with description needs to fetch
-                objInputCollection = objCollection;
+                // Handed to the worker as its argument and stored when the run starts.
 
-                // Each call adds another pair of handlers to the same worker, so after N calls one
-                // completion runs DoWork and InvokeDelegate N times over.
+                // Handlers are removed before being added so each worker holds exactly one pair.
+                objBackgroundWorker.DoWork -= new DoWorkEventHandler(objBackgroundWorker_DoWork);
+                objBackgroundWorker.RunWorkerCompleted -= new RunWorkerCompletedEventHandler(objBackgroundWorker_RunWorkerCompleted);
                 objBackgroundWorker.DoWork += new DoWorkEventHandler(objBackgroundWorker_DoWork);
                 objBackgroundWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(objBackgroundWorker_RunWorkerCompleted);
                 // RunWorkerAsync throws InvalidOperationException while the worker is still busy;
                 // the catch below turns that into a message instead of an error for the caller.
-                objBackgroundWorker.RunWorkerAsync();
+                objBackgroundWorker.RunWorkerAsync(objCollection);
             }
             catch (InvalidOperationException exc)
             {
@@ -102,6 +102,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             // runs off the UI thread.
             try
             {
+                objInputCollection = (System.Collections.Specialized.NameValueCollection)e.Argument;
                 //Assign the retreived array to dowork result
                 e.Result = GetAllDescriptions();
             }
