@@ -31,10 +31,12 @@ namespace GsAlriTiaSecurity
             {
                 if (objDataset != null && objDataset.Tables["SystemAccess"] != null)
                 {
-                    // The component ID is put straight into a LIKE prefix filter. The first
-                    // matching row decides the result, so when several component IDs share the
-                    // prefix, which row is read depends on the table order.
-                    dr = objDataset.Tables["SystemAccess"].Select("componentId Like '" + stringComponentID + "%'");
+                    // A row whose componentId equals the component ID is used first. Otherwise the
+                    // ID is put into a LIKE prefix filter, and the first matching row decides the
+                    // result, so which row is read depends on the table order.
+                    dr = objDataset.Tables["SystemAccess"].Select("componentId = '" + stringComponentID + "'");
+                    if (dr != null && dr.Length == 0)
+                        dr = objDataset.Tables["SystemAccess"].Select("componentId Like '" + stringComponentID + "%'");
                     // If no componentId starts with the given ID, retry once with the application
                     // suffix appended. The suffix is stringApplicationName with "G8FAS" removed,
                     // e.g. "G8FASPay" gives "Pay", so "FST01" becomes "FST01Pay". The EndsWith
@@ -82,7 +84,9 @@ namespace GsAlriTiaSecurity
                 // and ends up in the catch.
                 if (objDataset != null && objDataset.Tables["SystemAccess"] != null && !CommonFunctions.objPageCurrent.Tag.ToString().StartsWith("FST0102"))
                 {
-                    dr = objDataset.Tables["SystemAccess"].Select("componentId Like '" + stringComponentID + "%'");
+                    dr = objDataset.Tables["SystemAccess"].Select("componentId = '" + stringComponentID + "'");
+                    if (dr != null && dr.Length == 0)
+                        dr = objDataset.Tables["SystemAccess"].Select("componentId Like '" + stringComponentID + "%'");
                     if (dr != null && dr.Length > 0 && dr[0]["access"].ToString().ToUpper() == "ENABLED")
                     {
                         if (dr[0]["new"].ToString().ToUpper() != "ENABLED")
@@ -258,9 +262,10 @@ namespace GsAlriTiaSecurity
                 }
                 else
                 {
-                    // Denied or unreadable access setup clears every permission flag, and the
-                    // other branch never sets boolEMail, but button visibility is left as it was.
+                    // Denied or unreadable access setup clears every permission flag, but button
+                    // visibility is left as it was.
                     CommonFunctions.boolInsert = false;
+                    CommonFunctions.boolEMail = false;
                     CommonFunctions.boolEdit = false;
                     CommonFunctions.boolDelete = false;
                     CommonFunctions.boolSend = false;
@@ -284,7 +289,7 @@ namespace GsAlriTiaSecurity
         }
         /// <summary>
         /// A version for search screens that only handles import, export and tech support. The
-        /// insert, edit, delete, confirm, send and report flags are left alone when access is
+        /// insert, edit, delete, confirm, send, mail and report flags are left alone when access is
         /// enabled, but are cleared when the dataset or table is missing.
         /// </summary>
         internal static void SystemAccessPolicySearch(DataSet objDataset, ContentControl objContentControl, string stringComponentID)
@@ -297,7 +302,9 @@ namespace GsAlriTiaSecurity
             {
                 if (objDataset != null && objDataset.Tables["SystemAccess"] != null)
                 {
-                    dr = objDataset.Tables["SystemAccess"].Select("componentId Like '" + stringComponentID + "%'");
+                    dr = objDataset.Tables["SystemAccess"].Select("componentId = '" + stringComponentID + "'");
+                    if (dr != null && dr.Length == 0)
+                        dr = objDataset.Tables["SystemAccess"].Select("componentId Like '" + stringComponentID + "%'");
                     if (dr != null && dr.Length > 0 && dr[0]["access"].ToString().ToUpper() == "ENABLED")
                     {
 
@@ -348,6 +355,7 @@ namespace GsAlriTiaSecurity
                     CommonFunctions.boolReport = false;
                     CommonFunctions.boolImport = false;
                     CommonFunctions.boolExport = false;
+                    CommonFunctions.boolEMail = false;
                 }
             }
             catch (Exception ex)
