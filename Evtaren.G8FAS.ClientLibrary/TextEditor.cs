@@ -256,6 +256,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                 }
                 // Changing the search text restarts the next find from the beginning.
                 intIndex = 0;
+                intReplaceStartIndex = -1;
             }
             catch (Exception ex)
             {
@@ -391,14 +392,12 @@ namespace Evtaren.G8FAS.ClientLibrary
                 if (stringSearch.Length >= stringInputText.Length)
                 {
                     // Moves one character past the previous match so the same match is not found
-                    // again. Index 0 becomes 1 and is then set back to 0, so the first search
-                    // starts at offset 0.
+                    // again. Without a previous match the search starts at intIndex.
                     if (intIndex + 1 <= stringSearch.Length && intIndex != -1)
                     {
-                        intIndex = intIndex + 1;
-                        if (intIndex == 1)
+                        if (intReplaceStartIndex != -1)
                         {
-                            intIndex = 0;
+                            intIndex = intIndex + 1;
                         }
                         //matchcase option
                         if (boolMatchCase == false)
@@ -488,7 +487,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                     if (intReplaceStartIndex != -1)
                     {
                         // The find text is read again at click time; if it was edited since Find,
-                        // a different length is removed at the same index.
+                        // Replace does nothing until the next Find.
                         stringReplacedString = stringSearch.Remove(intIndex, stringInputText.Length);
                         stringReplacedString = stringReplacedString.Insert(intIndex, stringReplaceWith);
                         txtEditor.Text = stringReplacedString;
@@ -505,6 +504,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                             // An empty replacement restarts the next find from the start of the
                             // text.
                             intIndex = 0;
+                            intReplaceStartIndex = -1;
                         }
                         // Finds the next match at once so another Replace click keeps going.
                         SearchText(txtFind.Text);
