@@ -767,6 +767,7 @@ namespace Evtaren.G8FAS.Browser
                     {
                         boolFirstLevelOnly = true;
                         InsertNewRow();
+                        boolFirstLevelOnly = false;
                         if (double.TryParse(txtReceiptAmount.Text.Trim().Replace(",", ""), out dblAddAmount))
                         {
                             foreach (DataRow objRow in CommonFunctions.objDatasetTosave.Tables["t4"].Rows)
