@@ -43,16 +43,16 @@ namespace Evtaren.G8FAS.Browser.Class
 
             objXmlNode = objXmlDocument.SelectSingleNode("/configuration");
 
-            // The screen element is created once per call but only attached by Createnode, so a
-            // screen with no captions adds nothing to the file. Calling again for the same screen
-            // adds a second element with the same name rather than replacing the first.
-            objXmlElement = objXmlDocument.CreateElement(stringRootNodeName.ToUpper());
+            // The screen element is reused when the file already has it, else created here and
+            // only attached by Createnode, so a screen with no captions adds nothing to the file.
+            // Calling again for the same screen adds only the captions it lacks.
+            objXmlElement = (objXmlNode != null ? objXmlNode.SelectSingleNode(stringRootNodeName.ToUpper()) as XmlElement : null) ?? objXmlDocument.CreateElement(stringRootNodeName.ToUpper());
 
             if (objXmlNode != null)
             {
                 foreach (FrameworkElement objFrameworkElement in LayoutRoot.Children)
                 {
-                    if (objFrameworkElement is GsButton)
+                    if (objFrameworkElement is GsButton && ((GsButton)objFrameworkElement).Content != null)
                     {
                         Createnode(((GsButton)objFrameworkElement).Name, ((GsButton)objFrameworkElement).Content.ToString());
                     }
@@ -139,7 +139,7 @@ namespace Evtaren.G8FAS.Browser.Class
                                 Grid objexpgrd = bdr.Child as Grid;
                                 foreach (FrameworkElement objFrameworkElement1 in objexpgrd.Children)
                                 {
-                                    if (objFrameworkElement1 is GsButton)
+                                    if (objFrameworkElement1 is GsButton && ((GsButton)objFrameworkElement1).Content != null)
                                         Createnode(((GsButton)objFrameworkElement1).Name, ((GsButton)objFrameworkElement1).Content.ToString());
                                 }
                             }
@@ -154,13 +154,14 @@ namespace Evtaren.G8FAS.Browser.Class
         private void Createnode(string name, string content)
         {
             // An empty name or caption is skipped, because XML needs a name to make an element and
-            // an empty caption would add no text.
-            if (name != "" && content != "")
+            // an empty caption would add no text. A name the screen element already holds is
+            // skipped too, so the first entry for it is kept.
+            if (name != "" && content != "" && objXmlElement[name] == null)
             {
                 objXmlNode1 = objXmlDocument.CreateElement(name);
-                // The caption goes in as InnerXml, so a caption holding '<' or '&' is read as
-                // markup and can throw an XmlException.
-                objXmlNode1.InnerXml = content;
+                // The caption goes in as InnerText, so a caption holding '<' or '&' is stored as
+                // escaped text.
+                objXmlNode1.InnerText = content;
                 objXmlElement.AppendChild(objXmlNode1);
                 // Appending the same element again moves it to the end of configuration, so the
                 // screen element is attached once and then stays last.
@@ -228,7 +229,7 @@ namespace Evtaren.G8FAS.Browser.Class
                 else if (objFrameworkElement1 is GroupBox)
                 {
                     // A nested group box's header is saved here and again at the start of the
-                    // recursive call, so it is added twice.
+                    // recursive call, where Createnode skips it as already held.
                     Createnode(((GroupBox)objFrameworkElement1).Name, ((GroupBox)objFrameworkElement1).Header.ToString());
                     GetGroupBox(objFrameworkElement1);
                 }
@@ -258,7 +259,7 @@ namespace Evtaren.G8FAS.Browser.Class
 
             objXmlNode = objXmlDocument.SelectSingleNode("/configuration");
 
-            objXmlElement = objXmlDocument.CreateElement(stringRootNodeName.ToUpper());
+            objXmlElement = (objXmlNode != null ? objXmlNode.SelectSingleNode(stringRootNodeName.ToUpper()) as XmlElement : null) ?? objXmlDocument.CreateElement(stringRootNodeName.ToUpper());
 
             if (objXmlNode != null)
             {
@@ -284,8 +285,8 @@ namespace Evtaren.G8FAS.Browser.Class
                             if (fe is GsTextBox)
                             {
                                 // The Tag gives the element name, so every input must have a Tag
-                                // set or ToString throws. Tags that are empty or repeated give no
-                                // element or a duplicate one.
+                                // set or ToString throws. Tags that are empty give no element; a
+                                // repeated Tag keeps its first entry.
                                 Createnode(((GsTextBox)fe).Tag.ToString(), ((GsTextBox)fe).GsDataType.ToString().ToLower()); 
                             }
                             else if (fe is GsDatePicker)
