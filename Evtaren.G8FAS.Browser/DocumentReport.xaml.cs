@@ -399,21 +399,21 @@ namespace Evtaren.G8FAS.Browser
                     }
                     else if (stringTransID1 != null)
                     {
-                        objServer.GetDocumenrReports(new string[] { ELTERIAClientLibrary.stringBeID, stringTransID, stringTransID1 }, new string[] { ELTERIAClientLibrary.stringBOName, ELTERIAClientLibrary.stringAddress, DateTimeValueConverter.stringDateFormat, ELTERIAClientLibrary.stringRptQtyFormat, ELTERIAClientLibrary.stringRptVolume, ELTERIAClientLibrary.stringRptVolume, ConfigurationManager.AppSettings["Copyright"].ToString(), stringID, stringFormat, stringReportTItle }, out stringStatus, out stringResult);
+                        objServer.GetDocumenrReports(new string[] { ELTERIAClientLibrary.stringBeID, stringTransID, stringTransID1 }, new string[] { ELTERIAClientLibrary.stringBOName, ELTERIAClientLibrary.stringAddress, DateTimeValueConverter.stringDateFormat, ELTERIAClientLibrary.stringRptQtyFormat, ELTERIAClientLibrary.stringRptVolume, ELTERIAClientLibrary.stringRptWeight, ConfigurationManager.AppSettings["Copyright"].ToString(), stringID, stringFormat, stringReportTItle }, out stringStatus, out stringResult);
                     }
                     else if (!(stringID.StartsWith("DCL")) && stringTransID != null)
                     {
-                        objServer.GetDocumenrReports(new string[] { ELTERIAClientLibrary.stringBeID, stringTransID }, new string[] { ELTERIAClientLibrary.stringBOName, ELTERIAClientLibrary.stringAddress, DateTimeValueConverter.stringDateFormat, ELTERIAClientLibrary.stringRptQtyFormat, ELTERIAClientLibrary.stringRptVolume, ELTERIAClientLibrary.stringRptVolume, ConfigurationManager.AppSettings["Copyright"].ToString(), stringID, stringFormat, stringReportTItle }, out stringStatus, out stringResult);
+                        objServer.GetDocumenrReports(new string[] { ELTERIAClientLibrary.stringBeID, stringTransID }, new string[] { ELTERIAClientLibrary.stringBOName, ELTERIAClientLibrary.stringAddress, DateTimeValueConverter.stringDateFormat, ELTERIAClientLibrary.stringRptQtyFormat, ELTERIAClientLibrary.stringRptVolume, ELTERIAClientLibrary.stringRptWeight, ConfigurationManager.AppSettings["Copyright"].ToString(), stringID, stringFormat, stringReportTItle }, out stringStatus, out stringResult);
                     }
                     else if (stringID.StartsWith("DGL010801"))
                     {
-                        objServer.GetDocumenrReports(new string[] { ELTERIAClientLibrary.stringBeID, stringTransID }, new string[] { ELTERIAClientLibrary.stringBOName, ELTERIAClientLibrary.stringAddress, DateTimeValueConverter.stringDateFormat, ELTERIAClientLibrary.stringRptQtyFormat, ELTERIAClientLibrary.stringRptVolume, ELTERIAClientLibrary.stringRptVolume, ConfigurationManager.AppSettings["Copyright"].ToString(), stringID, stringFormat, stringReportTItle }, out stringStatus, out stringResult);
+                        objServer.GetDocumenrReports(new string[] { ELTERIAClientLibrary.stringBeID, stringTransID }, new string[] { ELTERIAClientLibrary.stringBOName, ELTERIAClientLibrary.stringAddress, DateTimeValueConverter.stringDateFormat, ELTERIAClientLibrary.stringRptQtyFormat, ELTERIAClientLibrary.stringRptVolume, ELTERIAClientLibrary.stringRptWeight, ConfigurationManager.AppSettings["Copyright"].ToString(), stringID, stringFormat, stringReportTItle }, out stringStatus, out stringResult);
                     }
                     else
                     {
                         // Only the business entity id is sent, so the report is not tied to a
                         // transaction.
-                        objServer.GetDocumenrReports(new string[] { ELTERIAClientLibrary.stringBeID }, new string[] { ELTERIAClientLibrary.stringBOName, ELTERIAClientLibrary.stringAddress, DateTimeValueConverter.stringDateFormat, ELTERIAClientLibrary.stringRptQtyFormat, ELTERIAClientLibrary.stringRptVolume, ELTERIAClientLibrary.stringRptVolume, ConfigurationManager.AppSettings["Copyright"].ToString(), stringID, stringFormat, stringReportTItle }, out stringStatus, out stringResult);
+                        objServer.GetDocumenrReports(new string[] { ELTERIAClientLibrary.stringBeID }, new string[] { ELTERIAClientLibrary.stringBOName, ELTERIAClientLibrary.stringAddress, DateTimeValueConverter.stringDateFormat, ELTERIAClientLibrary.stringRptQtyFormat, ELTERIAClientLibrary.stringRptVolume, ELTERIAClientLibrary.stringRptWeight, ConfigurationManager.AppSettings["Copyright"].ToString(), stringID, stringFormat, stringReportTItle }, out stringStatus, out stringResult);
                     }
                     if (stringStatus != "SUCCESS")
                     {
