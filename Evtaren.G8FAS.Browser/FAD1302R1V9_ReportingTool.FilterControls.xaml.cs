@@ -118,7 +118,7 @@ namespace Evtaren.G8FAS.Browser
                 // The field is read-only only when the second result entry holds the text "Edit is
                 // Disabled". A null or empty result, or any other text, leaves the field optional
                 // with the value EDITABLE.
-                if (stringResult != null && stringResult.Length > 0 && stringResult[1].Length > 0 && stringResult[1].Contains("Edit is Disabled"))
+                if (stringResult != null && stringResult.Length > 1 && stringResult[1].Length > 0 && stringResult[1].Contains("Edit is Disabled"))
                 {
                     txtExcelFormat.Text = "READONLY";
                     CommonFunctions.SetReadOnly(txtExcelFormat);
