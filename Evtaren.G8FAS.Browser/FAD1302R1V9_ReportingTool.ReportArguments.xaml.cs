@@ -509,11 +509,11 @@ namespace Evtaren.G8FAS.Browser
                         {
                             if (FindControl("dtp" + GetStringName(objDataRowFindControl["displayName"].ToString())) != null)
                             {
-                                // Value.Value throws when the picker holds no date, and the catch
-                                // then shows the error and returns null for the whole array. The
+                                // An empty picker sends null instead of a date. The
                                 // invariant DateTimeFormatInfo keeps month names in English, so a
                                 // date renders like "05-Mar-24" on any locale.
-                                arrStringRptArg[i] = ((GsDatePicker)FindControl("dtp" + GetStringName(objDataRowFindControl["displayName"].ToString()))).Value.Value.ToString("dd-MMM-yy", new System.Globalization.DateTimeFormatInfo()); //Server only takes the string value in the format dd-mmm-yy
+                                GsDatePicker objDatePickerArg = (GsDatePicker)FindControl("dtp" + GetStringName(objDataRowFindControl["displayName"].ToString()));
+                                arrStringRptArg[i] = objDatePickerArg.Value == null ? null : objDatePickerArg.Value.Value.ToString("dd-MMM-yy", new System.Globalization.DateTimeFormatInfo()); //Server only takes the string value in the format dd-mmm-yy
                             }
                             else if (FindControl("dtp" + GetStringName(objDataRowFindControl["displayName"].ToString())) == null)
                             {
@@ -615,7 +615,8 @@ namespace Evtaren.G8FAS.Browser
                         {
                             if (FindControl("dtp" + GetStringName(objDataRowFindControl["displayName"].ToString())) != null)
                             {
-                                arrStringRptArg[i] = ((GsDatePicker)FindControl("dtp" + GetStringName(objDataRowFindControl["displayName"].ToString()))).Value.Value.ToString("dd-MMM-yy", new System.Globalization.DateTimeFormatInfo()); //Server only takes the string value in the format dd-mmm-yy
+                                GsDatePicker objDatePickerArg = (GsDatePicker)FindControl("dtp" + GetStringName(objDataRowFindControl["displayName"].ToString()));
+                                arrStringRptArg[i] = objDatePickerArg.Value == null ? null : objDatePickerArg.Value.Value.ToString("dd-MMM-yy", new System.Globalization.DateTimeFormatInfo()); //Server only takes the string value in the format dd-mmm-yy
                             }
                             else if (FindControl("dtp" + GetStringName(objDataRowFindControl["displayName"].ToString())) == null)
                             {
@@ -815,7 +816,7 @@ namespace Evtaren.G8FAS.Browser
                     arrStringRptArg = objListReportParam.ToArray();
 
                     arrStringRptArgdefault = new string[] {CommonFunctions.stringBOName, CommonFunctions.stringAddress,
-																	DateTimeValueConverter.stringDateFormat, CommonFunctions.stringRptQtyFormat, CommonFunctions.stringRptVolume ,CommonFunctions.stringRptVolume, 
+																	DateTimeValueConverter.stringDateFormat, CommonFunctions.stringRptQtyFormat, CommonFunctions.stringRptVolume ,CommonFunctions.stringRptWeight, 
 															System.Configuration.ConfigurationManager.AppSettings["Copyright"].ToString(),
 															((this.stringDetailID != null ? this.stringDetailID : objDataRowSelecedRep["reportId"].ToString())),
 											((TextBox)FindControl("txtReportFormat")).Text.ToString(),objDataRowSelecedRep["reportName"].ToString()};
@@ -923,7 +924,7 @@ namespace Evtaren.G8FAS.Browser
                     arrStringRptArg = objListReportParam.ToArray();
 
                     arrStringRptArgdefault = new string[] {CommonFunctions.stringBOName, CommonFunctions.stringAddress,
-																	DateTimeValueConverter.stringDateFormat, CommonFunctions.stringRptQtyFormat, CommonFunctions.stringRptVolume ,CommonFunctions.stringRptVolume, 
+																	DateTimeValueConverter.stringDateFormat, CommonFunctions.stringRptQtyFormat, CommonFunctions.stringRptVolume ,CommonFunctions.stringRptWeight, 
 															System.Configuration.ConfigurationManager.AppSettings["Copyright"].ToString(),
 															((this.stringDetailID != null ? this.stringDetailID : objDataRowSelecedRep["reportId"].ToString())),
 											"REPORTING TOOL",objDataRowSelecedRep["reportName"].ToString()};
