@@ -394,12 +394,10 @@ namespace Evtaren.G8FAS.Browser
                                                     // equality test.
                                                     stringControlName = "dtp" + GetStringName(drAdvSearch[0]["tag2"].ToString());
                                                     objDtpTo = (Evtaren.UserControls.GsDatePicker)FindControl(stringControlName);
-                                                    if (objDtpTo != null)
+                                                    if (objDtpTo != null && objDtpTo.Value.HasValue)
                                                     {
-                                                        // The end picker's Value.Value is read without a
-                                                        // HasValue check, so an empty end date throws here
-                                                        // and the catch below shows the exception instead of
-                                                        // adding a condition.
+                                                        // An end picker without a value falls back to the
+                                                        // equality test below.
                                                         stringExpression += "To_Date(" + ((Evtaren.UserControls.GsDatePicker)objchildChildren).Tag.ToString() + ") BETWEEN To_Date('" + ((Evtaren.UserControls.GsDatePicker)objchildChildren).Value.Value.ToString("dd-MMM-yy", new System.Globalization.DateTimeFormatInfo()) + "') AND To_Date('" + objDtpTo.Value.Value.ToString("dd-MMM-yy", new System.Globalization.DateTimeFormatInfo()) + "') AND ";
 
                                                     }
