@@ -410,9 +410,9 @@ namespace Evtaren.G8FAS.Browser
         {
             try
             {
-                // Moves forward one page as long as intRecordTo is below intTotalRecord plus one
-                // page size. Both ends shift together, so the range always stays one page wide.
-                if (intTotalRecord + intMaxRow > intRecordTo)
+                // Moves forward one page as long as intRecordTo is below intTotalRecord. Both ends
+                // shift together, so the range always stays one page wide.
+                if (intTotalRecord > intRecordTo)
                 {
                     intRecordFrom = intRecordFrom + intMaxRow;
                     intRecordTo = intRecordTo + intMaxRow;
@@ -744,6 +744,7 @@ namespace Evtaren.G8FAS.Browser
                 }
                 else
                 {
+                    boolRowHeader = false;
                     CommonFunctions.DataGrid_PreviewMouseButtonDown(sender, e);
                 }
 
