@@ -590,7 +590,8 @@ namespace Evtaren.G8FAS.Browser
                     DataSet objDataSet;
                     // Account setup is looked up for the current calendar year, not a chosen
                     // fiscal year.
-                    objDataSet = objListOfValues.RetrieveAccountSetupRptListsR1V1("AND(" + "FISCAL_YEAR = '" + System.DateTime.Now.Year.ToString() + "'" + ")", intRecordFrom, intRecordTo, out intTotalRecord, out stringStatus, out stringResult);
+                    int intSetupTotal;
+                    objDataSet = objListOfValues.RetrieveAccountSetupRptListsR1V1("AND(" + "FISCAL_YEAR = '" + System.DateTime.Now.Year.ToString() + "'" + ")", 1, intMaxRow, out intSetupTotal, out stringStatus, out stringResult);
                     // The row is used only when exactly one setup row matches and the report is
                     // not RGL040103R1V1 or RGL040104R1V1. Otherwise it is cleared.
                     if (objDataSet != null && objDataSet.Tables[0].Rows.Count == 1 && objDataRowSelecedRep["reportId"].ToString() != "RGL040103R1V1" && objDataRowSelecedRep["reportId"].ToString() != "RGL040104R1V1")
