@@ -108,11 +108,14 @@ namespace Evtaren.G8FAS.Browser
             {
                 this.Cursor = System.Windows.Input.Cursors.Wait;
                 int intLoop = 0;
-                while ((GetFrameWorkPath()) == false)
+                if ((GetFrameWorkPath()) == false)
                 {
                     intLoop++;
                 }
-                Application.Current.Shutdown();
+                else
+                {
+                    Application.Current.Shutdown();
+                }
             }
             catch (Exception exception)
             {
@@ -127,11 +130,14 @@ namespace Evtaren.G8FAS.Browser
             {
                 this.Cursor = System.Windows.Input.Cursors.Wait;
                 int intLoop = 0;
-                while ((GetFrameWorkPath()) == false)
+                if ((GetFrameWorkPath()) == false)
                 {
                     intLoop++;
                 }
-                Application.Current.Shutdown();
+                else
+                {
+                    Application.Current.Shutdown();
+                }
             }
             catch (Exception exception)
             {
