@@ -499,12 +499,13 @@ namespace Evtaren.G8FAS.Browser
                                 CommonFunctions.stringSort = "ARR_ID";
                             }
 
-                            // Closing the calling window and activating the gateway here assumes
-                            // the gateway already exists, because it is used without a null check.
+                            // The calling window is closed and the gateway, when there is one,
+                            // is activated.
                             if (CommonFunctions.objWindowGateway != objWindow)
                             {
                                 objWindow.Close();
-                                CommonFunctions.objWindowGateway.Activate();
+                                if (CommonFunctions.objWindowGateway != null)
+                                    CommonFunctions.objWindowGateway.Activate();
                             }
                             // The search window is owned by the gateway, so it stays above the
                             // gateway and closes with it.
@@ -524,7 +525,7 @@ namespace Evtaren.G8FAS.Browser
                                 // When the call comes from the gateway and the gateway already
                                 // owns a window, no second form is opened. A call from any other
                                 // window always opens one.
-                                if (CommonFunctions.objWindowGateway.OwnedWindows.Count > 0 && CommonFunctions.objWindowGateway == objWindow)
+                                if (CommonFunctions.objWindowGateway != null && CommonFunctions.objWindowGateway.OwnedWindows.Count > 0 && CommonFunctions.objWindowGateway == objWindow)
                                 {
                                     AlreadyOpen = true;
                                 }
@@ -534,7 +535,8 @@ namespace Evtaren.G8FAS.Browser
                                     {
                                         objWindow.Focus();
                                         objWindow.Close();
-                                        CommonFunctions.objWindowGateway.Activate();
+                                        if (CommonFunctions.objWindowGateway != null)
+                                            CommonFunctions.objWindowGateway.Activate();
                                     }
                                     // Forms that are not Windows are created but never shown.
                                     objControl = Activator.CreateInstance(objType);
@@ -608,7 +610,7 @@ namespace Evtaren.G8FAS.Browser
                     bool AlreadyOpen = false;
                     // The same single-window rule applies: a call from the gateway is refused
                     // while the gateway already owns a window.
-                    if (CommonFunctions.objWindowGateway.OwnedWindows.Count > 0 && CommonFunctions.objWindowGateway == objWindow)
+                    if (CommonFunctions.objWindowGateway != null && CommonFunctions.objWindowGateway.OwnedWindows.Count > 0 && CommonFunctions.objWindowGateway == objWindow)
                     {
                         AlreadyOpen = true;
                     }
@@ -618,7 +620,8 @@ namespace Evtaren.G8FAS.Browser
                         {
                             objWindow.Focus();
                             objWindow.Close();
-                            CommonFunctions.objWindowGateway.Activate();
+                            if (CommonFunctions.objWindowGateway != null)
+                                CommonFunctions.objWindowGateway.Activate();
                         }
                         objCommonWindow = new CommonWindow(stringFormID);
                         objCommonWindow.Owner = CommonFunctions.objWindowGateway;
