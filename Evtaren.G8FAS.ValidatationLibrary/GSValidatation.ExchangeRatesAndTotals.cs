@@ -311,11 +311,11 @@ namespace Evtaren.G8FAS.ValidatationLibrary
 
                 if (GSValidatation.objPageCurrent.Tag.ToString().StartsWith("FGL0103") || GSValidatation.objPageCurrent.Tag.ToString().StartsWith("FGL0109"))
                 {
-                    if (GSValidatation.objDataGridCurrent.SelectedItem is DataRowView && double.TryParse((GSValidatation.objDataGridCurrent.SelectedItem as DataRowView).Row["REFERENCE_NO_1"].ToString(), out doubleReference_No_1) && double.TryParse((GSValidatation.objDataGridCurrent.SelectedItem as DataRowView).Row["REFERENCE_NO_2"].ToString(), out doubleReference_No_2))
+                    if (GSValidatation.objDataGridCurrent.SelectedItem is DataRowView && (double.TryParse((GSValidatation.objDataGridCurrent.SelectedItem as DataRowView).Row["REFERENCE_NO_1"].ToString(), out doubleReference_No_1) | double.TryParse((GSValidatation.objDataGridCurrent.SelectedItem as DataRowView).Row["REFERENCE_NO_2"].ToString(), out doubleReference_No_2)))
                     {
                         // Local amount = amount × rate rounded to 2 places, for example 120 ×
-                        // 3.6725 = 440.70. GST is not added on FGL0103 and FGL0109. If either
-                        // reference fails to parse, the amount stays 0 and LOCAL_AMOUNT becomes 0.
+                        // 3.6725 = 440.70. GST is not added on FGL0103 and FGL0109. If neither
+                        // reference parses, the amount stays 0 and LOCAL_AMOUNT becomes 0.
                         doubleAmount = (doubleReference_No_1 == 0) ? doubleReference_No_2 : doubleReference_No_1;
                     }
                     if (GSValidatation.objDataGridCurrent.SelectedItem is DataRowView && GSValidatation.objDataGridCurrent.SelectedItem != null && double.TryParse((GSValidatation.objDataGridCurrent.SelectedItem as DataRowView).Row["EXRATE"].ToString(), out doubleExrate))
@@ -432,7 +432,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                 GSValidatation.objDataRowCurrent = (GSValidatation.objDataGridCurrent.SelectedItem as DataRowView).Row;
                 if (GSValidatation.objPageCurrent.Tag.ToString().StartsWith("FGL0103") || GSValidatation.objPageCurrent.Tag.ToString().StartsWith("FGL0109"))
                 {
-                    if (double.TryParse(GSValidatation.objDataRowCurrent["REFERENCE_NO_1"].ToString(), out doubleReference_No_1) && double.TryParse(GSValidatation.objDataRowCurrent["REFERENCE_NO_2"].ToString(), out doubleReference_No_2))
+                    if (double.TryParse(GSValidatation.objDataRowCurrent["REFERENCE_NO_1"].ToString(), out doubleReference_No_1) | double.TryParse(GSValidatation.objDataRowCurrent["REFERENCE_NO_2"].ToString(), out doubleReference_No_2))
                     {
                         // On these screens the amount is REFERENCE_NO_1 unless that is zero, in
                         // which case REFERENCE_NO_2 is used. For example, 0 and 250 give 250, and
