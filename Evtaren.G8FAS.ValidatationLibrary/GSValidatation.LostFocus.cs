@@ -134,10 +134,11 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                         || objPageCurrent.Tag.ToString().StartsWith("FOP0104"))
                                     {
                                         dtGrid = (DataGrid)objPageCurrent.FindName("datagridLevel1");
-                                        // The selected level-1 row must exist and carry BETRNT_ID;
-                                        // the item name is looked up only for DIRECT transactions,
-                                        // otherwise no lookup runs and dtLable stays null.
-                                        if ((dtGrid.SelectedItem as DataRowView).Row["BETRNT_ID"].ToString() == "DIRECT")
+                                        // The selected level-1 row must carry BETRNT_ID; the item
+                                        // name is looked up only for DIRECT transactions, otherwise,
+                                        // or with no row selected, no lookup runs and dtLable stays null.
+                                        if (dtGrid.SelectedItem is DataRowView
+                                            && (dtGrid.SelectedItem as DataRowView).Row["BETRNT_ID"].ToString() == "DIRECT")
                                         {
                                             dtLable = RetriveData(Gstb, stringCusID, null);
                                             AssignRetrivedData(Gstb, dtLable, "ITEM_NAME");
@@ -251,7 +252,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                 case "CONTRACT_ID":
                                     // objDataGridCurrent must be set for this screen; in the other
                                     // grids the customer comes from datagridLevel4's selected row,
-                                    // which must be set and have BECUS_ID.
+                                    // when one is set, which must have BECUS_ID.
                                     if (objDataGridCurrent.Name.StartsWith("datagridLevel1"))
                                     {
                                         dtLable = RetriveData(Gstb, stringCusID, null);
@@ -260,7 +261,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                     else
                                     {
                                         obj = objPageCurrent.FindName("datagridLevel4");
-                                        if (obj != null)
+                                        if (obj != null && ((DataGrid)obj).SelectedItem is DataRowView)
                                         {
                                             dtGrid = (DataGrid)obj;
                                             stringCusID = (dtGrid.SelectedItem as DataRowView).Row["BECUS_ID"].ToString();
@@ -279,7 +280,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                     else
                                     {
                                         obj = objPageCurrent.FindName("datagridLevel4");
-                                        if (obj != null)
+                                        if (obj != null && ((DataGrid)obj).SelectedItem is DataRowView)
                                         {
                                             dtGrid = (DataGrid)obj;
                                             stringCusID = (dtGrid.SelectedItem as DataRowView).Row["BECUS_ID"].ToString();
