@@ -373,7 +373,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                             {
                                 stringGlID = null;
                             }
-                            objDataSetTemp = objClsListOfValues.ReteriveAccountPeriodsR1V1(stringSLID, "AND (ID = Upper('" + objGsTextBox.Text.Trim() + "'))", intRowIndex, intPageCount, out intTotalRowCount, out stringError, out stringFault);
+                            objDataSetTemp = objClsListOfValues.ReteriveAccountPeriodsR1V1(stringGlID, "AND (ID = Upper('" + objGsTextBox.Text.Trim() + "'))", intRowIndex, intPageCount, out intTotalRowCount, out stringError, out stringFault);
                         }
                         else if (objDataTableTemp.TableName == "APPaymentAdjustments")
                         {
@@ -591,7 +591,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                             {
                                 stringGlID = null;
                             }
-                            objDataSetTemp = objClsListOfValues.ReteriveRTAccountPeriodsR1V1(stringSLID, "AND (ID = Upper('" + objGsTextBox.Text.Trim() + "'))", intRowIndex, intPageCount, out intTotalRowCount, out stringError, out stringFault);
+                            objDataSetTemp = objClsListOfValues.ReteriveRTAccountPeriodsR1V1(stringGlID, "AND (ID = Upper('" + objGsTextBox.Text.Trim() + "'))", intRowIndex, intPageCount, out intTotalRowCount, out stringError, out stringFault);
                         }
                         else if (objDataTableTemp.TableName.ToUpper() == "SYSTEMACCESS")
                         {
