@@ -15,10 +15,13 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                 //retrieve the dataset related with the page opened.
                 if (objDatasetAppDefault.ContainsKey(stringComponentID))
                 {
-                    // If the component has no entry, objDatasetDefault keeps whatever the
-                    // previously opened page left there, and that dataset is renamed and reused
-                    // below.
+                    // If the component has no entry, objDatasetDefault is cleared so that no
+                    // other page's dataset is renamed and reused below.
                     objDatasetDefault = objDatasetAppDefault[stringComponentID]; //get output dataset containing default values and table structure
+                }
+                else
+                {
+                    objDatasetDefault = null;
                 }
                 if (objDatasetDefault != null)
                 {
