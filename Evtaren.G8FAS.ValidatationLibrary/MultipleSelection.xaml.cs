@@ -639,7 +639,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
 
             try
             {
-                if ((intTotalRecord + intMaxRow) > intRecordTo)
+                if (intTotalRecord > intRecordTo)
                 {                    
                     intRecordFrom = intRecordFrom + intMaxRow;
                     intRecordTo = intRecordTo + intMaxRow;
@@ -1210,11 +1210,11 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                     {
                         stringTableName = stringName;
                         string stringFilter = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR Upper(NAME) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
-                        if (stringFilter == "")
+                        if (stringFilter == "" && !string.IsNullOrEmpty(stringExpressionFilter))
                         {
                             stringFilter = " AND (" + stringExpressionFilter + ")";
                         }
-                        else
+                        else if (!string.IsNullOrEmpty(stringExpressionFilter))
                         {
                             stringFilter = stringFilter + " AND (" + stringExpressionFilter + ")";
                         }
@@ -1273,7 +1273,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                             stringTableName = "items";
                             if (CommonFunctions.objPageCurrent.Tag.ToString().StartsWith("FCL0509"))
                             {
-                                stringFilter = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') AND ( REFERENCE_8 = 'N' ) OR  Upper(NAME) LIKE Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "AND ( REFERENCE_8 = 'N' )";
+                                stringFilter = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND ((Upper(ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR  Upper(NAME) LIKE Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "')) AND ( REFERENCE_8 = 'N' ))" : "AND ( REFERENCE_8 = 'N' )";
                             }
                             else
                             {
@@ -1576,7 +1576,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                         }
                         else
                         {
-                            stringCurrentPage = stringCurrentPage.Replace(CommonFunctions.stringApplicationName.Split('_')[0].Replace("G8RMS", ""), "");
+                            stringCurrentPage = stringCurrentPage.Replace(CommonFunctions.stringApplicationName.Split('_')[0].Replace("G8FAS", ""), "");
                         }
                     }
                     stringTableName = stringCurrentPage+ Title.ToString().Replace(" ", "");
@@ -1651,8 +1651,9 @@ namespace Evtaren.G8FAS.ValidatationLibrary
 
                             CommonFunctions.ShowSystemMessage("SYS_MSG_00147", "User settings seved successfully");
 
+                            DataTable objDataTableSaved = objDataTableGridView.Copy();
                             CommonFunctions.objDatasetUserSettings.Tables[objDataTableGridView.TableName].Clear();
-                            CommonFunctions.objDatasetUserSettings.Tables[objDataTableGridView.TableName].Merge(objDataTableGridView, true, MissingSchemaAction.Ignore);
+                            CommonFunctions.objDatasetUserSettings.Tables[objDataTableGridView.TableName].Merge(objDataTableSaved, true, MissingSchemaAction.Ignore);
                         }
                     }
                 }
@@ -1735,7 +1736,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                             stringTemp1 = ((CommonFunctions.objPageCurrent.FindName("datagridLevel1") as  System.Windows.Controls.DataGrid).SelectedItem as DataRowView).Row["SL_ID"].ToString();
                         }
 
-                        objDataSetClone = objListOfValues.ReteriveARInvoiceProductR1V1(stringTemp, stringTemp1, stringFilter, intRecordFrom, intTotalRecord, out intTotalRecord, out stringStatus, out  stringResult);
+                        objDataSetClone = objListOfValues.ReteriveARInvoiceProductR1V1(stringTemp, stringTemp1, stringFilter, 1, intTotalRecord, out intTotalRecord, out stringStatus, out  stringResult);
                     }
 
                     else if (stringName == "APInvoiceItems")
@@ -1753,17 +1754,17 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                             stringTemp1 = ((CommonFunctions.objPageCurrent.FindName("datagridLevel1") as  System.Windows.Controls.DataGrid).SelectedItem as DataRowView).Row["SL_ID"].ToString();
                         }
 
-                        objDataSetClone = objListOfValues.ReteriveAPInvoiceProductR1V1(stringTemp, stringTemp1,stringFilter, intRecordFrom, intTotalRecord, out intTotalRecord, out stringStatus, out stringResult);
+                        objDataSetClone = objListOfValues.ReteriveAPInvoiceProductR1V1(stringTemp, stringTemp1,stringFilter, 1, intTotalRecord, out intTotalRecord, out stringStatus, out stringResult);
                     }
                     else if (stringName == "UserProducts")
                     {
                         stringTableName = stringName;
                         string stringFilter = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR Upper(NAME) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
-                        if (stringFilter == "")
+                        if (stringFilter == "" && !string.IsNullOrEmpty(stringExpressionFilter))
                         {
                             stringFilter = " AND (" + stringExpressionFilter + ")";
                         }
-                        else
+                        else if (!string.IsNullOrEmpty(stringExpressionFilter))
                         {
                             stringFilter = stringFilter + " AND (" + stringExpressionFilter + ")";
                         }
@@ -1781,14 +1782,14 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                             stringTemp1 = ((CommonFunctions.objPageCurrent.FindName("datagridLevel1") as  System.Windows.Controls.DataGrid).SelectedItem as DataRowView).Row["BECUR_ID"].ToString();
                         }
 
-                        objDataSetClone = objListOfValues.ARPendingItemsR1V1(stringTemp, stringTemp2, null, stringTemp1, stringFilter, intRecordFrom, intTotalRecord, out intTotalRecord, out stringStatus, out stringResult);
+                        objDataSetClone = objListOfValues.ARPendingItemsR1V1(stringTemp, stringTemp2, null, stringTemp1, stringFilter, 1, intTotalRecord, out intTotalRecord, out stringStatus, out stringResult);
                     }
                     else if (stringName == "GeneralLedgers")
                     {
                         stringTableName = stringName;
                         string stringFilter = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(GL_ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR Upper(NAME) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "";
 
-                        objDataSetClone = objListOfValues.ReteriveGeneralLedgersR1V1(stringFilter, intRecordFrom, intTotalRecord, out intTotalRecord, out stringStatus, out stringResult);
+                        objDataSetClone = objListOfValues.ReteriveGeneralLedgersR1V1(stringFilter, 1, intTotalRecord, out intTotalRecord, out stringStatus, out stringResult);
                     }
                     else if (stringName == "Locations")
                     {
@@ -1802,7 +1803,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                         }
 
                         stringColumnNames = stringColumnNames.Remove(stringColumnNames.Length - 2);
-                        objDataSetClone = objListOfValues.LOVSearch(stringColumnNames, stringName, stringFilter, intRecordFrom, intTotalRecord, out intTotalRecord, out stringStatus, out stringResult);
+                        objDataSetClone = objListOfValues.LOVSearch(stringColumnNames, stringName, stringFilter, 1, intTotalRecord, out intTotalRecord, out stringStatus, out stringResult);
                     }
                     else
                     {
@@ -1822,7 +1823,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
 
                             if (CommonFunctions.objPageCurrent.Tag.ToString().StartsWith("FCL0509"))
                             {
-                                stringFilter = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND (Upper(ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') AND ( REFERENCE_8 = 'N' ) OR  Upper(NAME) LIKE Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "AND ( REFERENCE_8 = 'N' )";
+                                stringFilter = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ? " AND ((Upper(ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') OR  Upper(NAME) LIKE Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "')) AND ( REFERENCE_8 = 'N' ))" : "AND ( REFERENCE_8 = 'N' )";
                             }
                             else
                             {
@@ -1846,22 +1847,22 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                             stringTableName = stringName;
                             stringFilter = "";
                         }
-                        objDataSetClone = objListOfValues.LOVSearch(stringColumnNames, stringTableName, stringFilter, intRecordFrom, intTotalRecord, out intTotalRecord, out stringStatus, out stringResult);
+                        objDataSetClone = objListOfValues.LOVSearch(stringColumnNames, stringTableName, stringFilter, 1, intTotalRecord, out intTotalRecord, out stringStatus, out stringResult);
                     }
                 }
 
                 if (objDataSetClone != null)
                 {
-                    if (!objDataSetTemp.Tables[0].Columns.Contains("ROWID"))
+                    if (!objDataSetClone.Tables[0].Columns.Contains("ROWID"))
                     {
-                        objDataSetTemp.Tables[0].Columns.Add("ROWID", System.Type.GetType("System.String"));
+                        objDataSetClone.Tables[0].Columns.Add("ROWID", System.Type.GetType("System.String"));
 
-                        for (int i = 0; i <= intRecordTo - intRecordFrom; i++)
+                        for (int i = 0; i < objDataSetClone.Tables[0].Rows.Count; i++)
                         {
                             // add rowid column with count as data
-                            if (intTotalRecord >= intRecordFrom + i)
+                            if (intTotalRecord >= 1 + i)
                             {
-                                objDataSetTemp.Tables[0].Rows[i]["ROWID"] = intRecordFrom + i;
+                                objDataSetClone.Tables[0].Rows[i]["ROWID"] = 1 + i;
                             }
                             else
                             {
