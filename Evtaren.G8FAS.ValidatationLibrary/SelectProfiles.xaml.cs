@@ -161,7 +161,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
 
                 AddGridviewColumn(G8FAS.ClientLibrary.CommonFunctions.objDatasetLOV.Tables[stringName]);
 
-                if (G8FAS.ClientLibrary.CommonFunctions.objDatasetLocalization != null)
+                if (G8FAS.ClientLibrary.CommonFunctions.objDatasetLocalization != null && G8FAS.ClientLibrary.CommonFunctions.objDatasetLocalization.Tables.Contains(G8FAS.ClientLibrary.CommonFunctions.objPageCurrent.Tag.ToString()))
                 {
                     LayoutRoot.DataContext = System.Windows.Data.CollectionViewSource.GetDefaultView(G8FAS.ClientLibrary.CommonFunctions.objDatasetLocalization.Tables[G8FAS.ClientLibrary.CommonFunctions.objPageCurrent.Tag.ToString()]);
 
@@ -381,7 +381,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
         {
             try
             {
-                if ((intTotalRecord + intMaxRow) > intRecordTo)
+                if (intTotalRecord > intRecordTo)
                 {
                     intRecordFrom = intRecordFrom + intMaxRow;
                     intRecordTo = intRecordTo + intMaxRow;
@@ -1022,8 +1022,9 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                             if (strErrorCode == "SUCCESS" && G8FAS.ClientLibrary.CommonFunctions.objDatasetUserSettings != null)
                             {
                                 G8FAS.ClientLibrary.CommonFunctions.ShowSystemMessage("SYS_MSG_00147", "User settings seved successfully");
+                                DataTable objDataTableSaved = objDataTableGridView.Copy();
                                 G8FAS.ClientLibrary.CommonFunctions.objDatasetUserSettings.Tables[objDataTableGridView.TableName].Clear();
-                                G8FAS.ClientLibrary.CommonFunctions.objDatasetUserSettings.Tables[objDataTableGridView.TableName].Merge(objDataTableGridView, true, MissingSchemaAction.Ignore);
+                                G8FAS.ClientLibrary.CommonFunctions.objDatasetUserSettings.Tables[objDataTableGridView.TableName].Merge(objDataTableSaved, true, MissingSchemaAction.Ignore);
                             }
                         }
                     }
