@@ -57,7 +57,7 @@ namespace Evtaren.UserControls
                     info.PMDesignator = stringPMSymbol;
                 }
 
-                return date.ToString(info.LongDatePattern, info);
+                return date.ToString(stringDateFormat != "" ? info.LongDatePattern : info.FullDateTimePattern, info);
             }
             else
             {
@@ -99,7 +99,7 @@ namespace Evtaren.UserControls
                     return DateTime.Parse((string)value, info);
                 else
                 {
-                    return ((DateTime)value).ToString(info.LongDatePattern, info);
+                    return ((DateTime)value).ToString(stringDateFormat != "" ? info.LongDatePattern : info.FullDateTimePattern, info);
                 }
             }
             else
