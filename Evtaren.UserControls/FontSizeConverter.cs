@@ -26,17 +26,17 @@ namespace Evtaren.UserControls
                     if (value is decimal)
                     {
                         decimal decValue = ((decimal)value);
-                        // The result stays a decimal, so the binding engine must convert it to
-                        // double for FontSize. For example, 16 gives 11.
-                        return decValue - 5;
+                        // The result is returned as a double, the type of FontSize.
+                        // For example, 16 gives 11.
+                        return (double)(decValue - 5);
                     }
                     else if (value is DBNull)
                     {
-                        return 12;
+                        return 12d;
                     }
-                    return 12;
+                    return 12d;
                 }
-                return 12;
+                return 12d;
             }
             catch (ArgumentNullException argnullexp)
             {
