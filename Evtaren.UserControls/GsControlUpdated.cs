@@ -42,11 +42,10 @@ namespace Evtaren.UserControls
         {
             try
             {
-
+                objListviewitem = (ListViewItem)objListView.ItemContainerGenerator.ContainerFromIndex(objListView.SelectedIndex);
                 if (e.Key == System.Windows.Input.Key.Up)
                 {
-                    // On the first row, Up does not assign objListviewitem. Because the field is
-                    // static and is not reset in finally, the row from an earlier call is used.
+                    // On the first row, Up keeps the selected row taken above.
                     if (objListView.SelectedIndex != 0)
                     {
                         // ContainerFromIndex returns null for a row that has not been generated.
