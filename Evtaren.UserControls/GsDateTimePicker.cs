@@ -39,13 +39,16 @@ namespace Evtaren.UserControls
         {
             get { return objDatePickerTextBox; }
             // Replacing the TextBox strips its context menu and disables drag and drop, so text
-            // can only be typed and not pasted or dropped in with the mouse; assigning null throws
-            // before the field is stored.
+            // can only be typed and not pasted or dropped in with the mouse; assigning null only
+            // stores null.
             set
             {
                 objDatePickerTextBox = value;
-                objDatePickerTextBox.ContextMenu = null;
-                objDatePickerTextBox.AllowDrop = false;
+                if (objDatePickerTextBox != null)
+                {
+                    objDatePickerTextBox.ContextMenu = null;
+                    objDatePickerTextBox.AllowDrop = false;
+                }
             }
         }
 
@@ -136,10 +139,10 @@ namespace Evtaren.UserControls
                         }
                         else
                             (d as GsDateTimePicker).EditableDatePickerTextBox.Text = "";
-                        (d as GsDateTimePicker).Text = string.Empty;
-                        (d as GsDateTimePicker).SelectedDate = null;
-                        (d as GsDateTimePicker).DisplayDate = DateTime.Today;
                     }
+                    (d as GsDateTimePicker).Text = string.Empty;
+                    (d as GsDateTimePicker).SelectedDate = null;
+                    (d as GsDateTimePicker).DisplayDate = DateTime.Today;
                 }
             }
             catch (Exception ex)
@@ -168,7 +171,7 @@ namespace Evtaren.UserControls
                     Application.Current.Dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.Normal,
                     new Action(delegate()
                     {
-                        if (SelectDate.HasValue && SelectedDate.HasValue && this.Text.Length > 0 && !(EditableDatePickerTextBox.Text.Trim().Length == 0))
+                        if (SelectDate.HasValue && SelectedDate.HasValue && this.Text.Length > 0 && EditableDatePickerTextBox != null && !(EditableDatePickerTextBox.Text.Trim().Length == 0))
                         {
                             DateTimeFormatInfo objDateTimeFormatInfo = new DateTimeFormatInfo();
                             if (GsTimeEnable)
@@ -183,7 +186,7 @@ namespace Evtaren.UserControls
                         }
                         // A picker with no parent is taken to be an editing control created on
                         // demand, so it takes focus and selects its text at once.
-                        if (this.Parent == null)
+                        if (this.Parent == null && EditableDatePickerTextBox != null)
                         {
                             EditableDatePickerTextBox.Focus();
                             EditableDatePickerTextBox.SelectAll();
@@ -386,7 +389,15 @@ namespace Evtaren.UserControls
                                 e.Handled = true;
                                 boolKeyDown = false;
                             }
-                            else if (dp.Parent != null && (e.Key == Key.Return || e.Key == Key.Tab)) dp.MoveFocus(new TraversalRequest(FocusNavigationDirection.Next));
+                            else if (dp.Parent != null && (e.Key == Key.Return || e.Key == Key.Tab))
+                            {
+                                if (e.Key == Key.Tab && (e.KeyboardDevice.Modifiers & ModifierKeys.Shift) == ModifierKeys.Shift)
+                                {
+                                    boolPreviewNavigation = true;
+                                    dp.MoveFocus(new TraversalRequest(FocusNavigationDirection.Previous));
+                                }
+                                else dp.MoveFocus(new TraversalRequest(FocusNavigationDirection.Next));
+                            }
                         }
                     }
                     else if ((e.Key == Key.V || e.Key == Key.X))
