@@ -31,7 +31,7 @@ namespace Evtaren.UserControls
         /// has already marked KeyDown or Click as handled. IsChecked and GsInputValue drive each
         /// other. With GsCheck "M" and GsUnCheck "F", setting GsInputValue to "M" checks the
         /// button, which writes "M" back. There is no change, so the loop stops. Setting it to "X"
-        /// while checked unchecks the button, which writes "F" over the bound "X".
+        /// while checked unchecks the button and leaves the bound "X" in place.
         /// </summary>
         static GsRadioButton()
         {
@@ -198,11 +198,12 @@ namespace Evtaren.UserControls
             {
                 objRadio = (GsRadioButton)d;
 
-                // IsChecked is a nullable bool; null counts as unchecked and writes GsUnCheck.
+                // IsChecked is a nullable bool; null counts as unchecked. GsUnCheck is written only
+                // while the input still holds GsCheck, so a value set from outside is kept.
                 // When a group's buttons share one bound source, an unchecked sibling writes its
                 // own GsUnCheck to that source as well.
-                if (objRadio.IsChecked == true) objRadio.GsInputValue = objRadio.GsCheck;
-                else objRadio.GsInputValue = objRadio.GsUnCheck;
+                if ((bool?)e.NewValue == true) objRadio.GsInputValue = objRadio.GsCheck;
+                else if (objRadio.GsInputValue == objRadio.GsCheck) objRadio.GsInputValue = objRadio.GsUnCheck;
 
             }
             catch (Exception ex)
