@@ -264,8 +264,8 @@ namespace Evtaren.UserControls
                 }
 
                 // Read-only or protected box: only Enter, Tab and the arrow keys pass. Enter and
-                // Tab also move focus to the next control. Ctrl+V and Ctrl+X are blocked, and Alt
-                // shortcuts pass through unchanged.
+                // Tab also move focus to the next control, Shift+Tab to the previous one. Ctrl+V
+                // and Ctrl+X are blocked, and Alt shortcuts pass through unchanged.
                 if (Current.GsFieldType == _FieldType.ReadOnly || Current.GsProductedField)
                 {
                     if ((e.KeyboardDevice.Modifiers & ModifierKeys.Control) != ModifierKeys.Control)
@@ -275,7 +275,7 @@ namespace Evtaren.UserControls
                             // The Parent check skips focus movement for a box that has not been
                             // placed in a container.
                             if (e.Key != Key.Enter && e.Key != Key.Tab && e.Key != Key.Right && e.Key != Key.Left && e.Key != Key.Up && e.Key != Key.Down) e.Handled = true;
-                            else if (Current.Parent != null && (e.Key == Key.Enter || e.Key == Key.Tab)) Current.MoveFocus(new TraversalRequest(FocusNavigationDirection.Next));
+                            else if (Current.Parent != null && (e.Key == Key.Enter || e.Key == Key.Tab)) Current.MoveFocus(new TraversalRequest(e.Key == Key.Tab && (e.KeyboardDevice.Modifiers & ModifierKeys.Shift) == ModifierKeys.Shift ? FocusNavigationDirection.Previous : FocusNavigationDirection.Next));
                         }
                     }
                     else
@@ -398,10 +398,9 @@ namespace Evtaren.UserControls
                                 if (splittedvalue != null && splittedvalue.Length == 2)
                                 {
                                     // The caret counts as being in the decimal part when it sits
-                                    // within the last maxDecimal characters. For example, with
-                                    // "12.34" and maxDecimal 2, a caret index of 3 or more is on
-                                    // the decimal side.
-                                    if (Current.CaretIndex >= Current.Text.Length - maxDecimal)
+                                    // after the point. For example, with "12.34", a caret index
+                                    // of 3 or more is on the decimal side.
+                                    if (Current.CaretIndex > Current.Text.IndexOf('.'))
                                     {
                                         if (splittedvalue[1].Length >= maxDecimal) e.Handled = true;
                                     }
