@@ -128,7 +128,7 @@ namespace Evtaren.UserControls
                 }
                 // Uses the long pattern so the time is shown. Using ShortDatePattern here would
                 // drop it.
-                return dt.ToString(df.LongDatePattern, df);
+                return dt.ToString(DateTimeValueConverter.stringDateFormat != "" ? df.LongDatePattern : df.FullDateTimePattern, df);
             }
             else
                 return String.Empty;
@@ -159,7 +159,7 @@ namespace Evtaren.UserControls
                 else
                 {
                     // Returns date-and-time text, the same as Convert.
-                    return ((DateTime)value).ToString(df.LongDatePattern, df);
+                    return ((DateTime)value).ToString(DateTimeValueConverter.stringDateFormat != "" ? df.LongDatePattern : df.FullDateTimePattern, df);
                 }
             }
             else
@@ -197,9 +197,9 @@ namespace Evtaren.UserControls
                 // numfi keeps its default invariant settings for "n" output.
                 if ((ListViewQtyValueConverter.strinNumberFormat != "") && (value != null) && (value.ToString().Length > 0))
                 {
-                    // The split assumes the value's own text uses '.' as its decimal separator.
+                    // The value's invariant text is split, so '.' is its decimal separator.
                     // The fraction part is used only to count significant decimal places.
-                    string[] numdecPlacesValue = value.ToString().Trim().Split('.');
+                    string[] numdecPlacesValue = System.Convert.ToString(value, CultureInfo.InvariantCulture).Trim().Split('.');
                     if (numdecPlacesValue.Length > 1)
                     {
                         // Trailing zeros are dropped so only significant decimals are counted. For
@@ -216,7 +216,7 @@ namespace Evtaren.UserControls
                         }
                     }
                     // Index 1 exists only if the pattern contains '.'. The fraction branches below
-                    // read numdecPlaces[1] whenever the value has a fraction.
+                    // read numdecPlaces[1] only when both the value and the pattern have a fraction.
                     numdecPlaces = ListViewQtyValueConverter.strinNumberFormat.Split('.');
                     string numsizeGroupFormat = numdecPlaces[0];
                     intsizeGroups = numsizeGroupFormat.Split(',');
@@ -235,7 +235,7 @@ namespace Evtaren.UserControls
                     // pattern length ("999" with .5 gives 1). A mixed pattern shows at least the
                     // '0' count and at most the full length ("0099": .5 gives 2, .123 gives 3,
                     // .12345 gives 4).
-                    if (numdecPlacesValue.Length > 1)
+                    if (numdecPlacesValue.Length > 1 && numdecPlaces.Length > 1)
                     {
                         //Not contain # in format
                         if (!numdecPlaces[1].Contains("9")) numfi.NumberDecimalDigits = numdecPlaces[1].Length;
@@ -433,7 +433,7 @@ namespace Evtaren.UserControls
                 string[] numdecPlaces, intsizeGroups;
                 if ((ListViewVolumeValueConverter.strinNumberFormat != "") && (value != null) && (value.ToString().Length > 0))
                 {
-                    string[] numdecPlacesValue = value.ToString().Trim().Split('.');
+                    string[] numdecPlacesValue = System.Convert.ToString(value, CultureInfo.InvariantCulture).Trim().Split('.');
                     if (numdecPlacesValue.Length > 1)
                     {
                         if (numdecPlacesValue[1].EndsWith("0"))
@@ -456,7 +456,7 @@ namespace Evtaren.UserControls
                         numSize[i] = intsizeGroups[j].Length;
                         j--;
                     }
-                    if (numdecPlacesValue.Length > 1)
+                    if (numdecPlacesValue.Length > 1 && numdecPlaces.Length > 1)
                     {
                         //Not contain # in format
                         if (!numdecPlaces[1].Contains("9")) numfi.NumberDecimalDigits = numdecPlaces[1].Length;
@@ -624,7 +624,7 @@ namespace Evtaren.UserControls
                 string[] numdecPlaces, intsizeGroups;
                 if ((ListViewWeightValueConverter.strinNumberFormat != "") && (value != null) && (value.ToString().Length > 0))
                 {
-                    string[] numdecPlacesValue = value.ToString().Trim().Split('.');
+                    string[] numdecPlacesValue = System.Convert.ToString(value, CultureInfo.InvariantCulture).Trim().Split('.');
                     if (numdecPlacesValue.Length > 1)
                     {
                         if (numdecPlacesValue[1].EndsWith("0"))
@@ -647,7 +647,7 @@ namespace Evtaren.UserControls
                         numSize[i] = intsizeGroups[j].Length;
                         j--;
                     }
-                    if (numdecPlacesValue.Length > 1)
+                    if (numdecPlacesValue.Length > 1 && numdecPlaces.Length > 1)
                     {
                         //Not contain # in format
                         if (!numdecPlaces[1].Contains("9")) numfi.NumberDecimalDigits = numdecPlaces[1].Length;
@@ -816,7 +816,7 @@ namespace Evtaren.UserControls
                 string[] numdecPlaces, intsizeGroups;
                 if ((ListViewExrateValueConverter.strinNumberFormat != "") && (value != null) && (value.ToString().Length > 0))
                 {
-                    string[] numdecPlacesValue = value.ToString().Trim().Split('.');
+                    string[] numdecPlacesValue = System.Convert.ToString(value, CultureInfo.InvariantCulture).Trim().Split('.');
                     if (numdecPlacesValue.Length > 1)
                     {
                         if (numdecPlacesValue[1].EndsWith("0"))
@@ -839,7 +839,7 @@ namespace Evtaren.UserControls
                         numSize[i] = intsizeGroups[j].Length;
                         j--;
                     }
-                    if (numdecPlacesValue.Length > 1)
+                    if (numdecPlacesValue.Length > 1 && numdecPlaces.Length > 1)
                     {
                         //Not contain # in format
                         if (!numdecPlaces[1].Contains("9")) numfi.NumberDecimalDigits = numdecPlaces[1].Length;
@@ -1008,7 +1008,7 @@ namespace Evtaren.UserControls
                 string[] numdecPlaces, intsizeGroups;
                 if ((ListViewMoneyValueConverter.strinNumberFormat != "") && (value != null) && (value.ToString().Length > 0))
                 {
-                    string[] numdecPlacesValue = value.ToString().Trim().Split('.');
+                    string[] numdecPlacesValue = System.Convert.ToString(value, CultureInfo.InvariantCulture).Trim().Split('.');
                     if (numdecPlacesValue.Length > 1)
                     {
                         if (numdecPlacesValue[1].EndsWith("0"))
@@ -1031,7 +1031,7 @@ namespace Evtaren.UserControls
                         numSize[i] = intsizeGroups[j].Length;
                         j--;
                     }
-                    if (numdecPlacesValue.Length > 1)
+                    if (numdecPlacesValue.Length > 1 && numdecPlaces.Length > 1)
                     {
                         //Not contain # in format
                         if (!numdecPlaces[1].Contains("9")) numfi.NumberDecimalDigits = numdecPlaces[1].Length;
