@@ -56,6 +56,11 @@ namespace Evtaren.G8FAS.Proxy.Admin
         private AdminServiceClient objAdminServiceClient = null;
 
         /// <summary>
+        /// NetworkCredential variable to specify the Windows credentials given to each service client.
+        /// </summary>
+        private NetworkCredential objNetworkCredential = null;
+
+        /// <summary>
         /// Type variable to specify the type of the service.
         /// </summary>
         private Type objType = null;
@@ -93,9 +98,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
                 // of the service info are used as user name and password.
                 if (stringProtocol != "BasicHttp")
                 {
-                    NetworkCredential objNetworkCredential = new NetworkCredential(stringInfo[5], stringInfo[6]);
-                    objAdminServiceClient.ClientCredentials.Windows.AllowedImpersonationLevel = System.Security.Principal.TokenImpersonationLevel.Impersonation;
-                    objAdminServiceClient.ClientCredentials.Windows.ClientCredential = objNetworkCredential;
+                    objNetworkCredential = new NetworkCredential(stringInfo[5], stringInfo[6]);
                 }
 
                 // The service client type is kept so that each call can look up, by name, the
@@ -122,6 +125,20 @@ namespace Evtaren.G8FAS.Proxy.Admin
             objAdminServiceClient = null;
             objType = null;
             objMethodInfo = null;
+        }
+
+        /// <summary>
+        /// Creates a service client and applies the Windows credentials when they are set.
+        /// </summary>
+        private AdminServiceClient CreateServiceClient()
+        {
+            AdminServiceClient objClient = new AdminServiceClient(stringProtocolConfig);
+            if (objNetworkCredential != null)
+            {
+                objClient.ClientCredentials.Windows.AllowedImpersonationLevel = System.Security.Principal.TokenImpersonationLevel.Impersonation;
+                objClient.ClientCredentials.Windows.ClientCredential = objNetworkCredential;
+            }
+            return objClient;
         }
 
         #endregion
@@ -152,7 +169,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
                 // Every call stores its new client in the shared field that the catch and finally
                 // blocks use, so overlapping calls on one instance would act on each other's
                 // client.
-                objAdminServiceClient = new AdminServiceClient(stringProtocolConfig);
+                objAdminServiceClient = CreateServiceClient();
                 // The service info needs at least nine entries, because entry 8 picks the
                 // configuration key. For example, a suffix "V2" reads the key "ManipulateV2".
                 stringMethodName = ConfigurationManager.AppSettings["Manipulate"+stringInfo[8]].ToString();
@@ -193,7 +210,10 @@ namespace Evtaren.G8FAS.Proxy.Admin
             {
                 // Abort tears the channel down at once and also works on a faulted channel, where
                 // Close would throw.
-                objAdminServiceClient.Abort();
+                if (objAdminServiceClient != null)
+                {
+                    objAdminServiceClient.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -244,7 +264,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
 
             try
             {
-                objAdminServiceClient = new AdminServiceClient(stringProtocolConfig);
+                objAdminServiceClient = CreateServiceClient();
                 // The key prefix is "Search". With suffix "V2" the key is "SearchV2".
                 stringMethodName = ConfigurationManager.AppSettings["Search"+stringInfo[8]].ToString();
 
@@ -288,7 +308,10 @@ namespace Evtaren.G8FAS.Proxy.Admin
             }
             catch (InvalidOperationException objInvalidOpException)
             {
-                objAdminServiceClient.Abort();
+                if (objAdminServiceClient != null)
+                {
+                    objAdminServiceClient.Abort();
+                }
                 WriteLog(stringInfo, objInvalidOpException);
 
                 stringStatus = "FAILED ";
@@ -300,7 +323,10 @@ namespace Evtaren.G8FAS.Proxy.Admin
             }
             catch (Exception ex)
             {
-                objAdminServiceClient.Abort();
+                if (objAdminServiceClient != null)
+                {
+                    objAdminServiceClient.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -348,7 +374,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
 
             try
             {
-                objAdminServiceClient = new AdminServiceClient(stringProtocolConfig);
+                objAdminServiceClient = CreateServiceClient();
                 // The key prefix is "Search1", which is separate from the "Search" key used by
                 // SearchList.
                 stringMethodName = ConfigurationManager.AppSettings["Search1" + stringInfo[8]].ToString();
@@ -391,7 +417,10 @@ namespace Evtaren.G8FAS.Proxy.Admin
             }
             catch (InvalidOperationException objInvalidOpException)
             {
-                objAdminServiceClient.Abort();
+                if (objAdminServiceClient != null)
+                {
+                    objAdminServiceClient.Abort();
+                }
                 WriteLog(stringInfo, objInvalidOpException);
 
                 stringStatus = "FAILED ";
@@ -403,7 +432,10 @@ namespace Evtaren.G8FAS.Proxy.Admin
             }
             catch (Exception ex)
             {
-                objAdminServiceClient.Abort();
+                if (objAdminServiceClient != null)
+                {
+                    objAdminServiceClient.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -451,7 +483,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
 
             try
             {
-                objAdminServiceClient = new AdminServiceClient(stringProtocolConfig);
+                objAdminServiceClient = CreateServiceClient();
                 // All four LastRecord overloads read the same "LastRecord" key. The configured
                 // method's parameter count must match this overload's five slots; any other count
                 // makes Invoke throw, which is reported as FAILED.
@@ -490,7 +522,10 @@ namespace Evtaren.G8FAS.Proxy.Admin
             }
             catch (InvalidOperationException objInvalidOpException)
             {
-                objAdminServiceClient.Abort();
+                if (objAdminServiceClient != null)
+                {
+                    objAdminServiceClient.Abort();
+                }
                 WriteLog(stringInfo, objInvalidOpException);
 
                 stringStatus = "FAILED ";
@@ -502,7 +537,10 @@ namespace Evtaren.G8FAS.Proxy.Admin
             }
             catch (Exception ex)
             {
-                objAdminServiceClient.Abort();
+                if (objAdminServiceClient != null)
+                {
+                    objAdminServiceClient.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -547,7 +585,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
 
             try
             {
-                objAdminServiceClient = new AdminServiceClient(stringProtocolConfig);
+                objAdminServiceClient = CreateServiceClient();
                 // This reads the same key as the other overloads, so the configured method must
                 // take six parameters here.
                 stringMethodName = ConfigurationManager.AppSettings["LastRecord" + stringInfo[8]].ToString();
@@ -586,7 +624,10 @@ namespace Evtaren.G8FAS.Proxy.Admin
             }
             catch (InvalidOperationException objInvalidOpException)
             {
-                objAdminServiceClient.Abort();
+                if (objAdminServiceClient != null)
+                {
+                    objAdminServiceClient.Abort();
+                }
                 WriteLog(stringInfo, objInvalidOpException);
 
                 stringStatus = "FAILED ";
@@ -598,7 +639,10 @@ namespace Evtaren.G8FAS.Proxy.Admin
             }
             catch (Exception ex)
             {
-                objAdminServiceClient.Abort();
+                if (objAdminServiceClient != null)
+                {
+                    objAdminServiceClient.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -641,7 +685,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
 
             try
             {
-                objAdminServiceClient = new AdminServiceClient(stringProtocolConfig);
+                objAdminServiceClient = CreateServiceClient();
                 stringMethodName = ConfigurationManager.AppSettings["LastRecord" + stringInfo[8]].ToString();
 
                 if (stringMethodName != null)
@@ -676,7 +720,10 @@ namespace Evtaren.G8FAS.Proxy.Admin
             }
             catch (InvalidOperationException objInvalidOpException)
             {
-                objAdminServiceClient.Abort();
+                if (objAdminServiceClient != null)
+                {
+                    objAdminServiceClient.Abort();
+                }
                 WriteLog(stringInfo, objInvalidOpException);
 
                 stringStatus = "FAILED ";
@@ -688,7 +735,10 @@ namespace Evtaren.G8FAS.Proxy.Admin
             }
             catch (Exception ex)
             {
-                objAdminServiceClient.Abort();
+                if (objAdminServiceClient != null)
+                {
+                    objAdminServiceClient.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -730,7 +780,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
 
             try
             {
-                objAdminServiceClient = new AdminServiceClient(stringProtocolConfig);
+                objAdminServiceClient = CreateServiceClient();
                 stringMethodName = ConfigurationManager.AppSettings["LastRecord" + stringInfo[8]].ToString();
 
                 if (stringMethodName != null)
@@ -764,7 +814,10 @@ namespace Evtaren.G8FAS.Proxy.Admin
             }
             catch (InvalidOperationException objInvalidOpException)
             {
-                objAdminServiceClient.Abort();
+                if (objAdminServiceClient != null)
+                {
+                    objAdminServiceClient.Abort();
+                }
                 WriteLog(stringInfo, objInvalidOpException);
 
                 stringStatus = "FAILED ";
@@ -776,7 +829,10 @@ namespace Evtaren.G8FAS.Proxy.Admin
             }
             catch (Exception ex)
             {
-                objAdminServiceClient.Abort();
+                if (objAdminServiceClient != null)
+                {
+                    objAdminServiceClient.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -819,7 +875,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
 
             try
             {
-                objAdminServiceClient = new AdminServiceClient(stringProtocolConfig);
+                objAdminServiceClient = CreateServiceClient();
                 // The status and output result come straight from the service through its out
                 // parameters.
                 ds = objAdminServiceClient.CompomentDefaultStructure(out stringStatus, out stringOutputResult, stringInfo);
@@ -830,7 +886,10 @@ namespace Evtaren.G8FAS.Proxy.Admin
             }
             catch (InvalidOperationException objInvalidOpException)
             {
-                objAdminServiceClient.Abort();
+                if (objAdminServiceClient != null)
+                {
+                    objAdminServiceClient.Abort();
+                }
                 WriteLog(stringInfo, objInvalidOpException);
 
                 stringStatus = "FAILED ";
@@ -842,7 +901,10 @@ namespace Evtaren.G8FAS.Proxy.Admin
             }
             catch (Exception ex)
             {
-                objAdminServiceClient.Abort();
+                if (objAdminServiceClient != null)
+                {
+                    objAdminServiceClient.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -883,7 +945,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
 
             try
             {
-                objAdminServiceClient = new AdminServiceClient(stringProtocolConfig);
+                objAdminServiceClient = CreateServiceClient();
                 stringMethodName = ConfigurationManager.AppSettings["Search"+stringInfo[8]].ToString();
 
                 if (stringMethodName != null)
@@ -901,7 +963,10 @@ namespace Evtaren.G8FAS.Proxy.Admin
             }
             catch (Exception ex)
             {
-                objAdminServiceClient.Abort();
+                if (objAdminServiceClient != null)
+                {
+                    objAdminServiceClient.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED";
@@ -913,7 +978,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
             }
             finally
             {
-                if (objAdminServiceClient.State != CommunicationState.Closed)
+                if (objAdminServiceClient != null && objAdminServiceClient.State != CommunicationState.Closed)
                 {
                     objAdminServiceClient.Close();
                 }
@@ -936,7 +1001,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
 
             try
             {
-                objAdminServiceClient = new AdminServiceClient(stringProtocolConfig);
+                objAdminServiceClient = CreateServiceClient();
                 // The "LastRecord" key is read and its name is sent to the service, which runs the
                 // method itself.
                 stringMethodName = ConfigurationManager.AppSettings["LastRecord" + stringInfo[8]].ToString();
@@ -956,7 +1021,10 @@ namespace Evtaren.G8FAS.Proxy.Admin
             }
             catch (Exception ex)
             {
-                objAdminServiceClient.Abort();
+                if (objAdminServiceClient != null)
+                {
+                    objAdminServiceClient.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED";
@@ -968,7 +1036,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
             }
             finally
             {
-                if (objAdminServiceClient.State != CommunicationState.Closed)
+                if (objAdminServiceClient != null && objAdminServiceClient.State != CommunicationState.Closed)
                 {
                     objAdminServiceClient.Close();
                 }
