@@ -54,6 +54,11 @@ namespace Evtaren.G8FAS.Proxy.Admin
         private AdminServiceClient objAdminServiceClient = null;
 
         /// <summary>
+        /// NetworkCredential variable to specify the Windows credentials given to each service client.
+        /// </summary>
+        private NetworkCredential objNetworkCredential = null;
+
+        /// <summary>
         /// String variable to specify the details of service info containing (company code, login name, login password, machine id, machine ip, login name, login password, service level).
         /// </summary>
         private string[] stringInfo = null;
@@ -80,9 +85,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
                 {
                     // Entries 5 and 6 of the service info are used as Windows user name and
                     // password for protocols other than "BasicHttp".
-                    NetworkCredential objNetworkCredential = new NetworkCredential(stringInfo[5], stringInfo[6]);
-                    objAdminServiceClient.ClientCredentials.Windows.AllowedImpersonationLevel = System.Security.Principal.TokenImpersonationLevel.Impersonation;
-                    objAdminServiceClient.ClientCredentials.Windows.ClientCredential = objNetworkCredential;
+                    objNetworkCredential = new NetworkCredential(stringInfo[5], stringInfo[6]);
                 }
             }
             catch (Exception Ex)
@@ -119,6 +122,11 @@ namespace Evtaren.G8FAS.Proxy.Admin
             try
             {
                 objAdminServiceClient = new AdminServiceClient(stringProtocolConfig);
+                if (objNetworkCredential != null)
+                {
+                    objAdminServiceClient.ClientCredentials.Windows.AllowedImpersonationLevel = System.Security.Principal.TokenImpersonationLevel.Impersonation;
+                    objAdminServiceClient.ClientCredentials.Windows.ClientCredential = objNetworkCredential;
+                }
                 // This is a direct service call with no configuration lookup, so entry 8 of the
                 // service info is not read here.
                 stringResult = objAdminServiceClient.RetrieveValidatePostingR1V1(out stringStatus, out stringOutputResult, stringInfo);
@@ -129,7 +137,10 @@ namespace Evtaren.G8FAS.Proxy.Admin
             catch (Exception ex)
             {
                 // Abort works on a faulted channel, where Close would throw.
-                objAdminServiceClient.Abort();
+                if (objAdminServiceClient != null)
+                {
+                    objAdminServiceClient.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 // On failure only the status is set here. The exception is logged, but its details
