@@ -19,6 +19,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
         private string stringProtocol;
         private string stringProtocolConfig;
         private AdminServiceClient objAdminServiceClient;
+        private NetworkCredential objCredential;
         private string[] stringInfo;
 
         #endregion Private Variables
@@ -52,13 +53,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
                 if (stringProtocol != "BasicHttp")
                 {
                     //Set the authenthication storing in varaible formed by Executor ID and Executor Password
-                    NetworkCredential objCredential = new NetworkCredential(stringInfo[5], stringInfo[6]);
-
-                    //Setting Impersonation level of security
-                    objAdminServiceClient.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
-
-                    //Storing crediential to the security server service
-                    objAdminServiceClient.ClientCredentials.Windows.ClientCredential = objCredential;
+                    objCredential = new NetworkCredential(stringInfo[5], stringInfo[6]);
                 }
             }
             catch (Exception exceptionCtorDataMigrator)
@@ -74,6 +69,20 @@ namespace Evtaren.G8FAS.Proxy.Admin
             stringProtocol = null;
             stringProtocolConfig = null;
             objAdminServiceClient = null;
+        }
+
+        private AdminServiceClient CreateAdminServiceClient()
+        {
+            AdminServiceClient objClient = new AdminServiceClient(stringProtocolConfig);
+            if (objCredential != null)
+            {
+                //Setting Impersonation level of security
+                objClient.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
+
+                //Storing crediential to the security server service
+                objClient.ClientCredentials.Windows.ClientCredential = objCredential;
+            }
+            return objClient;
         }
 
         #endregion Constructors and Destructors
@@ -108,7 +117,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
 
                 // A new client is created for every call and stored in the shared field, so one
                 // instance must not run two calls at once.
-                objAdminServiceClient = new AdminServiceClient(stringProtocolConfig);
+                objAdminServiceClient = CreateAdminServiceClient();
                 stringCommitResult = objAdminServiceClient.DataManipulationDataMigratorR1V1(
                      out stringStatus, out stringOutputResult, stringTableName, stringCommitFlag, stringDeleteFlag, objDataSet, stringInfo
                      );
@@ -120,7 +129,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
             }
             catch (Exception exceptionDataManipulateDataMigratorsR1V1)
             {
-                objAdminServiceClient.Abort();
+                if (objAdminServiceClient != null) objAdminServiceClient.Abort();
                 WriteLog(stringInfo, exceptionDataManipulateDataMigratorsR1V1);
                 // The failure status keeps a trailing space, so callers that compare it must
                 // include the space or trim it.
@@ -178,7 +187,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
                     stringInfo[0] = stringInfo[0] + "MIG";
                 }
 
-                objAdminServiceClient = new AdminServiceClient(stringProtocolConfig);
+                objAdminServiceClient = CreateAdminServiceClient();
                 stringCommitResult = objAdminServiceClient.SendToDBDataMigratorR1V1(
                      out stringProcessStatus, out stringStatus, out stringOutputResult, stringTableName, stringInfo
                      );
@@ -188,7 +197,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
             }
             catch (Exception exceptionSendToDBDataMigratorsR1V1)
             {
-                objAdminServiceClient.Abort();
+                if (objAdminServiceClient != null) objAdminServiceClient.Abort();
                 WriteLog(stringInfo, exceptionSendToDBDataMigratorsR1V1);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exceptionSendToDBDataMigratorsR1V1.GetType().FullName.ToString();
@@ -247,7 +256,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
                     stringInfo[0] = stringInfo[0] + "MIG";
                 }
 
-                objAdminServiceClient = new AdminServiceClient(stringProtocolConfig);
+                objAdminServiceClient = CreateAdminServiceClient();
                 objDataSetAllDatas = objAdminServiceClient.RetrieveTableDataR1V1(out intRecordCount, out stringStatus, out stringOutputResult,
                      stringTableName, stringExpression, intRecordFrom, intRecordTo, stringInfo
                      );
@@ -257,7 +266,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
             }
             catch (InvalidOperationException exceptionRetrieveTableDatasR1V1)
             {
-                objAdminServiceClient.Abort();
+                if (objAdminServiceClient != null) objAdminServiceClient.Abort();
                 WriteLog(stringInfo, exceptionRetrieveTableDatasR1V1);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exceptionRetrieveTableDatasR1V1.GetType().FullName.ToString();
@@ -267,7 +276,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
             }
             catch (Exception exceptionRetrieveTableDatasR1V1)
             {
-                objAdminServiceClient.Abort();
+                if (objAdminServiceClient != null) objAdminServiceClient.Abort();
                 WriteLog(stringInfo, exceptionRetrieveTableDatasR1V1);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exceptionRetrieveTableDatasR1V1.GetType().FullName.ToString();
@@ -316,7 +325,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
                     stringInfo[0] = stringInfo[0] + "MIG";
                 }
 
-                objAdminServiceClient = new AdminServiceClient(stringProtocolConfig);
+                objAdminServiceClient = CreateAdminServiceClient();
                 stringResult = objAdminServiceClient.UpdateAllRowDataMigratorR1V1(
                 out stringStatus, out stringOutputResult, stringTableName, stringExpression, stringInfo
                 );
@@ -326,7 +335,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
             }
             catch (Exception exceptionUpdateAllRowDataMigratorsR1V1)
             {
-                objAdminServiceClient.Abort();
+                if (objAdminServiceClient != null) objAdminServiceClient.Abort();
                 WriteLog(stringInfo, exceptionUpdateAllRowDataMigratorsR1V1);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exceptionUpdateAllRowDataMigratorsR1V1.GetType().FullName.ToString();
@@ -371,7 +380,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
                     stringInfo[0] = stringInfo[0] + "MIG";
                 }
 
-                objAdminServiceClient = new AdminServiceClient(stringProtocolConfig);
+                objAdminServiceClient = CreateAdminServiceClient();
                 stringResult = objAdminServiceClient.DeleteAllRowDataMigratorR1V1(
                 out stringStatus, out stringOutputResult, stringTableName, stringInfo
                 );
@@ -381,7 +390,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
             }
             catch (Exception exceptionDeleteAllRowDataMigratorsR1V1)
             {
-                objAdminServiceClient.Abort();
+                if (objAdminServiceClient != null) objAdminServiceClient.Abort();
                 WriteLog(stringInfo, exceptionDeleteAllRowDataMigratorsR1V1);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exceptionDeleteAllRowDataMigratorsR1V1.GetType().FullName.ToString();
