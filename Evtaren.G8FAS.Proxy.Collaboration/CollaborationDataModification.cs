@@ -20,6 +20,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 		string stringProtocolConfig = null;
 		
 		CollaborationServiceClient objCollaborationServiceClient = null;
+		NetworkCredential objCredentials = null;
 		Type objType = null;
 		MethodInfo objMethodInfo = null;
 
@@ -35,9 +36,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 				
 				if (stringProtocol != "BasicHttp")
 				{
-					NetworkCredential objCredentials = new NetworkCredential(stringInfo[5], stringInfo[6]);
-					(objCollaborationServiceClient.ClientCredentials.Windows).AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
-					(objCollaborationServiceClient.ClientCredentials.Windows).ClientCredential = objCredentials;
+					objCredentials = new NetworkCredential(stringInfo[5], stringInfo[6]);
 				}
 				// The type is cached once so each call only has to look up the method by name.
 				objType = typeof(CollaborationServiceClient);
@@ -47,6 +46,17 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 				//Exception Manager
 				WriteLog(stringInfo, p_objException);	
 			}
+		}
+
+		private CollaborationServiceClient CreateClient()
+		{
+			CollaborationServiceClient objClient = new CollaborationServiceClient(stringProtocolConfig);
+			if (objCredentials != null)
+			{
+				(objClient.ClientCredentials.Windows).AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
+				(objClient.ClientCredentials.Windows).ClientCredential = objCredentials;
+			}
+			return objClient;
 		}
 
 		~CollaborationDataModification()
@@ -71,7 +81,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			
 			try
 			{				
-				objCollaborationServiceClient = new CollaborationServiceClient(stringProtocolConfig);
+				objCollaborationServiceClient = CreateClient();
 				// The key is "Manipulate" plus stringInfo[8]. If the key is missing, AppSettings
 				// returns null and ToString throws, so that case ends in the catch block rather
 				// than the else branch.
@@ -107,7 +117,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			}
 			catch(Exception p_objException)
 			{	
-				objCollaborationServiceClient.Abort();
+				if (objCollaborationServiceClient != null)
+				{
+					objCollaborationServiceClient.Abort();
+				}
 
 				//Exception Manager
 				WriteLog(stringInfo, p_objException);
@@ -144,7 +157,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 
 			try
 			{
-				objCollaborationServiceClient = new CollaborationServiceClient(stringProtocolConfig);
+				objCollaborationServiceClient = CreateClient();
 				metodName = ConfigurationManager.AppSettings["Search" + stringInfo[8]].ToString();
 				if(metodName != null)
 				{
@@ -182,7 +195,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			}
 			catch(InvalidOperationException p_objException)
 			{	
-				objCollaborationServiceClient.Abort();
+				if (objCollaborationServiceClient != null)
+				{
+					objCollaborationServiceClient.Abort();
+				}
 				
 				//Exception Manager
 				WriteLog(stringInfo, p_objException);
@@ -194,7 +210,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			}
 			catch(Exception p_objException)
 			{	
-				objCollaborationServiceClient.Abort();
+				if (objCollaborationServiceClient != null)
+				{
+					objCollaborationServiceClient.Abort();
+				}
 				
 				//Exception Manager
 				WriteLog(stringInfo, p_objException);
@@ -206,9 +225,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			}
 			finally
 			{
-				// This finally has no null check, so it would throw if the client constructor
-				// failed and the field was still null.
-				if(objCollaborationServiceClient.State != CommunicationState.Closed)
+				if(objCollaborationServiceClient != null && objCollaborationServiceClient.State != CommunicationState.Closed)
 				{
 					objCollaborationServiceClient.Close();					
 				}
@@ -236,7 +253,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 
 			try
 			{
-				objCollaborationServiceClient = new CollaborationServiceClient(stringProtocolConfig);
+				objCollaborationServiceClient = CreateClient();
 				metodName = ConfigurationManager.AppSettings["Search" + stringInfo[8]].ToString();
 				if(metodName != null)
 				{
@@ -294,7 +311,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			}
 			catch(InvalidOperationException p_objException)
 			{	
-				objCollaborationServiceClient.Abort();
+				if (objCollaborationServiceClient != null)
+				{
+					objCollaborationServiceClient.Abort();
+				}
 				
 				//Exception Manager
 				WriteLog(stringInfo, p_objException);
@@ -306,7 +326,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			}
 			catch(Exception p_objException)
 			{	
-				objCollaborationServiceClient.Abort();
+				if (objCollaborationServiceClient != null)
+				{
+					objCollaborationServiceClient.Abort();
+				}
 				
 				//Exception Manager
 				WriteLog(stringInfo, p_objException);
@@ -318,7 +341,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			}
 			finally
 			{
-				if(objCollaborationServiceClient.State != CommunicationState.Closed)
+				if(objCollaborationServiceClient != null && objCollaborationServiceClient.State != CommunicationState.Closed)
 				{
 					objCollaborationServiceClient.Close();					
 				}
@@ -346,7 +369,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 		
 			try
 			{
-				objCollaborationServiceClient = new CollaborationServiceClient(stringProtocolConfig);
+				objCollaborationServiceClient = CreateClient();
 				metodName = ConfigurationManager.AppSettings["Search" + stringInfo[8]].ToString();
 				if(metodName != null)
 				{
@@ -383,7 +406,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			}
 			catch(InvalidOperationException p_objException)
 			{	
-				objCollaborationServiceClient.Abort();
+				if (objCollaborationServiceClient != null)
+				{
+					objCollaborationServiceClient.Abort();
+				}
 				
 				//Exception Manager
 				WriteLog(stringInfo, p_objException);
@@ -395,7 +421,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			}
 			catch(Exception p_objException)
 			{	
-				objCollaborationServiceClient.Abort();
+				if (objCollaborationServiceClient != null)
+				{
+					objCollaborationServiceClient.Abort();
+				}
 				
 				//Exception Manager
 				WriteLog(stringInfo, p_objException);
@@ -407,7 +436,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			}
 			finally
 			{
-				if(objCollaborationServiceClient.State != CommunicationState.Closed)
+				if(objCollaborationServiceClient != null && objCollaborationServiceClient.State != CommunicationState.Closed)
 				{
 					objCollaborationServiceClient.Close();					
 				}
@@ -432,7 +461,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 
 			try
 			{
-				objCollaborationServiceClient = new CollaborationServiceClient(stringProtocolConfig);
+				objCollaborationServiceClient = CreateClient();
 				metodName = ConfigurationManager.AppSettings["LastRecord" + stringInfo[8]].ToString();
 				if (metodName != null)
 				{
@@ -463,7 +492,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			}
 			catch(InvalidOperationException p_objException)
 			{	
-				objCollaborationServiceClient.Abort();
+				if (objCollaborationServiceClient != null)
+				{
+					objCollaborationServiceClient.Abort();
+				}
 				
 				//Exception Manager
 				WriteLog(stringInfo, p_objException);
@@ -475,7 +507,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			}
 			catch(Exception p_objException)
 			{	
-				objCollaborationServiceClient.Abort();
+				if (objCollaborationServiceClient != null)
+				{
+					objCollaborationServiceClient.Abort();
+				}
 				
 				//Exception Manager
 				WriteLog(stringInfo, p_objException);
@@ -487,7 +522,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			}
 			finally
 			{
-				if(objCollaborationServiceClient.State != CommunicationState.Closed)
+				if(objCollaborationServiceClient != null && objCollaborationServiceClient.State != CommunicationState.Closed)
 				{
 					objCollaborationServiceClient.Close();					
 				}
@@ -512,7 +547,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 
 			try
 			{
-				objCollaborationServiceClient = new CollaborationServiceClient(stringProtocolConfig);
+				objCollaborationServiceClient = CreateClient();
 				metodName = ConfigurationManager.AppSettings["LastRecord" + stringInfo[8]].ToString();
 				if(metodName != null)
 				{
@@ -544,7 +579,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			}
 			catch(InvalidOperationException p_objException)
 			{	
-				objCollaborationServiceClient.Abort();
+				if (objCollaborationServiceClient != null)
+				{
+					objCollaborationServiceClient.Abort();
+				}
 				
 				//Exception Manager
 				WriteLog(stringInfo, p_objException);
@@ -556,7 +594,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			}
 			catch(Exception p_objException)
 			{	
-				objCollaborationServiceClient.Abort();
+				if (objCollaborationServiceClient != null)
+				{
+					objCollaborationServiceClient.Abort();
+				}
 				
 				//Exception Manager
 				WriteLog(stringInfo, p_objException);
@@ -568,7 +609,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			}
 			finally
 			{
-				if(objCollaborationServiceClient.State != CommunicationState.Closed)
+				if(objCollaborationServiceClient != null && objCollaborationServiceClient.State != CommunicationState.Closed)
 				{
 					objCollaborationServiceClient.Close();					
 				}
@@ -592,7 +633,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 
 			try
 			{
-				objCollaborationServiceClient = new CollaborationServiceClient(stringProtocolConfig);
+				objCollaborationServiceClient = CreateClient();
 				metodName = ConfigurationManager.AppSettings["DefaultCollaboration" + stringInfo[0]].ToString();
 				if(metodName != null)
 				{
@@ -622,7 +663,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			}			
 			catch(Exception p_objException)
 			{	
-				objCollaborationServiceClient.Abort();
+				if (objCollaborationServiceClient != null)
+				{
+					objCollaborationServiceClient.Abort();
+				}
 				
 				//Exception Manager
 				WriteLog(stringInfo, p_objException);
@@ -634,7 +678,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			}
 			finally
 			{
-				if(objCollaborationServiceClient.State != CommunicationState.Closed)
+				if(objCollaborationServiceClient != null && objCollaborationServiceClient.State != CommunicationState.Closed)
 				{
 					objCollaborationServiceClient.Close();					
 				}
@@ -655,7 +699,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			
 			try
 			{
-				objCollaborationServiceClient = new CollaborationServiceClient(stringProtocolConfig);
+				objCollaborationServiceClient = CreateClient();
 				metodName = ConfigurationManager.AppSettings["Search" + stringInfo[8]].ToString();
 				if (metodName != null)
 				{
@@ -670,7 +714,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			}
 			catch(Exception p_objException)
 			{	
-				objCollaborationServiceClient.Abort();				
+				if (objCollaborationServiceClient != null)				
+				{				
+					objCollaborationServiceClient.Abort();				
+				}				
 				//Exception Manager
 				WriteLog(stringInfo, p_objException);
 				stringStatus = "FAILED";
@@ -681,7 +728,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			}
 			finally
 			{
-				if(objCollaborationServiceClient.State != CommunicationState.Closed)
+				if(objCollaborationServiceClient != null && objCollaborationServiceClient.State != CommunicationState.Closed)
 				{
 					objCollaborationServiceClient.Close();										
 				}			
@@ -700,7 +747,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			
 			try
 			{
-				objCollaborationServiceClient = new CollaborationServiceClient(stringProtocolConfig);
+				objCollaborationServiceClient = CreateClient();
 				metodName = ConfigurationManager.AppSettings["Search" + stringInfo[8]].ToString();
 				if (metodName != null)
 				{
@@ -715,7 +762,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			}
 			catch(Exception p_objException)
 			{	
-				objCollaborationServiceClient.Abort();				
+				if (objCollaborationServiceClient != null)				
+				{				
+					objCollaborationServiceClient.Abort();				
+				}				
 				//Exception Manager
 				WriteLog(stringInfo, p_objException);
 				stringStatus = "FAILED";
@@ -726,7 +776,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			}
 			finally
 			{
-				if(objCollaborationServiceClient.State != CommunicationState.Closed)
+				if(objCollaborationServiceClient != null && objCollaborationServiceClient.State != CommunicationState.Closed)
 				{
 					objCollaborationServiceClient.Close();					
 				}
@@ -745,7 +795,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			
 			try
 			{
-				objCollaborationServiceClient = new CollaborationServiceClient(stringProtocolConfig);
+				objCollaborationServiceClient = CreateClient();
 				metodName = ConfigurationManager.AppSettings["LastRecord" + stringInfo[8]].ToString();
 				if (metodName != null)
 				{
@@ -760,7 +810,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			}
 			catch(Exception p_objException)
 			{	
-				objCollaborationServiceClient.Abort();				
+				if (objCollaborationServiceClient != null)				
+				{				
+					objCollaborationServiceClient.Abort();				
+				}				
 				//Exception Manager
 				WriteLog(stringInfo, p_objException);
 				stringStatus = "FAILED";
@@ -771,7 +824,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			}
 			finally
 			{
-				if(objCollaborationServiceClient.State != CommunicationState.Closed)
+				if(objCollaborationServiceClient != null && objCollaborationServiceClient.State != CommunicationState.Closed)
 				{
 					objCollaborationServiceClient.Close();					
 				}
