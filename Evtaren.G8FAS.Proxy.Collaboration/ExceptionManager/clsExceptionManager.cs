@@ -44,8 +44,8 @@ namespace Evtaren.ExceptionManager
                      SWriterToCreateFile.WriteLine("LoginuserID                :" + stringInfo[2]);
                      SWriterToCreateFile.WriteLine("System              :" + stringInfo[3]);
                      SWriterToCreateFile.WriteLine("Domain              :" + stringInfo[4]);
-                     SWriterToCreateFile.WriteLine("Classname           :" + objException.TargetSite.DeclaringType.FullName.ToString());
-                     SWriterToCreateFile.WriteLine("Methodname          :" + objException.TargetSite.Name);
+                     SWriterToCreateFile.WriteLine("Classname           :" + (objException.TargetSite != null && objException.TargetSite.DeclaringType != null ? objException.TargetSite.DeclaringType.FullName : ""));
+                     SWriterToCreateFile.WriteLine("Methodname          :" + (objException.TargetSite != null ? objException.TargetSite.Name : ""));
                      SWriterToCreateFile.WriteLine("Error               : " + objException.GetType().FullName.ToString());
                      SWriterToCreateFile.WriteLine("Error Message       :  ");
                      SWriterToCreateFile.WriteLine("---------------");
@@ -72,8 +72,8 @@ namespace Evtaren.ExceptionManager
                      SWriterToAppendFile.WriteLine("LoginuserID                :" + stringInfo[2]);
                      SWriterToAppendFile.WriteLine("System              :" + stringInfo[3]);
                      SWriterToAppendFile.WriteLine("Domain              :" + stringInfo[4]);
-                     SWriterToAppendFile.WriteLine("Classname           :" + objException.TargetSite.DeclaringType.FullName.ToString());
-                     SWriterToAppendFile.WriteLine("Methodname          :" + objException.TargetSite.Name);
+                     SWriterToAppendFile.WriteLine("Classname           :" + (objException.TargetSite != null && objException.TargetSite.DeclaringType != null ? objException.TargetSite.DeclaringType.FullName : ""));
+                     SWriterToAppendFile.WriteLine("Methodname          :" + (objException.TargetSite != null ? objException.TargetSite.Name : ""));
                      SWriterToAppendFile.WriteLine("Error               : " + objException.GetType().FullName.ToString());
                      SWriterToAppendFile.WriteLine("Error Message       :  ");
                      SWriterToAppendFile.WriteLine("---------------");
