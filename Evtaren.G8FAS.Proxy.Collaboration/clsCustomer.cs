@@ -20,6 +20,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 		string stringProtocolConfig = null;
 		CollaborationServiceClient objCollaborationServiceClient = null;
 		string[] stringInfo = null;
+		NetworkCredential objNetworkCredential = null;
 
 		/// <summary>
 		/// stringServiceInfo is passed unchanged to every service call. Index 5 and 6 are read here
@@ -41,9 +42,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 				// Any exception in this block is logged and the object is still created.
 				if (stringProtocol != "BasicHttp")
 				{
-					NetworkCredential objCredentials = new NetworkCredential(stringInfo[5], stringInfo[6]);
-					(objCollaborationServiceClient.ClientCredentials.Windows).AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
-					(objCollaborationServiceClient.ClientCredentials.Windows).ClientCredential = objCredentials;
+					objNetworkCredential = new NetworkCredential(stringInfo[5], stringInfo[6]);
 				}				
 			}
 			catch(Exception p_objException)
@@ -51,6 +50,20 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 				//Exception Manager
 				WriteLog(stringInfo, p_objException);	
 			}
+		}
+
+		/// <summary>
+		/// Creates a client for the configured endpoint and applies the Windows credentials when set.
+		/// </summary>
+		private CollaborationServiceClient CreateClient()
+		{
+			CollaborationServiceClient objClient = new CollaborationServiceClient(stringProtocolConfig);
+			if (objNetworkCredential != null)
+			{
+				(objClient.ClientCredentials.Windows).AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
+				(objClient.ClientCredentials.Windows).ClientCredential = objNetworkCredential;
+			}
+			return objClient;
 		}
 
 		/// <summary>
@@ -79,7 +92,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			{
 				// A new client is created for every call because a closed or aborted channel
 				// cannot be reused.
-				objCollaborationServiceClient = new CollaborationServiceClient(stringProtocolConfig);				
+				objCollaborationServiceClient = CreateClient();				
 				stringRslt = objCollaborationServiceClient.DataManipulationCustomerR1V1(out stringStatus, out stringOutputResult, objDataset, stringInfo);  
 				objCollaborationServiceClient.Close();
 				return stringRslt;
@@ -87,7 +100,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			catch(Exception p_objException)
 			{	
 				// Abort rather than Close, since Close on a faulted channel throws again.
-				objCollaborationServiceClient.Abort();
+				if (objCollaborationServiceClient != null)
+				{
+					objCollaborationServiceClient.Abort();
+				}
 
 				//Exception Manager
 				WriteLog(stringInfo, p_objException);
@@ -121,14 +137,17 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 
 			try
 			{
-				objCollaborationServiceClient = new CollaborationServiceClient(stringProtocolConfig);
+				objCollaborationServiceClient = CreateClient();
 				objDataSet = objCollaborationServiceClient.ListCustomerR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringExpression, intRecordFrom, intRecordTo, stringInfo);  
 				objCollaborationServiceClient.Close();
 				return objDataSet;
 			}
 			catch(InvalidOperationException p_objException)
 			{	
-				objCollaborationServiceClient.Abort();
+				if (objCollaborationServiceClient != null)
+				{
+					objCollaborationServiceClient.Abort();
+				}
 
 				//Exception Manager
 				WriteLog(stringInfo, p_objException);
@@ -140,7 +159,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			}
 			catch(Exception p_objException)
 			{	
-				objCollaborationServiceClient.Abort();
+				if (objCollaborationServiceClient != null)
+				{
+					objCollaborationServiceClient.Abort();
+				}
 
 				//Exception Manager
 				WriteLog(stringInfo, p_objException);
@@ -171,14 +193,17 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			
 			try
 			{
-				objCollaborationServiceClient = new CollaborationServiceClient(stringProtocolConfig);
+				objCollaborationServiceClient = CreateClient();
 				objDataSet = objCollaborationServiceClient.GetCustomerLastRecordR1V1(out stringStatus, out stringOutputResult, stringID, stringInfo);  
 				objCollaborationServiceClient.Close();
 				return objDataSet;
 			}
 			catch(InvalidOperationException p_objException)
 			{	
-				objCollaborationServiceClient.Abort();
+				if (objCollaborationServiceClient != null)
+				{
+					objCollaborationServiceClient.Abort();
+				}
 
 				//Exception Manager
 				WriteLog(stringInfo, p_objException);
@@ -190,7 +215,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			}
 			catch(Exception p_objException)
 			{	
-				objCollaborationServiceClient.Abort();
+				if (objCollaborationServiceClient != null)
+				{
+					objCollaborationServiceClient.Abort();
+				}
 
 				//Exception Manager
 				WriteLog(stringInfo, p_objException);
