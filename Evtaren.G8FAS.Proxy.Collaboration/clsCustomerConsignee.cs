@@ -16,6 +16,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
     {
         string stringProtocol, stringProtocolConfig;
         CollaborationServiceClient objCollaborationServiceClient;
+        NetworkCredential objNetworkCredential;
 
         string[] stringInfo;
 
@@ -34,9 +35,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
                 {
                     // stringInfo must hold at least seven entries, with the user name at index 5
                     // and the password at index 6.
-                    NetworkCredential objNetworkCredential = new NetworkCredential(stringInfo[5], stringInfo[6]);
-                    objCollaborationServiceClient.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
-                    objCollaborationServiceClient.ClientCredentials.Windows.ClientCredential = objNetworkCredential;
+                    objNetworkCredential = new NetworkCredential(stringInfo[5], stringInfo[6]);
                 }
             }
             catch (Exception objException)
@@ -44,6 +43,16 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
                 WriteLog(stringInfo, objException);
             }
 
+        }
+        private CollaborationServiceClient CreateClient()
+        {
+            CollaborationServiceClient objClient = new CollaborationServiceClient(stringProtocolConfig);
+            if (objNetworkCredential != null)
+            {
+                objClient.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
+                objClient.ClientCredentials.Windows.ClientCredential = objNetworkCredential;
+            }
+            return objClient;
         }
         /// <summary>
         /// Only drops field references; no channel is closed here.
@@ -64,7 +73,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             {
                 // A new client is built on every call because a closed or aborted WCF channel
                 // cannot be reopened.
-                objCollaborationServiceClient = new CollaborationServiceClient(stringProtocolConfig);
+                objCollaborationServiceClient = CreateClient();
                 stringReturn = objCollaborationServiceClient.DataManipulationCustomerConsigneeR1V1(out stringStatus, out stringOutputResult, objDataset, stringInfo);
                 objCollaborationServiceClient.Close();
                 return stringReturn;
@@ -72,7 +81,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             catch (Exception objException)
             {
                 // Abort is used instead of Close because Close on a faulted channel throws again.
-                objCollaborationServiceClient.Abort();
+                if (objCollaborationServiceClient != null)
+                {
+                    objCollaborationServiceClient.Abort();
+                }
                 WriteLog(stringInfo, objException);
                 // The status carries a trailing space, so callers that compare it must use the
                 // exact string.
@@ -107,7 +119,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             intRecordCount = 0;
             try
             {
-                objCollaborationServiceClient = new CollaborationServiceClient(stringProtocolConfig);
+                objCollaborationServiceClient = CreateClient();
                 // intRecordFrom and intRecordTo are passed through unchanged, so the service sets
                 // the paging range rules.
                 objDataSet = objCollaborationServiceClient.ListCustomerConsigneeR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringExpression, intRecordFrom, intRecordTo, stringInfo);
@@ -116,7 +128,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             }
             catch (System.InvalidOperationException objArgumentException)
             {
-                objCollaborationServiceClient.Abort();
+                if (objCollaborationServiceClient != null)
+                {
+                    objCollaborationServiceClient.Abort();
+                }
                 WriteLog(stringInfo, objArgumentException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objArgumentException.GetType().FullName.ToString();
@@ -126,7 +141,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             }
             catch (Exception objException)
             {
-                objCollaborationServiceClient.Abort();
+                if (objCollaborationServiceClient != null)
+                {
+                    objCollaborationServiceClient.Abort();
+                }
                 WriteLog(stringInfo, objException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objException.GetType().FullName.ToString();
@@ -158,14 +176,17 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             stringOutputResult = new string[3];
             try
             {
-                objCollaborationServiceClient = new CollaborationServiceClient(stringProtocolConfig);
+                objCollaborationServiceClient = CreateClient();
                 objDataSet = objCollaborationServiceClient.GetCustomerConsigneeLastRecordR1V1(out stringStatus, out stringOutputResult, stringBecus_ID, stringBeo_ID, stringInfo);
                 objCollaborationServiceClient.Close();
                 return objDataSet;
             }
             catch (System.InvalidOperationException objArgumentException)
             {
-                objCollaborationServiceClient.Abort();
+                if (objCollaborationServiceClient != null)
+                {
+                    objCollaborationServiceClient.Abort();
+                }
                 WriteLog(stringInfo, objArgumentException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objArgumentException.GetType().FullName.ToString();
@@ -175,7 +196,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             }
             catch (Exception objException)
             {
-                objCollaborationServiceClient.Abort();
+                if (objCollaborationServiceClient != null)
+                {
+                    objCollaborationServiceClient.Abort();
+                }
                 WriteLog(stringInfo, objException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objException.GetType().FullName.ToString();
@@ -206,14 +230,17 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             stringOutputResult = new string[3];
             try
             {
-                objCollaborationServiceClient = new CollaborationServiceClient(stringProtocolConfig);
+                objCollaborationServiceClient = CreateClient();
                 objDataSet = objCollaborationServiceClient.GetCustomerConsigneeDefaultValues(out stringStatus, out stringOutputResult, stringInfo);
                 objCollaborationServiceClient.Close();
                 return objDataSet;
             }
             catch (System.InvalidOperationException objArgumentException)
             {
-                objCollaborationServiceClient.Abort();
+                if (objCollaborationServiceClient != null)
+                {
+                    objCollaborationServiceClient.Abort();
+                }
                 WriteLog(stringInfo, objArgumentException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objArgumentException.GetType().FullName.ToString();
@@ -223,7 +250,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             }
             catch (Exception objException)
             {
-                objCollaborationServiceClient.Abort();
+                if (objCollaborationServiceClient != null)
+                {
+                    objCollaborationServiceClient.Abort();
+                }
                 WriteLog(stringInfo, objException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objException.GetType().FullName.ToString();
