@@ -35,6 +35,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
         /// </summary>
         string[] stringInfo;
         /// <summary>
+        /// Credentials applied to every client created when Protocol is not "BasicHttp".
+        /// </summary>
+        NetworkCredential objNetworkCredential = null;
+        /// <summary>
         /// Errors are only logged, so the constructor never throws to its caller.
         /// </summary>
         public clsCustomerItem(string[] stringServiceInfo)
@@ -51,8 +55,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
                     // stringInfo needs at least seven entries on this path.
                     NetworkCredential netWorkCd = new NetworkCredential(stringInfo[5], stringInfo[6]);
 
-                    objCollaborationServiceClient.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
-                    objCollaborationServiceClient.ClientCredentials.Windows.ClientCredential = netWorkCd;
+                    objNetworkCredential = netWorkCd;
                 }
 
             }
@@ -70,6 +73,17 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             stringProtocolConfig = null;
             objCollaborationServiceClient = null;
         }
+
+        private Proxy::CollaborationServiceClient CreateClient()
+        {
+            Proxy::CollaborationServiceClient objClient = new Proxy::CollaborationServiceClient(stringProtocolConfig);
+            if (objNetworkCredential != null)
+            {
+                objClient.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
+                objClient.ClientCredentials.Windows.ClientCredential = objNetworkCredential;
+            }
+            return objClient;
+        }
         /// <summary>
         /// Saves a customer item DataSet using DataManipulationCustomerItemR1V1 and returns the
         /// service's string result, or null on failure.
@@ -82,7 +96,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             stringOutputResult = new string[3];
             try
             {
-                objCollaborationServiceClient = new Evtaren.G8FAS.Proxy.Collaboration.GSCollaborationService.CollaborationServiceClient(stringProtocolConfig);
+                objCollaborationServiceClient = CreateClient();
                 stringResult = objCollaborationServiceClient.DataManipulationCustomerItemR1V1(out stringStatus, out stringOutputResult, objDataset, stringInfo);
                 objCollaborationServiceClient.Close();
                 return stringResult;
@@ -90,7 +104,8 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             catch (Exception objException)
             {
                 // After Abort the state is Closed, so the finally block does not call Close again.
-                objCollaborationServiceClient.Abort();
+                if (objCollaborationServiceClient != null)
+                    objCollaborationServiceClient.Abort();
                 WriteLog(stringInfo, objException);
                 // Note the trailing space in the status value.
                 stringStatus = "FAILED ";
@@ -124,14 +139,15 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             intRecordCount = 0;
             try
             {
-                objCollaborationServiceClient = new Evtaren.G8FAS.Proxy.Collaboration.GSCollaborationService.CollaborationServiceClient(stringProtocolConfig);
+                objCollaborationServiceClient = CreateClient();
                 objDataset = objCollaborationServiceClient.ListCustomerItemR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objCollaborationServiceClient.Close();
                 return objDataset;
             }
             catch (System.InvalidOperationException objException)
             {
-                objCollaborationServiceClient.Abort();
+                if (objCollaborationServiceClient != null)
+                    objCollaborationServiceClient.Abort();
                 WriteLog(stringInfo, objException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objException.GetType().FullName.ToString();
@@ -141,7 +157,8 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             }
             catch (Exception objException)
             {
-                objCollaborationServiceClient.Abort();
+                if (objCollaborationServiceClient != null)
+                    objCollaborationServiceClient.Abort();
                 WriteLog(stringInfo, objException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objException.GetType().FullName.ToString();
@@ -171,7 +188,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             stringOutputResult = new string[3];
             try
             {
-                objCollaborationServiceClient = new Evtaren.G8FAS.Proxy.Collaboration.GSCollaborationService.CollaborationServiceClient(stringProtocolConfig);
+                objCollaborationServiceClient = CreateClient();
                 objDataset = objCollaborationServiceClient.GetCustomerItemLastRecordR1V1(out stringStatus, out stringOutputResult, stringBEI_ID, stringBecus_ID, stringInfo);
 
                 objCollaborationServiceClient.Close();
@@ -179,7 +196,8 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             }
             catch (System.InvalidOperationException objException)
             {
-                objCollaborationServiceClient.Abort();
+                if (objCollaborationServiceClient != null)
+                    objCollaborationServiceClient.Abort();
                 WriteLog(stringInfo, objException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objException.GetType().FullName.ToString();
@@ -189,7 +207,8 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             }
             catch (Exception objException)
             {
-                objCollaborationServiceClient.Abort();
+                if (objCollaborationServiceClient != null)
+                    objCollaborationServiceClient.Abort();
                 WriteLog(stringInfo, objException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objException.GetType().FullName.ToString();
@@ -219,14 +238,15 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             stringOutputResult = new string[3];
             try
             {
-                objCollaborationServiceClient = new Evtaren.G8FAS.Proxy.Collaboration.GSCollaborationService.CollaborationServiceClient(stringProtocolConfig);
+                objCollaborationServiceClient = CreateClient();
                 objDataset = objCollaborationServiceClient.GetCustomerItemDefaultValues(out stringStatus, out stringOutputResult, stringInfo);
                 objCollaborationServiceClient.Close();
                 return objDataset;
             }
             catch (System.InvalidOperationException objException)
             {
-                objCollaborationServiceClient.Abort();
+                if (objCollaborationServiceClient != null)
+                    objCollaborationServiceClient.Abort();
                 WriteLog(stringInfo, objException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objException.GetType().FullName.ToString();
@@ -236,7 +256,8 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             }
             catch (Exception objException)
             {
-                objCollaborationServiceClient.Abort();
+                if (objCollaborationServiceClient != null)
+                    objCollaborationServiceClient.Abort();
                 WriteLog(stringInfo, objException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objException.GetType().FullName.ToString();
