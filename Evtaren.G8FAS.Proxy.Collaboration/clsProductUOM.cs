@@ -33,6 +33,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
         /// Slots 2 to 4 go to the log, and slots 5 and 6 are the credentials.
         /// </summary>
         string[] stringInfo;
+        /// <summary>
+        /// Windows credentials applied to each new client when the protocol is not BasicHttp.
+        /// </summary>
+        NetworkCredential objNetworkCredential = null;
 
         /// <summary>
         /// Errors are only logged, so the constructor always returns.
@@ -51,8 +55,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
                     // Needs at least seven entries in stringInfo.
                     NetworkCredential netWorkCd = new NetworkCredential(stringInfo[5], stringInfo[6]);
 
-                    objCollaborationServiceClient.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
-                    objCollaborationServiceClient.ClientCredentials.Windows.ClientCredential = netWorkCd;
+                    objNetworkCredential = netWorkCd;
                 }
 
             }
@@ -70,6 +73,16 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             stringProtocolConfig = null;
             objCollaborationServiceClient = null;
         }
+        private Proxy::CollaborationServiceClient CreateClient()
+        {
+            Proxy::CollaborationServiceClient objClient = new Proxy::CollaborationServiceClient(stringProtocolConfig);
+            if (objNetworkCredential != null)
+            {
+                objClient.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
+                objClient.ClientCredentials.Windows.ClientCredential = objNetworkCredential;
+            }
+            return objClient;
+        }
         /// <summary>
         /// Saves a unit of measure DataSet and returns the service result string, or null on
         /// failure.
@@ -81,7 +94,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             stringOutputResult = new string[3];
             try
             {
-                objCollaborationServiceClient = new Evtaren.G8FAS.Proxy.Collaboration.GSCollaborationService.CollaborationServiceClient(stringProtocolConfig);
+                objCollaborationServiceClient = CreateClient();
                 stringResult = objCollaborationServiceClient.DataManipulationProductUOMR1V1(out stringStatus, out stringOutputResult, objDataset, stringInfo);
                 objCollaborationServiceClient.Close();
                 return stringResult;
@@ -89,7 +102,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             catch (Exception objException)
             {
                 // Abort leaves the channel Closed, so the finally Close is skipped.
-                objCollaborationServiceClient.Abort();
+                if (objCollaborationServiceClient != null)
+                {
+                    objCollaborationServiceClient.Abort();
+                }
                 WriteLog(stringInfo, objException);
                 // The trailing space is part of the status value.
                 stringStatus = "FAILED ";
@@ -122,14 +138,17 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             intRecordCount = 0;
             try
             {
-                objCollaborationServiceClient = new Evtaren.G8FAS.Proxy.Collaboration.GSCollaborationService.CollaborationServiceClient(stringProtocolConfig);
+                objCollaborationServiceClient = CreateClient();
                 objDataset = objCollaborationServiceClient.ListProductUOMR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objCollaborationServiceClient.Close();
                 return objDataset;
             }
             catch (System.InvalidOperationException objException)
             {
-                objCollaborationServiceClient.Abort();
+                if (objCollaborationServiceClient != null)
+                {
+                    objCollaborationServiceClient.Abort();
+                }
                 WriteLog(stringInfo, objException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objException.GetType().FullName.ToString();
@@ -139,7 +158,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             }
             catch (Exception objException)
             {
-                objCollaborationServiceClient.Abort();
+                if (objCollaborationServiceClient != null)
+                {
+                    objCollaborationServiceClient.Abort();
+                }
                 WriteLog(stringInfo, objException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objException.GetType().FullName.ToString();
@@ -169,7 +191,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             stringOutputResult = new string[3];
             try
             {
-                objCollaborationServiceClient = new Evtaren.G8FAS.Proxy.Collaboration.GSCollaborationService.CollaborationServiceClient(stringProtocolConfig);
+                objCollaborationServiceClient = CreateClient();
                 objDataset = objCollaborationServiceClient.GetProductUOMLastRecordR1V1(out stringStatus, out stringOutputResult, stringBEI_ID, stringBaseUOM_ID, stringInfo);
 
                 objCollaborationServiceClient.Close();
@@ -177,7 +199,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             }
             catch (System.InvalidOperationException objException)
             {
-                objCollaborationServiceClient.Abort();
+                if (objCollaborationServiceClient != null)
+                {
+                    objCollaborationServiceClient.Abort();
+                }
                 WriteLog(stringInfo, objException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objException.GetType().FullName.ToString();
@@ -187,7 +212,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             }
             catch (Exception objException)
             {
-                objCollaborationServiceClient.Abort();
+                if (objCollaborationServiceClient != null)
+                {
+                    objCollaborationServiceClient.Abort();
+                }
                 WriteLog(stringInfo, objException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objException.GetType().FullName.ToString();
@@ -216,14 +244,17 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             stringOutputResult = new string[3];
             try
             {
-                objCollaborationServiceClient = new Evtaren.G8FAS.Proxy.Collaboration.GSCollaborationService.CollaborationServiceClient(stringProtocolConfig);
+                objCollaborationServiceClient = CreateClient();
                 objDataset = objCollaborationServiceClient.GetProductUOMDefaultValues(out stringStatus, out stringOutputResult, stringInfo);
                 objCollaborationServiceClient.Close();
                 return objDataset;
             }
             catch (System.InvalidOperationException objException)
             {
-                objCollaborationServiceClient.Abort();
+                if (objCollaborationServiceClient != null)
+                {
+                    objCollaborationServiceClient.Abort();
+                }
                 WriteLog(stringInfo, objException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objException.GetType().FullName.ToString();
@@ -233,7 +264,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             }
             catch (Exception objException)
             {
-                objCollaborationServiceClient.Abort();
+                if (objCollaborationServiceClient != null)
+                {
+                    objCollaborationServiceClient.Abort();
+                }
                 WriteLog(stringInfo, objException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objException.GetType().FullName.ToString();
