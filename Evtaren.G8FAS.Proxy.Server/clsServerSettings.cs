@@ -30,6 +30,11 @@ namespace Evtaren.G8FAS.Proxy.Server
         private ServerServiceClient objServerService = default(ServerServiceClient);
 
         /// <summary>
+        /// Windows credentials applied to each new client when the protocol is not BasicHttp
+        /// </summary>
+        private NetworkCredential objNetworkCredential = default(NetworkCredential);
+
+        /// <summary>
         /// define the type
         /// </summary>
         private Type objType = default(Type);
@@ -71,8 +76,7 @@ namespace Evtaren.G8FAS.Proxy.Server
                     // seven entries, with index 5 as the user name and index 6 as the password. A
                     // shorter array throws IndexOutOfRangeException, which the catch below logs.
                     NetworkCredential networkCredentials = new NetworkCredential(stringInfo[5], stringInfo[6]);
-                    objServerService.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
-                    objServerService.ClientCredentials.Windows.ClientCredential = networkCredentials;
+                    objNetworkCredential = networkCredentials;
                 }
                 objType = typeof(ServerServiceClient);
 
@@ -90,6 +94,20 @@ namespace Evtaren.G8FAS.Proxy.Server
         /// </summary>
         ~clsServerSettings()
         {
+        }
+
+        /// <summary>
+        /// Creates a client from the endpoint configuration and applies any stored credentials
+        /// </summary>
+        private ServerServiceClient CreateServerService()
+        {
+            ServerServiceClient objClient = new ServerServiceClient(stringProtocolConfig);
+            if (objNetworkCredential != null)
+            {
+                objClient.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
+                objClient.ClientCredentials.Windows.ClientCredential = objNetworkCredential;
+            }
+            return objClient;
         }
 
         # region [ For LOV Service ]
@@ -117,7 +135,7 @@ namespace Evtaren.G8FAS.Proxy.Server
                 // client that has been closed or aborted cannot be opened again, and every call
                 // here ends in Close or Abort. The client is held in an instance field that each
                 // method reassigns, so one instance should serve one call at a time.
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 DataSet dsReturnData = objServerService.LOVSearch(out intTotalRecord, out stringStatus, out stringOutputResult,
                                     stringColumnName, stringTableName, stringCondition, intRecordFrom, intRecordTo, stringInfo);
 
@@ -180,7 +198,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (System.InvalidOperationException e)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, e);
                 stringStatus = ("FAILED ");
                 stringOutputResult[0] = (e.GetType().FullName).ToString();
@@ -192,7 +213,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             {
                 // Last resort for anything else. It must stay last, because every handler above it
                 // catches a subtype of Exception.
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, e);
                 stringStatus = ("FAILED ");
                 stringOutputResult[0] = (e.GetType().FullName).ToString();
@@ -223,7 +247,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 DataTable dtbReturnData = objServerService.ListReferenceSearch(out stringStatus, out stringOutputResult, 
                                     stringTableName , stringInfo);
 
@@ -272,7 +296,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (System.InvalidOperationException e)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, e);
                 stringStatus = ("FAILED ");
                 stringOutputResult[0] = (e.GetType().FullName).ToString();
@@ -282,7 +309,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (System.Exception e)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, e);
                 stringStatus = ("FAILED ");
                 stringOutputResult[0] = (e.GetType().FullName).ToString();
@@ -315,7 +345,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 DataSet dsReturn = objServerService.ReteriveWarehouseRecipt(out intTotalRecord, out stringStatus, out stringOutputResult,
                                       stringCustomerID, stringContractID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objServerService.Close();
@@ -363,7 +393,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (System.InvalidOperationException e)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, e);
                 stringStatus = ("FAILED ");
                 stringOutputResult[0] = (e.GetType().FullName).ToString();
@@ -373,7 +406,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (System.Exception e)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, e);                
                 stringStatus = ("FAILED ");
                 stringOutputResult[0] = (e.GetType().FullName).ToString();
@@ -400,7 +436,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 DataSet dsReturn = objServerService.ReteriveSampleJobOrders(out intTotalRecord, out stringStatus, out stringOutputResult,
                                      stringExpression , intRecordFrom, intRecordTo, stringInfo);
                 objServerService.Close();
@@ -448,7 +484,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (System.InvalidOperationException e)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, e);
                 stringStatus = ("FAILED ");
                 stringOutputResult[0] = (e.GetType().FullName).ToString();
@@ -458,7 +497,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (System.Exception e)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, e);                
                 stringStatus = ("FAILED ");
                 stringOutputResult[0] = (e.GetType().FullName).ToString();
@@ -486,7 +528,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 DataSet dsReturn = objServerService.ReteriveSampleOthersJobOrder(out intTotalRecord, out stringStatus,
                                      out stringOutputResult, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objServerService.Close();
@@ -534,7 +576,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (System.InvalidOperationException e)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, e);
                 stringStatus = ("FAILED ");
                 stringOutputResult[0] = (e.GetType().FullName).ToString();
@@ -544,7 +589,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (System.Exception e)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, e);                
                 stringStatus = ("FAILED ");
                 stringOutputResult[0] = (e.GetType().FullName).ToString();
@@ -571,7 +619,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 DataSet dsReturn = objServerService.ReteriveQuotationProducts(out intTotalRecord, out stringStatus,
                                      out stringOutputResult, stringGRNID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objServerService.Close();
@@ -619,7 +667,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (System.InvalidOperationException e)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, e);
                 stringStatus = ("FAILED ");
                 stringOutputResult[0] = (e.GetType().FullName).ToString();
@@ -629,7 +680,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (System.Exception e)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, e);                
                 stringStatus = ("FAILED ");
                 stringOutputResult[0] = (e.GetType().FullName).ToString();
@@ -658,7 +712,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 DataSet dsReturn = objServerService.ReteriveSumOfProducts(out intTotalRecord, out stringStatus,
                                      out stringOutputResult, stringCustomerID, stringSuplierID, stringWarehouseID,
                                      stringBatchNo, stringExpression, intRecordFrom, intRecordTo, stringInfo);
@@ -707,7 +761,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (System.InvalidOperationException e)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, e);
                 stringStatus = ("FAILED ");
                 stringOutputResult[0] = (e.GetType().FullName).ToString();
@@ -717,7 +774,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (System.Exception e)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, e);                
                 stringStatus = ("FAILED ");
                 stringOutputResult[0] = (e.GetType().FullName).ToString();
@@ -745,7 +805,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             intTotalRecord = 0;
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 DataSet dsReturn = objServerService.ApplicationCustomers(out intTotalRecord, out stringStatus, out stringOutputResult,
                                      stringValue , intRecordFrom, intRecordTo, stringInfo);
                 objServerService.Close();
@@ -793,7 +853,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (System.InvalidOperationException e)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, e);
                 stringStatus = ("FAILED ");
                 stringOutputResult[0] = (e.GetType().FullName).ToString();
@@ -803,7 +866,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (System.Exception e)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, e);                
                 stringStatus = ("FAILED ");
                 stringOutputResult[0] = (e.GetType().FullName).ToString();
@@ -832,7 +898,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             intTotalRecord = 0;
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 DataSet dsReturn = objServerService.ApplicationProducts(out intTotalRecord, out stringStatus, out stringOutputResult,
                                      stringCustomer, stringValue, intRecordFrom, intRecordTo, stringInfo);
                 objServerService.Close();
@@ -880,7 +946,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (System.InvalidOperationException e)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, e);
                 stringStatus = ("FAILED ");
                 stringOutputResult[0] = (e.GetType().FullName).ToString();
@@ -890,7 +959,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (System.Exception e)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, e);                
                 stringStatus = ("FAILED ");
                 stringOutputResult[0] = (e.GetType().FullName).ToString();
@@ -919,7 +991,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             intTotalRecord = 0;
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 DataSet dsReturn = objServerService.ApplicationCustomerConsignee(out intTotalRecord, out stringStatus,
                                      out stringOutputResult, stringCustomer, stringConsignee, stringCondition,
                                      intRecordFrom, intRecordTo, stringInfo);
@@ -968,7 +1040,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (System.InvalidOperationException e)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, e);
                 stringStatus = ("FAILED ");
                 stringOutputResult[0] = (e.GetType().FullName).ToString();
@@ -978,7 +1053,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (System.Exception e)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, e);                
                 stringStatus = ("FAILED ");
                 stringOutputResult[0] = (e.GetType().FullName).ToString();
