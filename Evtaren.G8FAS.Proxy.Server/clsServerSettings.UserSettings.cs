@@ -34,7 +34,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             {
                 // A new client is created on every call and stored in a shared field. Two calls
                 // running at once on the same instance would overwrite each other's client.
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 DataTable DtService = objServerService.GetServiceName(out stringStatus, out stringOutputResult, stringModuleName, stringInfo);
                 // Closing here, before the return, lets a failure during Close fall into the catch
                 // blocks. In that case the method returns null even though the service call
@@ -45,9 +45,6 @@ namespace Evtaren.G8FAS.Proxy.Server
             catch (EndpointNotFoundException Ex)
             {
                 // Abort is used rather than Close because Close on a faulted channel would throw.
-                // If the constructor threw while objServerService was still null, this call raises
-                // a new exception that escapes the method. A client left over from an earlier call
-                // in the shared field would be aborted instead.
                 objServerService.Abort();
                 WriteLog(stringInfo, Ex);
                 // Every failure path sets the status to "FAILED " with a trailing space. Callers
@@ -93,7 +90,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException Ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, Ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = Ex.GetType().FullName.ToString();
@@ -106,7 +106,10 @@ namespace Evtaren.G8FAS.Proxy.Server
                 // Catches anything the more specific handlers above do not match. Because all
                 // handlers do the same thing, the ordering only affects which handler runs, not
                 // the result.
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, Ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = Ex.GetType().FullName.ToString();
@@ -142,7 +145,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // stringModuleName is accepted but not passed on, so the service receives only
                 // stringInfo.
                 DataTable DtBusinessUnits = objServerService.GetBusinessUnits(out stringStatus, out stringOutputResult, stringInfo);
@@ -191,7 +194,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException Ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, Ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = Ex.GetType().FullName.ToString();
@@ -201,7 +207,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception Ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, Ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = Ex.GetType().FullName.ToString();
@@ -234,7 +243,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             int intRecordCount = 0;
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // The suffix appended here is stripped again in the finally block, so
                 // stringInfo[0] leaves this method as it came in. Only the user-group call sees
                 // the suffixed value.
@@ -290,7 +299,10 @@ namespace Evtaren.G8FAS.Proxy.Server
 			}			 
 			catch (InvalidOperationException Ex) 
 			{ 
-				objServerService.Abort();
+				if (objServerService != null)
+				{
+					objServerService.Abort();
+				}
                 WriteLog(stringInfo, Ex); 
 				stringStatus = "FAILED ";
 				stringOutputResult[0] = Ex.GetType().FullName.ToString();
@@ -300,7 +312,10 @@ namespace Evtaren.G8FAS.Proxy.Server
 			}			 
 			catch (System.Exception Ex) 
 			{ 
-				objServerService.Abort(); 
+				if (objServerService != null)
+				{
+					objServerService.Abort();
+				}
 				WriteLog(stringInfo, Ex); 
 				stringStatus = "FAILED ";
 				stringOutputResult[0] = Ex.GetType().FullName.ToString();
@@ -349,7 +364,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // The whole array from the service is returned as is. Its length is decided by the
                 // service, not by the size allocated above.
                 tranGroup = objServerService.TransactionConfiguration(out stringStatus, out stringOutputResult, componentID, stringInfo);
@@ -358,7 +373,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception Ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, Ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = Ex.GetType().FullName.ToString();
@@ -396,14 +414,17 @@ namespace Evtaren.G8FAS.Proxy.Server
             string[] errorMessage = new string[6];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 errorMessage = objServerService.GetErrorMessage(out stringStatus, out stringOutputResult, langId, msgId, stringInfo);
                 objServerService.Close();
                 return errorMessage;
             }
             catch (Exception Ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, Ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = Ex.GetType().FullName.ToString();
@@ -430,14 +451,17 @@ namespace Evtaren.G8FAS.Proxy.Server
             string[] ArrObjFrameWorkVersion = null;
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 ArrObjFrameWorkVersion = objServerService.GetGSFrameWorkVersion(out stringStatus, out stringOutputResult, stringInfo);
                 objServerService.Close();
                 return ArrObjFrameWorkVersion;
             }
             catch (Exception Ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, Ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = Ex.GetType().FullName.ToString();
@@ -465,14 +489,17 @@ namespace Evtaren.G8FAS.Proxy.Server
             string[] ArrObjFrameWorkVersion = null;
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 ArrObjFrameWorkVersion = objServerService.GetFrameWorkVersion(out stringStatus, out stringOutputResult, stringBaseNo, stringInfo);
                 objServerService.Close();
                 return ArrObjFrameWorkVersion;
             }
             catch (Exception Ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, Ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = Ex.GetType().FullName.ToString();
@@ -506,7 +533,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // The caller owns the returned DataSet. On any failure null is returned, so
                 // callers must check the status before using it.
                 DataSet DsUserSettings = objServerService.GetUserSettings(out stringStatus, out stringOutputResult, stringModuleName, stringInfo);
@@ -555,7 +582,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException Ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, Ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = Ex.GetType().FullName.ToString();
@@ -565,7 +595,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (System.Exception Ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, Ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = Ex.GetType().FullName.ToString();
@@ -600,7 +633,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // This overload sends exactly four node values. The seven-value and array
                 // overloads below call different service operations.
                 string stringResult = objServerService.SetUserSettings(out stringStatus, out stringOutputResult, stringModuleName, objDataset, stringNode1, stringNode2, stringNode3, stringNode4, stringInfo);
@@ -649,7 +682,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException Ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, Ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = Ex.GetType().FullName.ToString();
@@ -659,7 +695,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (System.Exception Ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, Ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = Ex.GetType().FullName.ToString();
@@ -684,7 +723,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // The seven-node form maps to SetOperationUserSettings, not SetUserSettings, so it
                 // is handled by a separate operation on the service.
                 string stringResult = objServerService.SetOperationUserSettings(out stringStatus, out stringOutputResult, stringModuleName, objDataset, stringNode1, stringNode2, stringNode3, stringNode4, stringNode5, stringNode6, stringNode7, stringInfo);
@@ -733,7 +772,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException Ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, Ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = Ex.GetType().FullName.ToString();
@@ -743,7 +785,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (System.Exception Ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, Ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = Ex.GetType().FullName.ToString();
@@ -765,7 +810,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // The array form maps to SetUserSetting, a differently named operation. The node
                 // array is passed through unchanged, including when it is null or empty.
                 string stringResult = objServerService.SetUserSetting(out stringStatus, out stringOutputResult, stringModuleName, objDataset, stringNodes, stringInfo);
@@ -814,7 +859,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException Ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, Ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = Ex.GetType().FullName.ToString();
@@ -824,7 +872,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (System.Exception Ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, Ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = Ex.GetType().FullName.ToString();
@@ -858,7 +909,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // Same four-node shape as SetUserSettings, but routed to the R2V1 service
                 // operation.
                 string stringResult = objServerService.SetUserSettingsR2V1(out stringStatus, out stringOutputResult, stringModuleName, objDataset, stringNode1, stringNode2, stringNode3, stringNode4, stringInfo);
@@ -907,7 +958,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException Ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, Ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = Ex.GetType().FullName.ToString();
@@ -917,7 +971,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (System.Exception Ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, Ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = Ex.GetType().FullName.ToString();
@@ -952,7 +1009,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // Array-based R2V1 form. Node count and order are left entirely to the service.
                 string stringResult = objServerService.SetUserSettingR2V1(out stringStatus, out stringOutputResult, stringModuleName, objDataset, stringNodes, stringInfo);
                 objServerService.Close();
@@ -1000,7 +1057,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException Ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, Ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = Ex.GetType().FullName.ToString();
@@ -1010,7 +1070,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (System.Exception Ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, Ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = Ex.GetType().FullName.ToString();
@@ -1042,14 +1105,17 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // There is no Close in the try block. The channel is closed only by the finally
                 // block, after the result has been returned.
                 return objServerService.ListReferenceCollections(out stringStatus, out stringOutputResult, stringInfo);
             }
             catch (Exception Ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, Ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = Ex.GetType().FullName.ToString();
@@ -1082,7 +1148,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // stringUserID and stringCustomerID are not forwarded. The service always receives
                 // null for both filters.
                 DataSet DsUserCustomer = objServerService.ListUserCustomer(out stringStatus, out stringOutputResult, null, null, stringInfo);
@@ -1091,7 +1157,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception Ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, Ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = Ex.GetType().FullName.ToString();
@@ -1120,7 +1189,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // Both filters are always sent as "%" whatever the caller passes, so stringUserID
                 // and stringWarehouseID have no effect on the request.
                 DataSet DsUserWarehouse = objServerService.ListUserWarehouse(out stringStatus, out stringOutputResult, "%", "%", stringInfo);
@@ -1129,7 +1198,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception Ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, Ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = Ex.GetType().FullName.ToString();
@@ -1159,7 +1231,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // A null result from the service is passed straight back. Callers need the status
                 // to tell that case apart from a failure.
                 stringSyncStatus = objServerService.GetSyncStatus(out stringStatus, out stringOutputResult, stringInfo);
@@ -1168,7 +1240,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception Ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, Ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = Ex.GetType().FullName.ToString();
