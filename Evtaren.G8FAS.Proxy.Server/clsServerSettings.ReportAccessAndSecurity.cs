@@ -30,7 +30,7 @@ namespace Evtaren.G8FAS.Proxy.Server
                 // stringProtocolConfig, because a WCF client cannot be reopened once closed or
                 // aborted. It is held in the field objServerService, which the catch and finally
                 // blocks use.
-                objServerService = new Evtaren.G8FAS.Proxy.Server.GSServerService.ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // stringInfo goes with every request and is also passed to WriteLog for each
                 // failure. The service's status and details are passed through unchanged, so a
                 // failure the service reports without throwing reaches the caller as the service
@@ -98,7 +98,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             {
                 // When no endpoint configuration matches stringProtocolConfig, the client
                 // constructor throws InvalidOperationException and control ends up here.
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, objInvOpe);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objInvOpe.GetType().FullName.ToString();
@@ -108,7 +111,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception objExp)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, objExp);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objExp.GetType().FullName.ToString();
@@ -138,7 +144,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new Evtaren.G8FAS.Proxy.Server.GSServerService.ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 DataSet dstApplicationSettings = objServerService.ReportApplicationSettings(out stringStatus, out stringOutputResult, stringApplicationType, stringInfo);
                 objServerService.Close();
                 return dstApplicationSettings;
@@ -185,7 +191,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (System.InvalidOperationException objInvOpe)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, objInvOpe);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objInvOpe.GetType().FullName.ToString();
@@ -195,7 +204,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception objExp)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, objExp);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objExp.GetType().FullName.ToString();
@@ -220,7 +232,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new Evtaren.G8FAS.Proxy.Server.GSServerService.ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 DataSet dstApplicationSettings = objServerService.ReportApplicationSettings_804(out stringStatus, out stringOutputResult, stringApplicationType, stringInfo);
                 objServerService.Close();
                 return dstApplicationSettings;
@@ -267,7 +279,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (System.InvalidOperationException objInvOpe)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, objInvOpe);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objInvOpe.GetType().FullName.ToString();
@@ -277,7 +292,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception objExp)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, objExp);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objExp.GetType().FullName.ToString();
@@ -305,7 +323,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new Evtaren.G8FAS.Proxy.Server.GSServerService.ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 DataSet objReportAccessPolicesDataSet = objServerService.ReportAccessPolicy(out stringStatus, out stringOutputResult, stringInfo);
                 objServerService.Close();
                 return objReportAccessPolicesDataSet;
@@ -352,7 +370,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (System.InvalidOperationException objInvOpe)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, objInvOpe);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objInvOpe.GetType().FullName.ToString();
@@ -362,7 +383,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception objExp)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, objExp);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objExp.GetType().FullName.ToString();
@@ -388,7 +412,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new Evtaren.G8FAS.Proxy.Server.GSServerService.ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 DataSet objReportAccessPolicesDataSet = objServerService.ReportAccessPolicyR2V1(out stringStatus, out stringOutputResult, stringInfo);
                 objServerService.Close();
                 return objReportAccessPolicesDataSet;
@@ -435,7 +459,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (System.InvalidOperationException objInvOpe)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, objInvOpe);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objInvOpe.GetType().FullName.ToString();
@@ -445,7 +472,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception objExp)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, objExp);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objExp.GetType().FullName.ToString();
@@ -471,7 +501,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new Evtaren.G8FAS.Proxy.Server.GSServerService.ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 DataSet objReportAccessPolicesDataSet = objServerService.DocumentReportAccessPolicyR2V1(out stringStatus, out stringOutputResult, stringInfo);
                 objServerService.Close();
                 return objReportAccessPolicesDataSet;
@@ -518,7 +548,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (System.InvalidOperationException objInvOpe)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, objInvOpe);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objInvOpe.GetType().FullName.ToString();
@@ -528,7 +561,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception objExp)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, objExp);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objExp.GetType().FullName.ToString();
@@ -554,7 +590,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new Evtaren.G8FAS.Proxy.Server.GSServerService.ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 DataSet objReportAccessPolicesDataSet = objServerService.DocumentReportAccessPolicyR2V1(out stringStatus, out stringOutputResult, stringInfo);
                 objServerService.Close();
                 return objReportAccessPolicesDataSet;
@@ -601,7 +637,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (System.InvalidOperationException objInvOpe)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, objInvOpe);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objInvOpe.GetType().FullName.ToString();
@@ -611,7 +650,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception objExp)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, objExp);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objExp.GetType().FullName.ToString();
@@ -642,7 +684,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new Evtaren.G8FAS.Proxy.Server.GSServerService.ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 string stringMethodToInvoke;
                 // The operation name is read from appSettings under "ApplicationMasters" followed
                 // by stringInfo[0]. For stringInfo[0] = "X" the key is "ApplicationMastersX". A
@@ -735,7 +777,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (System.InvalidOperationException objInvOpe)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, objInvOpe);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objInvOpe.GetType().FullName.ToString();
@@ -745,7 +790,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception objExp)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, objExp);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objExp.GetType().FullName.ToString();
@@ -775,7 +823,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new Evtaren.G8FAS.Proxy.Server.GSServerService.ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 DataSet[] objUIRelatedTablesDataSet = objServerService.GetUIrelatedTables(out stringStatus, out stringOutputResult, stringModuleName, stringFormID, stringInfo);
                 objServerService.Close();
                 return objUIRelatedTablesDataSet;
@@ -822,7 +870,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (System.InvalidOperationException objInvOpe)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, objInvOpe);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objInvOpe.GetType().FullName.ToString();
@@ -832,7 +883,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception objExp)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, objExp);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objExp.GetType().FullName.ToString();
@@ -858,7 +912,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new Evtaren.G8FAS.Proxy.Server.GSServerService.ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 DataSet[] objUIRelatedTablesDataSet = objServerService.GetUIrelatedTablesR2V1(out stringStatus, out stringOutputResult, stringModuleName, stringFormID, stringInfo);
                 objServerService.Close();
                 return objUIRelatedTablesDataSet;
@@ -905,7 +959,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (System.InvalidOperationException objInvOpe)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, objInvOpe);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objInvOpe.GetType().FullName.ToString();
@@ -915,7 +972,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception objExp)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, objExp);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objExp.GetType().FullName.ToString();
@@ -943,7 +1003,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new Evtaren.G8FAS.Proxy.Server.GSServerService.ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 DataTable objGetSecuritySettings = objServerService.GetSecuritySettings(out stringStatus, out stringOutputResult, stringComponents, stringInfo);
                 objServerService.Close();
                 return objGetSecuritySettings;
@@ -990,7 +1050,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (System.InvalidOperationException objInvOpe)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, objInvOpe);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objInvOpe.GetType().FullName.ToString();
@@ -1000,7 +1063,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception objExp)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, objExp);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objExp.GetType().FullName.ToString();
