@@ -30,6 +30,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
         /// that proxy before returning, so one instance should not run two calls at the same time.
         /// </summary>
         private ListOfValuesServiceClient objListOfValuesServiceClient;
+        private NetworkCredential objCredential;
         /// <summary>
         /// Type used by ApplicationMasters to look up the proxy operation named in configuration.
         /// </summary>
@@ -66,8 +67,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                     // stringInfo[6] as the password. An array shorter than 7 throws
                     // IndexOutOfRangeException into the catch.
                     NetworkCredential objCred = new NetworkCredential(stringInfo[5], stringInfo[6]);
-                    objListOfValuesServiceClient.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
-                    objListOfValuesServiceClient.ClientCredentials.Windows.ClientCredential = objCred;
+                    objCredential = objCred;
                 }
 
                 // Set last, so if an earlier step throws, objType stays null and
@@ -92,6 +92,19 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
         }
 
         /// <summary>
+        /// Gives the proxy just built the Windows credential that the constructor kept for a
+        /// protocol other than BasicHttp.
+        /// </summary>
+        private void ApplyCredentials()
+        {
+            if (objCredential != null)
+            {
+                objListOfValuesServiceClient.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
+                objListOfValuesServiceClient.ClientCredentials.Windows.ClientCredential = objCredential;
+            }
+        }
+
+        /// <summary>
         /// Paged district lookup. Returns the service's DataSet, or null with status "FAILED " and
         /// error details in stringOutputResult. This method catches only InvalidOperationException
         /// and Exception, so every other failure takes the generic branch.
@@ -110,6 +123,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             {
                 // A new proxy per call, built from the endpoint name read in the constructor.
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
 
                 objDataSet = objListOfValuesServiceClient.ReteriveDistrictR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringInfo, stringExpression, intRecordFrom, intRecordTo);
 
@@ -123,7 +137,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 // Abort, not Close: a proxy that has failed may be Faulted, and Close on a faulted
                 // channel throws. After Abort the state is Closed, so the finally block does
                 // nothing more.
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, objInvalidOperationException);
 
                 // The failure status carries a trailing space ("FAILED "), so callers comparing
@@ -136,7 +150,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
 
                 stringStatus = "FAILED ";
@@ -172,6 +186,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 // Created inside the try, so a bad endpoint name surfaces as an exception handled
                 // below rather than escaping the method.
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
 
                 // The out values come from the service. On success they replace the preset array
                 // and count.
@@ -227,7 +242,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException objInvalidOperationException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, objInvalidOperationException);
 
                 stringStatus = "FAILED ";
@@ -238,7 +253,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
 
                 stringStatus = "FAILED ";
@@ -273,6 +288,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
 
                 // Maps to the service's ListReferenceSearch. The paged form below calls
                 // ListReferenceSearch1.
@@ -328,7 +344,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException objInvalidOperationException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, objInvalidOperationException);
 
                 stringStatus = "FAILED ";
@@ -339,7 +355,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
 
                 stringStatus = "FAILED ";
@@ -370,6 +386,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
 
                 // The argument order differs from LOVSearch: the table name and info come before
                 // the paging bounds.
@@ -425,7 +442,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException objInvalidOperationException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, objInvalidOperationException);
 
                 stringStatus = "FAILED ";
@@ -436,7 +453,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
 
                 stringStatus = "FAILED ";
@@ -472,6 +489,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
 
                 // If the key is absent, ToString throws NullReferenceException, which is handled
                 // by the NullReferenceException catch.
@@ -565,7 +583,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException objInvalidOperationException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, objInvalidOperationException);
 
                 stringStatus = "FAILED ";
@@ -576,7 +594,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
 
                 stringStatus = "FAILED ";
@@ -609,6 +627,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
 
                 dataSet = objListOfValuesServiceClient.ApplicationCustomersR1V1(out intTotalRecord, out stringStatus, out stringOutputResult, stringValue, intRecordFrom, intRecordTo, stringInfo);
 
@@ -662,7 +681,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException objInvalidOperationException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, objInvalidOperationException);
 
                 stringStatus = "FAILED ";
@@ -673,7 +692,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
 
                 stringStatus = "FAILED ";
@@ -705,6 +724,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
 
                 // Customer comes first, then the search value, then the paging bounds, then the
                 // info array, matching the proxy signature.
@@ -760,7 +780,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException objInvalidOperationException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, objInvalidOperationException);
 
                 stringStatus = "FAILED ";
@@ -771,7 +791,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
 
                 stringStatus = "FAILED ";
@@ -803,6 +823,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
 
                 // The argument order must match the proxy: customer, consignee, condition, from,
                 // to, info.
@@ -858,7 +879,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException objInvalidOperationException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, objInvalidOperationException);
 
                 stringStatus = "FAILED ";
@@ -869,7 +890,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
 
                 stringStatus = "FAILED ";
@@ -900,6 +921,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
 
                 dataSet = objListOfValuesServiceClient.ReteriveHubProductR1V1(out intTotalRecord, out stringStatus, out stringOutputResult, stringCustomer, stringValue, intRecordFrom, intRecordTo, stringInfo);
 
@@ -953,7 +975,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException objInvalidOperationException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, objInvalidOperationException);
 
                 stringStatus = "FAILED ";
@@ -964,7 +986,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
 
                 stringStatus = "FAILED ";
@@ -996,6 +1018,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
 
                 // The out values are assigned only when the call returns normally. The count stays
                 // 0 and the preset array is kept if it throws.
@@ -1051,7 +1074,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException objInvalidOperationException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, objInvalidOperationException);
 
                 stringStatus = "FAILED ";
@@ -1062,7 +1085,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
 
                 stringStatus = "FAILED ";
