@@ -35,6 +35,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 // one. stringProtocolConfig names the endpoint configuration entry that supplies
                 // the binding and the address.
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // The service arguments are positional and mostly strings, so a swapped pair still
                 // compiles. This operation takes stringInfo last, after the paging bounds. Other
                 // operations in this class place it elsewhere, so check each call against its own
@@ -51,7 +52,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 // This calls Abort rather than Close, because Close on a faulted channel throws
                 // again. Abort tears the channel down without contacting the service and leaves
                 // the client Closed.
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 // The exception is logged before the out values are filled, so the log has it even
                 // when the caller only checks for null.
                 WriteLog(stringInfo, exception);
@@ -73,7 +74,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 // This branch gives the same status and details as the InvalidOperationException
                 // branch. The specific clause must stay above this general one, or the compiler
                 // rejects it as unreachable.
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -109,13 +110,14 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 objDataSet = objListOfValuesServiceClient.ReteriveARCreditNoR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringSLID, stringGLID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
             }
             catch (InvalidOperationException exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -125,7 +127,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -155,13 +157,14 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 objDataSet = objListOfValuesServiceClient.ReteriveAROpeningNoR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringSLID, stringGLID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
             }
             catch (InvalidOperationException exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -171,7 +174,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -200,13 +203,14 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 objDataSet = objListOfValuesServiceClient.ReteriveReceiptAPInvoiceNoR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringSLID, stringGLID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
             }
             catch (InvalidOperationException exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -216,7 +220,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -244,13 +248,14 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 objDataSet = objListOfValuesServiceClient.ReteriveAPDebitNoR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringSLID, stringGLID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
             }
             catch (InvalidOperationException exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -260,7 +265,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -289,13 +294,14 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 objDataSet = objListOfValuesServiceClient.ReteriveAPCreditNoR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringSLID, stringGLID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
             }
             catch (InvalidOperationException exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -305,7 +311,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -335,13 +341,14 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 objDataSet = objListOfValuesServiceClient.ReteriveAPOpeningNoR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringSLID, stringGLID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
             }
             catch (InvalidOperationException exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -351,7 +358,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -383,6 +390,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // Unlike the AR and AP number lookups, this operation takes stringInfo first,
                 // ahead of the expression and the paging bounds.
                 objDataSet = objListOfValuesServiceClient.ReteriveBankReconR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringInfo, stringExpression, intRecordFrom, intRecordTo);
@@ -391,7 +399,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -401,7 +409,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -431,6 +439,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // Here stringInfo goes between the fiscal year and the expression, not at either
                 // end.
                 objDataSet = objListOfValuesServiceClient.ReteriveAccountPeriodR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringFiscalYear, stringInfo, stringExpression, intRecordFrom, intRecordTo);
@@ -439,7 +448,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -449,7 +458,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -479,6 +488,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // The service takes GLID before SLID here, which matches this method's own
                 // parameter order. That is the reverse of the debit, credit and opening number
                 // lookups. stringInfo comes before the paging bounds.
@@ -488,7 +498,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -498,7 +508,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -528,6 +538,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // The argument order is the same as in the AP payment adjustment lookup: GLID,
                 // SLID, date, expression, stringInfo, then the paging bounds.
                 objDataSet = objListOfValuesServiceClient.ReteriveARReceiptAdjustmentR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringGLID, stringSLID, stringArrDate, stringExpression, stringInfo, intRecordFrom, intRecordTo);
@@ -536,7 +547,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -546,7 +557,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -576,6 +587,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // The filters reach the service in this method's own parameter order: SLGLID,
                 // SLID, fiscal year, currency, adjustment ID.
                 objDataSet = objListOfValuesServiceClient.ARAdjustmentPendingItemR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringSLGLID, stringSLID, stringFiscalYear, stringCurrency, stringARAdjustmentID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
@@ -584,7 +596,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -594,7 +606,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -624,13 +636,14 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 objDataSet = objListOfValuesServiceClient.APAdjustmentPendingItemR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringSLGLID, stringSLID, stringFiscalYear, stringCurrency, stringAPAdjustmentID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
             }
             catch (InvalidOperationException exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -640,7 +653,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -670,13 +683,14 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 objDataSet = objListOfValuesServiceClient.ReteriveARReceiptNoR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringSLID, stringGLID, stringReceiptNo, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
             }
             catch (InvalidOperationException exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -686,7 +700,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -716,13 +730,14 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 objDataSet = objListOfValuesServiceClient.ReteriveAPPaymentNoR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringSLID, stringGLID, stringPaymentNo, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
             }
             catch (InvalidOperationException exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -732,7 +747,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -762,6 +777,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // The argument order is stringInfo, then the expression, then the paging bounds.
                 objDataSet = objListOfValuesServiceClient.RetrieveUnpostARInvoiceR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringInfo, stringExpression, intRecordFrom, intRecordTo);
                 objListOfValuesServiceClient.Close();
@@ -769,7 +785,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -779,7 +795,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -809,13 +825,14 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 objDataSet = objListOfValuesServiceClient.RetrieveUnpostARDebitR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringInfo, stringExpression, intRecordFrom, intRecordTo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
             }
             catch (InvalidOperationException exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -825,7 +842,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -855,13 +872,14 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 objDataSet = objListOfValuesServiceClient.RetrieveUnpostARCreditR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringInfo, stringExpression, intRecordFrom, intRecordTo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
             }
             catch (InvalidOperationException exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -871,7 +889,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception exception)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, exception);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
