@@ -28,6 +28,7 @@ public class clsReportingService : clsExceptionManager
         /// </summary>
         string[] stringInfo;
         string stringReportDirectory;
+        System.Net.NetworkCredential objNetworkCredential;
 
         #endregion
 
@@ -51,9 +52,7 @@ public class clsReportingService : clsExceptionManager
                 if (stringProtocol != "BasicHttp")
                 {
                     //For window authentication purpose
-                    System.Net.NetworkCredential objNetworkCredential = new System.Net.NetworkCredential(stringInfo[5], stringInfo[6]);
-                    objReportservice.ClientCredentials.Windows.AllowedImpersonationLevel = System.Security.Principal.TokenImpersonationLevel.Impersonation;
-                    objReportservice.ClientCredentials.Windows.ClientCredential = objNetworkCredential;
+                    objNetworkCredential = new System.Net.NetworkCredential(stringInfo[5], stringInfo[6]);
                 }
 
             }
@@ -84,6 +83,7 @@ public class clsReportingService : clsExceptionManager
             try
             {
                 objReportservice = new GSReportingService.ReportingServiceClient(stringProtocolConfig);
+                ApplyWindowsCredential();
 
                 // The generated proxy puts the out parameters first, ahead of the inputs.
                 string stringResult = objReportservice.GetDocumentReport (out stringStatus, out stringOutputResult, stringInputs, stringInfo, stringReportSettings);
@@ -96,7 +96,7 @@ public class clsReportingService : clsExceptionManager
                     stringStatus = "FAILED";
                     // If the service gave no detail, the caller still gets a generic message at
                     // [1] with [0] left null.
-                    if (stringOutputResult[0]==null)
+                    if (stringOutputResult == null || stringOutputResult[0]==null)
                     {
                         stringOutputResult = new string[3];
                        stringOutputResult[1] = "Could not able to create a report,there is an problem in report creation see log for more details.";
@@ -108,7 +108,10 @@ public class clsReportingService : clsExceptionManager
             {
                 // Abort is used instead of Close because a client whose call failed may be
                 // faulted, and Close on a faulted channel throws.
-                objReportservice.Abort();
+                if (objReportservice != null)
+                {
+                    objReportservice.Abort();
+                }
                 WriteLog(stringInfo, objException);
 
                 // Exception paths set "FAILED " with a trailing space, while a failure reported by
@@ -150,6 +153,7 @@ public class clsReportingService : clsExceptionManager
             try
             {
                 objReportservice = new GSReportingService.ReportingServiceClient(stringProtocolConfig);
+                ApplyWindowsCredential();
 
                 string stringResult = objReportservice.GetDocumentReport(out stringStatus, out stringOutputResult, stringInputs, stringInfo, stringReportSettings);
                 if (stringResult == "SUCCESS")
@@ -159,7 +163,7 @@ public class clsReportingService : clsExceptionManager
                 else
                 {
                     stringStatus = "FAILED";
-                    if (stringOutputResult[0] == null)
+                    if (stringOutputResult == null || stringOutputResult[0] == null)
                     {
                         stringOutputResult = new string[3];
                         stringOutputResult[1] = "Could not able to create a report,there is an problem in report creation see log for more details.";
@@ -169,7 +173,10 @@ public class clsReportingService : clsExceptionManager
             }
             catch (Exception objException)
             {
-                objReportservice.Abort();
+                if (objReportservice != null)
+                {
+                    objReportservice.Abort();
+                }
                 WriteLog(stringInfo, objException);
 
                 stringStatus = "FAILED ";
@@ -281,24 +288,24 @@ public class clsReportingService : clsExceptionManager
 
                     // A bare executable name is resolved by the shell. If it cannot be found,
                     // Win32Exception is raised and handled below.
-                    System.Diagnostics.Process.Start("Acrobat.exe", stringPath);
+                    System.Diagnostics.Process.Start("Acrobat.exe", "\"" + stringPath + "\"");
 
                 }
                 else if (stringReportSettings[8].ToUpper() == "RICHTEXT")
                 {
-                    System.Diagnostics.Process.Start("wordpad.exe", stringPath);
+                    System.Diagnostics.Process.Start("wordpad.exe", "\"" + stringPath + "\"");
                 }
                 else if (stringReportSettings[8].ToUpper() == "WORDFORWINDOW")
                 {
-                    System.Diagnostics.Process.Start("WINWORD.exe", stringPath);
+                    System.Diagnostics.Process.Start("WINWORD.exe", "\"" + stringPath + "\"");
                 }
                 else if (stringReportSettings[8].ToUpper() == "EXCEL")
                 {
-                    System.Diagnostics.Process.Start("EXCEL.exe", stringPath);
+                    System.Diagnostics.Process.Start("EXCEL.exe", "\"" + stringPath + "\"");
                 }
                else if (stringReportSettings[8].ToUpper() == "EXCELRECORD")
                 {
-                    System.Diagnostics.Process.Start("EXCEL.exe", stringPath);
+                    System.Diagnostics.Process.Start("EXCEL.exe", "\"" + stringPath + "\"");
                 }
 
                 // The client is closed here on success, so the finally block finds it Closed and
@@ -356,23 +363,23 @@ public class clsReportingService : clsExceptionManager
                     if (stringReportSettings[8].ToUpper() == "PORTALBLEDOCFORMAT")
                     {
 
-                        System.Diagnostics.Process.Start("AcroRd32.exe", stringPath);
+                        System.Diagnostics.Process.Start("AcroRd32.exe", "\"" + stringPath + "\"");
                     }
                     else if (stringReportSettings[8].ToUpper() == "RICHTEXT")
                     {
-                        System.Diagnostics.Process.Start("wordpad.exe", stringPath);
+                        System.Diagnostics.Process.Start("wordpad.exe", "\"" + stringPath + "\"");
                     }
                     else if (stringReportSettings[8].ToUpper() == "WORDFORWINDOW")
                     {
-                        System.Diagnostics.Process.Start("WINWORD.exe", stringPath);
+                        System.Diagnostics.Process.Start("WINWORD.exe", "\"" + stringPath + "\"");
                     }
                     else if (stringReportSettings[8].ToUpper() == "EXCEL")
                     {
-                        System.Diagnostics.Process.Start("EXCEL.exe", stringPath);
+                        System.Diagnostics.Process.Start("EXCEL.exe", "\"" + stringPath + "\"");
                     }
                      else if (stringReportSettings[8].ToUpper() == "EXCELRECORD")
                     {
-                        System.Diagnostics.Process.Start("EXCEL.exe", stringPath);
+                        System.Diagnostics.Process.Start("EXCEL.exe", "\"" + stringPath + "\"");
                     }
 
                     // This is set only if the retry launched without throwing.
@@ -498,9 +505,23 @@ public class clsReportingService : clsExceptionManager
             return stringName;
         }
 
+        /// <summary>
+        /// Gives the client just built the Windows credential that the constructor kept for a
+        /// protocol other than BasicHttp.
+        /// </summary>
+        private void ApplyWindowsCredential()
+        {
+            //For window authentication purpose
+            if (objNetworkCredential != null)
+            {
+                objReportservice.ClientCredentials.Windows.AllowedImpersonationLevel = System.Security.Principal.TokenImpersonationLevel.Impersonation;
+                objReportservice.ClientCredentials.Windows.ClientCredential = objNetworkCredential;
+            }
+        }
+
          /// <summary>
          /// Same steps as OpenReports, with the extra format "REPORTING TOOL" (with a space), which
-         /// opens in Excel. The Win32Exception retry below has no branch for that format.
+         /// opens in Excel. The Win32Exception retry below also tries Excel for that format.
          /// </summary>
          string OpenReportingToolReports(string stringID, string[] stringReportSettings, string[] stringInfo, out string stringStatus, ref string[] stringOutputResult)
         {
@@ -568,28 +589,28 @@ public class clsReportingService : clsExceptionManager
                 if (stringReportSettings[8].ToUpper() == "PORTALBLEDOCFORMAT")
                 {
 
-                    System.Diagnostics.Process.Start("Acrobat.exe", stringPath);
+                    System.Diagnostics.Process.Start("Acrobat.exe", "\"" + stringPath + "\"");
 
                 }
                 else if (stringReportSettings[8].ToUpper() == "RICHTEXT")
                 {
-                    System.Diagnostics.Process.Start("wordpad.exe", stringPath);
+                    System.Diagnostics.Process.Start("wordpad.exe", "\"" + stringPath + "\"");
                 }
                 else if (stringReportSettings[8].ToUpper() == "WORDFORWINDOW")
                 {
-                    System.Diagnostics.Process.Start("WINWORD.exe", stringPath);
+                    System.Diagnostics.Process.Start("WINWORD.exe", "\"" + stringPath + "\"");
                 }
                 else if (stringReportSettings[8].ToUpper() == "REPORTING TOOL")
                 {
-                    System.Diagnostics.Process.Start("EXCEL.exe", stringPath);
+                    System.Diagnostics.Process.Start("EXCEL.exe", "\"" + stringPath + "\"");
                 }
                 else if (stringReportSettings[8].ToUpper() == "EXCEL")
                 {
-                    System.Diagnostics.Process.Start("EXCEL.exe", stringPath);
+                    System.Diagnostics.Process.Start("EXCEL.exe", "\"" + stringPath + "\"");
                 }
                 else if (stringReportSettings[8].ToUpper() == "EXCELRECORD")
                 {
-                    System.Diagnostics.Process.Start("EXCEL.exe", stringPath);
+                    System.Diagnostics.Process.Start("EXCEL.exe", "\"" + stringPath + "\"");
                 }
 
                 objReportservice.Close();
@@ -639,23 +660,27 @@ public class clsReportingService : clsExceptionManager
                     if (stringReportSettings[8].ToUpper() == "PORTALBLEDOCFORMAT")
                     {
 
-                        System.Diagnostics.Process.Start("AcroRd32.exe", stringPath);
+                        System.Diagnostics.Process.Start("AcroRd32.exe", "\"" + stringPath + "\"");
                     }
                     else if (stringReportSettings[8].ToUpper() == "RICHTEXT")
                     {
-                        System.Diagnostics.Process.Start("wordpad.exe", stringPath);
+                        System.Diagnostics.Process.Start("wordpad.exe", "\"" + stringPath + "\"");
                     }
                     else if (stringReportSettings[8].ToUpper() == "WORDFORWINDOW")
                     {
-                        System.Diagnostics.Process.Start("WINWORD.exe", stringPath);
+                        System.Diagnostics.Process.Start("WINWORD.exe", "\"" + stringPath + "\"");
+                    }
+                    else if (stringReportSettings[8].ToUpper() == "REPORTING TOOL")
+                    {
+                        System.Diagnostics.Process.Start("EXCEL.exe", "\"" + stringPath + "\"");
                     }
                     else if (stringReportSettings[8].ToUpper() == "EXCEL")
                     {
-                        System.Diagnostics.Process.Start("EXCEL.exe", stringPath);
+                        System.Diagnostics.Process.Start("EXCEL.exe", "\"" + stringPath + "\"");
                     }
                     else if (stringReportSettings[8].ToUpper() == "EXCELRECORD")
                     {
-                        System.Diagnostics.Process.Start("EXCEL.exe", stringPath);
+                        System.Diagnostics.Process.Start("EXCEL.exe", "\"" + stringPath + "\"");
                     }
 
                     blnReportStatus = true;
@@ -686,6 +711,10 @@ public class clsReportingService : clsExceptionManager
                     else if (stringReportSettings[8].ToUpper() == "WORDFORWINDOW")
                     {
                         stringOutputResult[1] = "Ms Word not installed";
+                    }
+                    else if (stringReportSettings[8].ToUpper() == "REPORTING TOOL")
+                    {
+                        stringOutputResult[1] = "Ms Excel not installed";
                     }
                     else if (stringReportSettings[8].ToUpper() == "EXCEL")
                     {
@@ -771,6 +800,7 @@ public class clsReportingService : clsExceptionManager
             try
             {
                 objReportservice = new GSReportingService.ReportingServiceClient(stringProtocolConfig);
+                ApplyWindowsCredential();
 
                 string stringResult = objReportservice.GetRTReport(out stringStatus, out stringOutputResult,objDataSetUserSettings, stringArguments, stringReportParameter, stringSettings,stringInfo);
 
@@ -790,7 +820,7 @@ public class clsReportingService : clsExceptionManager
                 {
                     stringStatus = "FAILED";
 
-                    // Unlike the document methods, this checks for a null array, not a null [0].
+                    // This checks only for a null array, not a null [0].
                     if (stringOutputResult == null)
                     {
                         stringOutputResult = new string[3];
@@ -801,7 +831,10 @@ public class clsReportingService : clsExceptionManager
             }
             catch (Exception objException)
             {
-                objReportservice.Abort();
+                if (objReportservice != null)
+                {
+                    objReportservice.Abort();
+                }
                 WriteLog(stringInfo, objException);
 
                 stringStatus = "FAILED ";
@@ -838,6 +871,7 @@ public class clsReportingService : clsExceptionManager
             try
             {
                 objReportservice = new GSReportingService.ReportingServiceClient(stringProtocolConfig);
+                ApplyWindowsCredential();
 
                string stringResult = objReportservice.GetRTReportR2V1 (out stringStatus, out stringOutputResult,objDataSetUserSettings, stringArguments, stringReportParameter, stringSettings,stringInfo);
 
@@ -863,7 +897,10 @@ public class clsReportingService : clsExceptionManager
             }
             catch (Exception objException)
             {
-                objReportservice.Abort();
+                if (objReportservice != null)
+                {
+                    objReportservice.Abort();
+                }
                 WriteLog(stringInfo, objException);
 
                 stringStatus = "FAILED ";
@@ -901,6 +938,7 @@ public class clsReportingService : clsExceptionManager
             try
             {
                 objReportservice = new GSReportingService.ReportingServiceClient(stringProtocolConfig);
+                ApplyWindowsCredential();
 
                 string stringResult = objReportservice.GetRTReport_ExcelEdit(out stringStatus, out stringOutputResult, objDataSetUserSettings, stringArguments, stringReportParameter, stringSettings, stringEdit, stringInfo);
 
@@ -926,7 +964,10 @@ public class clsReportingService : clsExceptionManager
             }
             catch (Exception objException)
             {
-                objReportservice.Abort();
+                if (objReportservice != null)
+                {
+                    objReportservice.Abort();
+                }
                 WriteLog(stringInfo, objException);
 
                 stringStatus = "FAILED ";
@@ -962,6 +1003,7 @@ public class clsReportingService : clsExceptionManager
             try
             {
                 objReportservice = new GSReportingService.ReportingServiceClient(stringProtocolConfig);
+                ApplyWindowsCredential();
 
                 string stringResult = objReportservice.GetRTReport(out stringStatus, out stringOutputResult, objDataSetUserSettings, stringArguments, stringReportParameter, stringSettings, stringInfo);
 
@@ -988,7 +1030,10 @@ public class clsReportingService : clsExceptionManager
             }
             catch (Exception objException)
             {
-                objReportservice.Abort();
+                if (objReportservice != null)
+                {
+                    objReportservice.Abort();
+                }
                 WriteLog(stringInfo, objException);
 
                 stringStatus = "FAILED ";
