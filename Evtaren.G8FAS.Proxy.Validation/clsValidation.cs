@@ -38,6 +38,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
         /// </summary>
         string[] stringInfo;
         /// <summary>
+        /// Windows credentials applied to each new client when the protocol is not BasicHttp.
+        /// </summary>
+        NetworkCredential objNetworkCredential;
+        /// <summary>
         /// Validation constructor
         /// </summary>
         /// <param name="stringServiceInfo">Servicing informations</param>       
@@ -58,9 +62,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
                 {
                     // With fewer than seven entries in stringServiceInfo this throws
                     // IndexOutOfRangeException, which the catch below logs.
-                    NetworkCredential objNetCredential = new NetworkCredential(stringInfo[5], stringInfo[6]);
-                    objValidationServiceClient.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
-                    objValidationServiceClient.ClientCredentials.Windows.ClientCredential = objNetCredential;
+                    objNetworkCredential = new NetworkCredential(stringInfo[5], stringInfo[6]);
                 }
             }
             catch (Exception objExc)
@@ -77,6 +79,19 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringProtocol = null;
             stringProtocolConfig = null;
             objValidationServiceClient = null;
+        }
+        /// <summary>
+        /// Creates a client for the configured endpoint and applies the Windows credentials when set.
+        /// </summary>
+        private ValidationServiceClient CreateClient()
+        {
+            ValidationServiceClient objClient = new ValidationServiceClient(stringProtocolConfig);
+            if (objNetworkCredential != null)
+            {
+                objClient.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
+                objClient.ClientCredentials.Windows.ClientCredential = objNetworkCredential;
+            }
+            return objClient;
         }
         /// <summary>
         ///Customer validation
@@ -100,7 +115,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
                 // A fresh client on every call, built from the endpoint named by
                 // stringProtocolConfig. A missing or misnamed endpoint fails here and is reported
                 // like any other error.
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.ValidateCustomers(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 // Closing before the return releases the channel on the success path. An exception
                 // thrown by Close itself also lands in the catch, so a valid answer can still come
@@ -112,7 +127,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             {
                 // Abort is used rather than Close because Close on a faulted channel throws again.
                 // Abort also leaves the state Closed, which the finally block checks.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // The trailing space is part of the failure marker. Callers testing for failure
                 // must compare the whole string, space included.
@@ -153,7 +171,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.ValidateSalesmenR1V1(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -162,7 +180,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             {
                 // Abort discards a channel that may be faulted, without the second exception a
                 // Close would raise.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Same failure marker as the other methods, trailing space included.
                 stringStatus = "FAILED ";
@@ -195,7 +216,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.ValidateLocations(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -203,7 +224,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close, since the channel may already be faulted.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Callers must match the trailing space when checking for this status.
                 stringStatus = "FAILED ";
@@ -236,7 +260,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.ValidateSuppliers(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -244,7 +268,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort leaves the client Closed, so the finally block skips its own Close.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Failure marker with a trailing space, identical across all methods of this
                 // class.
@@ -278,7 +305,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.ValidateServiceProviders(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -287,7 +314,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             {
                 // Abort rather than Close, because Close on a faulted channel would throw inside
                 // the catch.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Compare including the trailing space.
                 stringStatus = "FAILED ";
@@ -320,7 +350,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.ValidateServicePoints(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -328,7 +358,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort discards the channel whatever state it is in, including Faulted.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Same failure marker, trailing space included.
                 stringStatus = "FAILED ";
@@ -361,7 +394,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.ValidateOwners(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -369,7 +402,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close, since the channel may be faulted.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Callers must match the trailing space.
                 stringStatus = "FAILED ";
@@ -402,7 +438,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.ValidateTransTypes(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -410,7 +446,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort leaves the state Closed, so the finally block does not close again.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Failure marker, trailing space included.
                 stringStatus = "FAILED ";
@@ -443,7 +482,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.ValidateUnit_of_Measurements(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -452,7 +491,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             {
                 // Abort rather than Close on the error path, because a faulted channel rejects
                 // Close.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Compare the whole string, trailing space included.
                 stringStatus = "FAILED ";
@@ -485,7 +527,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.ValidateStockCodes(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -493,7 +535,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort discards a channel that may be faulted.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Same failure marker as the other methods.
                 stringStatus = "FAILED ";
@@ -525,7 +570,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.ValidateZones(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -533,7 +578,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close, since Close on a faulted channel throws.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Callers must include the trailing space when comparing.
                 stringStatus = "FAILED ";
@@ -566,7 +614,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.ValidateZoneTypes(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -574,7 +622,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort leaves the client Closed for the finally check.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Failure marker with trailing space.
                 stringStatus = "FAILED ";
@@ -607,7 +658,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.ValidateCurrencies(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -615,7 +666,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close on the error path.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Compare including the trailing space.
                 stringStatus = "FAILED ";
@@ -648,7 +702,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.ValidateSalesLocations(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -656,7 +710,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort discards a possibly faulted channel.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Same failure marker as elsewhere.
                 stringStatus = "FAILED ";
@@ -689,7 +746,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.ValidateDistributionCenters(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -697,7 +754,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close, since the channel may be faulted.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Trailing space is part of the value.
                 stringStatus = "FAILED ";
@@ -730,7 +790,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.ValidatePackingFormats(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -738,7 +798,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort leaves the state Closed, so the finally block skips its Close.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Callers must match the trailing space.
                 stringStatus = "FAILED ";
@@ -770,7 +833,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.ValidateCountries(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -778,7 +841,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close on the error path.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Failure marker, trailing space included.
                 stringStatus = "FAILED ";
@@ -811,7 +877,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.ValidateCustomerTypes(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -819,7 +885,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort discards a channel that may be faulted.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Compare the whole string.
                 stringStatus = "FAILED ";
@@ -852,7 +921,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
 
                 stringMessageValue = objValidationServiceClient.ValidatePaymentTypes(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -861,7 +930,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close, since Close on a faulted channel throws.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Same failure marker, trailing space included.
                 stringStatus = "FAILED ";
@@ -894,7 +966,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.ValidateSupplierTypes(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -902,7 +974,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort leaves the client Closed for the finally check.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Callers must include the trailing space.
                 stringStatus = "FAILED ";
@@ -935,7 +1010,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.ValidateItems(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -943,7 +1018,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close on the error path.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Failure marker with trailing space.
                 stringStatus = "FAILED ";
@@ -976,7 +1054,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
 
                 stringMessageValue = objValidationServiceClient.ValidateLocationCategories(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -985,7 +1063,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort discards a possibly faulted channel.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Compare including the trailing space.
                 stringStatus = "FAILED ";
@@ -1017,7 +1098,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
 
                 stringMessageValue = objValidationServiceClient.ValidateLocationTypes(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -1026,7 +1107,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close, since the channel may be faulted.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Same failure marker as elsewhere.
                 stringStatus = "FAILED ";
@@ -1059,7 +1143,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.ValidateRevisions(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -1067,7 +1151,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort leaves the state Closed, so the finally block does not close again.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Trailing space is part of the value.
                 stringStatus = "FAILED ";
@@ -1099,7 +1186,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.ValidateProductTypes(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -1107,7 +1194,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close on the error path.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Callers must match the trailing space.
                 stringStatus = "FAILED ";
@@ -1140,7 +1230,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
 
                 stringMessageValue = objValidationServiceClient.ValidateServiceProviderTypes(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -1149,7 +1239,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort discards a channel that may be faulted.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Failure marker, trailing space included.
                 stringStatus = "FAILED ";
@@ -1181,7 +1274,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
 
                 stringMessageValue = objValidationServiceClient.ValidateCustomerGroups(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -1191,7 +1284,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close, since Close on a faulted channel throws.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Compare the whole string.
                 stringStatus = "FAILED ";
@@ -1224,7 +1320,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
 
                 stringMessageValue = objValidationServiceClient.ValidateSupplierGroups(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -1234,7 +1330,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort leaves the client Closed for the finally check.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Same failure marker, trailing space included.
                 stringStatus = "FAILED ";
@@ -1266,7 +1365,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
 
                 stringMessageValue = objValidationServiceClient.ValidateLocationGroups(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -1276,7 +1375,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close on the error path.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Callers must include the trailing space.
                 stringStatus = "FAILED ";
@@ -1309,7 +1411,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
 
                 stringMessageValue = objValidationServiceClient.ValidateProductGroups(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -1319,7 +1421,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort discards a possibly faulted channel.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Failure marker with trailing space.
                 stringStatus = "FAILED ";
@@ -1352,7 +1457,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
 
                 stringMessageValue = objValidationServiceClient.ValidateWareHouseGroups(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -1362,7 +1467,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close, since the channel may be faulted.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Compare including the trailing space.
                 stringStatus = "FAILED ";
@@ -1395,7 +1503,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
 
                 stringMessageValue = objValidationServiceClient.ValidateConsigneeGroups(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -1405,7 +1513,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort leaves the state Closed, so the finally block skips its Close.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Same failure marker as elsewhere.
                 stringStatus = "FAILED ";
@@ -1437,7 +1548,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
 
                 stringMessageValue = objValidationServiceClient.ValidateStockOutMethods(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -1447,7 +1558,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close on the error path.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Trailing space is part of the value.
                 stringStatus = "FAILED ";
@@ -1480,7 +1594,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
 
                 stringMessageValue = objValidationServiceClient.ValidateTrans_Status(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -1490,7 +1604,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort discards a channel that may be faulted.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Callers must match the trailing space.
                 stringStatus = "FAILED ";
@@ -1523,7 +1640,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
 
                 stringMessageValue = objValidationServiceClient.ValidateTransTypes(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -1533,7 +1650,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close, since Close on a faulted channel throws.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Failure marker, trailing space included.
                 stringStatus = "FAILED ";
@@ -1566,7 +1686,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
 
                 stringMessageValue = objValidationServiceClient.ValidateUnit_of_Measurements(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -1576,7 +1696,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort leaves the client Closed for the finally check.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Compare the whole string.
                 stringStatus = "FAILED ";
@@ -1609,7 +1732,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
 
                 stringMessageValue = objValidationServiceClient.ValidateIncomeFlights(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -1619,7 +1742,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close on the error path.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Same failure marker, trailing space included.
                 stringStatus = "FAILED ";
@@ -1652,7 +1778,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
 
                 stringMessageValue = objValidationServiceClient.ValidateOutcomeFlights(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -1662,7 +1788,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort discards a possibly faulted channel.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Callers must include the trailing space.
                 stringStatus = "FAILED ";
@@ -1694,7 +1823,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
 
                 stringMessageValue = objValidationServiceClient.ValidateULDTypes(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -1704,7 +1833,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close, since the channel may be faulted.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Failure marker with trailing space.
                 stringStatus = "FAILED ";
@@ -1737,7 +1869,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
 
                 stringMessageValue = objValidationServiceClient.ValidateAirlines(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -1747,7 +1879,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort leaves the state Closed, so the finally block does not close again.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Compare including the trailing space.
                 stringStatus = "FAILED ";
@@ -1781,7 +1916,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
 
                 // stringTypes is passed through unchecked, between stringID and stringInfo.
                 stringMessageValue = objValidationServiceClient.ValidateMHSLocation(out stringStatus, out stringOutputResult, stringID, stringTypes, stringInfo);
@@ -1792,7 +1927,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close on the error path.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Same failure marker as elsewhere.
                 stringStatus = "FAILED ";
@@ -1826,7 +1964,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
 
                 // Argument order matches ValidatePutawayLocation exactly.
                 stringMessageValue = objValidationServiceClient.ValidateMHSLocation(out stringStatus, out stringOutputResult, stringID, stringTypes, stringInfo);
@@ -1837,7 +1975,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort discards a channel that may be faulted.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Trailing space is part of the value.
                 stringStatus = "FAILED ";
@@ -1871,7 +2012,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
 
                 // stringWarehouse is passed through unchecked, after stringID.
                 stringMessageValue = objValidationServiceClient.ValidateMHSIntroductionPoint(out stringStatus, out stringOutputResult, stringID, stringWarehouse, stringInfo);
@@ -1882,7 +2023,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close, since Close on a faulted channel throws.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Callers must match the trailing space.
                 stringStatus = "FAILED ";
@@ -1914,7 +2058,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
 
                 stringMessageValue = objValidationServiceClient.ValidateULDID(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -1924,7 +2068,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort leaves the client Closed for the finally check.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Failure marker, trailing space included.
                 stringStatus = "FAILED ";
@@ -1957,7 +2104,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
 
                 stringMessageValue = objValidationServiceClient.ValidateULDCategory(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -1967,7 +2114,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close on the error path.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Compare the whole string.
                 stringStatus = "FAILED ";
@@ -1999,7 +2149,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
 
                 stringMessageValue = objValidationServiceClient.ValidateULDStatus(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -2009,7 +2159,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort discards a possibly faulted channel.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Same failure marker, trailing space included.
                 stringStatus = "FAILED ";
@@ -2043,7 +2196,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
 
                 // The airline goes first and the flight second; swapping the arguments still
                 // compiles, since both are strings.
@@ -2055,7 +2208,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close, since the channel may be faulted.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Callers must include the trailing space.
                 stringStatus = "FAILED ";
@@ -2088,7 +2244,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
 
                 stringMessageValue = objValidationServiceClient.ValidateDepartments(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -2098,7 +2254,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort leaves the state Closed, so the finally block skips its Close.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Failure marker with trailing space.
                 stringStatus = "FAILED ";
@@ -2132,7 +2291,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
 
                 // The id comes before the parent id; both are strings, so the order is not checked
                 // by the compiler.
@@ -2144,7 +2303,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close on the error path.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Compare including the trailing space.
                 stringStatus = "FAILED ";
@@ -2176,7 +2338,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
 
                 stringMessageValue = objValidationServiceClient.ValidateContracts(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -2186,7 +2348,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort discards a channel that may be faulted.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Same failure marker as elsewhere.
                 stringStatus = "FAILED ";
@@ -2220,7 +2385,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
 
                 // Same id-then-parent order as ValidateCountryLocation.
                 stringMessageValue = objValidationServiceClient.ValidateServices(out stringStatus, out stringOutputResult, stringID, stringParentId, stringInfo);
@@ -2231,7 +2396,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close, since Close on a faulted channel throws.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Trailing space is part of the value.
                 stringStatus = "FAILED ";
@@ -2263,7 +2431,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
 
 
                 stringMessageValue = objValidationServiceClient.ValidateTaxType(out stringStatus, out stringOutputResult, stringID, stringInfo);
@@ -2274,7 +2442,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort leaves the client Closed for the finally check.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Callers must match the trailing space.
                 stringStatus = "FAILED ";
@@ -2307,7 +2478,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
 
                 stringMessageValue = objValidationServiceClient.ValidateTerms(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -2317,7 +2488,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close on the error path.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Failure marker, trailing space included.
                 stringStatus = "FAILED ";
@@ -2350,7 +2524,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
 
                 stringMessageValue = objValidationServiceClient.ValidateBellingMethod(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -2360,7 +2534,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort discards a possibly faulted channel.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Compare the whole string.
                 stringStatus = "FAILED ";
@@ -2393,7 +2570,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.RetrieveCustomers(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -2401,7 +2578,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close, since the channel may be faulted.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Same failure marker as the validation methods.
                 stringStatus = "FAILED ";
@@ -2436,7 +2616,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 // The GL id comes before the SL id; both are strings, so a swap still compiles.
                 stringMessageValue = objValidationServiceClient.RetrieveSLCurrencyR1V1(out stringStatus, out stringOutputResult, stringGLID, stringSLID, stringInfo);
                 objValidationServiceClient.Close();
@@ -2445,7 +2625,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort leaves the state Closed, so the finally block skips its Close.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Trailing space is part of the value.
                 stringStatus = "FAILED ";
@@ -2479,7 +2662,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.RetrieveLocations(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -2487,7 +2670,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close on the error path.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Callers must include the trailing space.
                 stringStatus = "FAILED ";
@@ -2521,7 +2707,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.RetrieveSuppliers(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -2529,7 +2715,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort discards a channel that may be faulted.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Failure marker with trailing space.
                 stringStatus = "FAILED ";
@@ -2562,7 +2751,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.RetrieveServiceProviders(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -2570,7 +2759,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close, since Close on a faulted channel throws.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Compare including the trailing space.
                 stringStatus = "FAILED ";
@@ -2604,7 +2796,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.RetrieveServicePoints(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -2612,7 +2804,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort leaves the client Closed for the finally check.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Same failure marker as elsewhere.
                 stringStatus = "FAILED ";
@@ -2645,7 +2840,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.RetrieveConsignees(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -2653,7 +2848,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close on the error path.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Trailing space is part of the value.
                 stringStatus = "FAILED ";
@@ -2687,7 +2885,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.RetrieveUnit_of_measurement(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -2695,7 +2893,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort discards a possibly faulted channel.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Callers must match the trailing space.
                 stringStatus = "FAILED ";
@@ -2728,7 +2929,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.RetrieveStockCodes(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -2736,7 +2937,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close, since the channel may be faulted.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Failure marker, trailing space included.
                 stringStatus = "FAILED ";
@@ -2769,7 +2973,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.RetrieveZonesNames(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -2777,7 +2981,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort leaves the state Closed, so the finally block does not close again.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Compare the whole string.
                 stringStatus = "FAILED ";
@@ -2811,7 +3018,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.RetrieveZoneTypesNames(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -2819,7 +3026,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close on the error path.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Same failure marker, trailing space included.
                 stringStatus = "FAILED ";
@@ -2853,7 +3063,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.RetrieveCurrencyNames(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -2861,7 +3071,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort discards a channel that may be faulted.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Callers must include the trailing space.
                 stringStatus = "FAILED ";
@@ -2894,7 +3107,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.RetrieveSalesLocations(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -2902,7 +3115,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close, since Close on a faulted channel throws.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Failure marker with trailing space.
                 stringStatus = "FAILED ";
@@ -2935,7 +3151,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.RetrieveWareHouseNames(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -2943,7 +3159,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort leaves the client Closed for the finally check.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Compare including the trailing space.
                 stringStatus = "FAILED ";
@@ -2976,7 +3195,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.RetrieveCountriesNames(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -2984,7 +3203,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close on the error path.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Same failure marker as elsewhere.
                 stringStatus = "FAILED ";
@@ -3018,7 +3240,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.RetrieveCustomerTypesNames(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -3026,7 +3248,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort discards a possibly faulted channel.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Trailing space is part of the value.
                 stringStatus = "FAILED ";
@@ -3059,7 +3284,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.RetrievePaymentTypesNames(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -3067,7 +3292,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close, since the channel may be faulted.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Callers must match the trailing space.
                 stringStatus = "FAILED ";
@@ -3101,7 +3329,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.RetrieveProductTypes(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -3109,7 +3337,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort leaves the state Closed, so the finally block skips its Close.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Failure marker, trailing space included.
                 stringStatus = "FAILED ";
@@ -3142,7 +3373,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.RetrieveProducts(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -3150,7 +3381,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close on the error path.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Compare the whole string.
                 stringStatus = "FAILED ";
@@ -3184,7 +3418,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.RetrievePackingFormats(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -3192,7 +3426,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort discards a channel that may be faulted.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Same failure marker, trailing space included.
                 stringStatus = "FAILED ";
@@ -3226,7 +3463,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.RetrieveLoactionCategories(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -3234,7 +3471,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close, since Close on a faulted channel throws.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Callers must include the trailing space.
                 stringStatus = "FAILED ";
@@ -3267,7 +3507,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.RetrieveRevisions(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -3275,7 +3515,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort leaves the client Closed for the finally check.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Failure marker with trailing space.
                 stringStatus = "FAILED ";
@@ -3309,7 +3552,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.RetrievesupplierTypes(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -3317,7 +3560,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close on the error path.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Compare including the trailing space.
                 stringStatus = "FAILED ";
@@ -3351,7 +3597,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.RetrieveExrate(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -3359,7 +3605,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort discards a possibly faulted channel.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Same failure marker as elsewhere.
                 stringStatus = "FAILED ";
@@ -3394,7 +3643,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 // The id comes before the date; both are strings, so a swap still compiles.
                 stringMessageValue = objValidationServiceClient.RetrieveExrateR1V1(out stringStatus, out stringOutputResult, stringID, stringDate, stringInfo);
                 objValidationServiceClient.Close();
@@ -3403,7 +3652,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close, since the channel may be faulted.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Trailing space is part of the value.
                 stringStatus = "FAILED ";
@@ -3439,7 +3691,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 // Order is id, currency id, date. All three are strings, so a misordered call
                 // still compiles.
                 stringMessageValue = objValidationServiceClient.RetrieveExrateWthIDR1V1(out stringStatus, out stringOutputResult, stringID, stringCurID, stringDate, stringInfo);
@@ -3449,7 +3701,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort leaves the state Closed, so the finally block does not close again.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Callers must match the trailing space.
                 stringStatus = "FAILED ";
@@ -3486,7 +3741,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 // The id, type and currency id are passed in that order, after the out parameters.
                 blnFlag = objValidationServiceClient.ValidateExrateFlagR1V1(out stringStatus, out stringOutputResult, stringID, stringType, stringCurID, stringInfo);
                 objValidationServiceClient.Close();
@@ -3495,7 +3750,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close on the error path.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Check this marker before trusting a false return.
                 stringStatus = "FAILED ";
@@ -3538,7 +3796,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 // Supplier first, product second. Both are strings, so a swap still compiles.
                 stringMessageValue = objValidationServiceClient.GetPOUnitPriceR1V1(out stringDatas, out stringStatus, out stringOutputResult, stringSupplier, stringProduct, stringInfo);
                 objValidationServiceClient.Close();
@@ -3547,7 +3805,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort discards a channel that may be faulted.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Same failure marker, trailing space included.
                 stringStatus = "FAILED ";
@@ -3581,7 +3842,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 stringMessageValue = objValidationServiceClient.RetrieveCurrency(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -3589,7 +3850,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close, since Close on a faulted channel throws.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Compare the whole string.
                 stringStatus = "FAILED ";
@@ -3624,7 +3888,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 // The id comes before the validation type; both are strings.
                 objDataSet = objValidationServiceClient.ValidateGLCodeR1V1(out stringStatus, out stringOutputResult, stringID, stringType, stringInfo);
                 objValidationServiceClient.Close();
@@ -3633,7 +3897,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort leaves the client Closed for the finally check.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Failure marker with trailing space.
                 stringStatus = "FAILED ";
@@ -3674,7 +3941,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringResults = new string[2];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 // Order is id, currency id, date, all as strings, so a misordered call still
                 // compiles.
                 stringReturnValue = objValidationServiceClient.RetrieveExrateWthIDR1V5(out stringResults, out stringStatus, out stringOutputResult, stringID, stringCurID, stringDate, stringInfo);
@@ -3684,7 +3951,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close on the error path.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Callers must include the trailing space.
                 stringStatus = "FAILED ";
@@ -3722,7 +3992,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringResults = new string[2];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 // Currency id before date; both are strings.
                 stringReturnValue = objValidationServiceClient.RetrieveExrateR2V1(out stringResults, out stringStatus, out stringOutputResult, stringCurID, stringDate, stringInfo);
                 objValidationServiceClient.Close();
@@ -3731,7 +4001,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort discards a possibly faulted channel.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Same failure marker as elsewhere.
                 stringStatus = "FAILED ";
@@ -3772,7 +4045,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringResults = new string[2];
             try
             {
-                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig);
+                objValidationServiceClient = CreateClient();
                 // Order is from currency, to currency, date, id, tax currency. All five are
                 // strings, so a swapped pair still compiles and reaches the service unchanged.
                 stringReturnValue = objValidationServiceClient.RetrieveSingleExrateR1V1(out stringResults, out stringStatus, out stringOutputResult, stringFromCurrency, stringToCurrency, stringDate, stringID, stringTaxCurrency, stringInfo);
@@ -3782,7 +4055,10 @@ namespace Evtaren.G8FAS.Proxy.Validation
             catch (Exception objException)
             {
                 // Abort rather than Close, since the channel may be faulted.
-                objValidationServiceClient.Abort();
+                if (objValidationServiceClient != null)
+                {
+                    objValidationServiceClient.Abort();
+                }
                 this.WriteLog(stringInfo, objException);
                 // Trailing space is part of the value.
                 stringStatus = "FAILED ";
