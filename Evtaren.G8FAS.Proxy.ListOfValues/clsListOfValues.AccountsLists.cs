@@ -20,6 +20,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
 
                 data = objListOfValuesServiceClient.RetrieveAccountsLOVEmptyR1V1(out stringStatus, out stringOutputResult, stringInfo);
 
@@ -31,7 +32,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             {
                 // Abort moves the client to the Closed state, so the finally block skips Close on
                 // the failure path.
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -42,7 +43,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -78,6 +79,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
 
                 data = objListOfValuesServiceClient.ReteriveGeneralLedgerRptLovR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringInfo, stringExpression, intRecordFrom, intRecordTo);
 
@@ -87,7 +89,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -98,7 +100,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -136,6 +138,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 // "XMIG"; the shared array is changed only for this call.
                 stringInfo[0] = stringInfo[0]+"MIG";
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
 
                 data = objListOfValuesServiceClient.ReteriveMIGTableNameR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringInfo, stringExpression, intRecordFrom, intRecordTo);
 
@@ -145,7 +148,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -156,7 +159,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
