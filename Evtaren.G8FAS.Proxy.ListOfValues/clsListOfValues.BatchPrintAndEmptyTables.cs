@@ -31,6 +31,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 // application config. A closed or aborted WCF client cannot be opened again, so
                 // every call builds a new one.
                 objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // The filter, sort expression and paging bounds go to the service unchanged, with
                 // no range check here. intRecordCount comes back from the service.
                 objDataSet = objListOfValuesServiceClient.RetrieveBatchPrintGLPaymentNoListsR1V1(out intRecordCount,out stringStatus, out stringOutputResult, stringInfo,stringExpression,stringOrderBy,intRecordFrom,intRecordTo);
@@ -44,7 +45,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             {
                 // This uses Abort rather than Close. Close on a faulted WCF channel throws, while
                 // Abort tears the channel down without contacting the service.
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 // WriteLog gets the same stringInfo that was sent with the request.
                 WriteLog(stringInfo, invalidOperationException);
                 // The status keeps its trailing space. Callers that compare against it must
@@ -63,7 +64,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             {
                 // Any other exception takes this path, including WCF communication and timeout
                 // errors, which are not InvalidOperationException.
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -100,6 +101,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // The out parameters come first, then stringInfo, then the filter, sort and paging
                 // values. This order is the same for every batch-print call.
                 objDataSet = objListOfValuesServiceClient.RetrieveBatchPrintGLJournalNoListsR1V1(out intRecordCount,out stringStatus, out stringOutputResult, stringInfo,stringExpression,stringOrderBy,intRecordFrom,intRecordTo);
@@ -108,7 +110,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException invalidOperationException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, invalidOperationException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -118,7 +120,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -150,13 +152,14 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 objDataSet = objListOfValuesServiceClient.RetrieveBatchPrintGLPettyCashNoListsR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringInfo, stringExpression, stringOrderBy, intRecordFrom, intRecordTo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
             }
             catch (InvalidOperationException invalidOperationException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, invalidOperationException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -166,7 +169,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -199,13 +202,14 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 objDataSet = objListOfValuesServiceClient.RetrieveBatchPrintAPPaymentAdjListsR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringInfo, stringExpression, stringOrderBy, intRecordFrom, intRecordTo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
             }
             catch (InvalidOperationException invalidOperationException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, invalidOperationException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -215,7 +219,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -248,13 +252,14 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 objDataSet = objListOfValuesServiceClient.RetrieveBatchPrintARReceiptAdjListsR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringInfo, stringExpression, stringOrderBy, intRecordFrom, intRecordTo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
             }
             catch (InvalidOperationException invalidOperationException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, invalidOperationException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -264,7 +269,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -305,6 +310,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 objDataSet = objListOfValuesServiceClient.RetrieveAccountSetupRptListR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringInfo
                 , stringExpression, intRecordFrom, intRecordTo);
                 objListOfValuesServiceClient.Close();
@@ -313,7 +319,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (InvalidOperationException invalidOperationException)
             {
                 // If the call fails, the count stays at the 0 set at the start of the method.
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, invalidOperationException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -323,7 +329,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -361,6 +367,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 // Only the fiscal year filter sets this apart from the other paged lists. The
                 // paging bounds and count behave the same way.
                 objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // The fiscal year goes before stringInfo here. In the other operations stringInfo
                 // comes straight after the out parameters. Both are strings, so swapping them
                 // still compiles and sends the wrong values without any error.
@@ -372,7 +379,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException invalidOperationException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, invalidOperationException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -382,7 +389,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -419,6 +426,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // stringInfo is the only input sent. Every empty-template operation takes the same
                 // three arguments in this order.
                 objDataSet = objListOfValuesServiceClient.RetrieveAPILOVEmptyR1V1(out stringStatus, out stringOutputResult, stringInfo);
@@ -427,7 +435,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException invalidOperationException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, invalidOperationException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -437,7 +445,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -468,13 +476,14 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 objDataSet = objListOfValuesServiceClient.RetrieveAPOpeningLOVEmptyR1V1(out stringStatus, out stringOutputResult, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
             }
             catch (InvalidOperationException invalidOperationException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, invalidOperationException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -484,7 +493,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -515,13 +524,14 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 objDataSet = objListOfValuesServiceClient.RetrieveAPPaymentLOVEmptyR1V1(out stringStatus, out stringOutputResult, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
             }
             catch (InvalidOperationException invalidOperationException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, invalidOperationException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -531,7 +541,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -563,13 +573,14 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 objDataSet = objListOfValuesServiceClient.RetrieveAPPaymentAdjustLOVEmptyR1V1(out stringStatus, out stringOutputResult, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
             }
             catch (InvalidOperationException invalidOperationException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, invalidOperationException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -579,7 +590,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -610,13 +621,14 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 objDataSet = objListOfValuesServiceClient.RetrieveAPDNLOVEmptyR1V1(out stringStatus, out stringOutputResult, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
             }
             catch (InvalidOperationException invalidOperationException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, invalidOperationException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -626,7 +638,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -657,13 +669,14 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 objDataSet = objListOfValuesServiceClient.RetrieveAPCNLOVEmptyR1V1(out stringStatus, out stringOutputResult, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
             }
             catch (InvalidOperationException invalidOperationException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, invalidOperationException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -673,7 +686,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -708,13 +721,14 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 objDataSet = objListOfValuesServiceClient.RetrieveARILOVEmptyR1V1(out stringStatus, out stringOutputResult, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
             }
             catch (InvalidOperationException invalidOperationException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, invalidOperationException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -724,7 +738,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -755,13 +769,14 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 objDataSet = objListOfValuesServiceClient.RetrieveARDNLOVEmptyR1V1(out stringStatus, out stringOutputResult, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
             }
             catch (InvalidOperationException invalidOperationException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, invalidOperationException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -771,7 +786,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -802,13 +817,14 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 objDataSet = objListOfValuesServiceClient.RetrieveARReceiptLOVEmptyR1V1(out stringStatus, out stringOutputResult, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
             }
             catch (InvalidOperationException invalidOperationException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, invalidOperationException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -818,7 +834,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -849,13 +865,14 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 objDataSet = objListOfValuesServiceClient.RetrieveARReceiptAdjustLOVEmptyR1V1(out stringStatus, out stringOutputResult, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
             }
             catch (InvalidOperationException invalidOperationException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, invalidOperationException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -865,7 +882,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -903,6 +920,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
 
                 objDataSet = objListOfValuesServiceClient.RetrieveGLReceiptLOVEmptyR1V1(out stringStatus, out stringOutputResult, stringInfo);
 
@@ -914,7 +932,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             {
                 // Abort comes before logging, so the channel is already torn down while the error
                 // is written.
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, invalidOperationException);
 
@@ -926,7 +944,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, ex);
 
@@ -967,6 +985,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
 
                 objDataSet = objListOfValuesServiceClient.RetrieveBankReconLOVEmptyR1V1(out stringStatus, out stringOutputResult, stringInfo);
 
@@ -978,7 +997,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             {
                 // Same failure path as every other method here: abort, log, set the status and the
                 // three error slots, then return null.
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, invalidOperationException);
 
@@ -990,7 +1009,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, ex);
 
