@@ -32,6 +32,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
         // name has to match one of the endpoint names in App.config, the HTTP or the TCP port. The
         // new client replaces whatever the field held before.
         objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+        ApplyCredentials();
         // The service call fills the total, status and result array through its out parameters. If
         // it throws, the locally prepared array and the zero total are what the caller gets.
         DataSet dataSetMachineRecipt = objListOfValuesServiceClient.ListMachineJobOrdersR1V1(out intTotalRecord,
@@ -96,7 +97,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
       }
       catch (InvalidOperationException invalidOperationException)
       {
-        objListOfValuesServiceClient.Abort();
+        if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
         WriteLog(stringInfo, invalidOperationException);
         stringStatus = "FAILED ";
         stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -108,7 +109,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
       {
         // This is the last catch, so any other exception still returns null with a filled result
         // array instead of propagating to the caller.
-        objListOfValuesServiceClient.Abort();
+        if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
         WriteLog(stringInfo, exception);
         stringStatus = "FAILED ";
         stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -155,6 +156,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
         // A fresh client is created per call from the configured endpoint name, replacing the
         // shared field.
         objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+        ApplyCredentials();
         // The arguments are passed in the order the service operation declares them: ID, service
         // point ID, condition, then the page bounds and stringInfo.
         DataSet dataSetMachineRecipt = objListOfValuesServiceClient.ListMachineTruckJobOrdersR1V1(out intTotalRecord,
@@ -213,7 +215,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
       }
       catch (InvalidOperationException invalidOperationException)
       {
-        objListOfValuesServiceClient.Abort();
+        if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
         WriteLog(stringInfo, invalidOperationException);
         stringStatus = "FAILED ";
         stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -223,7 +225,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
       }
       catch (Exception exception)
       {
-        objListOfValuesServiceClient.Abort();
+        if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
         WriteLog(stringInfo, exception);
         stringStatus = "FAILED ";
         stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -265,6 +267,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
         // The endpoint is selected by name from stringProtocolConfig. A name that is not in
         // App.config fails here and lands in one of the catch blocks.
         objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+        ApplyCredentials();
         DataSet dataSetWarehouse = objListOfValuesServiceClient.ApplicationWarehouseR1V1(out intTotalRecord,
                                                           out stringStatus, out stringOutputResult, stringValue, 
                                                           intRecordFrom, intRecordTo, stringInfo);
@@ -318,7 +321,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
       }
       catch (InvalidOperationException invalidOperationException)
       {
-        objListOfValuesServiceClient.Abort();
+        if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
         WriteLog(stringInfo, invalidOperationException);
         stringStatus = "FAILED ";
         stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -328,7 +331,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
       }
       catch (Exception exception)
       {
-        objListOfValuesServiceClient.Abort();
+        if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
         WriteLog(stringInfo, exception);
         stringStatus = "FAILED ";
         stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -370,6 +373,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
       {
         // A new client is created per request from the configured endpoint name.
         objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+        ApplyCredentials();
         // This calls ApplicationWarehouse1R1V1 on the service, without the "s" that appears in
         // this method's own name.
         DataSet dataSetWarehouse = objListOfValuesServiceClient.ApplicationWarehouse1R1V1(out intTotalRecord,
@@ -424,7 +428,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
       }
       catch (InvalidOperationException invalidOperationException)
       {
-        objListOfValuesServiceClient.Abort();
+        if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
         WriteLog(stringInfo, invalidOperationException);
         stringStatus = "FAILED ";
         stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -434,7 +438,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
       }
       catch (Exception exception)
       {
-        objListOfValuesServiceClient.Abort();
+        if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
         WriteLog(stringInfo, exception);
         stringStatus = "FAILED ";
         stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -470,6 +474,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
       {
         // A new client is created for each request.
         objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+        ApplyCredentials();
         // The only input this operation takes is stringInfo.
         DataSet dataSetStockCountJobOrders = objListOfValuesServiceClient.ReteriveStockCountJobOrderR1V1(out stringStatus,
                                                           out stringOutputResult, stringInfo);
@@ -522,7 +527,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
       }
       catch (InvalidOperationException invalidOperationException)
       {
-        objListOfValuesServiceClient.Abort();
+        if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
         WriteLog(stringInfo, invalidOperationException);
         stringStatus = "FAILED ";
         stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -532,7 +537,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
       }
       catch (Exception exception)
       {
-        objListOfValuesServiceClient.Abort();
+        if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
         WriteLog(stringInfo, exception);
         stringStatus = "FAILED ";
         stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -573,6 +578,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
       {
         // The client is rebuilt from stringProtocolConfig on every call.
         objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+        ApplyCredentials();
         // The arguments are passed in the service's order: value, customer, supplier, then from,
         // to and stringInfo.
         DataSet dataSetJobOrdersGoodsReceipt = objListOfValuesServiceClient.ReteriveGrnJobOrderR1V1(
@@ -629,7 +635,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
       }
       catch (InvalidOperationException invalidOperationException)
       {
-        objListOfValuesServiceClient.Abort();
+        if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
         WriteLog(stringInfo, invalidOperationException);
         stringStatus = "FAILED ";
         stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -639,7 +645,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
       }
       catch (Exception exception)
       {
-        objListOfValuesServiceClient.Abort();
+        if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
         WriteLog(stringInfo, exception);
         stringStatus = "FAILED ";
         stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -679,6 +685,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
       {
         // A new client is created per request.
         objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+        ApplyCredentials();
         // The filter arguments go in the same order as the goods receipt lookup: value, customer,
         // supplier.
         DataSet dataSetLoadingJobOrders = objListOfValuesServiceClient.ReteriveLoadingJobOrdersR1V1(
@@ -735,7 +742,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
       }
       catch (InvalidOperationException invalidOperationException)
       {
-        objListOfValuesServiceClient.Abort();
+        if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
         WriteLog(stringInfo, invalidOperationException);
         stringStatus = "FAILED ";
         stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -745,7 +752,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
       }
       catch (Exception exception)
       {
-        objListOfValuesServiceClient.Abort();
+        if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
         WriteLog(stringInfo, exception);
         stringStatus = "FAILED ";
         stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -785,6 +792,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
       {
         // A fresh client is built from the configured endpoint name.
         objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+        ApplyCredentials();
         DataSet dataSetPackingJobOrders = objListOfValuesServiceClient.ReterivePackingJobOrderR1V1(
                                                                            out intTotalRecord,
                                                                            out stringStatus, out stringOutputResult,
@@ -839,7 +847,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
       }
       catch (InvalidOperationException invalidOperationException)
       {
-        objListOfValuesServiceClient.Abort();
+        if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
         WriteLog(stringInfo, invalidOperationException);
         stringStatus = "FAILED ";
         stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -849,7 +857,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
       }
       catch (Exception exception)
       {
-        objListOfValuesServiceClient.Abort();
+        if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
         WriteLog(stringInfo, exception);
         stringStatus = "FAILED ";
         stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -889,6 +897,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
       {
         // A new client is built per request from stringProtocolConfig.
         objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+        ApplyCredentials();
         // stringWoID is passed ahead of stringValue, which is the order the service operation
         // expects.
         DataSet dataSetLoadingServicePoints = objListOfValuesServiceClient.ReteriveLoadingServicePointR1V1(
@@ -945,7 +954,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
       }
       catch (InvalidOperationException invalidOperationException)
       {
-        objListOfValuesServiceClient.Abort();
+        if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
         WriteLog(stringInfo, invalidOperationException);
         stringStatus = "FAILED ";
         stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -955,7 +964,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
       }
       catch (Exception exception)
       {
-        objListOfValuesServiceClient.Abort();
+        if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
         WriteLog(stringInfo, exception);
         stringStatus = "FAILED ";
         stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -995,6 +1004,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
       {
         // The endpoint is chosen by name from stringProtocolConfig on each call.
         objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+        ApplyCredentials();
         // The arguments are passed in the order customer, warehouse, expression, then the page
         // bounds and stringInfo.
         DataSet dataSetPIProducts = objListOfValuesServiceClient.ReterivePIProductR1V1(
@@ -1051,7 +1061,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
       }
       catch (InvalidOperationException invalidOperationException)
       {
-        objListOfValuesServiceClient.Abort();
+        if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
         WriteLog(stringInfo, invalidOperationException);
         stringStatus = "FAILED ";
         stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -1061,7 +1071,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
       }
       catch (Exception exception)
       {
-        objListOfValuesServiceClient.Abort();
+        if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
         WriteLog(stringInfo, exception);
         stringStatus = "FAILED ";
         stringOutputResult[0] = exception.GetType().FullName.ToString();
