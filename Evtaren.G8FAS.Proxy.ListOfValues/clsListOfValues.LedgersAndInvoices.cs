@@ -27,6 +27,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 // never reused. The single-string constructor of a generated WCF client takes the
                 // name of an endpoint configuration.
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
 
                 // On success stringStatus and stringOutputResult carry whatever the service sets.
                 // This wrapper does not inspect them, so a failure reported by the service comes
@@ -42,7 +43,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             {
                 // Abort is used here, not Close: Close on a faulted channel throws again, while
                 // Abort tears the channel down without the closing handshake.
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 // The log entry is written before the out values are set, using the same
                 // stringInfo that was sent with the request.
                 WriteLog(stringInfo, ex);
@@ -81,6 +82,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
 
                 string returnValue =
                   objListOfValuesServiceClient.ReteriveBUNameR1V1(out stringStatus, out stringOutputResult, stringInfo);
@@ -91,7 +93,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             {
                 // InvalidOperationException gets exactly the same handling as the general catch
                 // below, so the outputs are identical whichever block runs.
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -101,7 +103,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -130,6 +132,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 
                 string returnValue =
                   objListOfValuesServiceClient.GetReportingToolsAccessSettings
@@ -139,7 +142,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -175,6 +178,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // The public name is plural, but the service operation is ReteriveSubLedgerR1V1.
                 // stringGLID goes before stringInfo, and both are strings, so swapping them would
                 // still compile.
@@ -187,7 +191,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -197,7 +201,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -229,6 +233,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 DataSet returnValue = objListOfValuesServiceClient.ReteriveGeneralLedgerR1V1
                                             (out intRecordCount, out stringStatus, out stringOutputResult,
                                                    stringInfo, stringExpression, intRecordFrom, intRecordTo);
@@ -237,7 +242,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -247,7 +252,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -279,6 +284,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 DataSet returnValue = objListOfValuesServiceClient.ReteriveARAccountsBatchesR1V1
                                             (out intRecordCount, out stringStatus, out stringOutputResult,
                                                   stringInfo, stringExpression, intRecordFrom, intRecordTo);
@@ -287,7 +293,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -297,7 +303,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -327,6 +333,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 DataSet returnValue = objListOfValuesServiceClient.ReteriveAPAccountsBatchesR1V1
                                             (out intRecordCount, out stringStatus, out stringOutputResult,
                                                   stringInfo, stringExpression, intRecordFrom, intRecordTo);
@@ -335,7 +342,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -345,7 +352,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -375,6 +382,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 DataSet returnValue = objListOfValuesServiceClient.ReteriveGLAccountsBatchesR1V1
                                             (out intRecordCount, out stringStatus, out stringOutputResult,
                                                 stringInfo, stringExpression, intRecordFrom, intRecordTo);
@@ -383,7 +391,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -393,7 +401,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -425,6 +433,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 returnValue = objListOfValuesServiceClient.ReteriveARInvoiceR1V1
                                             (out intRecordCount, out stringStatus, out stringOutputResult, 
                                                      stringSLID,
@@ -434,7 +443,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -444,7 +453,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -474,6 +483,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 DataSet returnValue = objListOfValuesServiceClient.ReteriveAccountsClassR1V1
                                             (out intRecordCount, out stringStatus, out stringOutputResult,
                                                    stringInfo, stringExpression, intRecordFrom, intRecordTo);
@@ -482,7 +492,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -492,7 +502,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -522,6 +532,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 DataSet returnValue = objListOfValuesServiceClient.ReteriveMasterGLR1V1
                                             (out intRecordCount, out stringStatus, out stringOutputResult,
                                                    stringInfo, stringExpression, intRecordFrom, intRecordTo);
@@ -530,7 +541,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -540,7 +551,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -572,6 +583,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 returnValue = objListOfValuesServiceClient.ReteriveARInvoiceProductR1V1
                                             (out intRecordCount, out stringStatus, out stringOutputResult, 
                                                     stringARInvoiceID, stringSLID,
@@ -581,7 +593,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -591,7 +603,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -623,6 +635,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 returnValue = objListOfValuesServiceClient.ReteriveAPInvoiceProductR1V1
                                             (out intRecordCount, out stringStatus, out stringOutputResult, 
                                                     stringAPInvoiceID, stringSLID,
@@ -632,7 +645,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -642,7 +655,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -674,6 +687,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 returnValue = objListOfValuesServiceClient.ReteriveAPInvoiceR1V1
                                             (out intRecordCount, out stringStatus, out stringOutputResult, stringSLID,
                                                     stringInfo, stringExpression, intRecordFrom, intRecordTo);
@@ -682,7 +696,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -692,7 +706,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -726,6 +740,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // The argument order differs from most calls in this file: stringExpression comes
                 // before the paging bounds and stringInfo comes last. Moving stringInfo ahead of
                 // stringExpression, as elsewhere, would still compile and send the wrong values.
@@ -739,7 +754,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -749,7 +764,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -782,6 +797,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // It uses the same order as ARPendingItemR1V1, with stringInfo last after the
                 // paging bounds.
                 returnValue = objListOfValuesServiceClient.APPendingItemR1V1
@@ -794,7 +810,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -804,7 +820,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -836,6 +852,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 returnValue = objListOfValuesServiceClient.ReteriveAPInvoiceServiceR1V1
                                             (out intRecordCount, out stringStatus, out stringOutputResult, stringAPInvoiceID,
                                                     stringInfo, stringExpression, intRecordFrom, intRecordTo);
@@ -844,7 +861,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -854,7 +871,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -885,6 +902,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 returnValue = objListOfValuesServiceClient.ReteriveARInvoiceServiceR1V1
                                             (out intRecordCount, out stringStatus, out stringOutputResult, stringARInvoiceID,
                                                     stringInfo, stringExpression, intRecordFrom, intRecordTo);
@@ -893,7 +911,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -903,7 +921,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -934,6 +952,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // stringSLID precedes stringGLID, and stringInfo is last, after the paging bounds.
                 // Every key here is a string, so a reordering would compile unnoticed.
                 returnValue = objListOfValuesServiceClient.ReteriveReceiptARInvoiceNoR1V1
@@ -945,7 +964,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -955,7 +974,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
