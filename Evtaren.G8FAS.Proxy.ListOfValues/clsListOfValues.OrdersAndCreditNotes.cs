@@ -33,6 +33,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
                 // stringProtocolConfig, because a WCF client that has been closed or aborted
                 // cannot be opened again.
                 objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 
                 // In the service signature the out arguments come first, then the inputs, then
                 // stringInfo. The same stringInfo is passed to WriteLog in every catch block.
@@ -124,7 +125,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
             {
                 // WCF raises InvalidOperationException, among other cases, when no endpoint
                 // configuration matches stringProtocolConfig.
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 base.WriteLog(stringInfo, objExceptionInvalidOperationException);
 
@@ -141,7 +142,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
                 // This catch-all must stay last. Anything not matched above, such as a
                 // TimeoutException (which is not a CommunicationException), still ends as a
                 // "FAILED " result with a null return instead of reaching the caller.
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 base.WriteLog(stringInfo, objException);
 
@@ -186,6 +187,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
             try
             {
                 objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
 
                 // Inputs go to the service in the order stringCustomer, stringJobNo, stringInfo,
                 // after the two out arguments.
@@ -255,7 +257,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
             }
             catch (System.InvalidOperationException objExceptionInvalidOperationException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 base.WriteLog(stringInfo, objExceptionInvalidOperationException);
 
@@ -269,7 +271,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
             }
             catch (System.Exception objException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 base.WriteLog(stringInfo, objException);
 
@@ -313,6 +315,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
             try
             {
                 objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
 
                 // The wrapper name is singular but the service operation is
                 // ReteriveDOReturnOrdersR1V1. intTotalRecord is the first out argument in the
@@ -383,7 +386,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
             }
             catch (System.InvalidOperationException objExceptionInvalidOperationException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 base.WriteLog(stringInfo, objExceptionInvalidOperationException);
 
@@ -397,7 +400,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
             }
             catch (System.Exception objException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 base.WriteLog(stringInfo, objException);
 
@@ -437,6 +440,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
             try
             {
                 objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
 
                 // Calls the plural service operation ReteriveDOReturnProductsR1V1. stringID is the
                 // first input after the out arguments.
@@ -506,7 +510,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
             }
             catch (System.InvalidOperationException objExceptionInvalidOperationException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 base.WriteLog(stringInfo, objExceptionInvalidOperationException);
 
@@ -520,7 +524,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
             }
             catch (System.Exception objException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 base.WriteLog(stringInfo, objException);
 
@@ -560,6 +564,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
             try
             {
                 objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
 
                 ReteriveSemiAutoJobNoR1V1Result = this.objListOfValuesServiceClient.ReteriveSemiAutoJobNoR1V1(out intTotalRecord, out stringStatus, out stringOutputResult, stringCustomerID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
 
@@ -627,7 +632,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
             }
             catch (System.InvalidOperationException objExceptionInvalidOperationException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 base.WriteLog(stringInfo, objExceptionInvalidOperationException);
 
@@ -641,7 +646,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
             }
             catch (System.Exception objException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 base.WriteLog(stringInfo, objException);
 
@@ -681,6 +686,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
             try
             {
                 objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
 
                 ReteriveARCreditInvoiceNoR1V1Result = this.objListOfValuesServiceClient.ReteriveARCreditInvoiceNoR1V1(out intTotalRecord, out stringStatus, out stringOutputResult, stringCustomerID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
 
@@ -748,7 +754,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
             }
             catch (System.InvalidOperationException objExceptionInvalidOperationException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 base.WriteLog(stringInfo, objExceptionInvalidOperationException);
 
@@ -762,7 +768,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
             }
             catch (System.Exception objException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 base.WriteLog(stringInfo, objException);
 
@@ -802,6 +808,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
             try
             {
                 objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
 
                 ReteriveARCreditJobNoR1V1Result = this.objListOfValuesServiceClient.ReteriveARCreditJobNoR1V1(out intTotalRecord, out stringStatus, out stringOutputResult, stringCustomerID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
 
@@ -869,7 +876,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
             }
             catch (System.InvalidOperationException objExceptionInvalidOperationException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 base.WriteLog(stringInfo, objExceptionInvalidOperationException);
 
@@ -883,7 +890,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
             }
             catch (System.Exception objException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 base.WriteLog(stringInfo, objException);
 
@@ -923,6 +930,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
             try
             {
                 objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
 
                 // stringSPID takes the place the customer ID holds in the receivable methods.
                 ReteriveAPInvoiceJobNoR1V1Result = this.objListOfValuesServiceClient.ReteriveAPInvoiceJobNoR1V1(out intTotalRecord, out stringStatus, out stringOutputResult, stringSPID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
@@ -991,7 +999,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
             }
             catch (System.InvalidOperationException objExceptionInvalidOperationException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 base.WriteLog(stringInfo, objExceptionInvalidOperationException);
 
@@ -1005,7 +1013,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
             }
             catch (System.Exception objException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 base.WriteLog(stringInfo, objException);
 
@@ -1045,6 +1053,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
             try
             {
                 objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
 
                 // Without a party argument, stringExpression is the first input after the out
                 // arguments.
@@ -1114,7 +1123,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
             }
             catch (System.InvalidOperationException objExceptionInvalidOperationException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 base.WriteLog(stringInfo, objExceptionInvalidOperationException);
 
@@ -1128,7 +1137,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
             }
             catch (System.Exception objException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 base.WriteLog(stringInfo, objException);
 
@@ -1168,6 +1177,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
             try
             {
                 objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
 
                 // Without a party argument, stringExpression is the first input after the out
                 // arguments.
@@ -1237,7 +1247,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
             }
             catch (System.InvalidOperationException objExceptionInvalidOperationException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 base.WriteLog(stringInfo, objExceptionInvalidOperationException);
 
@@ -1251,7 +1261,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
             }
             catch (System.Exception objException)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 base.WriteLog(stringInfo, objException);
 
