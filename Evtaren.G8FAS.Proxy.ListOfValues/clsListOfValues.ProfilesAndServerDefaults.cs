@@ -37,6 +37,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 // Every call builds a fresh client from the endpoint configuration name in
                 // stringProtocolConfig. The shared field then holds only the most recent client.
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // The service method takes the out parameters first and the inputs after them,
                 // with stringInfo last. Its order does not match this wrapper's own signature, so
                 // check the generated proxy when adding an argument.
@@ -101,7 +102,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException ee)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ee);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ee.GetType().FullName.ToString();
@@ -111,7 +112,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ee)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ee);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ee.GetType().FullName.ToString();
@@ -160,6 +161,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 DataSet dsetResult = objListOfValuesServiceClient.ReteriveAPInvoiceProfileR1V1(out intTotalRecord, out stringStatus, out stringOutputResult, stringID, stringSupplier, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return dsetResult;
@@ -207,7 +209,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException ee)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ee);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ee.GetType().FullName.ToString();
@@ -217,7 +219,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ee)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ee);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ee.GetType().FullName.ToString();
@@ -258,6 +260,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // The argument order here omits the supplier but otherwise keeps the out-first,
                 // stringInfo-last order of the other profile lookups.
                 DataSet dsetResult = objListOfValuesServiceClient.ReteriveADNServiceProfileR1V1(out intTotalRecord,
@@ -315,7 +318,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException ee)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ee);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ee.GetType().FullName.ToString();
@@ -325,7 +328,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ee)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ee);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ee.GetType().FullName.ToString();
@@ -361,6 +364,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // The wrapper is named Defaults while the service operation is named Default. The
                 // names do not line up one to one.
                 DataSet dsetResult = objListOfValuesServiceClient.ReteriveServerUsersDefaultR1V1(out stringStatus,
@@ -371,7 +375,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException ee)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ee);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ee.GetType().FullName.ToString();
@@ -381,7 +385,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ee)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ee);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ee.GetType().FullName.ToString();
@@ -418,6 +422,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // For this operation stringInfo comes before the filter and range arguments, not
                 // last. Keep this order if the proxy is regenerated.
                 DataSet dsetResult = objListOfValuesServiceClient.ReteriveServerUsersDefaultR2V1(out intRecordCount,
@@ -432,7 +437,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException ee)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ee);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ee.GetType().FullName.ToString();
@@ -442,7 +447,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ee)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ee);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ee.GetType().FullName.ToString();
@@ -476,6 +481,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // As with the paged user defaults, stringInfo comes before the expression and
                 // range.
                 DataSet dsetResult = objListOfValuesServiceClient.ReteriveRegionR1V1(out intRecordCount,
@@ -490,7 +496,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException ee)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ee);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ee.GetType().FullName.ToString();
@@ -500,7 +506,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ee)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ee);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ee.GetType().FullName.ToString();
@@ -535,6 +541,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // Here the range comes before stringInfo, unlike the regions and defaults calls.
                 DataSet dsetResult = objListOfValuesServiceClient.ReteriveServerTechLogR1V1(out intRecordCount,
                     out stringStatus,
@@ -547,7 +554,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException ee)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ee);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ee.GetType().FullName.ToString();
@@ -557,7 +564,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ee)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ee);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ee.GetType().FullName.ToString();
@@ -600,6 +607,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
 
                 blnReturn = objListOfValuesServiceClient.ServerDefaultDateTime(out stringNowTime,
                     out stringUtcTime,
@@ -613,7 +621,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             {
                 // The catch leaves stringStatus as preset, or as whatever the call assigned, and
                 // reports failure only through the false return and the error slots.
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ee);
                 stringOutputResult[0] = ee.GetType().FullName.ToString();
                 stringOutputResult[1] = ee.Message.ToString();
@@ -622,7 +630,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ee)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ee);
                 stringOutputResult[0] = ee.GetType().FullName.ToString();
                 stringOutputResult[1] = ee.Message.ToString();
@@ -661,6 +669,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
 
                 // The service's own return value is discarded. Only the out values and the status
                 // are passed back.
@@ -676,7 +685,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException ee)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ee);
                 stringOutputResult[0] = ee.GetType().FullName.ToString();
                 stringOutputResult[1] = ee.Message.ToString();
@@ -687,7 +696,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ee)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ee);
                 stringOutputResult[0] = ee.GetType().FullName.ToString();
                 stringOutputResult[1] = ee.Message.ToString();
@@ -724,6 +733,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
 
                 // intMonth and intYear are passed through unchanged, so the service decides the
                 // month numbering and range.
@@ -737,7 +747,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException ee)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ee);
                 stringOutputResult[0] = ee.GetType().FullName.ToString();
                 stringOutputResult[1] = ee.Message.ToString();
@@ -748,7 +758,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ee)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ee);
                 stringOutputResult[0] = ee.GetType().FullName.ToString();
                 stringOutputResult[1] = ee.Message.ToString();
@@ -783,6 +793,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
 
                 // The service works out the last date, so leap years and month lengths are its
                 // concern, not this wrapper's.
@@ -796,7 +807,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException ee)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ee);
                 stringOutputResult[0] = ee.GetType().FullName.ToString();
                 stringOutputResult[1] = ee.Message.ToString();
@@ -806,7 +817,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ee)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ee);
                 stringOutputResult[0] = ee.GetType().FullName.ToString();
                 stringOutputResult[1] = ee.Message.ToString();
@@ -834,6 +845,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // The wrapper and the service operation differ in name: RetrieveServiceNames here,
                 // GetServiceName on the service.
                 DataSet dsetResult = objListOfValuesServiceClient.GetServiceNameR1V1(out stringStatus,
@@ -844,7 +856,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException ee)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ee);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ee.GetType().FullName.ToString();
@@ -854,7 +866,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ee)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ee);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ee.GetType().FullName.ToString();
@@ -883,6 +895,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // The service operation is named ReteriveServerAppNameR1V1 rather than
                 // ApplicationName.
                 string stringAppresult = objListOfValuesServiceClient.ReteriveServerAppNameR1V1(out stringStatus,
@@ -893,7 +906,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException ee)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ee);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ee.GetType().FullName.ToString();
@@ -903,7 +916,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ee)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ee);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ee.GetType().FullName.ToString();
@@ -936,6 +949,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // The whole file arrives as one byte array in a single reply, so its size is
                 // bounded by the binding's configured message limits.
                 byte[] bteResult = objListOfValuesServiceClient.DownloadExportFileFromServer(out stringStatus,
@@ -948,7 +962,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ee)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ee);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ee.GetType().FullName.ToString();
@@ -985,6 +999,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 // caller never receives it.
                 DataSet dsetResult = new DataSet();
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 dsetResult = objListOfValuesServiceClient.GetReportUserSettingTableR2V1(out stringAvailability, out stringStatus,
                     out stringOutputResult,
                     stringXMLName, stringModuleName, stringInfo);
@@ -993,7 +1008,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ee)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ee);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ee.GetType().FullName.ToString();
@@ -1026,6 +1041,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 // before the call.
                 DataTable dtblResult = new DataTable();
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 dtblResult = objListOfValuesServiceClient.GetReportingToolArgumentTableR1V1(out stringStatus,
                     out stringOutputResult,
                     stringReportId, stringInfo);
@@ -1034,7 +1050,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ee)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ee);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ee.GetType().FullName.ToString();
@@ -1070,6 +1086,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             {
                 DataTable dtblResult = new DataTable();
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // The service operation takes the out parameters first, then the expression, the
                 // range and stringInfo.
                 dtblResult = objListOfValuesServiceClient.GetReportingToolsSettings(out intTotal,
@@ -1084,7 +1101,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ee)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ee);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ee.GetType().FullName.ToString();
@@ -1114,6 +1131,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 string string_Result = objListOfValuesServiceClient.ReteriveUsersDesignationEmailR1V1(out stringStatus,
                     out stringOutputResult,
                     stringUserID, stringInfo);
@@ -1122,7 +1140,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException ee)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ee);
                 // This method sets "FAILED" without the trailing space used by most other list
                 // methods. Callers comparing status text across methods should allow for both
@@ -1135,7 +1153,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ee)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ee);
                 stringStatus = "FAILED";
                 stringOutputResult[0] = ee.GetType().FullName.ToString();
