@@ -45,6 +45,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 // stringProtocolConfig. It is kept in a field, so each call replaces the instance
                 // the previous call left there.
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // The proxy takes the three out values first, then the inputs, then stringInfo
                 // last. That order is unlike this method's own signature. On success, stringStatus
                 // is set only by this call, which is why it is not preset above.
@@ -116,7 +117,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -128,7 +129,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             {
                 // The last handler takes anything the earlier ones missed, so every failure inside
                 // the try ends in the same logged, null-returning path.
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -174,6 +175,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // The out values go first, then customer ID, AR invoice ID, expression, record
                 // range and stringInfo.
                 var dtsResult = objListOfValuesServiceClient.ReteriveARCreditServicesR1V1(out intTotalRecord, out stringStatus, out stringOutputResult,
@@ -228,7 +230,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -238,7 +240,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -277,6 +279,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // The inputs follow the three out values, and stringInfo is always the last
                 // argument.
                 var dtsResult = objListOfValuesServiceClient.ReteriveQuotationServiceIDR1V1(out intTotalRecord, out stringStatus, out stringOutputResult,
@@ -328,7 +331,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -338,7 +341,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -375,6 +378,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // The service operation called here is ReteriveServicePriceServiceR1V1. Its name
                 // differs from this method's, so a search for one name does not find the other.
                 var dtsResult = objListOfValuesServiceClient.ReteriveServicePriceServiceR1V1(out intTotalRecord, out stringStatus, out stringOutputResult,
@@ -426,7 +430,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -436,7 +440,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -473,6 +477,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // Only the expression, the record range and stringInfo follow the out values.
                 var dtsResult = objListOfValuesServiceClient.ReteriveServiceIDR1V1(out intTotalRecord, out stringStatus, out stringOutputResult,
                     stringExpression, intRecordFrom, intRecordTo,
@@ -523,7 +528,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -533,7 +538,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -569,6 +574,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // The record range goes to the service unchecked, so nothing here requires
                 // intRecordFrom to be at most intRecordTo.
                 var dtsResult = objListOfValuesServiceClient.ReteriveDepartmentR1V1(out intTotalRecord, out stringStatus, out stringOutputResult,
@@ -621,7 +627,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -631,7 +637,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -667,6 +673,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // The customer ID comes first among the inputs, right after the three out values.
                 var dtsResult = objListOfValuesServiceClient.ReteriveContractR1V1(out intTotalRecord, out stringStatus, out stringOutputResult,
                     stringCustomerID, stringExpression, intRecordFrom, intRecordTo,
@@ -718,7 +725,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -728,7 +735,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -763,6 +770,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 var dtsResult = objListOfValuesServiceClient.ReteriveContryLocationR1V1(out intTotalRecord, out stringStatus, out stringOutputResult,
                     stringExpression, intRecordFrom, intRecordTo,
                     stringInfo);
@@ -812,7 +820,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -822,7 +830,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -857,6 +865,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // Only the expression, the record range and stringInfo follow the out values.
                 var dtsResult = objListOfValuesServiceClient.ReteriveBillingMethodR1V1(out intTotalRecord, out stringStatus, out stringOutputResult,
                     stringExpression, intRecordFrom, intRecordTo,
@@ -907,7 +916,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -917,7 +926,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -954,6 +963,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // Calls ReteriveCopyContractR1V1 on the service with the same arguments that
                 // ReteriveContractR1V1 sends.
                 var dtsResult = objListOfValuesServiceClient.ReteriveCopyContractR1V1(out intTotalRecord, out stringStatus, out stringOutputResult,
@@ -1005,7 +1015,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -1015,7 +1025,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
