@@ -30,6 +30,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 // A fresh client is made on every call because a WCF client that has been closed
                 // or aborted cannot be opened again.
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // The service operation takes its outputs first, then stringInfo, the filter
                 // expression and the two record bounds. Keep that order when adding parameters.
                 // intRecordFrom and intRecordTo are not checked here and pass through unchanged.
@@ -48,7 +49,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (InvalidOperationException f)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 // InvalidOperationException must stay above the general catch below, because C#
                 // rejects a catch clause that an earlier one already covers. Both bodies do the
@@ -74,7 +75,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (Exception e)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 // CommunicationException and TimeoutException from the channel land here, since
                 // neither derives from InvalidOperationException.
@@ -112,6 +113,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 DataSet dsUnpostAPInvoices = objListOfValuesServiceClient.RetrieveUnpostAPInvoiceR1V1(out intRecordCount, out stringStatus,
                                                                    out stringOutputResult, stringInfo,
                                                                  stringExpression, intRecordFrom, intRecordTo);
@@ -124,7 +126,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (InvalidOperationException f)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, f);
 
@@ -140,7 +142,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (Exception e)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, e);
 
@@ -174,6 +176,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 DataSet dsUnpostAPDebits = objListOfValuesServiceClient.RetrieveUnpostAPDebitR1V1(out intRecordCount, out stringStatus,
                                                                    out stringOutputResult, stringInfo,
                                                                  stringExpression, intRecordFrom, intRecordTo);
@@ -186,7 +189,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (InvalidOperationException f)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, f);
 
@@ -200,7 +203,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (Exception e)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, e);
 
@@ -233,6 +236,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // Outputs come first in the service signature, followed by stringInfo, the
                 // expression and the record bounds.
                 DataSet dsUnpostAPCredits = objListOfValuesServiceClient.RetrieveUnpostAPCreditR1V1(out intRecordCount, out stringStatus,
@@ -245,7 +249,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (InvalidOperationException f)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, f);
 
@@ -260,7 +264,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (Exception e)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, e);
 
@@ -295,6 +299,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 // A new client per call, since the one from the previous call is already closed or
                 // aborted.
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 DataSet dsUnpostAPPayments = objListOfValuesServiceClient.RetrieveUnpostAPPaymentR1V1(out intRecordCount, out stringStatus,
                                                                    out stringOutputResult, stringInfo,
                                                                  stringExpression, intRecordFrom, intRecordTo);
@@ -305,7 +310,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (InvalidOperationException f)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, f);
 
@@ -320,7 +325,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (Exception e)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, e);
 
@@ -352,6 +357,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 DataSet dsUnpostGLReceipts = objListOfValuesServiceClient.RetrieveUnpostGLReceiptR1V1(out intRecordCount, out stringStatus,
                                                                    out stringOutputResult, stringInfo,
                                                                  stringExpression, intRecordFrom, intRecordTo);
@@ -364,7 +370,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (InvalidOperationException f)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, f);
 
@@ -380,7 +386,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (Exception e)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, e);
 
@@ -412,6 +418,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // The record bounds are passed through unchanged and are not checked here.
                 DataSet dsUnpostGLPayments = objListOfValuesServiceClient.RetrieveUnpostGLPaymentR1V1(out intRecordCount, out stringStatus,
                                                                    out stringOutputResult, stringInfo,
@@ -423,7 +430,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (InvalidOperationException f)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, f);
 
@@ -438,7 +445,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (Exception e)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, e);
 
@@ -470,6 +477,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 DataSet dsUnpostJournals = objListOfValuesServiceClient.RetrieveUnpostJournalR1V1(out intRecordCount, out stringStatus,
                                                                    out stringOutputResult, stringInfo,
                                                                  stringExpression, intRecordFrom, intRecordTo);
@@ -481,7 +489,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (InvalidOperationException f)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, f);
 
@@ -497,7 +505,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (Exception e)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, e);
 
@@ -531,6 +539,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 // A fresh client each time, because a closed or aborted WCF client cannot be
                 // reopened.
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 DataSet dsUnpostPettyCash = objListOfValuesServiceClient.RetrieveUnpostPettyCashR1V1(out intRecordCount, out stringStatus,
                                                                    out stringOutputResult, stringInfo,
                                                                  stringExpression, intRecordFrom, intRecordTo);
@@ -541,7 +550,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (InvalidOperationException f)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, f);
 
@@ -556,7 +565,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (Exception e)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, e);
 
@@ -588,6 +597,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 DataSet dsUnpostARIBatchNos = objListOfValuesServiceClient.RetrieveUnpostARIBatchNoR1V1(out intRecordCount, out stringStatus,
                                                                    out stringOutputResult, stringInfo,
                                                                  stringExpression, intRecordFrom, intRecordTo);
@@ -599,7 +609,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (InvalidOperationException f)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, f);
 
@@ -614,7 +624,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (Exception e)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, e);
 
@@ -646,6 +656,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // Outputs first, then stringInfo, expression, intRecordFrom and intRecordTo.
                 DataSet dsUnpostARDNBatchNo = objListOfValuesServiceClient.RetrieveUnpostARDNBatchNoR1V1(out intRecordCount, out stringStatus,
                                                                    out stringOutputResult, stringInfo,
@@ -657,7 +668,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (InvalidOperationException f)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, f);
 
@@ -672,7 +683,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (Exception e)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, e);
 
@@ -704,6 +715,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 DataSet dsUnpostARCNBatchNo = objListOfValuesServiceClient.RetrieveUnpostARCNBatchNoR1V1(out intRecordCount, out stringStatus,
                                                                    out stringOutputResult, stringInfo,
                                                                  stringExpression, intRecordFrom, intRecordTo);
@@ -715,7 +727,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (InvalidOperationException f)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, f);
 
@@ -730,7 +742,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (Exception e)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, e);
 
@@ -762,6 +774,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // The bounds go to the service unchanged.
                 DataSet dsUnpostARRBatchNo = objListOfValuesServiceClient.RetrieveUnpostARRBatchNoR1V1(out intRecordCount, out stringStatus,
                                                                    out stringOutputResult, stringInfo,
@@ -773,7 +786,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (InvalidOperationException f)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, f);
 
@@ -788,7 +801,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (Exception e)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, e);
 
@@ -820,6 +833,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 DataSet dsUnpostAPIBatchNo = objListOfValuesServiceClient.RetrieveUnpostAPIBatchNoR1V1(out intRecordCount, out stringStatus,
                                                                    out stringOutputResult, stringInfo,
                                                                  stringExpression, intRecordFrom, intRecordTo);
@@ -831,7 +845,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (InvalidOperationException f)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, f);
 
@@ -846,7 +860,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (Exception e)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, e);
 
@@ -878,6 +892,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // Outputs come first in the service signature.
                 DataSet dsUnpostAPDNBatchNo = objListOfValuesServiceClient.RetrieveUnpostAPDNBatchNoR1V1(out intRecordCount, out stringStatus,
                                                                    out stringOutputResult, stringInfo,
@@ -889,7 +904,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (InvalidOperationException f)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, f);
 
@@ -904,7 +919,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (Exception e)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, e);
 
@@ -936,6 +951,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 DataSet dsUnpostAPCNBatchNo = objListOfValuesServiceClient.RetrieveUnpostAPCNBatchNoR1V1(out intRecordCount, out stringStatus,
                                                                    out stringOutputResult, stringInfo,
                                                                  stringExpression, intRecordFrom, intRecordTo);
@@ -947,7 +963,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (InvalidOperationException f)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, f);
 
@@ -962,7 +978,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (Exception e)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, e);
 
@@ -993,6 +1009,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // intRecordFrom and intRecordTo pass through unchanged.
                 DataSet dsUnpostAPPBatchNo = objListOfValuesServiceClient.RetrieveUnpostAPPBatchNoR1V1(out intRecordCount, out stringStatus,
                                                                    out stringOutputResult, stringInfo,
@@ -1004,7 +1021,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (InvalidOperationException f)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, f);
 
@@ -1019,7 +1036,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (Exception e)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, e);
 
@@ -1051,6 +1068,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 DataSet dsUnpostGLRBatchNo = objListOfValuesServiceClient.RetrieveUnpostGLRBatchNoR1V1(out intRecordCount, out stringStatus,
                                                                    out stringOutputResult, stringInfo,
                                                                  stringExpression, intRecordFrom, intRecordTo);
@@ -1062,7 +1080,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (InvalidOperationException f)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, f);
 
@@ -1077,7 +1095,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (Exception e)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, e);
 
@@ -1109,6 +1127,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 DataSet dsUnpostGLPBatchNo = objListOfValuesServiceClient.RetrieveUnpostGLPBatchNoR1V1(out intRecordCount, out stringStatus,
                                                                    out stringOutputResult, stringInfo,
                                                                  stringExpression, intRecordFrom, intRecordTo);
@@ -1120,7 +1139,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (InvalidOperationException f)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, f);
 
@@ -1135,7 +1154,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             catch (Exception e)
             {
                 //Return Session For Exception
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
                 WriteLog(stringInfo, e);
 
