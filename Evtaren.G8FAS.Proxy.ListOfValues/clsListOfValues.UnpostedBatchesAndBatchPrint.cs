@@ -34,6 +34,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 // call replaces the previous one. Calls on one instance should not overlap,
                 // because catch and finally act on whatever client the field holds at that moment.
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // This operation takes its out values first, then stringInfo, then the filter and
                 // window. Argument order differs between operations, so follow each proxy
                 // signature.
@@ -51,7 +52,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 // Abort is used instead of Close here because a failed call may leave the channel
                 // Faulted, where Close throws. Abort drops the channel without a closing exchange
                 // and leaves it Closed.
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 this.WriteLog(stringInfo, ex);
                 // The status has a trailing space, and callers comparing it must match it exactly.
                 // stringStatus is not set before the try, so every path that returns from a catch
@@ -72,7 +73,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 // This handling is the same as the InvalidOperationException block above. A change
                 // to one must be copied to the other so that both kinds of failure are reported
                 // alike.
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 this.WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -112,6 +113,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 objDataSet = objListOfValuesServiceClient.RetrieveUnpostPCSBatchNoR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, intRecordFrom, intRecordTo);
@@ -120,7 +122,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 this.WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -130,7 +132,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 this.WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -169,6 +171,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // Here stringInfo comes last, after the filter and window, unlike the batch
                 // lookups where it follows the out values.
                 dtDataSet = objListOfValuesServiceClient.ARPendingItemR1V2(
@@ -181,7 +184,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 this.WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -191,7 +194,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 this.WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -225,6 +228,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // Argument order matches ARPendingItemR1V2, with stringInfo last.
                 dtDataSet = objListOfValuesServiceClient.APPendingItemR1V2(
                     out intRecordCount, out decimalBalAmt, out stringStatus, out stringOutputResult,
@@ -235,7 +239,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 this.WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -245,7 +249,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 this.WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -278,6 +282,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 dtDataSet = objListOfValuesServiceClient.RetrieveUnpostARAdjustmentR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, intRecordFrom, intRecordTo);
@@ -286,7 +291,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 this.WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -296,7 +301,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 this.WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -329,6 +334,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 dtDataSet = objListOfValuesServiceClient.RetrieveUnpostAPAdjustmentR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, intRecordFrom, intRecordTo);
@@ -337,7 +343,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 this.WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -347,7 +353,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 this.WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -380,6 +386,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 dtDataSet = objListOfValuesServiceClient.RetrieveUnpostARAdjustmentBatchNoR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, intRecordFrom, intRecordTo);
@@ -388,7 +395,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 this.WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -398,7 +405,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 this.WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -431,6 +438,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 dtDataSet = objListOfValuesServiceClient.RetrieveUnpostAPAdjustmentBatchNoR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, intRecordFrom, intRecordTo);
@@ -439,7 +447,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 this.WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -449,7 +457,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 this.WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -483,6 +491,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // The order of stringExpression and stringOrderBy must match the proxy, because
                 // both are strings and the compiler cannot catch a swap.
                 dtDataSet = objListOfValuesServiceClient.RetrieveBatchPrintARInvoiceNoListsR1V1(
@@ -493,7 +502,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 this.WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -503,7 +512,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 this.WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -536,6 +545,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 dtDataSet = objListOfValuesServiceClient.RetrieveBatchPrintARCreditNoListsR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, stringOrderBy, intRecordFrom, intRecordTo);
@@ -544,7 +554,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 this.WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -554,7 +564,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 this.WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -586,6 +596,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 dtDataSet = objListOfValuesServiceClient.RetrieveBatchPrintARDebitNoListsR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, stringOrderBy, intRecordFrom, intRecordTo);
@@ -594,7 +605,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 this.WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -604,7 +615,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 this.WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -637,6 +648,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 dtDataSet = objListOfValuesServiceClient.RetrieveBatchPrintAPInvoiceNoListsR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, stringOrderBy, intRecordFrom, intRecordTo);
@@ -645,7 +657,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 this.WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -655,7 +667,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 this.WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -688,6 +700,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 dtDataSet = objListOfValuesServiceClient.RetrieveBatchPrintAPCreditNoListsR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, stringOrderBy, intRecordFrom, intRecordTo);
@@ -696,7 +709,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 this.WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -706,7 +719,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 this.WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -739,6 +752,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 dtDataSet = objListOfValuesServiceClient.RetrieveBatchPrintAPDebitNoListsR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, stringOrderBy, intRecordFrom, intRecordTo);
@@ -747,7 +761,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 this.WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -757,7 +771,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 this.WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -790,6 +804,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 dtDataSet = objListOfValuesServiceClient.RetrieveBatchPrintARReceiptNoListsR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, stringOrderBy, intRecordFrom, intRecordTo);
@@ -798,7 +813,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 this.WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -808,7 +823,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 this.WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -841,6 +856,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 dtDataSet = objListOfValuesServiceClient.RetrieveBatchPrintGLReceiptNoListsR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, stringOrderBy, intRecordFrom, intRecordTo);
@@ -849,7 +865,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 this.WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -859,7 +875,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 this.WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -892,6 +908,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 dtDataSet = objListOfValuesServiceClient.RetrieveBatchPrintAPPaymentNoListsR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, stringOrderBy, intRecordFrom, intRecordTo);
@@ -900,7 +917,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 this.WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -910,7 +927,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 this.WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -944,6 +961,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
+                ApplyCredentials();
                 // stringInfo goes last here, as in the pending-item lookups, not after the out
                 // values.
                 dtDataSet = objListOfValuesServiceClient.ReteriveSubLedgerIDR1V1(
@@ -957,7 +975,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.InvalidOperationException ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 this.WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -967,7 +985,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             }
             catch (System.Exception ex)
             {
-                objListOfValuesServiceClient.Abort();
+                if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
                 this.WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
