@@ -36,7 +36,7 @@ namespace Evtaren.G8FAS.Proxy.Server
                 // A new client is built on every call because a WCF client that has been closed or
                 // aborted cannot be opened again. It is kept in a field that the handlers and the
                 // finally block read.
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // The proxy method takes its out values first and stringInfo last, so its argument
                 // order differs from this method's. stringCustomer and stringValue are both
                 // strings, so swapping them still compiles.
@@ -115,7 +115,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             {
                 // This handler also receives ObjectDisposedException, because that type derives
                 // from InvalidOperationException.
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 base.WriteLog(stringInfo, invalidOperationException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -128,7 +131,10 @@ namespace Evtaren.G8FAS.Proxy.Server
                 // This catches whatever the earlier handlers miss, including TimeoutException,
                 // which does not derive from CommunicationException. Any new, more specific
                 // handler must go above this one.
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 base.WriteLog(stringInfo, exceptionObject);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exceptionObject.GetType().FullName.ToString();
@@ -161,7 +167,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             intTotalRecord = 0;
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // stringCustomer goes before stringValue here too. Both are strings, so reversing
                 // them compiles and sends each value in the other's place.
                 DataSet dataSetResult = objServerService.ReteriveReleaseProduct(out intTotalRecord,
@@ -215,7 +221,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }//NullReferenceException
             catch (InvalidOperationException invalidOperationException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 base.WriteLog(stringInfo, invalidOperationException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -225,7 +234,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }//InvalidOperationException
             catch (Exception exceptionObject)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 base.WriteLog(stringInfo, exceptionObject);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exceptionObject.GetType().FullName.ToString();
@@ -258,7 +270,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             intTotalRecord = 0;
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // The proxy signature starts with the three out values, then stringCondition, the
                 // span and stringInfo.
                 DataSet dataSetResult = objServerService.ListMachineJobOrdersR1V1(
@@ -309,7 +321,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }//NullReferenceException
             catch (InvalidOperationException invalidOperationException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 base.WriteLog(stringInfo, invalidOperationException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -319,7 +334,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }//InvalidOperationException
             catch (Exception exceptionObject)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 base.WriteLog(stringInfo, exceptionObject);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exceptionObject.GetType().FullName.ToString();
@@ -347,7 +365,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             intTotalRecord = 0;
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // The arguments keep the order stringID, stringServicePoID, stringCondition, then
                 // the span and stringInfo.
                 DataSet dataSetResult = objServerService.ListMachineTruckJobOrdersR1V1(
@@ -399,7 +417,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }//NullReferenceException
             catch (InvalidOperationException invalidOperationException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 base.WriteLog(stringInfo, invalidOperationException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -409,7 +430,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }//InvalidOperationException
             catch (Exception exceptionObject)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 base.WriteLog(stringInfo, exceptionObject);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exceptionObject.GetType().FullName.ToString();
@@ -439,7 +463,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             intTotalRecord = 0;
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // The outs come first in the proxy call, followed by stringValue, the span and
                 // stringInfo.
                 DataSet dataSetResult = objServerService.ApplicationWarehouse(out intTotalRecord
@@ -490,7 +514,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }//NullReferenceException
             catch (InvalidOperationException invalidOperationException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 base.WriteLog(stringInfo, invalidOperationException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -500,7 +527,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }//InvalidOperationException
             catch (Exception exceptionObject)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 base.WriteLog(stringInfo, exceptionObject);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exceptionObject.GetType().FullName.ToString();
@@ -530,7 +560,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3] { "", "", "" };
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // The only input sent is stringInfo.
                 DataSet dataSetResult = objServerService.ReteriveStockCountJobOrder(
                 out stringStatus, out stringOutputResult, stringInfo);
@@ -579,7 +609,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }//NullReferenceException
             catch (InvalidOperationException invalidOperationException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 base.WriteLog(stringInfo, invalidOperationException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -589,7 +622,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }//InvalidOperationException
             catch (Exception exceptionObject)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 base.WriteLog(stringInfo, exceptionObject);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exceptionObject.GetType().FullName.ToString();
@@ -620,7 +656,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             intTotalRecord = 0;
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // The three filter strings are passed on in the order they arrive, ahead of the
                 // span and stringInfo.
                 DataSet dataSetResult = objServerService.ReteriveGrnJobOrder(
@@ -672,7 +708,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }//NullReferenceException
             catch (InvalidOperationException invalidOperationException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 base.WriteLog(stringInfo, invalidOperationException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -682,7 +721,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }//InvalidOperationException
             catch (Exception exceptionObject)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 base.WriteLog(stringInfo, exceptionObject);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exceptionObject.GetType().FullName.ToString();
@@ -713,7 +755,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             intTotalRecord = 0;
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // value, customer and supplier go in this order, ahead of the span and stringInfo.
                 DataSet dataSetResult = objServerService.ReteriveLoadingJobOrders(
                 out intTotalRecord, out stringStatus,
@@ -764,7 +806,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }//NullReferenceException
             catch (InvalidOperationException invalidOperationException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 base.WriteLog(stringInfo, invalidOperationException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -774,7 +819,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }//InvalidOperationException
             catch (Exception exceptionObject)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 base.WriteLog(stringInfo, exceptionObject);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exceptionObject.GetType().FullName.ToString();
@@ -804,7 +852,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             intTotalRecord = 0;
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // stringValue is the only filter, followed by the span and stringInfo.
                 DataSet dataSetResult = objServerService.ReterivePackingJobOrder(
                 out intTotalRecord, out stringStatus,
@@ -855,7 +903,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }//NullReferenceException
             catch (InvalidOperationException invalidOperationException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 base.WriteLog(stringInfo, invalidOperationException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -865,7 +916,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }//InvalidOperationException
             catch (Exception exceptionObject)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 base.WriteLog(stringInfo, exceptionObject);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exceptionObject.GetType().FullName.ToString();
@@ -895,7 +949,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             intTotalRecord = 0;
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // The order is stringWoID, stringValue, then the span and stringInfo.
                 DataSet dataSetResult = objServerService.ReteriveLoadingServicePoint(
                 out intTotalRecord, out stringStatus, out stringOutputResult,
@@ -946,7 +1000,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }//NullReferenceException
             catch (InvalidOperationException invalidOperationException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 base.WriteLog(stringInfo, invalidOperationException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -956,7 +1013,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }//InvalidOperationException
             catch (Exception exceptionObject)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 base.WriteLog(stringInfo, exceptionObject);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exceptionObject.GetType().FullName.ToString();
@@ -990,7 +1050,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3] { "", "", "" };
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // The order is customer, warehouse, expression, then the span and stringInfo.
                 DataSet dataSetResult = objServerService.ReterivePIProduct(
                 out intTotalRecord, out stringStatus, out stringOutputResult,
@@ -1041,7 +1101,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }//NullReferenceException
             catch (InvalidOperationException invalidOperationException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 base.WriteLog(stringInfo, invalidOperationException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -1051,7 +1114,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }//InvalidOperationException
             catch (Exception exceptionObject)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 base.WriteLog(stringInfo, exceptionObject);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = exceptionObject.GetType().FullName.ToString();
