@@ -33,7 +33,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             {
                 // A new client is created on each call and stored in the shared field. The catch
                 // and finally blocks act on this field, so they see the client made by this call.
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 DataSet dstADNServiceProfile = objServerService.ReteriveADNServiceProfile(out intTotalRecord, out stringStatus, out stringOutputResult,
                     stringID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 // On success the client is closed here. By the time the finally block runs its
@@ -92,7 +92,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException expInvalidOperationException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, expInvalidOperationException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = expInvalidOperationException.GetType().FullName.ToString();
@@ -102,7 +105,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception expException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, expException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = expException.GetType().FullName.ToString();
@@ -136,7 +142,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             intTotalRecord = 0; stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
 
                 // The service method here is named ReteriveUldNo, while the wrapper is named
                 // ReteriveULDNO. The argument order puts the out values first, then the filters,
@@ -189,7 +195,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException expInvalidOperationException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, expInvalidOperationException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = expInvalidOperationException.GetType().FullName.ToString();
@@ -199,7 +208,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception expException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, expException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = expException.GetType().FullName.ToString();
@@ -231,7 +243,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             intTotalRecord = 0; stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
 
                 DataSet dstUldNo = objServerService.ReteriveReleaseUldNo(out intTotalRecord, out stringStatus, out stringOutputResult,
                     stringULD_ID, stringCustomer, stringWarehouse, intRecordFrom, intRecordTo, stringInfo);
@@ -281,7 +293,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException expInvalidOperationException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, expInvalidOperationException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = expInvalidOperationException.GetType().FullName.ToString();
@@ -291,7 +306,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception expException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, expException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = expException.GetType().FullName.ToString();
@@ -321,7 +339,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             intTotalRecord = 0; stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
 
                 DataSet dstUldNo = objServerService.ReteriveRequestUldNo(out intTotalRecord, out stringStatus, out stringOutputResult,
                     stringULD_ID, stringCustomer, stringWarehouse, intRecordFrom, intRecordTo, stringInfo);
@@ -371,7 +389,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException expInvalidOperationException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, expInvalidOperationException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = expInvalidOperationException.GetType().FullName.ToString();
@@ -381,7 +402,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception expException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, expException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = expException.GetType().FullName.ToString();
@@ -411,7 +435,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             intTotalRecord = 0; stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
 
                 DataSet dstToLocation = objServerService.ReteriveToLocation(out intTotalRecord, out stringStatus, out stringOutputResult,
                     stringULD_Type, stringULDCategory, stringWarehouse, stringExpression, intRecordFrom, intRecordTo, stringInfo);
@@ -461,7 +485,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException expInvalidOperationException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, expInvalidOperationException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = expInvalidOperationException.GetType().FullName.ToString();
@@ -471,7 +498,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception expException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, expException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = expException.GetType().FullName.ToString();
@@ -502,7 +532,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             intTotalRecord = 0; stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 DataSet dstIntroPoints = objServerService.ReteriveIntroPoints(out intTotalRecord, out stringStatus, out stringOutputResult,
                     stringWarehouseID, stringLocation, intRecordFrom, intRecordTo, stringInfo);
                 objServerService.Close();
@@ -562,7 +592,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException expInvalidOperationException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 stringStatus = "FAILED";
                 WriteLog(stringInfo, expInvalidOperationException);
                 stringOutputResult = new string[3];
@@ -573,7 +606,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception expException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 stringStatus = "FAILED";
                 WriteLog(stringInfo, expException);
                 stringOutputResult = new string[3];
@@ -606,7 +642,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 string stringUserName = objServerService.ValidateLogin(out stringStatus, out stringOutputResult, stringUserID, stringPassword, stringInfo);
 
                 // The client is closed here only when a name came back. When the name is null the
@@ -641,7 +677,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception expException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, expException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = expException.GetType().FullName.ToString();
@@ -672,7 +711,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 string stringChangePasswordStatus = objServerService.ChangePassword(out stringStatus, out stringOutputResult, stringUserID, stringNewPassword, stringInfo);
 
                 // The client is closed here only when the service returned a non-null status.
@@ -706,7 +745,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception expException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, expException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = expException.GetType().FullName.ToString();
@@ -737,7 +779,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // The service decides the boolean. A false value with a non-failed status comes
                 // from the service, not from this method.
                 boolVerifyConnectionStatus = objServerService.VerifyConnection(out stringStatus, out stringOutputResult, stringInfo);
@@ -788,7 +830,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException expInvalidOperationException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, expInvalidOperationException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = expInvalidOperationException.GetType().FullName.ToString();
@@ -798,7 +843,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception expException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, expException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = expException.GetType().FullName.ToString();
@@ -829,7 +877,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             bool boolCloseConnectionStatus = false;
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 boolCloseConnectionStatus = objServerService.CloseConnection(out stringStatus, out stringOutputResult, stringInfo);
                 // This Close is the only normal close of the client in this method. An exception
                 // thrown by it is handled by the catch blocks below.
@@ -878,7 +926,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException expInvalidOperationException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, expInvalidOperationException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = expInvalidOperationException.GetType().FullName.ToString();
@@ -888,7 +939,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception expException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, expException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = expException.GetType().FullName.ToString();
@@ -912,7 +966,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // The component names are passed to the service as given. An empty or null array
                 // is not checked here.
                 DataSet dstApplicationSettings =
@@ -966,7 +1020,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException expInvalidOperationException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, expInvalidOperationException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = expInvalidOperationException.GetType().FullName.ToString();
@@ -976,7 +1033,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception expException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, expException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = expException.GetType().FullName.ToString();
@@ -1007,7 +1067,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 DataSet dstApplicationSettings_803 =
                     objServerService.ApplicationSettings_803(out stringStatus,
                                                                 out stringOutputResult,
@@ -1059,7 +1119,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException expInvalidOperationException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, expInvalidOperationException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = expInvalidOperationException.GetType().FullName.ToString();
@@ -1069,7 +1132,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception expException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, expException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = expException.GetType().FullName.ToString();
