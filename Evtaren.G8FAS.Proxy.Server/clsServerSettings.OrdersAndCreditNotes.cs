@@ -31,7 +31,7 @@ namespace Evtaren.G8FAS.Proxy.Server
                 // objServerService is a field, so each call overwrites the client left there by
                 // the previous call. stringProtocolConfig names the endpoint configuration the
                 // client is built from.
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // On success the status and error array are whatever the service sent, passed
                 // through unchanged. The customer id and stringInfo are both strings, so the
                 // compiler would not notice them swapped; their order must match the proxy's
@@ -110,7 +110,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             {
                 // Among other causes, the client constructor throws this when no endpoint
                 // configuration matches stringProtocolConfig.
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -123,7 +126,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             {
                 // A TimeoutException from the call or from Close does not derive from
                 // CommunicationException, so it lands here rather than in the catches above.
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -165,7 +171,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // Customer id and job number are adjacent strings and are matched by position
                 // only. Keep them in the proxy's order.
                 DataSet result = objServerService.ReterivePickOrder(out stringStatus, out stringOutputResult, stringCustomer, stringJobNo, stringInfo);
@@ -220,7 +226,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -231,7 +240,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -277,7 +289,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // intRecordFrom and intRecordTo are not checked here, so any range rule is left to
                 // the service. The proxy method name is the plural form of this one. The five
                 // string and int inputs are matched by position and must follow the proxy's order.
@@ -333,7 +345,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -344,7 +359,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -386,7 +404,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // stringID is passed where the other paged calls pass a customer id. Argument
                 // order is positional and must match the proxy.
                 DataSet result = objServerService.ReteriveDOReturnProducts(out intTotalRecord, out stringStatus, out stringOutputResult, stringID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
@@ -439,7 +457,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -450,7 +471,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -494,7 +518,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // Paging values go to the service unchecked. Customer id, search text and
                 // stringInfo are all strings and depend on position.
                 DataSet result = objServerService.ReteriveSemiAutoJobNo(out intTotalRecord, out stringStatus, out stringOutputResult, stringCustomerID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
@@ -547,7 +571,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -558,7 +585,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -602,7 +632,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // Paging values go to the service unchecked. The string arguments depend on
                 // position in the proxy call.
                 DataSet result = objServerService.ReteriveARCreditInvoiceNo(out intTotalRecord, out stringStatus, out stringOutputResult, stringCustomerID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
@@ -655,7 +685,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -666,7 +699,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -710,7 +746,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // Paging values go to the service unchecked. The string arguments depend on
                 // position in the proxy call.
                 DataSet result = objServerService.ReteriveARCreditJobNo(out intTotalRecord, out stringStatus, out stringOutputResult, stringCustomerID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
@@ -763,7 +799,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -774,7 +813,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -814,7 +856,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // stringSPID takes the position the customer id holds in the other paged calls.
                 // The paging values go through unchecked.
                 DataSet result = objServerService.ReteriveAPInvoiceJobNo(out intTotalRecord, out stringStatus, out stringOutputResult, stringSPID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
@@ -867,7 +909,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -878,7 +923,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -917,7 +965,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // This call takes no id, so the search text comes straight after the out
                 // parameters. The proxy member name is used as it stands.
                 DataSet result = objServerService.ReteriveeAPCreditJobNo(out intTotalRecord, out stringStatus, out stringOutputResult, stringExpression, intRecordFrom, intRecordTo, stringInfo);
@@ -970,7 +1018,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -981,7 +1032,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -1020,7 +1074,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // Like the call above, this one takes no id. The search text is the first input
                 // after the out parameters.
                 DataSet result = objServerService.ReteriveAPCreditInvoiceNo(out intTotalRecord, out stringStatus, out stringOutputResult, stringExpression, intRecordFrom, intRecordTo, stringInfo);
@@ -1073,7 +1127,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -1084,7 +1141,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -1124,7 +1184,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // stringAPInvoiceID goes second, between the supplier id and the search text,
                 // although the parameter list above does not describe it. Three strings in a row
                 // are matched by position only, so swapping them would still compile.
@@ -1180,7 +1240,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -1191,7 +1254,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
