@@ -55,7 +55,7 @@ namespace Evtaren.G8FAS.Proxy.Server
                 // A new client is built on every call and is closed or aborted before the method
                 // returns, so no channel outlives a single lookup. The single string argument is
                 // used as the endpoint configuration name.
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
 
                 // The proxy takes all out parameters first, then the inputs, and finally
                 // stringInfo. Customer id and invoice id are both strings, so swapping them would
@@ -135,7 +135,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             {
                 // ObjectDisposedException derives from InvalidOperationException, so using a
                 // disposed client also lands here.
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, invalidOperationException);
                 stringStatus = @"FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -148,7 +151,10 @@ namespace Evtaren.G8FAS.Proxy.Server
                 // This is the last handler, so no exception ever escapes this method. Every
                 // failure produces the same shape: FAILED status, a filled three-slot array and a
                 // null result.
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, exception);
                 stringStatus = @"FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -201,7 +207,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             {
                 // A fresh client is created per call from the endpoint configuration name. It is
                 // closed on success or aborted in a catch before returning.
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
 
                 // The quotation id is the only key forwarded ahead of the expression and record
                 // range. The out parameters come first, as the proxy expects.
@@ -258,7 +264,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException invalidOperationException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, invalidOperationException);
                 stringStatus = @"FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -268,7 +277,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception exception)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, exception);
                 stringStatus = @"FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -319,7 +331,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             try
             {
                 // A new client is created per call, using the endpoint configuration name.
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
 
                 // The service operation is named ReteriveServicePriceService, without the trailing
                 // ID used by this wrapper. The parameter named for a quotation id is forwarded as
@@ -376,7 +388,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException invalidOperationException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, invalidOperationException);
                 stringStatus = @"FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -386,7 +401,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception exception)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, exception);
                 stringStatus = @"FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -435,7 +453,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             try
             {
                 // A fresh client is created for this single call.
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
 
                 // The record range and expression are passed through unchecked, so any range rules
                 // are enforced by the service.
@@ -491,7 +509,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException invalidOperationException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, invalidOperationException);
                 stringStatus = @"FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -501,7 +522,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception exception)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, exception);
                 stringStatus = @"FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -550,7 +574,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             try
             {
                 // A fresh client is created per call, using the endpoint configuration name.
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
 
                 // Like the service lookup, this takes only the expression and range, with no key.
                 dstServiceData = objServerService.ReteriveDepartment(out intTotalRecord, out stringStatus, out stringOutputResult,
@@ -603,7 +627,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException invalidOperationException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, invalidOperationException);
                 stringStatus = @"FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -613,7 +640,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception exception)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, exception);
                 stringStatus = @"FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -663,7 +693,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             try
             {
                 // A fresh client is created per call.
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
 
                 // The customer id is forwarded ahead of the expression and range. The
                 // copy-contract lookup takes the same arguments but calls a separate operation, so
@@ -719,7 +749,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException invalidOperationException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, invalidOperationException);
                 stringStatus = @"FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -729,7 +762,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception exception)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, exception);
                 stringStatus = @"FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -777,7 +813,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             try
             {
                 // A fresh client is created for this call.
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
 
                 // Only the expression, range and stringInfo are forwarded, after the out
                 // parameters.
@@ -831,7 +867,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException invalidOperationException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, invalidOperationException);
                 stringStatus = @"FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -841,7 +880,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception exception)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, exception);
                 stringStatus = @"FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -889,7 +931,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             try
             {
                 // A fresh client is created per call.
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
 
                 // This takes no key, only the expression and record range.
                 dstServiceData = objServerService.ReteriveBillingMethod(out intTotalRecord, out stringStatus, out stringOutputResult,
@@ -943,7 +985,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException invalidOperationException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, invalidOperationException);
                 stringStatus = @"FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -953,7 +998,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception exception)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, exception);
                 stringStatus = @"FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -1002,7 +1050,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             try
             {
                 // A fresh client is created per call.
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
 
                 // This has the same argument shape as the contract lookup but calls the separate
                 // copy-contract operation, with the customer id forwarded first.
@@ -1056,7 +1104,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException invalidOperationException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, invalidOperationException);
                 stringStatus = @"FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -1066,7 +1117,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception exception)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, exception);
                 stringStatus = @"FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -1116,7 +1170,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             try
             {
                 // A fresh client is created per call.
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
 
                 // Id and supplier are both strings and are forwarded in that order. Swapping them
                 // would still compile and would query by the wrong values.
@@ -1171,7 +1225,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException invalidOperationException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, invalidOperationException);
                 stringStatus = @"FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -1181,7 +1238,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception exception)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, exception);
                 stringStatus = @"FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
@@ -1231,7 +1291,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             try
             {
                 // A fresh client is created per call.
-                objServerService = new ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
 
                 // This has the same argument order as the service-profile lookup: id first, then
                 // supplier. Both are strings, so their order is not checked by the compiler.
@@ -1285,7 +1345,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException invalidOperationException)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, invalidOperationException);
                 stringStatus = @"FAILED ";
                 stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
@@ -1295,7 +1358,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception exception)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, exception);
                 stringStatus = @"FAILED ";
                 stringOutputResult[0] = exception.GetType().FullName.ToString();
