@@ -24,7 +24,7 @@ namespace Evtaren.G8FAS.Proxy.Server
                 // objServerService is a class field, not a local, so every method here replaces
                 // the same client. A new client is built per call because a closed or aborted WCF
                 // channel cannot be reopened.
-                objServerService = new GSServerService.ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 dtTable = objServerService.GetReportingToolsSettings(out intTotalRecord, out stringStatus, out stringOutputResult, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 // Close is called before returning so the channel ends cleanly. The State check in
                 // finally then finds it Closed and does nothing more.
@@ -80,7 +80,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (InvalidOperationException ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -90,7 +93,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult = new string[3];
@@ -126,7 +132,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             #region Run Operation
             try
             {
-                objServerService = new GSServerService.ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 // The service fills stringStatus and stringOutputResult directly on success; this
                 // wrapper does not change them.
                 DataSet dst = objServerService.GetUserLists(out stringStatus, out stringOutputResult, stringInfo);
@@ -135,7 +141,10 @@ namespace Evtaren.G8FAS.Proxy.Server
             }
             catch (Exception ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -165,14 +174,17 @@ namespace Evtaren.G8FAS.Proxy.Server
             #region Run Operation
             try
             {
-                objServerService = new GSServerService.ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 string stringTaskSeq = objServerService.GetTaskSEquence(out stringStatus, stringInfo);
                 objServerService.Close();
                 return stringTaskSeq;
             }
             catch (Exception ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 return null;
@@ -189,14 +201,17 @@ namespace Evtaren.G8FAS.Proxy.Server
             #region Run Operation
             try
             {
-                objServerService = new GSServerService.ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 DataSet dst = objServerService.TaskInfoLists(out stringStatus, out stringOutputResult, stringInfo);
                 objServerService.Close();
                 return dst;
             }
             catch (Exception ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -230,14 +245,17 @@ namespace Evtaren.G8FAS.Proxy.Server
             #region Run Operation
             try
             {
-                objServerService = new GSServerService.ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 string stringTaskID = objServerService.SaveTaskInfo(out stringStatus, out stringOutputResult, stringTaskInputs, stringInfo);
                 objServerService.Close();
                 return stringTaskID;
             }
             catch (Exception ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -260,14 +278,17 @@ namespace Evtaren.G8FAS.Proxy.Server
             #region Run Operation
             try
             {
-                objServerService = new GSServerService.ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 string stringTaskID = objServerService.UpdateTaskInfo(out stringStatus, out stringOutputResult, stringTaskInputs, stringInfo);
                 objServerService.Close();
                 return stringTaskID;
             }
             catch (Exception ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
@@ -290,14 +311,17 @@ namespace Evtaren.G8FAS.Proxy.Server
             #region Run Operation
             try
             {
-                objServerService = new GSServerService.ServerServiceClient(stringProtocolConfig);
+                objServerService = CreateServerService();
                 string stringResult = objServerService.DeleteTaskInfo(out stringStatus, out stringOutputResult, stringTaskID, stringInfo);
                 objServerService.Close();
                 return stringResult;
             }
             catch (Exception ex)
             {
-                objServerService.Abort();
+                if (objServerService != null)
+                {
+                    objServerService.Abort();
+                }
                 WriteLog(stringInfo, ex);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = ex.GetType().FullName.ToString();
