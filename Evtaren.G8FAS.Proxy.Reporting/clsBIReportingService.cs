@@ -19,6 +19,7 @@ namespace Evtaren.G8FAS.Proxy.Reporting
         string stringProtocolConfig;
         GSReportingService.ReportingServiceClient objReportservice;
         string[] stringInfo;
+        NetworkCredential objNetworkCredential;
 
         #region "Constructor"
         public clsBIReportingService(string[] stringServiceInfo)
@@ -34,9 +35,7 @@ namespace Evtaren.G8FAS.Proxy.Reporting
                 if (stringProtocol != "BasicHttp") {
                     // Elements 5 and 6 are the user name and password, so for other protocols the
                     // info array needs at least seven entries.
-                    NetworkCredential objCredential = new NetworkCredential(stringInfo[5], stringInfo[6]);
-                    objReportservice.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
-                    objReportservice.ClientCredentials.Windows.ClientCredential = objCredential;
+                    objNetworkCredential = new NetworkCredential(stringInfo[5], stringInfo[6]);
                 }
             }
             catch (Exception ex)
@@ -61,6 +60,7 @@ namespace Evtaren.G8FAS.Proxy.Reporting
             try
             {
                 objReportservice = new ReportingServiceClient(stringProtocolConfig);
+                ApplyWindowsCredential();
                 dsResult = objReportservice.GetBIReport(out stringStatus, out stringOutputResult, stringTableName, stringInputs, stringInfo);
                 stringStatus = "SUCCESS";
                 return dsResult;
@@ -69,7 +69,10 @@ namespace Evtaren.G8FAS.Proxy.Reporting
             {
                 // Abort skips the graceful close that a faulted channel cannot complete. It leaves
                 // the state Closed, so the finally block does not call Close again.
-                objReportservice.Abort();
+                if (objReportservice != null)
+                {
+                    objReportservice.Abort();
+                }
                 WriteLog(stringInfo, ex);
                 // The status text includes a trailing space.
                 stringStatus = "FAILED ";
@@ -90,6 +93,19 @@ namespace Evtaren.G8FAS.Proxy.Reporting
                 dsResult = null;
                 GC.Collect(1, GCCollectionMode.Forced);
             }           
+        }
+
+        /// <summary>
+        /// Gives the client just built the Windows credential that the constructor kept for a
+        /// protocol other than BasicHttp.
+        /// </summary>
+        private void ApplyWindowsCredential()
+        {
+            if (objNetworkCredential != null)
+            {
+                objReportservice.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
+                objReportservice.ClientCredentials.Windows.ClientCredential = objNetworkCredential;
+            }
         }
         #endregion  
     }
