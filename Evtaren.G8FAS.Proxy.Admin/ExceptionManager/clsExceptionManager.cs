@@ -40,10 +40,10 @@ namespace Evtaren.ExceptionManager
                     sw.WriteLine("LoginuserID                :" + stringInfo[2]);
                     sw.WriteLine("System              :" + stringInfo[3]);
                     sw.WriteLine("Domain              :" + stringInfo[4]);
-                    // TargetSite is set only once an exception has been thrown, so passing a new,
-                    // never-thrown exception makes this line throw NullReferenceException.
-                    sw.WriteLine("Classname           :" + objException.TargetSite.DeclaringType.FullName.ToString());
-                    sw.WriteLine("Methodname          :" + objException.TargetSite.Name);
+                    // TargetSite is set only once an exception has been thrown, so a new,
+                    // never-thrown exception is logged with empty class and method names.
+                    sw.WriteLine("Classname           :" + (objException.TargetSite != null && objException.TargetSite.DeclaringType != null ? objException.TargetSite.DeclaringType.FullName : ""));
+                    sw.WriteLine("Methodname          :" + (objException.TargetSite != null ? objException.TargetSite.Name : ""));
                     sw.WriteLine("Error               : " + objException.GetType().FullName.ToString());
                     sw.WriteLine("Error Message       :  ");
                     sw.WriteLine("---------------");
@@ -70,8 +70,8 @@ namespace Evtaren.ExceptionManager
                     sw.WriteLine("LoginuserID                :" + stringInfo[2]);
                     sw.WriteLine("System              :" + stringInfo[3]);
                     sw.WriteLine("Domain              :" + stringInfo[4]);
-                    sw.WriteLine("Classname           :" + objException.TargetSite.DeclaringType.FullName.ToString());
-                    sw.WriteLine("Methodname          :" + objException.TargetSite.Name);
+                    sw.WriteLine("Classname           :" + (objException.TargetSite != null && objException.TargetSite.DeclaringType != null ? objException.TargetSite.DeclaringType.FullName : ""));
+                    sw.WriteLine("Methodname          :" + (objException.TargetSite != null ? objException.TargetSite.Name : ""));
                     sw.WriteLine("Error               : " + objException.GetType().FullName.ToString());
                     sw.WriteLine("Error Message       :  ");
                     sw.WriteLine("---------------");
