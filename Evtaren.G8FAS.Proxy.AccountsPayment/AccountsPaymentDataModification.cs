@@ -138,7 +138,10 @@ namespace Evtaren.G8FAS.Proxy.AccountsPayment
             }
             catch (Exception ex)
             {
-                objAPServiceClient.Abort();
+                if (objAPServiceClient != null)
+                {
+                    objAPServiceClient.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -186,7 +189,10 @@ namespace Evtaren.G8FAS.Proxy.AccountsPayment
             }
             catch (Exception ex)
             {
-                objAPServiceClient.Abort();
+                if (objAPServiceClient != null)
+                {
+                    objAPServiceClient.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -244,7 +250,10 @@ namespace Evtaren.G8FAS.Proxy.AccountsPayment
             }
             catch (Exception ex)
             {
-                objAPServiceClient.Abort();
+                if (objAPServiceClient != null)
+                {
+                    objAPServiceClient.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED";
@@ -256,7 +265,7 @@ namespace Evtaren.G8FAS.Proxy.AccountsPayment
             }
             finally
             {
-                if (objAPServiceClient.State != CommunicationState.Closed)
+                if (objAPServiceClient != null && objAPServiceClient.State != CommunicationState.Closed)
                 {
                     objAPServiceClient.Close();
                 }
