@@ -138,7 +138,10 @@ namespace Evtaren.G8FAS.Proxy.AccountsReceipt
             }
             catch (Exception ex)
             {
-                objARServiceClient.Abort();
+                if (objARServiceClient != null)
+                {
+                    objARServiceClient.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -186,7 +189,10 @@ namespace Evtaren.G8FAS.Proxy.AccountsReceipt
             }
             catch (Exception ex)
             {
-                objARServiceClient.Abort();
+                if (objARServiceClient != null)
+                {
+                    objARServiceClient.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -244,7 +250,10 @@ namespace Evtaren.G8FAS.Proxy.AccountsReceipt
             }
             catch (Exception ex)
             {
-                objARServiceClient.Abort();
+                if (objARServiceClient != null)
+                {
+                    objARServiceClient.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED";
@@ -256,7 +265,7 @@ namespace Evtaren.G8FAS.Proxy.AccountsReceipt
             }
             finally
             {
-                if (objARServiceClient.State != CommunicationState.Closed)
+                if (objARServiceClient != null && objARServiceClient.State != CommunicationState.Closed)
                 {
                     objARServiceClient.Close();
                 }
