@@ -123,7 +123,10 @@ namespace Evtaren.G8FAS.Proxy.AccountsSetup
             }
             catch (Exception ex)
             {
-                objASServiceClient.Abort();
+                if (objASServiceClient != null)
+                {
+                    objASServiceClient.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -208,7 +211,10 @@ namespace Evtaren.G8FAS.Proxy.AccountsSetup
             }
             catch (Exception ex)
             {
-                objASServiceClient.Abort();
+                if (objASServiceClient != null)
+                {
+                    objASServiceClient.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -285,7 +291,10 @@ namespace Evtaren.G8FAS.Proxy.AccountsSetup
             }
             catch (Exception ex)
             {
-                objASServiceClient.Abort();
+                if (objASServiceClient != null)
+                {
+                    objASServiceClient.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -333,7 +342,10 @@ namespace Evtaren.G8FAS.Proxy.AccountsSetup
             }
             catch (Exception ex)
             {
-                objASServiceClient.Abort();
+                if (objASServiceClient != null)
+                {
+                    objASServiceClient.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -391,7 +403,10 @@ namespace Evtaren.G8FAS.Proxy.AccountsSetup
             }
             catch (Exception ex)
             {
-                objASServiceClient.Abort();
+                if (objASServiceClient != null)
+                {
+                    objASServiceClient.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED";
@@ -403,7 +418,7 @@ namespace Evtaren.G8FAS.Proxy.AccountsSetup
             }
             finally
             {
-                if (objASServiceClient.State != CommunicationState.Closed)
+                if (objASServiceClient != null && objASServiceClient.State != CommunicationState.Closed)
                 {
                     objASServiceClient.Close();
                 }
@@ -445,7 +460,10 @@ namespace Evtaren.G8FAS.Proxy.AccountsSetup
             }
             catch (Exception ex)
             {
-                objASServiceClient.Abort();
+                if (objASServiceClient != null)
+                {
+                    objASServiceClient.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED";
@@ -457,7 +475,7 @@ namespace Evtaren.G8FAS.Proxy.AccountsSetup
             }
             finally
             {
-                if (objASServiceClient.State != CommunicationState.Closed)
+                if (objASServiceClient != null && objASServiceClient.State != CommunicationState.Closed)
                 {
                     objASServiceClient.Close();
                 }
