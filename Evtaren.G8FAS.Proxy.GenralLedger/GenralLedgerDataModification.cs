@@ -123,7 +123,10 @@ namespace Evtaren.G8FAS.Proxy.GenralLedger
             }
             catch (Exception ex)
             {
-                objGLServiceClient.Abort();
+                if (objGLServiceClient != null)
+                {
+                    objGLServiceClient.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -208,7 +211,10 @@ namespace Evtaren.G8FAS.Proxy.GenralLedger
             }
             catch (Exception ex)
             {
-                objGLServiceClient.Abort();
+                if (objGLServiceClient != null)
+                {
+                    objGLServiceClient.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -285,7 +291,10 @@ namespace Evtaren.G8FAS.Proxy.GenralLedger
             }
             catch (Exception ex)
             {
-                objGLServiceClient.Abort();
+                if (objGLServiceClient != null)
+                {
+                    objGLServiceClient.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -333,7 +342,10 @@ namespace Evtaren.G8FAS.Proxy.GenralLedger
             }
             catch (Exception ex)
             {
-                objGLServiceClient.Abort();
+                if (objGLServiceClient != null)
+                {
+                    objGLServiceClient.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED ";
@@ -391,7 +403,10 @@ namespace Evtaren.G8FAS.Proxy.GenralLedger
             }
             catch (Exception ex)
             {
-                objGLServiceClient.Abort();
+                if (objGLServiceClient != null)
+                {
+                    objGLServiceClient.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED";
@@ -403,7 +418,7 @@ namespace Evtaren.G8FAS.Proxy.GenralLedger
             }
             finally
             {
-                if (objGLServiceClient.State != CommunicationState.Closed)
+                if (objGLServiceClient != null && objGLServiceClient.State != CommunicationState.Closed)
                 {
                     objGLServiceClient.Close();
                 }
@@ -444,7 +459,10 @@ namespace Evtaren.G8FAS.Proxy.GenralLedger
             }
             catch (Exception ex)
             {
-                objGLServiceClient.Abort();
+                if (objGLServiceClient != null)
+                {
+                    objGLServiceClient.Abort();
+                }
                 WriteLog(stringInfo, ex);
 
                 stringStatus = "FAILED";
@@ -456,7 +474,7 @@ namespace Evtaren.G8FAS.Proxy.GenralLedger
             }
             finally
             {
-                if (objGLServiceClient.State != CommunicationState.Closed)
+                if (objGLServiceClient != null && objGLServiceClient.State != CommunicationState.Closed)
                 {
                     objGLServiceClient.Close();
                 }
