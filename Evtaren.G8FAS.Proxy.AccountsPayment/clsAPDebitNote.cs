@@ -48,7 +48,10 @@ namespace Evtaren.G8FAS.Proxy.AccountsPayment
             }
             catch (Exception p_objException)
             {
-                objAPServiceClient.Abort();
+                if (objAPServiceClient != null)
+                {
+                    objAPServiceClient.Abort();
+                }
 
                 //Exception Manager
                 WriteLog(stringInfo, p_objException);
