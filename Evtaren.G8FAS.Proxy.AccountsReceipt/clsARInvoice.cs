@@ -49,7 +49,10 @@ namespace Evtaren.G8FAS.Proxy.AccountsReceipt
             }
             catch (Exception p_objException)
             {
-                objARServiceClient.Abort();
+                if (objARServiceClient != null)
+                {
+                    objARServiceClient.Abort();
+                }
 
                 //Exception Manager
                 WriteLog(stringInfo, p_objException);
