@@ -48,7 +48,10 @@ namespace Evtaren.G8FAS.Proxy.GenralLedger
             }
             catch (Exception p_objException)
             {
-                objGLServiceClient.Abort();
+                if (objGLServiceClient != null)
+                {
+                    objGLServiceClient.Abort();
+                }
 
                 //Exception Manager
                 WriteLog(stringInfo, p_objException);
@@ -85,7 +88,10 @@ namespace Evtaren.G8FAS.Proxy.GenralLedger
             }
             catch (Exception p_objException)
             {
-                objGLServiceClient.Abort();
+                if (objGLServiceClient != null)
+                {
+                    objGLServiceClient.Abort();
+                }
 
                 //Exception Manager
                 WriteLog(stringInfo, p_objException);
@@ -122,7 +128,10 @@ namespace Evtaren.G8FAS.Proxy.GenralLedger
             }
             catch (Exception p_objException)
             {
-                objGLServiceClient.Abort();
+                if (objGLServiceClient != null)
+                {
+                    objGLServiceClient.Abort();
+                }
 
                 //Exception Manager
                 WriteLog(stringInfo, p_objException);
