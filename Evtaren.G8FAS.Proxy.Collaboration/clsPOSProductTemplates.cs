@@ -36,6 +36,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
         /// credentials.
         /// </summary>
         string[] stringInfo;
+        /// <summary>
+        /// Windows credentials applied to each new client when the protocol is not BasicHttp.
+        /// </summary>
+        NetworkCredential objNetworkCredential = null;
 
         /// <summary>
         /// Failures here are only logged, so the object is still created with whatever fields were
@@ -56,8 +60,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
                     // Requires stringInfo to hold at least seven entries.
                     NetworkCredential netWorkCd = new NetworkCredential(stringInfo[5], stringInfo[6]);
 
-                    objCollaborationServiceClient.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
-                    objCollaborationServiceClient.ClientCredentials.Windows.ClientCredential = netWorkCd;
+                    objNetworkCredential = netWorkCd;
                 }
 
             }
@@ -75,6 +78,16 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             stringProtocolConfig = null;
             objCollaborationServiceClient = null;
         }
+        private Proxy::CollaborationServiceClient CreateClient()
+        {
+            Proxy::CollaborationServiceClient objClient = new Proxy::CollaborationServiceClient(stringProtocolConfig);
+            if (objNetworkCredential != null)
+            {
+                objClient.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
+                objClient.ClientCredentials.Windows.ClientCredential = objNetworkCredential;
+            }
+            return objClient;
+        }
      
         /// <summary>
         /// Pages through items using ListItemsR1V1. intRecordCount is the total reported by the
@@ -88,7 +101,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             intRecordCount = 0;
             try
             {
-                objCollaborationServiceClient = new Evtaren.G8FAS.Proxy.Collaboration.GSCollaborationService.CollaborationServiceClient(stringProtocolConfig);
+                objCollaborationServiceClient = CreateClient();
                 objDataset = objCollaborationServiceClient.ListItemsR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objCollaborationServiceClient.Close();
                 return objDataset;
@@ -97,7 +110,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             {
                 // Abort puts the channel in the Closed state, so the finally check skips a second
                 // Close.
-                objCollaborationServiceClient.Abort();
+                if (objCollaborationServiceClient != null)
+                {
+                    objCollaborationServiceClient.Abort();
+                }
                 WriteLog(stringInfo, objException);
                 // The trailing space is part of the status value that callers test against.
                 stringStatus = "FAILED ";
@@ -109,7 +125,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             }
             catch (Exception objException)
             {
-                objCollaborationServiceClient.Abort();
+                if (objCollaborationServiceClient != null)
+                {
+                    objCollaborationServiceClient.Abort();
+                }
                 WriteLog(stringInfo, objException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objException.GetType().FullName.ToString();
@@ -142,14 +161,17 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             intRecordCount = 0;
             try
             {
-                objCollaborationServiceClient = new Evtaren.G8FAS.Proxy.Collaboration.GSCollaborationService.CollaborationServiceClient(stringProtocolConfig);
+                objCollaborationServiceClient = CreateClient();
                 objDataset = objCollaborationServiceClient.ListCategory3R1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objCollaborationServiceClient.Close();
                 return objDataset;
             }
             catch (System.InvalidOperationException objException)
             {
-                objCollaborationServiceClient.Abort();
+                if (objCollaborationServiceClient != null)
+                {
+                    objCollaborationServiceClient.Abort();
+                }
                 WriteLog(stringInfo, objException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objException.GetType().FullName.ToString();
@@ -159,7 +181,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             }
             catch (Exception objException)
             {
-                objCollaborationServiceClient.Abort();
+                if (objCollaborationServiceClient != null)
+                {
+                    objCollaborationServiceClient.Abort();
+                }
                 WriteLog(stringInfo, objException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objException.GetType().FullName.ToString();
@@ -191,14 +216,17 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             intRecordCount = 0;
             try
             {
-                objCollaborationServiceClient = new Evtaren.G8FAS.Proxy.Collaboration.GSCollaborationService.CollaborationServiceClient(stringProtocolConfig);
+                objCollaborationServiceClient = CreateClient();
                 objDataset = objCollaborationServiceClient.ListSupplierProductR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objCollaborationServiceClient.Close();
                 return objDataset;
             }
             catch (System.InvalidOperationException objException)
             {
-                objCollaborationServiceClient.Abort();
+                if (objCollaborationServiceClient != null)
+                {
+                    objCollaborationServiceClient.Abort();
+                }
                 WriteLog(stringInfo, objException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objException.GetType().FullName.ToString();
@@ -208,7 +236,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             }
             catch (Exception objException)
             {
-                objCollaborationServiceClient.Abort();
+                if (objCollaborationServiceClient != null)
+                {
+                    objCollaborationServiceClient.Abort();
+                }
                 WriteLog(stringInfo, objException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objException.GetType().FullName.ToString();
@@ -238,14 +269,17 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             stringOutputResult = new string[3];
             try
             {
-                objCollaborationServiceClient = new Evtaren.G8FAS.Proxy.Collaboration.GSCollaborationService.CollaborationServiceClient(stringProtocolConfig);
+                objCollaborationServiceClient = CreateClient();
                 objDataset = objCollaborationServiceClient.POSProductListR1V1(out stringStatus, out stringOutputResult, stringInfo);
                 objCollaborationServiceClient.Close();
                 return objDataset;
             }
             catch (System.InvalidOperationException objException)
             {
-                objCollaborationServiceClient.Abort();
+                if (objCollaborationServiceClient != null)
+                {
+                    objCollaborationServiceClient.Abort();
+                }
                 WriteLog(stringInfo, objException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objException.GetType().FullName.ToString();
@@ -255,7 +289,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             }
             catch (Exception objException)
             {
-                objCollaborationServiceClient.Abort();
+                if (objCollaborationServiceClient != null)
+                {
+                    objCollaborationServiceClient.Abort();
+                }
                 WriteLog(stringInfo, objException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objException.GetType().FullName.ToString();
