@@ -39,6 +39,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
         /// </summary>
         string[] stringInfo;
         /// <summary>
+        /// Windows credentials applied to each new client when the protocol is not BasicHttp.
+        /// </summary>
+        NetworkCredential objNetworkCredential = null;
+        /// <summary>
         /// Reads the protocol from configuration and keeps the caller context. Any failure here is
         /// only logged, so construction always returns an object.
         /// </summary>
@@ -58,8 +62,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
                     // entry 6 the password.
                     NetworkCredential netWorkCd = new NetworkCredential(stringInfo[5], stringInfo[6]);
 
-                    objCollaborationServiceClient.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
-                    objCollaborationServiceClient.ClientCredentials.Windows.ClientCredential = netWorkCd;
+                    objNetworkCredential = netWorkCd;
                 }
 
             }
@@ -77,6 +80,16 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             stringProtocolConfig = null;
             objCollaborationServiceClient = null;
         }
+        private Proxy::CollaborationServiceClient CreateClient()
+        {
+            Proxy::CollaborationServiceClient objClient = new Proxy::CollaborationServiceClient(stringProtocolConfig);
+            if (objNetworkCredential != null)
+            {
+                objClient.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
+                objClient.ClientCredentials.Windows.ClientCredential = objNetworkCredential;
+            }
+            return objClient;
+        }
         /// <summary>
         /// Sends a changed DataSet for product revisions to the service and returns the service's
         /// string result. On failure it returns null with stringStatus "FAILED " and the exception
@@ -90,7 +103,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             stringOutputResult = new string[3];
             try
             {
-                objCollaborationServiceClient = new Evtaren.G8FAS.Proxy.Collaboration.GSCollaborationService.CollaborationServiceClient(stringProtocolConfig);
+                objCollaborationServiceClient = CreateClient();
                 // On success the service's own status and result array replace the ones set here.
                 stringResult = objCollaborationServiceClient.DataManipulationProductRevisionsR1V1(out stringStatus, out stringOutputResult, objDataset, stringInfo);
                 objCollaborationServiceClient.Close();
@@ -100,7 +113,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             {
                 // Abort leaves the channel Closed, so the finally block skips its own Close on
                 // this path.
-                objCollaborationServiceClient.Abort();
+                if (objCollaborationServiceClient != null)
+                {
+                    objCollaborationServiceClient.Abort();
+                }
                 WriteLog(stringInfo, objException);
                 // Has a trailing space. Callers comparing against it must match it exactly.
                 stringStatus = "FAILED ";
@@ -139,14 +155,17 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             intRecordCount = 0;
             try
             {
-                objCollaborationServiceClient = new Evtaren.G8FAS.Proxy.Collaboration.GSCollaborationService.CollaborationServiceClient(stringProtocolConfig);
+                objCollaborationServiceClient = CreateClient();
                 objDataset = objCollaborationServiceClient.ListProductRevisionsR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objCollaborationServiceClient.Close();
                 return objDataset;
             }
             catch (System.InvalidOperationException objException)
             {
-                objCollaborationServiceClient.Abort();
+                if (objCollaborationServiceClient != null)
+                {
+                    objCollaborationServiceClient.Abort();
+                }
                 WriteLog(stringInfo, objException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objException.GetType().FullName.ToString();
@@ -156,7 +175,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             }
             catch (Exception objException)
             {
-                objCollaborationServiceClient.Abort();
+                if (objCollaborationServiceClient != null)
+                {
+                    objCollaborationServiceClient.Abort();
+                }
                 WriteLog(stringInfo, objException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objException.GetType().FullName.ToString();
@@ -187,7 +209,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             stringOutputResult = new string[3];
             try
             {
-                objCollaborationServiceClient = new Evtaren.G8FAS.Proxy.Collaboration.GSCollaborationService.CollaborationServiceClient(stringProtocolConfig);
+                objCollaborationServiceClient = CreateClient();
                 objDataset = objCollaborationServiceClient.GetProductRevisionsLastRecordR1V1(out stringStatus, out stringOutputResult, stringBEI_ID, stringBEREV_ID, stringInfo);
 
                 objCollaborationServiceClient.Close();
@@ -195,7 +217,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             }
             catch (System.InvalidOperationException objException)
             {
-                objCollaborationServiceClient.Abort();
+                if (objCollaborationServiceClient != null)
+                {
+                    objCollaborationServiceClient.Abort();
+                }
                 WriteLog(stringInfo, objException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objException.GetType().FullName.ToString();
@@ -205,7 +230,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             }
             catch (Exception objException)
             {
-                objCollaborationServiceClient.Abort();
+                if (objCollaborationServiceClient != null)
+                {
+                    objCollaborationServiceClient.Abort();
+                }
                 WriteLog(stringInfo, objException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objException.GetType().FullName.ToString();
@@ -236,14 +264,17 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             stringOutputResult = new string[3];
             try
             {
-                objCollaborationServiceClient = new Evtaren.G8FAS.Proxy.Collaboration.GSCollaborationService.CollaborationServiceClient(stringProtocolConfig);
+                objCollaborationServiceClient = CreateClient();
                 objDataset = objCollaborationServiceClient.GetProductRevisionsDefaultValues(out stringStatus, out stringOutputResult, stringInfo);
                 objCollaborationServiceClient.Close();
                 return objDataset;
             }
             catch (System.InvalidOperationException objException)
             {
-                objCollaborationServiceClient.Abort();
+                if (objCollaborationServiceClient != null)
+                {
+                    objCollaborationServiceClient.Abort();
+                }
                 WriteLog(stringInfo, objException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objException.GetType().FullName.ToString();
@@ -253,7 +284,10 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             }
             catch (Exception objException)
             {
-                objCollaborationServiceClient.Abort();
+                if (objCollaborationServiceClient != null)
+                {
+                    objCollaborationServiceClient.Abort();
+                }
                 WriteLog(stringInfo, objException);
                 stringStatus = "FAILED ";
                 stringOutputResult[0] = objException.GetType().FullName.ToString();
