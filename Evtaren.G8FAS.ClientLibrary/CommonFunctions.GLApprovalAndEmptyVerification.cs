@@ -64,7 +64,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                     // falls through to here.
                     if (objListviewLevel1.SelectedItem is DataRowView && ((DataRowView)objListviewLevel1.SelectedItem).Row["PROCESS_STATUS"].ToString() != "OPEN")
                     {
-                        PostingStatusValidation(objListviewLevel1, objButtonConfirm, objButtonConfirm);
+                        PostingStatusValidation(objListviewLevel1, objButtonConfirm, objButtonUnConfirm);
                     }
                     else
                     {
