@@ -4,6 +4,7 @@ namespace Evtaren.G8FAS.ClientLibrary {
     
     
     public partial class CommonFunctions {
+        private static readonly System.Collections.Generic.HashSet<System.Windows.FrameworkElement> objProtectedFields = new System.Collections.Generic.HashSet<System.Windows.FrameworkElement>();
         /// <summary>
         /// Two-phase search on a child tab, toggled by boolFind. First call (boolFind false):
         /// disables the other main tabs, merges pending edits into the find copy, unbinds the tab
@@ -87,11 +88,11 @@ namespace Evtaren.G8FAS.ClientLibrary {
                             if ((objTab.Content is System.Windows.Controls.Grid)) {
                                 foreach (System.Windows.FrameworkElement objControl in ((System.Windows.Controls.Grid)(objTab.Content)).Children) {
                                     if ((objControl is Evtaren.UserControls.GsTextBox)) {
-                                        // The protected flag is read from each text box in turn,
-                                        // so only the last text box visited decides the value. The
-                                        // restore phase reapplies it to every field.
+                                        // Each protected field is recorded so the restore phase
+                                        // locks that field again.
                                         if (((Evtaren.UserControls.GsTextBox)(objControl)).GsProductedField) {
                                             boolSetFieldProtected = true;
+                                            objProtectedFields.Add(objControl);
                                         }
                                         else {
                                             boolSetFieldProtected = false;
@@ -107,6 +108,9 @@ namespace Evtaren.G8FAS.ClientLibrary {
                                     }
                                     else {
                                         if ((objControl is Evtaren.UserControls.GsDatePicker)) {
+                                            if (((Evtaren.UserControls.GsDatePicker)(objControl)).GsProductedField) {
+                                                objProtectedFields.Add(objControl);
+                                            }
                                             if ((((Evtaren.UserControls.GsDatePicker)(objControl)).Background != objDescriptionBrush)) {
                                                 ((Evtaren.UserControls.GsDatePicker)(objControl)).GsProductedField = false;
                                                 ((Evtaren.UserControls.GsDatePicker)(objControl)).GsFieldType = Evtaren.UserControls.GsDatePicker._FieldType.OptionalUpdateable;
@@ -343,7 +347,7 @@ namespace Evtaren.G8FAS.ClientLibrary {
                                                 ((Evtaren.UserControls.GsTextBox)(objControl)).GsFieldType = Evtaren.UserControls.GsTextBox._FieldType.UpdateableSearchable;
                                             }
                                         }
-                                        if (boolSetFieldProtected) {
+                                        if (objProtectedFields.Remove(objControl)) {
                                             ((Evtaren.UserControls.GsTextBox)(objControl)).GsProductedField = true;
                                         }
                                     }
@@ -365,7 +369,7 @@ namespace Evtaren.G8FAS.ClientLibrary {
                                                     ((Evtaren.UserControls.GsDatePicker)(objControl)).CanEdit = true;
                                                 }
                                             }
-                                            if (boolSetFieldProtected) {
+                                            if (objProtectedFields.Remove(objControl)) {
                                                 ((Evtaren.UserControls.GsDatePicker)(objControl)).GsProductedField = true;
                                             }
                                         }
