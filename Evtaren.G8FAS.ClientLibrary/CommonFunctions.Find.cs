@@ -231,7 +231,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                 }
 
                             }
-                            else if (objPageCurrent.Tag.ToString().StartsWith("FCL1003") && objDataGridCurrent.Name.StartsWith("datagridLevel2"))
+                            else if (objPageCurrent.Tag.ToString().StartsWith("FCL1003") && objDataGridCurrent.Name.StartsWith("datagridLevel2") && objDataGridCurrent.SelectedItem is DataRowView)
                             {
                                 stringParentField = objDatasetTosave.Relations["Child0"].ParentColumns[0].ColumnName;
                                 stringParentValue = ((DataRowView)objDataGridCurrent.SelectedItem).Row.GetParentRow("Child0")[stringParentField].ToString();
