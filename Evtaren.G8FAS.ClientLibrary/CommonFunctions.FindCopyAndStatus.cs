@@ -807,6 +807,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                 drDescription = null;
             }
         }
+        private static DataRow objDataRowDescription;
         /// <summary>
         /// Loads Descriptions for Each LOC field.
         /// </summary>
@@ -824,7 +825,10 @@ namespace Evtaren.G8FAS.ClientLibrary
                 // Clearing the box clears its description and skips any lookup.
                 if (objGsTextBox != null && objGsTextBox.Text.Trim() == "") // if it's empty then no need to retrieve the description
                 {
-                    objGsTextBox.GsDescription = "";
+                    if (objGsTextBox.GsDescription != null && objGsTextBox.GsDescription != "" && objDataGridCurrent != null && objDataGridCurrent.SelectedItem is DataRowView && ((DataRowView)objDataGridCurrent.SelectedItem).Row.Table.Columns.Contains(objGsTextBox.GsDescription))
+                    {
+                        ((DataRowView)objDataGridCurrent.SelectedItem).Row[objGsTextBox.GsDescription] = "";
+                    }
                 }
                 else if (objGsTextBox != null && objGsTextBox.GsDescription != null && objGsTextBox.GsDescription != "" && objDataGridCurrent != null && objDataGridCurrent.SelectedItem != null && objDataGridCurrent.SelectedItem != CollectionView.NewItemPlaceholder)
                 {
@@ -869,6 +873,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                         // callback knows where to write. A second lookup started before the reply
                         // arrives replaces the target.
                         objGsTextBoxDescription = objGsTextBox;
+                        objDataRowDescription = objDataGridCurrent.SelectedItem is DataRowView ? ((DataRowView)objDataGridCurrent.SelectedItem).Row : null;
 
                         objNameValueCollection.Add(objGsTextBox.Tag.ToString(), objGsTextBox.Text.Trim());
                         objGetDescription.delRetreiveDescriptions = new GetDescription.RetreiveDescrptions(SetDescriptions);
@@ -906,15 +911,16 @@ namespace Evtaren.G8FAS.ClientLibrary
             try
             {
 
-                // The result is written only when exactly one value came back and a real row is
-                // still selected. The written value goes into whichever row is selected when the
-                // reply arrives.
-                if (objGsTextBoxDescription != null && objGsTextBoxDescription.GsDescription != null && objResults.Length == 1 && objDataGridCurrent != null && objDataGridCurrent.SelectedItem != null && objDataGridCurrent.SelectedItem != CollectionView.NewItemPlaceholder)
+                // The result is written only when exactly one value came back and a target row is
+                // known. The written value goes into the row that was selected when the lookup
+                // started.
+                if (objGsTextBoxDescription != null && objGsTextBoxDescription.GsDescription != null && objResults.Length == 1 && objDataRowDescription != null)
                 {
-                    if (((DataRowView)objDataGridCurrent.SelectedItem).Row.Table.Columns.Contains(objGsTextBoxDescription.GsDescription))
+                    if (objDataRowDescription.Table.Columns.Contains(objGsTextBoxDescription.GsDescription))
                     {
-                        ((DataRowView)objDataGridCurrent.SelectedItem).Row[objGsTextBoxDescription.GsDescription] = objResults[0];
+                        objDataRowDescription[objGsTextBoxDescription.GsDescription] = objResults[0];
                     }
+                    objDataRowDescription = null;
                     // The shared target is cleared only after a usable reply. If the reply is
                     // ignored, the field keeps its old value.
                     objGsTextBoxDescription = null;
