@@ -332,9 +332,11 @@ namespace Evtaren.G8FAS.ClientLibrary
                 if (boolFind == false)
                 {
                     // The RowChanged handler is detached while many cells are written, so
-                    // DataTable_RowChanged does not fire for each one. It is attached again only
-                    // on the success path, so an exception leaves it detached.
+                    // DataTable_RowChanged does not fire for each one. It is attached again in
+                    // the finally below, so an exception does not leave it detached.
                     objDataRowDistination.Table.RowChanged -= new DataRowChangeEventHandler(DataTable_RowChanged);
+                    try
+                    {
                     foreach (DataColumn dc in objDataTable.Columns)
                     {
                         // Only ID and WO_ID are treated as keys here.
@@ -405,7 +407,11 @@ namespace Evtaren.G8FAS.ClientLibrary
 
                     // The update flag is raised once after the whole copy, not once per column.
                     GsControlUpdated.boolUpdate = true;
-                    objDataRowDistination.Table.RowChanged += new DataRowChangeEventHandler(DataTable_RowChanged);
+                    }
+                    finally
+                    {
+                        objDataRowDistination.Table.RowChanged += new DataRowChangeEventHandler(DataTable_RowChanged);
+                    }
                 }
             }
             catch (ArgumentException exp)
