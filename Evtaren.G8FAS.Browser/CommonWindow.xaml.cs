@@ -425,7 +425,7 @@ namespace Evtaren.G8FAS.Browser
         {
             try
             {
-                if (intTotalRecord + intMaxRow > intRecordTo)
+                if (intTotalRecord > intRecordTo)
                 {
                     intRecordFrom = intRecordFrom + intMaxRow;
                     intRecordTo = intRecordTo + intMaxRow;
