@@ -1380,7 +1380,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         {
             try
             {
-                if (intTotalRecord + intMaxRow > intRecordTo)
+                if (intTotalRecord > intRecordTo)
                 {
                     intRecordFrom += intMaxRow;
                     intRecordTo += intMaxRow;
