@@ -225,7 +225,7 @@ namespace Evtaren.G8FAS.ListOfValues
         {
             try
             {
-                if ((intTotalRecord + intMaxRow) > intRecordTo)
+                if (intTotalRecord > intRecordTo)
                 {
                     intRecordFrom = intRecordFrom + intMaxRow;
                     intRecordTo = intRecordTo + intMaxRow;
