@@ -1017,9 +1017,9 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                         if (CommonFunctions.objPageCurrent.Tag.ToString().StartsWith("FCL0509"))
                         {
                             stringCondition = txtID.Text.ToString().Replace("%", "").Replace("'", "''").Length > 0 ?
-                            " AND (Upper(ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') " +
-                            "AND ( REFERENCE_8 = 'N' ) OR " +
-                            " Upper(NAME) LIKE Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "'))" : "AND ( REFERENCE_8 = 'N' )";
+                            " AND ((Upper(ID) Like Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "') " +
+                            "OR " +
+                            " Upper(NAME) LIKE Upper('" + txtID.Text.Trim().Replace(" %", "%").Replace("'", "''") + "')) AND ( REFERENCE_8 = 'N' ))" : "AND ( REFERENCE_8 = 'N' )";
                         }
                         else
                         {
@@ -1324,7 +1324,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                             }
                             else
                             {
-                                stringCurrentPage = stringCurrentPage.Replace(CommonFunctions.stringApplicationName.Split('_')[0].Replace("G8RMS", ""), "");
+                                stringCurrentPage = stringCurrentPage.Replace(CommonFunctions.stringApplicationName.Split('_')[0].Replace("G8FAS", ""), "");
                             }
                         }
                     }
@@ -1393,8 +1393,9 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                 if (CommonFunctions.objDatasetUserSettings != null)
                                 {
                                     CommonFunctions.ShowSystemMessage("SYS_MSG_00147", "User settings seved successfully");
+                                    DataTable objDataTableSaved = objDataTableGridView.Copy();
                                     CommonFunctions.objDatasetUserSettings.Tables[objDataTableGridView.TableName].Clear();
-                                    CommonFunctions.objDatasetUserSettings.Tables[objDataTableGridView.TableName].Merge(objDataTableGridView, true, MissingSchemaAction.Ignore);
+                                    CommonFunctions.objDatasetUserSettings.Tables[objDataTableGridView.TableName].Merge(objDataTableSaved, true, MissingSchemaAction.Ignore);
                                 }
                             }
                         }
