@@ -181,10 +181,12 @@ namespace Evtaren.G8FAS.ClientLibrary
                     if (GsAlriTiaSecurity.clsSecurity.SystemAccessPolicy(objDatasetSAP, objPagecurrent.Tag.ToString()))
                     {
                             DataRow[] objRows;
-                            // Rows are matched by prefix on componentId, and the first match
-                            // decides the insert state. A value other than "ENABLED" (compared in
-                            // upper case) turns insert off.
-                            objRows = objDatasetSAP.Tables["SystemAccess"].Select("componentId Like '" + objPagecurrent.Tag.ToString() + "%'");
+                            // A row whose componentId equals the tag is used first, else the first
+                            // row matched by prefix decides the insert state. A value other than
+                            // "ENABLED" (compared in upper case) turns insert off.
+                            objRows = objDatasetSAP.Tables["SystemAccess"].Select("componentId = '" + objPagecurrent.Tag.ToString() + "'");
+                            if (objRows != null && objRows.Length == 0)
+                                objRows = objDatasetSAP.Tables["SystemAccess"].Select("componentId Like '" + objPagecurrent.Tag.ToString() + "%'");
                             if (objRows[0]["new"].ToString().ToUpper() == "ENABLED")
                             {
                                 boolInsertKeyUp = true;
