@@ -43,9 +43,11 @@ namespace Evtaren.G8FAS.ClientLibrary
                 EditingTemplate = new DataTemplate();
 
                 // Any column whose name contains "DATE" gets a date picker, so a text column such
-                // as "UPDATED_BY_DATE_TEXT" would also become a date picker. CREATED_ON and
-                // MODIFIED_ON are listed separately because their names do not contain "DATE".
-                if (objDataRow["ColumnName"].ToString().Contains("DATE") || objDataRow["ColumnName"].ToString() == "CREATED_ON" || objDataRow["ColumnName"].ToString() == "MODIFIED_ON")
+                // as "UPDATED_BY_DATE_TEXT" would also become a date picker. UPDATE_STATUS
+                // contains "DATE" and is excluded by name. CREATED_ON and MODIFIED_ON are listed
+                // separately because their names do not contain "DATE". A DATE DataType gets one
+                // too, as in the editing template.
+                if ((objDataRow["ColumnName"].ToString().Contains("DATE") && objDataRow["ColumnName"].ToString() != "UPDATE_STATUS") || objDataRow["ColumnName"].ToString() == "CREATED_ON" || objDataRow["ColumnName"].ToString() == "MODIFIED_ON" || objDataRow["DataType"].ToString().ToUpper() == "DATE")
                 {
                     #region Date
                     ObjElement = new FrameworkElementFactory(typeof(GsDatePicker));
@@ -106,10 +108,11 @@ namespace Evtaren.G8FAS.ClientLibrary
                         ObjElement.SetValue(GsDatePicker.DpField_Type, objBinding);
                     }
 
-                    // The control name strips spaces, dots and slashes from the display name; for
-                    // example "Inv. Date" becomes "dtpInvDate". Other characters pass through
-                    // unchanged, and two columns with the same display name get the same name.
-                    ObjElement.SetValue(GsDatePicker.NameProperty, "dtp" + objDataRow["DisplayName"].ToString().Replace(" ", "").Replace(".", "").Replace("/", "").Replace("\\", ""));
+                    // The control name strips spaces, dots, slashes and single quotes from the
+                    // display name; for example "Inv. Date" becomes "dtpInvDate". Other characters
+                    // pass through unchanged, and two columns with the same display name get the
+                    // same name.
+                    ObjElement.SetValue(GsDatePicker.NameProperty, "dtp" + objDataRow["DisplayName"].ToString().Replace(" ", "").Replace(".", "").Replace("/", "").Replace("\\", "").Replace("'", ""));
                     ObjElement.SetValue(GsDatePicker.DpAdjacentLabel, objDataRow["DisplayName"].ToString());
                     ObjElement.SetValue(FrameworkElement.TagProperty, objDataRow["ColumnName"].ToString());
                     ObjElement.SetValue(UIElement.AllowDropProperty, false);
@@ -357,7 +360,7 @@ namespace Evtaren.G8FAS.ClientLibrary
 
                     // Text box names strip a wider set of characters than date picker names, also
                     // removing hyphens and brackets.
-                    ObjElement.SetValue(GsTextBox.NameProperty, "txt" + objDataRow["DisplayName"].ToString().Replace(" ", "").Replace(".", "").Replace("/", "").Replace("\\", "").Replace("-", "").Replace("(", "").Replace(")", ""));
+                    ObjElement.SetValue(GsTextBox.NameProperty, "txt" + objDataRow["DisplayName"].ToString().Replace(" ", "").Replace(".", "").Replace("/", "").Replace("\\", "").Replace("-", "").Replace("(", "").Replace(")", "").Replace("'", ""));
                     ObjElement.SetValue(GsTextBox.AdjacentLabel, objDataRow["DisplayName"].ToString());
                     ObjElement.SetValue(GsTextBox.BorderThicknessProperty, new Thickness(0));
                     ObjElement.SetValue(FrameworkElement.TagProperty, objDataRow["ColumnName"].ToString());
