@@ -314,12 +314,12 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                                 {
                                                     // On FGL0103 and FGL0109 the amount is
                                                     // REFERENCE_NO_1, or REFERENCE_NO_2 when
-                                                    // REFERENCE_NO_1 is zero. If either fails to parse,
-                                                    // AMT keeps the value it had before, which is zero
+                                                    // REFERENCE_NO_1 is zero. If neither parses, AMT
+                                                    // keeps the value it had before, which is zero
                                                     // unless an earlier branch in this call set it.
                                                     if (objPageCurrent.Tag.ToString().StartsWith("FGL0103") || objPageCurrent.Tag.ToString().StartsWith("FGL0109"))
                                                     {
-                                                        if (Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["REFERENCE_NO_1"].ToString(), out doubleReference_No_1) && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["REFERENCE_NO_2"].ToString(), out doubleReference_No_2))
+                                                        if (Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["REFERENCE_NO_1"].ToString(), out doubleReference_No_1) | Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["REFERENCE_NO_2"].ToString(), out doubleReference_No_2))
                                                             AMT = doubleReference_No_1 == 0 ? doubleReference_No_2 : doubleReference_No_1;
                                                         if (objDataGridCurrent.SelectedItem != null && Double.TryParse(objGsTextBox.Text, out doubleExrate))
                                                             ((DataRowView)objDataGridCurrent.SelectedItem).Row["LOCAL_AMOUNT"] = Math.Round(((AMT) * doubleExrate), 2);
