@@ -181,7 +181,8 @@ namespace Evtaren.G8FAS.ValidatationLibrary
         /// Works out LOCAL_AMOUNT of the given row, as CalculateTotalAmount does for the selected
         /// row: on FGL0103 and FGL0109 the quantity (REFERENCE_NO_1, or REFERENCE_NO_2 when that is
         /// zero) times EXRATE, elsewhere (AMOUNT + GST_AMT) times EXRATE, rounded to 2 places. The
-        /// row is left as it is when a value does not parse.
+        /// row is left as it is when a value does not parse; a reference that does not parse
+        /// counts as 0 while the other one parses.
         /// </summary>
         /// <param name="objDataRow">The row whose local amount is worked out</param>
         public static void CalculateTotalLocaAmount(DataRow objDataRow)
@@ -200,7 +201,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                 if (objPageCurrent.Tag.ToString().StartsWith("FGL0103") || objPageCurrent.Tag.ToString().StartsWith("FGL0109"))
                 {
                     if (objDataRow.Table.Columns.Contains("REFERENCE_NO_1") && objDataRow.Table.Columns.Contains("REFERENCE_NO_2")
-                        && double.TryParse(objDataRow["REFERENCE_NO_1"].ToString(), out doubleReference_No_1) && double.TryParse(objDataRow["REFERENCE_NO_2"].ToString(), out doubleReference_No_2)
+                        && (double.TryParse(objDataRow["REFERENCE_NO_1"].ToString(), out doubleReference_No_1) | double.TryParse(objDataRow["REFERENCE_NO_2"].ToString(), out doubleReference_No_2))
                         && double.TryParse(objDataRow["EXRATE"].ToString(), out doubleExrate))
                     {
                         doubleAmount = (doubleReference_No_1 == 0) ? doubleReference_No_2 : doubleReference_No_1;
