@@ -44,7 +44,7 @@ namespace Evtaren.UserControls
                 {
                     // Splitting the invariant text of a decimal on '.' gives the integer part and,
                     // when present, the fraction part.
-                    arrEditPrecision = value.ToString().Trim().Split('.');
+                    arrEditPrecision = System.Convert.ToString(value, CultureInfo.InvariantCulture).Trim().Split('.');
                     if (arrEditPrecision.Length > 1)
                     {
                         // Removes trailing zeros from the fraction, e.g. "12.3400" becomes
