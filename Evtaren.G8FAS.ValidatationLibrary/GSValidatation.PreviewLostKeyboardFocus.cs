@@ -433,13 +433,13 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                                         // like in the reference branches.
                                                         if (CommonFunctions.objPageCurrent.Tag.ToString().StartsWith("FGL0103") || CommonFunctions.objPageCurrent.Tag.ToString().StartsWith("FGL0109"))
                                                         {
-                                                            if (double.TryParse((CommonFunctions.objDataGridCurrent.SelectedItem as DataRowView).Row["REFERENCE_NO_1"].ToString(), out dblQuanityNormal) &&
+                                                            if (double.TryParse((CommonFunctions.objDataGridCurrent.SelectedItem as DataRowView).Row["REFERENCE_NO_1"].ToString(), out dblQuanityNormal) |
                                                             double.TryParse((CommonFunctions.objDataGridCurrent.SelectedItem as DataRowView).Row["REFERENCE_NO_2"].ToString(), out dblQuanityPrinted))
                                                             {
                                                                 // The normal quantity wins unless it is zero, in
-                                                                // which case the printed quantity is used. If either
-                                                                // reference fails to parse, the amount stays 0 and
-                                                                // the local amount becomes 0.
+                                                                // which case the printed quantity is used. If neither
+                                                                // reference parses, the amount stays 0 and the
+                                                                // local amount becomes 0.
                                                                 dblAmount = dblQuanityNormal == 0 ? dblQuanityPrinted : dblQuanityNormal;
                                                             }
 
