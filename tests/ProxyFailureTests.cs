@@ -28,15 +28,7 @@ namespace G8FAS.Tests
         {
             string user = "user" + Guid.NewGuid().ToString("N");
             string[] info = ServiceSettings(user);
-            string status;
-            string[] result;
-            object value;
-            if (proxy == "Server")
-                value = new clsServerSettings(info).ValidateLogin("admin", "secret", out status, out result);
-            else if (proxy == "ListOfValues")
-                value = new clsListOfValues(info).ReteriveServerApplicationNameR1V1(out status, out result);
-            else
-                value = new clsValidation(info).ValidateCurrency("USD", out status, out result);
+            string[] result = new Call().Run(proxy, info, out string status, out object value);
 
             Assert.Null(value);
             Assert.Equal("FAILED ", status);
@@ -49,6 +41,51 @@ namespace G8FAS.Tests
             Assert.True(entry >= 0, "no log entry for " + user);
             Assert.Contains("Error               : " + result[0], log.Substring(entry));
             Assert.Contains(result[1], log.Substring(entry));
+        }
+
+        // With a Protocol that App.config names no endpoint for, the first call of an instance
+        // still hands back the failure form, with the configuration error.
+        [Theory]
+        [InlineData("Server")]
+        [InlineData("ListOfValues")]
+        [InlineData("Validation")]
+        public void ACallWithNoEndpointForTheProtocolReturnsNullFailedAndTheError(string proxy)
+        {
+            AppDomainSetup setup = AppDomain.CurrentDomain.SetupInformation;
+            string config = Path.Combine(Path.GetTempPath(), "NetTcp" + Guid.NewGuid().ToString("N") + ".config");
+            File.WriteAllText(config, File.ReadAllText(setup.ConfigurationFile).Replace("key=\"Protocol\" value=\"BasicHttp\"", "key=\"Protocol\" value=\"NetTcp\""));
+            setup.ConfigurationFile = config;
+            AppDomain domain = AppDomain.CreateDomain("NetTcp", null, setup);
+            try
+            {
+                Call call = (Call)domain.CreateInstanceAndUnwrap(typeof(Call).Assembly.FullName, typeof(Call).FullName);
+                string[] result = call.Run(proxy, ServiceSettings("user" + Guid.NewGuid().ToString("N")), out string status, out object value);
+
+                Assert.Null(value);
+                Assert.Equal("FAILED ", status);
+                Assert.Equal("System.InvalidOperationException", result[0]);
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+                File.Delete(config);
+            }
+        }
+
+        // One call of the named proxy, made in the application domain the object lives in.
+        public class Call : MarshalByRefObject
+        {
+            public string[] Run(string proxy, string[] info, out string status, out object value)
+            {
+                string[] result;
+                if (proxy == "Server")
+                    value = new clsServerSettings(info).ValidateLogin("admin", "secret", out status, out result);
+                else if (proxy == "ListOfValues")
+                    value = new clsListOfValues(info).ReteriveServerApplicationNameR1V1(out status, out result);
+                else
+                    value = new clsValidation(info).ValidateCurrency("USD", out status, out result);
+                return result;
+            }
         }
     }
 }
