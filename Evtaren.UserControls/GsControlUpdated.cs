@@ -34,9 +34,10 @@ namespace Evtaren.UserControls
         #region Grid Cell
         /// <summary>
         /// Returns the GsTextBox in the last column of a ListView row. Up and Down move the
-        /// selection one row and use the new row; Tab uses the selected row. The expected tree is
-        /// ListViewItem, Border, GridViewRowPresenter, then the last column's ContentPresenter,
-        /// whose template holds a named StackPanel with the text box as its second child.
+        /// selection one row and use the new row; Tab and any other key use the selected row. The
+        /// expected tree is ListViewItem, Border, GridViewRowPresenter, then the last column's
+        /// ContentPresenter, whose template holds a named StackPanel with the text box as its
+        /// second child.
         /// </summary>
         public static GsTextBox ReturnCell(ListView objListView, System.Windows.Input.KeyEventArgs e)
         {
@@ -61,10 +62,6 @@ namespace Evtaren.UserControls
                         objListviewitem = (ListViewItem)objListView.ItemContainerGenerator.ContainerFromIndex(objListView.SelectedIndex + 1);
                         objListView.SelectedIndex = objListView.SelectedIndex + 1;
                     }
-                }
-                else if (e.Key == System.Windows.Input.Key.Tab)
-                {
-                    objListviewitem = (ListViewItem)objListView.ItemContainerGenerator.ContainerFromIndex(objListView.SelectedIndex);
                 }
 
                 objBorder = (Border)VisualTreeHelper.GetChild(objListviewitem, 0);
