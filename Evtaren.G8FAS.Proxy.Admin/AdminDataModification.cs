@@ -127,20 +127,6 @@ namespace Evtaren.G8FAS.Proxy.Admin
             objMethodInfo = null;
         }
 
-        /// <summary>
-        /// Creates a service client and applies the Windows credentials when they are set.
-        /// </summary>
-        private AdminServiceClient CreateServiceClient()
-        {
-            AdminServiceClient objClient = new AdminServiceClient(stringProtocolConfig);
-            if (objNetworkCredential != null)
-            {
-                objClient.ClientCredentials.Windows.AllowedImpersonationLevel = System.Security.Principal.TokenImpersonationLevel.Impersonation;
-                objClient.ClientCredentials.Windows.ClientCredential = objNetworkCredential;
-            }
-            return objClient;
-        }
-
         #endregion
 
         #region Class Data Manipulate
@@ -169,7 +155,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
                 // Every call stores its new client in the shared field that the catch and finally
                 // blocks use, so overlapping calls on one instance would act on each other's
                 // client.
-                objAdminServiceClient = CreateServiceClient();
+                objAdminServiceClient = new AdminServiceClient(stringProtocolConfig, objNetworkCredential);
                 // The service info needs at least nine entries, because entry 8 picks the
                 // configuration key. For example, a suffix "V2" reads the key "ManipulateV2".
                 stringMethodName = ConfigurationManager.AppSettings["Manipulate"+stringInfo[8]].ToString();
@@ -264,7 +250,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
 
             try
             {
-                objAdminServiceClient = CreateServiceClient();
+                objAdminServiceClient = new AdminServiceClient(stringProtocolConfig, objNetworkCredential);
                 // The key prefix is "Search". With suffix "V2" the key is "SearchV2".
                 stringMethodName = ConfigurationManager.AppSettings["Search"+stringInfo[8]].ToString();
 
@@ -374,7 +360,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
 
             try
             {
-                objAdminServiceClient = CreateServiceClient();
+                objAdminServiceClient = new AdminServiceClient(stringProtocolConfig, objNetworkCredential);
                 // The key prefix is "Search1", which is separate from the "Search" key used by
                 // SearchList.
                 stringMethodName = ConfigurationManager.AppSettings["Search1" + stringInfo[8]].ToString();
@@ -483,7 +469,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
 
             try
             {
-                objAdminServiceClient = CreateServiceClient();
+                objAdminServiceClient = new AdminServiceClient(stringProtocolConfig, objNetworkCredential);
                 // All four LastRecord overloads read the same "LastRecord" key. The configured
                 // method's parameter count must match this overload's five slots; any other count
                 // makes Invoke throw, which is reported as FAILED.
@@ -585,7 +571,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
 
             try
             {
-                objAdminServiceClient = CreateServiceClient();
+                objAdminServiceClient = new AdminServiceClient(stringProtocolConfig, objNetworkCredential);
                 // This reads the same key as the other overloads, so the configured method must
                 // take six parameters here.
                 stringMethodName = ConfigurationManager.AppSettings["LastRecord" + stringInfo[8]].ToString();
@@ -685,7 +671,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
 
             try
             {
-                objAdminServiceClient = CreateServiceClient();
+                objAdminServiceClient = new AdminServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMethodName = ConfigurationManager.AppSettings["LastRecord" + stringInfo[8]].ToString();
 
                 if (stringMethodName != null)
@@ -780,7 +766,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
 
             try
             {
-                objAdminServiceClient = CreateServiceClient();
+                objAdminServiceClient = new AdminServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMethodName = ConfigurationManager.AppSettings["LastRecord" + stringInfo[8]].ToString();
 
                 if (stringMethodName != null)
@@ -875,7 +861,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
 
             try
             {
-                objAdminServiceClient = CreateServiceClient();
+                objAdminServiceClient = new AdminServiceClient(stringProtocolConfig, objNetworkCredential);
                 // The status and output result come straight from the service through its out
                 // parameters.
                 ds = objAdminServiceClient.CompomentDefaultStructure(out stringStatus, out stringOutputResult, stringInfo);
@@ -945,7 +931,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
 
             try
             {
-                objAdminServiceClient = CreateServiceClient();
+                objAdminServiceClient = new AdminServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMethodName = ConfigurationManager.AppSettings["Search"+stringInfo[8]].ToString();
 
                 if (stringMethodName != null)
@@ -1001,7 +987,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
 
             try
             {
-                objAdminServiceClient = CreateServiceClient();
+                objAdminServiceClient = new AdminServiceClient(stringProtocolConfig, objNetworkCredential);
                 // The "LastRecord" key is read and its name is sent to the service, which runs the
                 // method itself.
                 stringMethodName = ConfigurationManager.AppSettings["LastRecord" + stringInfo[8]].ToString();

@@ -121,12 +121,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
 
             try
             {
-                objAdminServiceClient = new AdminServiceClient(stringProtocolConfig);
-                if (objNetworkCredential != null)
-                {
-                    objAdminServiceClient.ClientCredentials.Windows.AllowedImpersonationLevel = System.Security.Principal.TokenImpersonationLevel.Impersonation;
-                    objAdminServiceClient.ClientCredentials.Windows.ClientCredential = objNetworkCredential;
-                }
+                objAdminServiceClient = new AdminServiceClient(stringProtocolConfig, objNetworkCredential);
                 // This is a direct service call with no configuration lookup, so entry 8 of the
                 // service info is not read here.
                 stringResult = objAdminServiceClient.RetrieveValidatePostingR1V1(out stringStatus, out stringOutputResult, stringInfo);

@@ -71,20 +71,6 @@ namespace Evtaren.G8FAS.Proxy.Admin
             objAdminServiceClient = null;
         }
 
-        private AdminServiceClient CreateAdminServiceClient()
-        {
-            AdminServiceClient objClient = new AdminServiceClient(stringProtocolConfig);
-            if (objCredential != null)
-            {
-                //Setting Impersonation level of security
-                objClient.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
-
-                //Storing crediential to the security server service
-                objClient.ClientCredentials.Windows.ClientCredential = objCredential;
-            }
-            return objClient;
-        }
-
         #endregion Constructors and Destructors
 
         #region Public Methods
@@ -117,7 +103,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
 
                 // A new client is created for every call and stored in the shared field, so one
                 // instance must not run two calls at once.
-                objAdminServiceClient = CreateAdminServiceClient();
+                objAdminServiceClient = new AdminServiceClient(stringProtocolConfig, objCredential);
                 stringCommitResult = objAdminServiceClient.DataManipulationDataMigratorR1V1(
                      out stringStatus, out stringOutputResult, stringTableName, stringCommitFlag, stringDeleteFlag, objDataSet, stringInfo
                      );
@@ -187,7 +173,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
                     stringInfo[0] = stringInfo[0] + "MIG";
                 }
 
-                objAdminServiceClient = CreateAdminServiceClient();
+                objAdminServiceClient = new AdminServiceClient(stringProtocolConfig, objCredential);
                 stringCommitResult = objAdminServiceClient.SendToDBDataMigratorR1V1(
                      out stringProcessStatus, out stringStatus, out stringOutputResult, stringTableName, stringInfo
                      );
@@ -256,7 +242,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
                     stringInfo[0] = stringInfo[0] + "MIG";
                 }
 
-                objAdminServiceClient = CreateAdminServiceClient();
+                objAdminServiceClient = new AdminServiceClient(stringProtocolConfig, objCredential);
                 objDataSetAllDatas = objAdminServiceClient.RetrieveTableDataR1V1(out intRecordCount, out stringStatus, out stringOutputResult,
                      stringTableName, stringExpression, intRecordFrom, intRecordTo, stringInfo
                      );
@@ -325,7 +311,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
                     stringInfo[0] = stringInfo[0] + "MIG";
                 }
 
-                objAdminServiceClient = CreateAdminServiceClient();
+                objAdminServiceClient = new AdminServiceClient(stringProtocolConfig, objCredential);
                 stringResult = objAdminServiceClient.UpdateAllRowDataMigratorR1V1(
                 out stringStatus, out stringOutputResult, stringTableName, stringExpression, stringInfo
                 );
@@ -380,7 +366,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
                     stringInfo[0] = stringInfo[0] + "MIG";
                 }
 
-                objAdminServiceClient = CreateAdminServiceClient();
+                objAdminServiceClient = new AdminServiceClient(stringProtocolConfig, objCredential);
                 stringResult = objAdminServiceClient.DeleteAllRowDataMigratorR1V1(
                 out stringStatus, out stringOutputResult, stringTableName, stringInfo
                 );

@@ -48,17 +48,6 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			}
 		}
 
-		private CollaborationServiceClient CreateClient()
-		{
-			CollaborationServiceClient objClient = new CollaborationServiceClient(stringProtocolConfig);
-			if (objCredentials != null)
-			{
-				(objClient.ClientCredentials.Windows).AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
-				(objClient.ClientCredentials.Windows).ClientCredential = objCredentials;
-			}
-			return objClient;
-		}
-
 		~CollaborationDataModification()
 		{
 			stringProtocol = null;
@@ -81,7 +70,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			
 			try
 			{				
-				objCollaborationServiceClient = CreateClient();
+				objCollaborationServiceClient = new CollaborationServiceClient(stringProtocolConfig, objCredentials);
 				// The key is "Manipulate" plus stringInfo[8]. If the key is missing, AppSettings
 				// returns null and ToString throws, so that case ends in the catch block rather
 				// than the else branch.
@@ -157,7 +146,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 
 			try
 			{
-				objCollaborationServiceClient = CreateClient();
+				objCollaborationServiceClient = new CollaborationServiceClient(stringProtocolConfig, objCredentials);
 				metodName = ConfigurationManager.AppSettings["Search" + stringInfo[8]].ToString();
 				if(metodName != null)
 				{
@@ -253,7 +242,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 
 			try
 			{
-				objCollaborationServiceClient = CreateClient();
+				objCollaborationServiceClient = new CollaborationServiceClient(stringProtocolConfig, objCredentials);
 				metodName = ConfigurationManager.AppSettings["Search" + stringInfo[8]].ToString();
 				if(metodName != null)
 				{
@@ -369,7 +358,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 		
 			try
 			{
-				objCollaborationServiceClient = CreateClient();
+				objCollaborationServiceClient = new CollaborationServiceClient(stringProtocolConfig, objCredentials);
 				metodName = ConfigurationManager.AppSettings["Search" + stringInfo[8]].ToString();
 				if(metodName != null)
 				{
@@ -461,7 +450,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 
 			try
 			{
-				objCollaborationServiceClient = CreateClient();
+				objCollaborationServiceClient = new CollaborationServiceClient(stringProtocolConfig, objCredentials);
 				metodName = ConfigurationManager.AppSettings["LastRecord" + stringInfo[8]].ToString();
 				if (metodName != null)
 				{
@@ -547,7 +536,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 
 			try
 			{
-				objCollaborationServiceClient = CreateClient();
+				objCollaborationServiceClient = new CollaborationServiceClient(stringProtocolConfig, objCredentials);
 				metodName = ConfigurationManager.AppSettings["LastRecord" + stringInfo[8]].ToString();
 				if(metodName != null)
 				{
@@ -633,7 +622,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 
 			try
 			{
-				objCollaborationServiceClient = CreateClient();
+				objCollaborationServiceClient = new CollaborationServiceClient(stringProtocolConfig, objCredentials);
 				metodName = ConfigurationManager.AppSettings["DefaultCollaboration" + stringInfo[0]].ToString();
 				if(metodName != null)
 				{
@@ -699,7 +688,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			
 			try
 			{
-				objCollaborationServiceClient = CreateClient();
+				objCollaborationServiceClient = new CollaborationServiceClient(stringProtocolConfig, objCredentials);
 				metodName = ConfigurationManager.AppSettings["Search" + stringInfo[8]].ToString();
 				if (metodName != null)
 				{
@@ -747,7 +736,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			
 			try
 			{
-				objCollaborationServiceClient = CreateClient();
+				objCollaborationServiceClient = new CollaborationServiceClient(stringProtocolConfig, objCredentials);
 				metodName = ConfigurationManager.AppSettings["Search" + stringInfo[8]].ToString();
 				if (metodName != null)
 				{
@@ -795,7 +784,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			
 			try
 			{
-				objCollaborationServiceClient = CreateClient();
+				objCollaborationServiceClient = new CollaborationServiceClient(stringProtocolConfig, objCredentials);
 				metodName = ConfigurationManager.AppSettings["LastRecord" + stringInfo[8]].ToString();
 				if (metodName != null)
 				{

@@ -53,20 +53,6 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 		}
 
 		/// <summary>
-		/// Creates a client for the configured endpoint and applies the Windows credentials when set.
-		/// </summary>
-		private CollaborationServiceClient CreateClient()
-		{
-			CollaborationServiceClient objClient = new CollaborationServiceClient(stringProtocolConfig);
-			if (objNetworkCredential != null)
-			{
-				(objClient.ClientCredentials.Windows).AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
-				(objClient.ClientCredentials.Windows).ClientCredential = objNetworkCredential;
-			}
-			return objClient;
-		}
-
-		/// <summary>
 		/// The finalizer only clears references and releases no channel.
 		/// </summary>
 		~clsCustomer()
@@ -92,7 +78,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			{
 				// A new client is created for every call because a closed or aborted channel
 				// cannot be reused.
-				objCollaborationServiceClient = CreateClient();				
+				objCollaborationServiceClient = new CollaborationServiceClient(stringProtocolConfig, objNetworkCredential);				
 				stringRslt = objCollaborationServiceClient.DataManipulationCustomerR1V1(out stringStatus, out stringOutputResult, objDataset, stringInfo);  
 				objCollaborationServiceClient.Close();
 				return stringRslt;
@@ -137,7 +123,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 
 			try
 			{
-				objCollaborationServiceClient = CreateClient();
+				objCollaborationServiceClient = new CollaborationServiceClient(stringProtocolConfig, objNetworkCredential);
 				objDataSet = objCollaborationServiceClient.ListCustomerR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringExpression, intRecordFrom, intRecordTo, stringInfo);  
 				objCollaborationServiceClient.Close();
 				return objDataSet;
@@ -193,7 +179,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
 			
 			try
 			{
-				objCollaborationServiceClient = CreateClient();
+				objCollaborationServiceClient = new CollaborationServiceClient(stringProtocolConfig, objNetworkCredential);
 				objDataSet = objCollaborationServiceClient.GetCustomerLastRecordR1V1(out stringStatus, out stringOutputResult, stringID, stringInfo);  
 				objCollaborationServiceClient.Close();
 				return objDataSet;

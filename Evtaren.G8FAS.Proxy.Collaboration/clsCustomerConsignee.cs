@@ -44,16 +44,6 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             }
 
         }
-        private CollaborationServiceClient CreateClient()
-        {
-            CollaborationServiceClient objClient = new CollaborationServiceClient(stringProtocolConfig);
-            if (objNetworkCredential != null)
-            {
-                objClient.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
-                objClient.ClientCredentials.Windows.ClientCredential = objNetworkCredential;
-            }
-            return objClient;
-        }
         /// <summary>
         /// Only drops field references; no channel is closed here.
         /// </summary>
@@ -73,7 +63,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             {
                 // A new client is built on every call because a closed or aborted WCF channel
                 // cannot be reopened.
-                objCollaborationServiceClient = CreateClient();
+                objCollaborationServiceClient = new CollaborationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringReturn = objCollaborationServiceClient.DataManipulationCustomerConsigneeR1V1(out stringStatus, out stringOutputResult, objDataset, stringInfo);
                 objCollaborationServiceClient.Close();
                 return stringReturn;
@@ -119,7 +109,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             intRecordCount = 0;
             try
             {
-                objCollaborationServiceClient = CreateClient();
+                objCollaborationServiceClient = new CollaborationServiceClient(stringProtocolConfig, objNetworkCredential);
                 // intRecordFrom and intRecordTo are passed through unchanged, so the service sets
                 // the paging range rules.
                 objDataSet = objCollaborationServiceClient.ListCustomerConsigneeR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringExpression, intRecordFrom, intRecordTo, stringInfo);
@@ -176,7 +166,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             stringOutputResult = new string[3];
             try
             {
-                objCollaborationServiceClient = CreateClient();
+                objCollaborationServiceClient = new CollaborationServiceClient(stringProtocolConfig, objNetworkCredential);
                 objDataSet = objCollaborationServiceClient.GetCustomerConsigneeLastRecordR1V1(out stringStatus, out stringOutputResult, stringBecus_ID, stringBeo_ID, stringInfo);
                 objCollaborationServiceClient.Close();
                 return objDataSet;
@@ -230,7 +220,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             stringOutputResult = new string[3];
             try
             {
-                objCollaborationServiceClient = CreateClient();
+                objCollaborationServiceClient = new CollaborationServiceClient(stringProtocolConfig, objNetworkCredential);
                 objDataSet = objCollaborationServiceClient.GetCustomerConsigneeDefaultValues(out stringStatus, out stringOutputResult, stringInfo);
                 objCollaborationServiceClient.Close();
                 return objDataSet;

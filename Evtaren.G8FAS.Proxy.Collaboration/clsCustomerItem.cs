@@ -74,16 +74,6 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             objCollaborationServiceClient = null;
         }
 
-        private Proxy::CollaborationServiceClient CreateClient()
-        {
-            Proxy::CollaborationServiceClient objClient = new Proxy::CollaborationServiceClient(stringProtocolConfig);
-            if (objNetworkCredential != null)
-            {
-                objClient.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
-                objClient.ClientCredentials.Windows.ClientCredential = objNetworkCredential;
-            }
-            return objClient;
-        }
         /// <summary>
         /// Saves a customer item DataSet using DataManipulationCustomerItemR1V1 and returns the
         /// service's string result, or null on failure.
@@ -96,7 +86,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             stringOutputResult = new string[3];
             try
             {
-                objCollaborationServiceClient = CreateClient();
+                objCollaborationServiceClient = new Proxy::CollaborationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringResult = objCollaborationServiceClient.DataManipulationCustomerItemR1V1(out stringStatus, out stringOutputResult, objDataset, stringInfo);
                 objCollaborationServiceClient.Close();
                 return stringResult;
@@ -139,7 +129,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             intRecordCount = 0;
             try
             {
-                objCollaborationServiceClient = CreateClient();
+                objCollaborationServiceClient = new Proxy::CollaborationServiceClient(stringProtocolConfig, objNetworkCredential);
                 objDataset = objCollaborationServiceClient.ListCustomerItemR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objCollaborationServiceClient.Close();
                 return objDataset;
@@ -188,7 +178,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             stringOutputResult = new string[3];
             try
             {
-                objCollaborationServiceClient = CreateClient();
+                objCollaborationServiceClient = new Proxy::CollaborationServiceClient(stringProtocolConfig, objNetworkCredential);
                 objDataset = objCollaborationServiceClient.GetCustomerItemLastRecordR1V1(out stringStatus, out stringOutputResult, stringBEI_ID, stringBecus_ID, stringInfo);
 
                 objCollaborationServiceClient.Close();
@@ -238,7 +228,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             stringOutputResult = new string[3];
             try
             {
-                objCollaborationServiceClient = CreateClient();
+                objCollaborationServiceClient = new Proxy::CollaborationServiceClient(stringProtocolConfig, objNetworkCredential);
                 objDataset = objCollaborationServiceClient.GetCustomerItemDefaultValues(out stringStatus, out stringOutputResult, stringInfo);
                 objCollaborationServiceClient.Close();
                 return objDataset;

@@ -78,16 +78,6 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             stringProtocolConfig = null;
             objCollaborationServiceClient = null;
         }
-        private Proxy::CollaborationServiceClient CreateClient()
-        {
-            Proxy::CollaborationServiceClient objClient = new Proxy::CollaborationServiceClient(stringProtocolConfig);
-            if (objNetworkCredential != null)
-            {
-                objClient.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
-                objClient.ClientCredentials.Windows.ClientCredential = objNetworkCredential;
-            }
-            return objClient;
-        }
      
         /// <summary>
         /// Pages through items using ListItemsR1V1. intRecordCount is the total reported by the
@@ -101,7 +91,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             intRecordCount = 0;
             try
             {
-                objCollaborationServiceClient = CreateClient();
+                objCollaborationServiceClient = new Proxy::CollaborationServiceClient(stringProtocolConfig, objNetworkCredential);
                 objDataset = objCollaborationServiceClient.ListItemsR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objCollaborationServiceClient.Close();
                 return objDataset;
@@ -161,7 +151,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             intRecordCount = 0;
             try
             {
-                objCollaborationServiceClient = CreateClient();
+                objCollaborationServiceClient = new Proxy::CollaborationServiceClient(stringProtocolConfig, objNetworkCredential);
                 objDataset = objCollaborationServiceClient.ListCategory3R1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objCollaborationServiceClient.Close();
                 return objDataset;
@@ -216,7 +206,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             intRecordCount = 0;
             try
             {
-                objCollaborationServiceClient = CreateClient();
+                objCollaborationServiceClient = new Proxy::CollaborationServiceClient(stringProtocolConfig, objNetworkCredential);
                 objDataset = objCollaborationServiceClient.ListSupplierProductR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objCollaborationServiceClient.Close();
                 return objDataset;
@@ -269,7 +259,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             stringOutputResult = new string[3];
             try
             {
-                objCollaborationServiceClient = CreateClient();
+                objCollaborationServiceClient = new Proxy::CollaborationServiceClient(stringProtocolConfig, objNetworkCredential);
                 objDataset = objCollaborationServiceClient.POSProductListR1V1(out stringStatus, out stringOutputResult, stringInfo);
                 objCollaborationServiceClient.Close();
                 return objDataset;

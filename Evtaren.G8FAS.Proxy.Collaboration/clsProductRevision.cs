@@ -80,16 +80,6 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             stringProtocolConfig = null;
             objCollaborationServiceClient = null;
         }
-        private Proxy::CollaborationServiceClient CreateClient()
-        {
-            Proxy::CollaborationServiceClient objClient = new Proxy::CollaborationServiceClient(stringProtocolConfig);
-            if (objNetworkCredential != null)
-            {
-                objClient.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
-                objClient.ClientCredentials.Windows.ClientCredential = objNetworkCredential;
-            }
-            return objClient;
-        }
         /// <summary>
         /// Sends a changed DataSet for product revisions to the service and returns the service's
         /// string result. On failure it returns null with stringStatus "FAILED " and the exception
@@ -103,7 +93,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             stringOutputResult = new string[3];
             try
             {
-                objCollaborationServiceClient = CreateClient();
+                objCollaborationServiceClient = new Proxy::CollaborationServiceClient(stringProtocolConfig, objNetworkCredential);
                 // On success the service's own status and result array replace the ones set here.
                 stringResult = objCollaborationServiceClient.DataManipulationProductRevisionsR1V1(out stringStatus, out stringOutputResult, objDataset, stringInfo);
                 objCollaborationServiceClient.Close();
@@ -155,7 +145,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             intRecordCount = 0;
             try
             {
-                objCollaborationServiceClient = CreateClient();
+                objCollaborationServiceClient = new Proxy::CollaborationServiceClient(stringProtocolConfig, objNetworkCredential);
                 objDataset = objCollaborationServiceClient.ListProductRevisionsR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objCollaborationServiceClient.Close();
                 return objDataset;
@@ -209,7 +199,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             stringOutputResult = new string[3];
             try
             {
-                objCollaborationServiceClient = CreateClient();
+                objCollaborationServiceClient = new Proxy::CollaborationServiceClient(stringProtocolConfig, objNetworkCredential);
                 objDataset = objCollaborationServiceClient.GetProductRevisionsLastRecordR1V1(out stringStatus, out stringOutputResult, stringBEI_ID, stringBEREV_ID, stringInfo);
 
                 objCollaborationServiceClient.Close();
@@ -264,7 +254,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
             stringOutputResult = new string[3];
             try
             {
-                objCollaborationServiceClient = CreateClient();
+                objCollaborationServiceClient = new Proxy::CollaborationServiceClient(stringProtocolConfig, objNetworkCredential);
                 objDataset = objCollaborationServiceClient.GetProductRevisionsDefaultValues(out stringStatus, out stringOutputResult, stringInfo);
                 objCollaborationServiceClient.Close();
                 return objDataset;

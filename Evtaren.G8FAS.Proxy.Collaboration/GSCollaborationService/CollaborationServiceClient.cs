@@ -2,6 +2,8 @@ namespace Evtaren.G8FAS.Proxy.Collaboration.GSCollaborationService
 {
     using System.CodeDom.Compiler;
     using System.Diagnostics;
+    using System.Net;
+    using System.Security.Principal;
     using System.ServiceModel;
     using System.ServiceModel.Channels;
 
@@ -34,6 +36,19 @@ namespace Evtaren.G8FAS.Proxy.Collaboration.GSCollaborationService
         public CollaborationServiceClient(Binding binding, EndpointAddress remoteAddress)
             : base(binding, remoteAddress)
         {
+        }
+
+        /// <summary>
+        /// Client for the named endpoint that impersonates with the given Windows credential when one is set.
+        /// </summary>
+        public CollaborationServiceClient(string endpointConfigurationName, NetworkCredential credential)
+            : base(endpointConfigurationName)
+        {
+            if (credential != null)
+            {
+                ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
+                ClientCredentials.Windows.ClientCredential = credential;
+            }
         }
 
         public System.Data.DataSet GetServicesLastRecordR1V1(out string stringStatus, out string[] stringOutputResult, string stringID, string[] stringInfo)
