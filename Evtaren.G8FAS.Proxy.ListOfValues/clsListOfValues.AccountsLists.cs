@@ -19,8 +19,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             DataSet data = new DataSet();
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
 
                 data = objListOfValuesServiceClient.RetrieveAccountsLOVEmptyR1V1(out stringStatus, out stringOutputResult, stringInfo);
 
@@ -78,8 +77,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
 
                 data = objListOfValuesServiceClient.ReteriveGeneralLedgerRptLovR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringInfo, stringExpression, intRecordFrom, intRecordTo);
 
@@ -137,8 +135,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 // The service receives the first info entry with "MIG" appended, so "X" is sent as
                 // "XMIG"; the shared array is changed only for this call.
                 stringInfo[0] = stringInfo[0]+"MIG";
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
 
                 data = objListOfValuesServiceClient.ReteriveMIGTableNameR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringInfo, stringExpression, intRecordFrom, intRecordTo);
 

@@ -30,8 +30,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 // stringProtocolConfig names the endpoint configuration to read from the
                 // application config. A closed or aborted WCF client cannot be opened again, so
                 // every call builds a new one.
-                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // The filter, sort expression and paging bounds go to the service unchanged, with
                 // no range check here. intRecordCount comes back from the service.
                 objDataSet = objListOfValuesServiceClient.RetrieveBatchPrintGLPaymentNoListsR1V1(out intRecordCount,out stringStatus, out stringOutputResult, stringInfo,stringExpression,stringOrderBy,intRecordFrom,intRecordTo);
@@ -100,8 +99,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // The out parameters come first, then stringInfo, then the filter, sort and paging
                 // values. This order is the same for every batch-print call.
                 objDataSet = objListOfValuesServiceClient.RetrieveBatchPrintGLJournalNoListsR1V1(out intRecordCount,out stringStatus, out stringOutputResult, stringInfo,stringExpression,stringOrderBy,intRecordFrom,intRecordTo);
@@ -151,8 +149,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 objDataSet = objListOfValuesServiceClient.RetrieveBatchPrintGLPettyCashNoListsR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringInfo, stringExpression, stringOrderBy, intRecordFrom, intRecordTo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
@@ -201,8 +198,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 objDataSet = objListOfValuesServiceClient.RetrieveBatchPrintAPPaymentAdjListsR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringInfo, stringExpression, stringOrderBy, intRecordFrom, intRecordTo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
@@ -251,8 +247,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 objDataSet = objListOfValuesServiceClient.RetrieveBatchPrintARReceiptAdjListsR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringInfo, stringExpression, stringOrderBy, intRecordFrom, intRecordTo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
@@ -309,8 +304,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             DataSet objDataSet;
             try
             {
-                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 objDataSet = objListOfValuesServiceClient.RetrieveAccountSetupRptListR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringInfo
                 , stringExpression, intRecordFrom, intRecordTo);
                 objListOfValuesServiceClient.Close();
@@ -366,8 +360,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             {
                 // Only the fiscal year filter sets this apart from the other paged lists. The
                 // paging bounds and count behave the same way.
-                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // The fiscal year goes before stringInfo here. In the other operations stringInfo
                 // comes straight after the out parameters. Both are strings, so swapping them
                 // still compiles and sends the wrong values without any error.
@@ -425,8 +418,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             DataSet objDataSet = new DataSet();
             try
             {
-                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // stringInfo is the only input sent. Every empty-template operation takes the same
                 // three arguments in this order.
                 objDataSet = objListOfValuesServiceClient.RetrieveAPILOVEmptyR1V1(out stringStatus, out stringOutputResult, stringInfo);
@@ -475,8 +467,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             DataSet objDataSet = new DataSet();
             try
             {
-                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 objDataSet = objListOfValuesServiceClient.RetrieveAPOpeningLOVEmptyR1V1(out stringStatus, out stringOutputResult, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
@@ -523,8 +514,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             DataSet objDataSet = new DataSet();
             try
             {
-                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 objDataSet = objListOfValuesServiceClient.RetrieveAPPaymentLOVEmptyR1V1(out stringStatus, out stringOutputResult, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
@@ -572,8 +562,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             DataSet objDataSet = new DataSet();
             try
             {
-                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 objDataSet = objListOfValuesServiceClient.RetrieveAPPaymentAdjustLOVEmptyR1V1(out stringStatus, out stringOutputResult, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
@@ -620,8 +609,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             DataSet objDataSet = new DataSet();
             try
             {
-                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 objDataSet = objListOfValuesServiceClient.RetrieveAPDNLOVEmptyR1V1(out stringStatus, out stringOutputResult, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
@@ -668,8 +656,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             DataSet objDataSet = new DataSet();
             try
             {
-                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 objDataSet = objListOfValuesServiceClient.RetrieveAPCNLOVEmptyR1V1(out stringStatus, out stringOutputResult, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
@@ -720,8 +707,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             DataSet objDataSet = new DataSet();
             try
             {
-                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 objDataSet = objListOfValuesServiceClient.RetrieveARILOVEmptyR1V1(out stringStatus, out stringOutputResult, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
@@ -768,8 +754,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             DataSet objDataSet = new DataSet();
             try
             {
-                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 objDataSet = objListOfValuesServiceClient.RetrieveARDNLOVEmptyR1V1(out stringStatus, out stringOutputResult, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
@@ -816,8 +801,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             DataSet objDataSet = new DataSet();
             try
             {
-                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 objDataSet = objListOfValuesServiceClient.RetrieveARReceiptLOVEmptyR1V1(out stringStatus, out stringOutputResult, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
@@ -864,8 +848,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             DataSet objDataSet = new DataSet();
             try
             {
-                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 objDataSet = objListOfValuesServiceClient.RetrieveARReceiptAdjustLOVEmptyR1V1(out stringStatus, out stringOutputResult, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
@@ -919,8 +902,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
             try
             {
-                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
 
                 objDataSet = objListOfValuesServiceClient.RetrieveGLReceiptLOVEmptyR1V1(out stringStatus, out stringOutputResult, stringInfo);
 
@@ -984,8 +966,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
             try
             {
-                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
 
                 objDataSet = objListOfValuesServiceClient.RetrieveBankReconLOVEmptyR1V1(out stringStatus, out stringOutputResult, stringInfo);
 

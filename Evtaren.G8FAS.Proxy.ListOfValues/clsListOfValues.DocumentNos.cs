@@ -34,8 +34,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 // A WCF client cannot be reopened after Close or Abort, so each call builds a new
                 // one. stringProtocolConfig names the endpoint configuration entry that supplies
                 // the binding and the address.
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // The service arguments are positional and mostly strings, so a swapped pair still
                 // compiles. This operation takes stringInfo last, after the paging bounds. Other
                 // operations in this class place it elsewhere, so check each call against its own
@@ -109,8 +108,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 objDataSet = objListOfValuesServiceClient.ReteriveARCreditNoR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringSLID, stringGLID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
@@ -156,8 +154,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 objDataSet = objListOfValuesServiceClient.ReteriveAROpeningNoR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringSLID, stringGLID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
@@ -202,8 +199,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 objDataSet = objListOfValuesServiceClient.ReteriveReceiptAPInvoiceNoR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringSLID, stringGLID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
@@ -247,8 +243,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 objDataSet = objListOfValuesServiceClient.ReteriveAPDebitNoR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringSLID, stringGLID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
@@ -293,8 +288,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 objDataSet = objListOfValuesServiceClient.ReteriveAPCreditNoR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringSLID, stringGLID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
@@ -340,8 +334,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 objDataSet = objListOfValuesServiceClient.ReteriveAPOpeningNoR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringSLID, stringGLID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
@@ -389,8 +382,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             DataSet objDataSet;
             try
             {
-                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // Unlike the AR and AP number lookups, this operation takes stringInfo first,
                 // ahead of the expression and the paging bounds.
                 objDataSet = objListOfValuesServiceClient.ReteriveBankReconR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringInfo, stringExpression, intRecordFrom, intRecordTo);
@@ -438,8 +430,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // Here stringInfo goes between the fiscal year and the expression, not at either
                 // end.
                 objDataSet = objListOfValuesServiceClient.ReteriveAccountPeriodR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringFiscalYear, stringInfo, stringExpression, intRecordFrom, intRecordTo);
@@ -487,8 +478,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // The service takes GLID before SLID here, which matches this method's own
                 // parameter order. That is the reverse of the debit, credit and opening number
                 // lookups. stringInfo comes before the paging bounds.
@@ -537,8 +527,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // The argument order is the same as in the AP payment adjustment lookup: GLID,
                 // SLID, date, expression, stringInfo, then the paging bounds.
                 objDataSet = objListOfValuesServiceClient.ReteriveARReceiptAdjustmentR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringGLID, stringSLID, stringArrDate, stringExpression, stringInfo, intRecordFrom, intRecordTo);
@@ -586,8 +575,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // The filters reach the service in this method's own parameter order: SLGLID,
                 // SLID, fiscal year, currency, adjustment ID.
                 objDataSet = objListOfValuesServiceClient.ARAdjustmentPendingItemR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringSLGLID, stringSLID, stringFiscalYear, stringCurrency, stringARAdjustmentID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
@@ -635,8 +623,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 objDataSet = objListOfValuesServiceClient.APAdjustmentPendingItemR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringSLGLID, stringSLID, stringFiscalYear, stringCurrency, stringAPAdjustmentID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
@@ -682,8 +669,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 objDataSet = objListOfValuesServiceClient.ReteriveARReceiptNoR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringSLID, stringGLID, stringReceiptNo, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
@@ -729,8 +715,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 objDataSet = objListOfValuesServiceClient.ReteriveAPPaymentNoR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringSLID, stringGLID, stringPaymentNo, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
@@ -776,8 +761,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             DataSet objDataSet;
             try
             {
-                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // The argument order is stringInfo, then the expression, then the paging bounds.
                 objDataSet = objListOfValuesServiceClient.RetrieveUnpostARInvoiceR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringInfo, stringExpression, intRecordFrom, intRecordTo);
                 objListOfValuesServiceClient.Close();
@@ -824,8 +808,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             DataSet objDataSet;
             try
             {
-                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 objDataSet = objListOfValuesServiceClient.RetrieveUnpostARDebitR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringInfo, stringExpression, intRecordFrom, intRecordTo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;
@@ -871,8 +854,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             DataSet objDataSet;
             try
             {
-                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 objDataSet = objListOfValuesServiceClient.RetrieveUnpostARCreditR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringInfo, stringExpression, intRecordFrom, intRecordTo);
                 objListOfValuesServiceClient.Close();
                 return objDataSet;

@@ -31,8 +31,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
         // A new client is built on every call from the endpoint name in stringProtocolConfig. That
         // name has to match one of the endpoint names in App.config, the HTTP or the TCP port. The
         // new client replaces whatever the field held before.
-        objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-        ApplyCredentials();
+        objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
         // The service call fills the total, status and result array through its out parameters. If
         // it throws, the locally prepared array and the zero total are what the caller gets.
         DataSet dataSetMachineRecipt = objListOfValuesServiceClient.ListMachineJobOrdersR1V1(out intTotalRecord,
@@ -155,8 +154,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
       {
         // A fresh client is created per call from the configured endpoint name, replacing the
         // shared field.
-        objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-        ApplyCredentials();
+        objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
         // The arguments are passed in the order the service operation declares them: ID, service
         // point ID, condition, then the page bounds and stringInfo.
         DataSet dataSetMachineRecipt = objListOfValuesServiceClient.ListMachineTruckJobOrdersR1V1(out intTotalRecord,
@@ -266,8 +264,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
       {
         // The endpoint is selected by name from stringProtocolConfig. A name that is not in
         // App.config fails here and lands in one of the catch blocks.
-        objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-        ApplyCredentials();
+        objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
         DataSet dataSetWarehouse = objListOfValuesServiceClient.ApplicationWarehouseR1V1(out intTotalRecord,
                                                           out stringStatus, out stringOutputResult, stringValue, 
                                                           intRecordFrom, intRecordTo, stringInfo);
@@ -372,8 +369,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
       try
       {
         // A new client is created per request from the configured endpoint name.
-        objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-        ApplyCredentials();
+        objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
         // This calls ApplicationWarehouse1R1V1 on the service, without the "s" that appears in
         // this method's own name.
         DataSet dataSetWarehouse = objListOfValuesServiceClient.ApplicationWarehouse1R1V1(out intTotalRecord,
@@ -473,8 +469,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
       try
       {
         // A new client is created for each request.
-        objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-        ApplyCredentials();
+        objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
         // The only input this operation takes is stringInfo.
         DataSet dataSetStockCountJobOrders = objListOfValuesServiceClient.ReteriveStockCountJobOrderR1V1(out stringStatus,
                                                           out stringOutputResult, stringInfo);
@@ -577,8 +572,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
       try
       {
         // The client is rebuilt from stringProtocolConfig on every call.
-        objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-        ApplyCredentials();
+        objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
         // The arguments are passed in the service's order: value, customer, supplier, then from,
         // to and stringInfo.
         DataSet dataSetJobOrdersGoodsReceipt = objListOfValuesServiceClient.ReteriveGrnJobOrderR1V1(
@@ -684,8 +678,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
       try
       {
         // A new client is created per request.
-        objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-        ApplyCredentials();
+        objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
         // The filter arguments go in the same order as the goods receipt lookup: value, customer,
         // supplier.
         DataSet dataSetLoadingJobOrders = objListOfValuesServiceClient.ReteriveLoadingJobOrdersR1V1(
@@ -791,8 +784,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
       try
       {
         // A fresh client is built from the configured endpoint name.
-        objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-        ApplyCredentials();
+        objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
         DataSet dataSetPackingJobOrders = objListOfValuesServiceClient.ReterivePackingJobOrderR1V1(
                                                                            out intTotalRecord,
                                                                            out stringStatus, out stringOutputResult,
@@ -896,8 +888,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
       try
       {
         // A new client is built per request from stringProtocolConfig.
-        objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-        ApplyCredentials();
+        objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
         // stringWoID is passed ahead of stringValue, which is the order the service operation
         // expects.
         DataSet dataSetLoadingServicePoints = objListOfValuesServiceClient.ReteriveLoadingServicePointR1V1(
@@ -1003,8 +994,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
       try
       {
         // The endpoint is chosen by name from stringProtocolConfig on each call.
-        objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-        ApplyCredentials();
+        objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
         // The arguments are passed in the order customer, warehouse, expression, then the page
         // bounds and stringInfo.
         DataSet dataSetPIProducts = objListOfValuesServiceClient.ReterivePIProductR1V1(

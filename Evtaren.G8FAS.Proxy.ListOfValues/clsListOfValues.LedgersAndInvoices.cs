@@ -26,8 +26,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 // A new client for each call means a channel left faulted by an earlier call is
                 // never reused. The single-string constructor of a generated WCF client takes the
                 // name of an endpoint configuration.
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
 
                 // On success stringStatus and stringOutputResult carry whatever the service sets.
                 // This wrapper does not inspect them, so a failure reported by the service comes
@@ -81,8 +80,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
 
                 string returnValue =
                   objListOfValuesServiceClient.ReteriveBUNameR1V1(out stringStatus, out stringOutputResult, stringInfo);
@@ -131,8 +129,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 
                 string returnValue =
                   objListOfValuesServiceClient.GetReportingToolsAccessSettings
@@ -177,8 +174,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // The public name is plural, but the service operation is ReteriveSubLedgerR1V1.
                 // stringGLID goes before stringInfo, and both are strings, so swapping them would
                 // still compile.
@@ -232,8 +228,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             stringOutputResult = new string[3];
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 DataSet returnValue = objListOfValuesServiceClient.ReteriveGeneralLedgerR1V1
                                             (out intRecordCount, out stringStatus, out stringOutputResult,
                                                    stringInfo, stringExpression, intRecordFrom, intRecordTo);
@@ -283,8 +278,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             stringOutputResult = new string[3];
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 DataSet returnValue = objListOfValuesServiceClient.ReteriveARAccountsBatchesR1V1
                                             (out intRecordCount, out stringStatus, out stringOutputResult,
                                                   stringInfo, stringExpression, intRecordFrom, intRecordTo);
@@ -332,8 +326,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             stringOutputResult = new string[3];
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 DataSet returnValue = objListOfValuesServiceClient.ReteriveAPAccountsBatchesR1V1
                                             (out intRecordCount, out stringStatus, out stringOutputResult,
                                                   stringInfo, stringExpression, intRecordFrom, intRecordTo);
@@ -381,8 +374,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             stringOutputResult = new string[3];
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 DataSet returnValue = objListOfValuesServiceClient.ReteriveGLAccountsBatchesR1V1
                                             (out intRecordCount, out stringStatus, out stringOutputResult,
                                                 stringInfo, stringExpression, intRecordFrom, intRecordTo);
@@ -432,8 +424,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 returnValue = objListOfValuesServiceClient.ReteriveARInvoiceR1V1
                                             (out intRecordCount, out stringStatus, out stringOutputResult, 
                                                      stringSLID,
@@ -482,8 +473,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             stringOutputResult = new string[3];
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 DataSet returnValue = objListOfValuesServiceClient.ReteriveAccountsClassR1V1
                                             (out intRecordCount, out stringStatus, out stringOutputResult,
                                                    stringInfo, stringExpression, intRecordFrom, intRecordTo);
@@ -531,8 +521,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             stringOutputResult = new string[3];
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 DataSet returnValue = objListOfValuesServiceClient.ReteriveMasterGLR1V1
                                             (out intRecordCount, out stringStatus, out stringOutputResult,
                                                    stringInfo, stringExpression, intRecordFrom, intRecordTo);
@@ -582,8 +571,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 returnValue = objListOfValuesServiceClient.ReteriveARInvoiceProductR1V1
                                             (out intRecordCount, out stringStatus, out stringOutputResult, 
                                                     stringARInvoiceID, stringSLID,
@@ -634,8 +622,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 returnValue = objListOfValuesServiceClient.ReteriveAPInvoiceProductR1V1
                                             (out intRecordCount, out stringStatus, out stringOutputResult, 
                                                     stringAPInvoiceID, stringSLID,
@@ -686,8 +673,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 returnValue = objListOfValuesServiceClient.ReteriveAPInvoiceR1V1
                                             (out intRecordCount, out stringStatus, out stringOutputResult, stringSLID,
                                                     stringInfo, stringExpression, intRecordFrom, intRecordTo);
@@ -739,8 +725,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // The argument order differs from most calls in this file: stringExpression comes
                 // before the paging bounds and stringInfo comes last. Moving stringInfo ahead of
                 // stringExpression, as elsewhere, would still compile and send the wrong values.
@@ -796,8 +781,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // It uses the same order as ARPendingItemR1V1, with stringInfo last after the
                 // paging bounds.
                 returnValue = objListOfValuesServiceClient.APPendingItemR1V1
@@ -851,8 +835,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 returnValue = objListOfValuesServiceClient.ReteriveAPInvoiceServiceR1V1
                                             (out intRecordCount, out stringStatus, out stringOutputResult, stringAPInvoiceID,
                                                     stringInfo, stringExpression, intRecordFrom, intRecordTo);
@@ -901,8 +884,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 returnValue = objListOfValuesServiceClient.ReteriveARInvoiceServiceR1V1
                                             (out intRecordCount, out stringStatus, out stringOutputResult, stringARInvoiceID,
                                                     stringInfo, stringExpression, intRecordFrom, intRecordTo);
@@ -951,8 +933,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // stringSLID precedes stringGLID, and stringInfo is last, after the paging bounds.
                 // Every key here is a string, so a reordering would compile unnoticed.
                 returnValue = objListOfValuesServiceClient.ReteriveReceiptARInvoiceNoR1V1

@@ -32,8 +32,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
                 // A new client is built on each call from the endpoint configuration named by
                 // stringProtocolConfig, because a WCF client that has been closed or aborted
                 // cannot be opened again.
-                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 
                 // In the service signature the out arguments come first, then the inputs, then
                 // stringInfo. The same stringInfo is passed to WriteLog in every catch block.
@@ -186,8 +185,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
 
             try
             {
-                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
 
                 // Inputs go to the service in the order stringCustomer, stringJobNo, stringInfo,
                 // after the two out arguments.
@@ -314,8 +312,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
 
             try
             {
-                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
 
                 // The wrapper name is singular but the service operation is
                 // ReteriveDOReturnOrdersR1V1. intTotalRecord is the first out argument in the
@@ -439,8 +436,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
 
             try
             {
-                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
 
                 // Calls the plural service operation ReteriveDOReturnProductsR1V1. stringID is the
                 // first input after the out arguments.
@@ -563,8 +559,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
 
             try
             {
-                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
 
                 ReteriveSemiAutoJobNoR1V1Result = this.objListOfValuesServiceClient.ReteriveSemiAutoJobNoR1V1(out intTotalRecord, out stringStatus, out stringOutputResult, stringCustomerID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
 
@@ -685,8 +680,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
 
             try
             {
-                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
 
                 ReteriveARCreditInvoiceNoR1V1Result = this.objListOfValuesServiceClient.ReteriveARCreditInvoiceNoR1V1(out intTotalRecord, out stringStatus, out stringOutputResult, stringCustomerID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
 
@@ -807,8 +801,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
 
             try
             {
-                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
 
                 ReteriveARCreditJobNoR1V1Result = this.objListOfValuesServiceClient.ReteriveARCreditJobNoR1V1(out intTotalRecord, out stringStatus, out stringOutputResult, stringCustomerID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
 
@@ -929,8 +922,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
 
             try
             {
-                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
 
                 // stringSPID takes the place the customer ID holds in the receivable methods.
                 ReteriveAPInvoiceJobNoR1V1Result = this.objListOfValuesServiceClient.ReteriveAPInvoiceJobNoR1V1(out intTotalRecord, out stringStatus, out stringOutputResult, stringSPID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
@@ -1052,8 +1044,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
 
             try
             {
-                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
 
                 // Without a party argument, stringExpression is the first input after the out
                 // arguments.
@@ -1176,8 +1167,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues {
 
             try
             {
-                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
 
                 // Without a party argument, stringExpression is the first input after the out
                 // arguments.

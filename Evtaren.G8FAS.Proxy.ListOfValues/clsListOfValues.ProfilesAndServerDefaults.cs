@@ -36,8 +36,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             {
                 // Every call builds a fresh client from the endpoint configuration name in
                 // stringProtocolConfig. The shared field then holds only the most recent client.
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // The service method takes the out parameters first and the inputs after them,
                 // with stringInfo last. Its order does not match this wrapper's own signature, so
                 // check the generated proxy when adding an argument.
@@ -160,8 +159,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             stringOutputResult = new string[3];
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 DataSet dsetResult = objListOfValuesServiceClient.ReteriveAPInvoiceProfileR1V1(out intTotalRecord, out stringStatus, out stringOutputResult, stringID, stringSupplier, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objListOfValuesServiceClient.Close();
                 return dsetResult;
@@ -259,8 +257,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             stringOutputResult = new string[3];
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // The argument order here omits the supplier but otherwise keeps the out-first,
                 // stringInfo-last order of the other profile lookups.
                 DataSet dsetResult = objListOfValuesServiceClient.ReteriveADNServiceProfileR1V1(out intTotalRecord,
@@ -363,8 +360,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             stringOutputResult = new string[3];
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // The wrapper is named Defaults while the service operation is named Default. The
                 // names do not line up one to one.
                 DataSet dsetResult = objListOfValuesServiceClient.ReteriveServerUsersDefaultR1V1(out stringStatus,
@@ -421,8 +417,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // For this operation stringInfo comes before the filter and range arguments, not
                 // last. Keep this order if the proxy is regenerated.
                 DataSet dsetResult = objListOfValuesServiceClient.ReteriveServerUsersDefaultR2V1(out intRecordCount,
@@ -480,8 +475,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // As with the paged user defaults, stringInfo comes before the expression and
                 // range.
                 DataSet dsetResult = objListOfValuesServiceClient.ReteriveRegionR1V1(out intRecordCount,
@@ -540,8 +534,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // Here the range comes before stringInfo, unlike the regions and defaults calls.
                 DataSet dsetResult = objListOfValuesServiceClient.ReteriveServerTechLogR1V1(out intRecordCount,
                     out stringStatus,
@@ -606,8 +599,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             Boolean blnReturn = false;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
 
                 blnReturn = objListOfValuesServiceClient.ServerDefaultDateTime(out stringNowTime,
                     out stringUtcTime,
@@ -668,8 +660,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             stringYear = "";
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
 
                 // The service's own return value is discarded. Only the out values and the status
                 // are passed back.
@@ -732,8 +723,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
 
                 // intMonth and intYear are passed through unchanged, so the service decides the
                 // month numbering and range.
@@ -792,8 +782,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
 
                 // The service works out the last date, so leap years and month lengths are its
                 // concern, not this wrapper's.
@@ -844,8 +833,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             stringOutputResult = new string[3];
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // The wrapper and the service operation differ in name: RetrieveServiceNames here,
                 // GetServiceName on the service.
                 DataSet dsetResult = objListOfValuesServiceClient.GetServiceNameR1V1(out stringStatus,
@@ -894,8 +882,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             stringOutputResult = new string[3];
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // The service operation is named ReteriveServerAppNameR1V1 rather than
                 // ApplicationName.
                 string stringAppresult = objListOfValuesServiceClient.ReteriveServerAppNameR1V1(out stringStatus,
@@ -948,8 +935,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             stringOutputResult = new string[3];
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // The whole file arrives as one byte array in a single reply, so its size is
                 // bounded by the binding's configured message limits.
                 byte[] bteResult = objListOfValuesServiceClient.DownloadExportFileFromServer(out stringStatus,
@@ -998,8 +984,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 // This empty DataSet is replaced by the service's result on the next call, so a
                 // caller never receives it.
                 DataSet dsetResult = new DataSet();
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 dsetResult = objListOfValuesServiceClient.GetReportUserSettingTableR2V1(out stringAvailability, out stringStatus,
                     out stringOutputResult,
                     stringXMLName, stringModuleName, stringInfo);
@@ -1040,8 +1025,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 // Replaced by the service's table. It is only there so the variable has a value
                 // before the call.
                 DataTable dtblResult = new DataTable();
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 dtblResult = objListOfValuesServiceClient.GetReportingToolArgumentTableR1V1(out stringStatus,
                     out stringOutputResult,
                     stringReportId, stringInfo);
@@ -1085,8 +1069,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 DataTable dtblResult = new DataTable();
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // The service operation takes the out parameters first, then the expression, the
                 // range and stringInfo.
                 dtblResult = objListOfValuesServiceClient.GetReportingToolsSettings(out intTotal,
@@ -1130,8 +1113,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             stringOutputResult = new string[3];
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 string string_Result = objListOfValuesServiceClient.ReteriveUsersDesignationEmailR1V1(out stringStatus,
                     out stringOutputResult,
                     stringUserID, stringInfo);

@@ -44,8 +44,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 // A new client is built on every call from the endpoint configuration named by
                 // stringProtocolConfig. It is kept in a field, so each call replaces the instance
                 // the previous call left there.
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // The proxy takes the three out values first, then the inputs, then stringInfo
                 // last. That order is unlike this method's own signature. On success, stringStatus
                 // is set only by this call, which is why it is not preset above.
@@ -174,8 +173,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // The out values go first, then customer ID, AR invoice ID, expression, record
                 // range and stringInfo.
                 var dtsResult = objListOfValuesServiceClient.ReteriveARCreditServicesR1V1(out intTotalRecord, out stringStatus, out stringOutputResult,
@@ -278,8 +276,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // The inputs follow the three out values, and stringInfo is always the last
                 // argument.
                 var dtsResult = objListOfValuesServiceClient.ReteriveQuotationServiceIDR1V1(out intTotalRecord, out stringStatus, out stringOutputResult,
@@ -377,8 +374,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // The service operation called here is ReteriveServicePriceServiceR1V1. Its name
                 // differs from this method's, so a search for one name does not find the other.
                 var dtsResult = objListOfValuesServiceClient.ReteriveServicePriceServiceR1V1(out intTotalRecord, out stringStatus, out stringOutputResult,
@@ -476,8 +472,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // Only the expression, the record range and stringInfo follow the out values.
                 var dtsResult = objListOfValuesServiceClient.ReteriveServiceIDR1V1(out intTotalRecord, out stringStatus, out stringOutputResult,
                     stringExpression, intRecordFrom, intRecordTo,
@@ -573,8 +568,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // The record range goes to the service unchecked, so nothing here requires
                 // intRecordFrom to be at most intRecordTo.
                 var dtsResult = objListOfValuesServiceClient.ReteriveDepartmentR1V1(out intTotalRecord, out stringStatus, out stringOutputResult,
@@ -672,8 +666,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // The customer ID comes first among the inputs, right after the three out values.
                 var dtsResult = objListOfValuesServiceClient.ReteriveContractR1V1(out intTotalRecord, out stringStatus, out stringOutputResult,
                     stringCustomerID, stringExpression, intRecordFrom, intRecordTo,
@@ -769,8 +762,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 var dtsResult = objListOfValuesServiceClient.ReteriveContryLocationR1V1(out intTotalRecord, out stringStatus, out stringOutputResult,
                     stringExpression, intRecordFrom, intRecordTo,
                     stringInfo);
@@ -864,8 +856,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // Only the expression, the record range and stringInfo follow the out values.
                 var dtsResult = objListOfValuesServiceClient.ReteriveBillingMethodR1V1(out intTotalRecord, out stringStatus, out stringOutputResult,
                     stringExpression, intRecordFrom, intRecordTo,
@@ -962,8 +953,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // Calls ReteriveCopyContractR1V1 on the service with the same arguments that
                 // ReteriveContractR1V1 sends.
                 var dtsResult = objListOfValuesServiceClient.ReteriveCopyContractR1V1(out intTotalRecord, out stringStatus, out stringOutputResult,

@@ -29,8 +29,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 // stringProtocolConfig names the endpoint configuration the client is built from.
                 // A fresh client is made on every call because a WCF client that has been closed
                 // or aborted cannot be opened again.
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // The service operation takes its outputs first, then stringInfo, the filter
                 // expression and the two record bounds. Keep that order when adding parameters.
                 // intRecordFrom and intRecordTo are not checked here and pass through unchanged.
@@ -112,8 +111,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 DataSet dsUnpostAPInvoices = objListOfValuesServiceClient.RetrieveUnpostAPInvoiceR1V1(out intRecordCount, out stringStatus,
                                                                    out stringOutputResult, stringInfo,
                                                                  stringExpression, intRecordFrom, intRecordTo);
@@ -175,8 +173,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 DataSet dsUnpostAPDebits = objListOfValuesServiceClient.RetrieveUnpostAPDebitR1V1(out intRecordCount, out stringStatus,
                                                                    out stringOutputResult, stringInfo,
                                                                  stringExpression, intRecordFrom, intRecordTo);
@@ -235,8 +232,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // Outputs come first in the service signature, followed by stringInfo, the
                 // expression and the record bounds.
                 DataSet dsUnpostAPCredits = objListOfValuesServiceClient.RetrieveUnpostAPCreditR1V1(out intRecordCount, out stringStatus,
@@ -298,8 +294,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             {
                 // A new client per call, since the one from the previous call is already closed or
                 // aborted.
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 DataSet dsUnpostAPPayments = objListOfValuesServiceClient.RetrieveUnpostAPPaymentR1V1(out intRecordCount, out stringStatus,
                                                                    out stringOutputResult, stringInfo,
                                                                  stringExpression, intRecordFrom, intRecordTo);
@@ -356,8 +351,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 DataSet dsUnpostGLReceipts = objListOfValuesServiceClient.RetrieveUnpostGLReceiptR1V1(out intRecordCount, out stringStatus,
                                                                    out stringOutputResult, stringInfo,
                                                                  stringExpression, intRecordFrom, intRecordTo);
@@ -417,8 +411,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // The record bounds are passed through unchanged and are not checked here.
                 DataSet dsUnpostGLPayments = objListOfValuesServiceClient.RetrieveUnpostGLPaymentR1V1(out intRecordCount, out stringStatus,
                                                                    out stringOutputResult, stringInfo,
@@ -476,8 +469,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 DataSet dsUnpostJournals = objListOfValuesServiceClient.RetrieveUnpostJournalR1V1(out intRecordCount, out stringStatus,
                                                                    out stringOutputResult, stringInfo,
                                                                  stringExpression, intRecordFrom, intRecordTo);
@@ -538,8 +530,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             {
                 // A fresh client each time, because a closed or aborted WCF client cannot be
                 // reopened.
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 DataSet dsUnpostPettyCash = objListOfValuesServiceClient.RetrieveUnpostPettyCashR1V1(out intRecordCount, out stringStatus,
                                                                    out stringOutputResult, stringInfo,
                                                                  stringExpression, intRecordFrom, intRecordTo);
@@ -596,8 +587,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 DataSet dsUnpostARIBatchNos = objListOfValuesServiceClient.RetrieveUnpostARIBatchNoR1V1(out intRecordCount, out stringStatus,
                                                                    out stringOutputResult, stringInfo,
                                                                  stringExpression, intRecordFrom, intRecordTo);
@@ -655,8 +645,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // Outputs first, then stringInfo, expression, intRecordFrom and intRecordTo.
                 DataSet dsUnpostARDNBatchNo = objListOfValuesServiceClient.RetrieveUnpostARDNBatchNoR1V1(out intRecordCount, out stringStatus,
                                                                    out stringOutputResult, stringInfo,
@@ -714,8 +703,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 DataSet dsUnpostARCNBatchNo = objListOfValuesServiceClient.RetrieveUnpostARCNBatchNoR1V1(out intRecordCount, out stringStatus,
                                                                    out stringOutputResult, stringInfo,
                                                                  stringExpression, intRecordFrom, intRecordTo);
@@ -773,8 +761,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // The bounds go to the service unchanged.
                 DataSet dsUnpostARRBatchNo = objListOfValuesServiceClient.RetrieveUnpostARRBatchNoR1V1(out intRecordCount, out stringStatus,
                                                                    out stringOutputResult, stringInfo,
@@ -832,8 +819,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 DataSet dsUnpostAPIBatchNo = objListOfValuesServiceClient.RetrieveUnpostAPIBatchNoR1V1(out intRecordCount, out stringStatus,
                                                                    out stringOutputResult, stringInfo,
                                                                  stringExpression, intRecordFrom, intRecordTo);
@@ -891,8 +877,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // Outputs come first in the service signature.
                 DataSet dsUnpostAPDNBatchNo = objListOfValuesServiceClient.RetrieveUnpostAPDNBatchNoR1V1(out intRecordCount, out stringStatus,
                                                                    out stringOutputResult, stringInfo,
@@ -950,8 +935,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 DataSet dsUnpostAPCNBatchNo = objListOfValuesServiceClient.RetrieveUnpostAPCNBatchNoR1V1(out intRecordCount, out stringStatus,
                                                                    out stringOutputResult, stringInfo,
                                                                  stringExpression, intRecordFrom, intRecordTo);
@@ -1008,8 +992,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // intRecordFrom and intRecordTo pass through unchanged.
                 DataSet dsUnpostAPPBatchNo = objListOfValuesServiceClient.RetrieveUnpostAPPBatchNoR1V1(out intRecordCount, out stringStatus,
                                                                    out stringOutputResult, stringInfo,
@@ -1067,8 +1050,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 DataSet dsUnpostGLRBatchNo = objListOfValuesServiceClient.RetrieveUnpostGLRBatchNoR1V1(out intRecordCount, out stringStatus,
                                                                    out stringOutputResult, stringInfo,
                                                                  stringExpression, intRecordFrom, intRecordTo);
@@ -1126,8 +1108,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 DataSet dsUnpostGLPBatchNo = objListOfValuesServiceClient.RetrieveUnpostGLPBatchNoR1V1(out intRecordCount, out stringStatus,
                                                                    out stringOutputResult, stringInfo,
                                                                  stringExpression, intRecordFrom, intRecordTo);

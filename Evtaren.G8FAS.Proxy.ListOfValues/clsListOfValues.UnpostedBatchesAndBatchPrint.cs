@@ -33,8 +33,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 // stringProtocolConfig. It is stored in an instance field, not a local, so each
                 // call replaces the previous one. Calls on one instance should not overlap,
                 // because catch and finally act on whatever client the field holds at that moment.
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // This operation takes its out values first, then stringInfo, then the filter and
                 // window. Argument order differs between operations, so follow each proxy
                 // signature.
@@ -112,8 +111,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             DataSet objDataSet;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 objDataSet = objListOfValuesServiceClient.RetrieveUnpostPCSBatchNoR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, intRecordFrom, intRecordTo);
@@ -170,8 +168,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             decimalBalAmt = 0;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // Here stringInfo comes last, after the filter and window, unlike the batch
                 // lookups where it follows the out values.
                 dtDataSet = objListOfValuesServiceClient.ARPendingItemR1V2(
@@ -227,8 +224,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             decimalBalAmt = 0;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // Argument order matches ARPendingItemR1V2, with stringInfo last.
                 dtDataSet = objListOfValuesServiceClient.APPendingItemR1V2(
                     out intRecordCount, out decimalBalAmt, out stringStatus, out stringOutputResult,
@@ -281,8 +277,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             DataSet dtDataSet;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 dtDataSet = objListOfValuesServiceClient.RetrieveUnpostARAdjustmentR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, intRecordFrom, intRecordTo);
@@ -333,8 +328,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             DataSet dtDataSet;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 dtDataSet = objListOfValuesServiceClient.RetrieveUnpostAPAdjustmentR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, intRecordFrom, intRecordTo);
@@ -385,8 +379,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             DataSet dtDataSet;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 dtDataSet = objListOfValuesServiceClient.RetrieveUnpostARAdjustmentBatchNoR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, intRecordFrom, intRecordTo);
@@ -437,8 +430,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             DataSet dtDataSet;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 dtDataSet = objListOfValuesServiceClient.RetrieveUnpostAPAdjustmentBatchNoR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, intRecordFrom, intRecordTo);
@@ -490,8 +482,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // The order of stringExpression and stringOrderBy must match the proxy, because
                 // both are strings and the compiler cannot catch a swap.
                 dtDataSet = objListOfValuesServiceClient.RetrieveBatchPrintARInvoiceNoListsR1V1(
@@ -544,8 +535,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 dtDataSet = objListOfValuesServiceClient.RetrieveBatchPrintARCreditNoListsR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, stringOrderBy, intRecordFrom, intRecordTo);
@@ -595,8 +585,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 dtDataSet = objListOfValuesServiceClient.RetrieveBatchPrintARDebitNoListsR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, stringOrderBy, intRecordFrom, intRecordTo);
@@ -647,8 +636,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 dtDataSet = objListOfValuesServiceClient.RetrieveBatchPrintAPInvoiceNoListsR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, stringOrderBy, intRecordFrom, intRecordTo);
@@ -699,8 +687,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 dtDataSet = objListOfValuesServiceClient.RetrieveBatchPrintAPCreditNoListsR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, stringOrderBy, intRecordFrom, intRecordTo);
@@ -751,8 +738,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 dtDataSet = objListOfValuesServiceClient.RetrieveBatchPrintAPDebitNoListsR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, stringOrderBy, intRecordFrom, intRecordTo);
@@ -803,8 +789,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 dtDataSet = objListOfValuesServiceClient.RetrieveBatchPrintARReceiptNoListsR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, stringOrderBy, intRecordFrom, intRecordTo);
@@ -855,8 +840,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 dtDataSet = objListOfValuesServiceClient.RetrieveBatchPrintGLReceiptNoListsR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, stringOrderBy, intRecordFrom, intRecordTo);
@@ -907,8 +891,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 dtDataSet = objListOfValuesServiceClient.RetrieveBatchPrintAPPaymentNoListsR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, stringOrderBy, intRecordFrom, intRecordTo);
@@ -960,8 +943,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             intRecordCount = 0;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // stringInfo goes last here, as in the pending-item lookups, not after the out
                 // values.
                 dtDataSet = objListOfValuesServiceClient.ReteriveSubLedgerIDR1V1(

@@ -92,19 +92,6 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
         }
 
         /// <summary>
-        /// Gives the proxy just built the Windows credential that the constructor kept for a
-        /// protocol other than BasicHttp.
-        /// </summary>
-        private void ApplyCredentials()
-        {
-            if (objCredential != null)
-            {
-                objListOfValuesServiceClient.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
-                objListOfValuesServiceClient.ClientCredentials.Windows.ClientCredential = objCredential;
-            }
-        }
-
-        /// <summary>
         /// Paged district lookup. Returns the service's DataSet, or null with status "FAILED " and
         /// error details in stringOutputResult. This method catches only InvalidOperationException
         /// and Exception, so every other failure takes the generic branch.
@@ -122,8 +109,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 // A new proxy per call, built from the endpoint name read in the constructor.
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
 
                 objDataSet = objListOfValuesServiceClient.ReteriveDistrictR1V1(out intRecordCount, out stringStatus, out stringOutputResult, stringInfo, stringExpression, intRecordFrom, intRecordTo);
 
@@ -185,8 +171,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             {
                 // Created inside the try, so a bad endpoint name surfaces as an exception handled
                 // below rather than escaping the method.
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
 
                 // The out values come from the service. On success they replace the preset array
                 // and count.
@@ -287,8 +272,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             DataTable objDataTable;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
 
                 // Maps to the service's ListReferenceSearch. The paged form below calls
                 // ListReferenceSearch1.
@@ -385,8 +369,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             DataTable objDataTable;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
 
                 // The argument order differs from LOVSearch: the table name and info come before
                 // the paging bounds.
@@ -488,8 +471,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             DataSet dataSet = null;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
 
                 // If the key is absent, ToString throws NullReferenceException, which is handled
                 // by the NullReferenceException catch.
@@ -626,8 +608,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             DataSet dataSet;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
 
                 dataSet = objListOfValuesServiceClient.ApplicationCustomersR1V1(out intTotalRecord, out stringStatus, out stringOutputResult, stringValue, intRecordFrom, intRecordTo, stringInfo);
 
@@ -723,8 +704,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             DataSet dataSet;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
 
                 // Customer comes first, then the search value, then the paging bounds, then the
                 // info array, matching the proxy signature.
@@ -822,8 +802,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             DataSet dataSet;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
 
                 // The argument order must match the proxy: customer, consignee, condition, from,
                 // to, info.
@@ -920,8 +899,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             DataSet dataSet;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
 
                 dataSet = objListOfValuesServiceClient.ReteriveHubProductR1V1(out intTotalRecord, out stringStatus, out stringOutputResult, stringCustomer, stringValue, intRecordFrom, intRecordTo, stringInfo);
 
@@ -1017,8 +995,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             DataSet dataSet;
             try
             {
-                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig);
-                ApplyCredentials();
+                objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
 
                 // The out values are assigned only when the call returns normally. The count stays
                 // 0 and the preset array is kept if it throws.

@@ -59,8 +59,7 @@ namespace Evtaren.G8FAS.Proxy.Reporting
 
             try
             {
-                objReportservice = new ReportingServiceClient(stringProtocolConfig);
-                ApplyWindowsCredential();
+                objReportservice = new ReportingServiceClient(stringProtocolConfig, objNetworkCredential);
                 dsResult = objReportservice.GetBIReport(out stringStatus, out stringOutputResult, stringTableName, stringInputs, stringInfo);
                 stringStatus = "SUCCESS";
                 return dsResult;
@@ -95,18 +94,6 @@ namespace Evtaren.G8FAS.Proxy.Reporting
             }           
         }
 
-        /// <summary>
-        /// Gives the client just built the Windows credential that the constructor kept for a
-        /// protocol other than BasicHttp.
-        /// </summary>
-        private void ApplyWindowsCredential()
-        {
-            if (objNetworkCredential != null)
-            {
-                objReportservice.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
-                objReportservice.ClientCredentials.Windows.ClientCredential = objNetworkCredential;
-            }
-        }
         #endregion  
     }
 }

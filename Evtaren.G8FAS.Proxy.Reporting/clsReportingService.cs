@@ -82,8 +82,7 @@ public class clsReportingService : clsExceptionManager
             stringOutputResult = new string[3];
             try
             {
-                objReportservice = new GSReportingService.ReportingServiceClient(stringProtocolConfig);
-                ApplyWindowsCredential();
+                objReportservice = new GSReportingService.ReportingServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 // The generated proxy puts the out parameters first, ahead of the inputs.
                 string stringResult = objReportservice.GetDocumentReport (out stringStatus, out stringOutputResult, stringInputs, stringInfo, stringReportSettings);
@@ -152,8 +151,7 @@ public class clsReportingService : clsExceptionManager
             stringOutputResult = new string[3];
             try
             {
-                objReportservice = new GSReportingService.ReportingServiceClient(stringProtocolConfig);
-                ApplyWindowsCredential();
+                objReportservice = new GSReportingService.ReportingServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 string stringResult = objReportservice.GetDocumentReport(out stringStatus, out stringOutputResult, stringInputs, stringInfo, stringReportSettings);
                 if (stringResult == "SUCCESS")
@@ -505,20 +503,6 @@ public class clsReportingService : clsExceptionManager
             return stringName;
         }
 
-        /// <summary>
-        /// Gives the client just built the Windows credential that the constructor kept for a
-        /// protocol other than BasicHttp.
-        /// </summary>
-        private void ApplyWindowsCredential()
-        {
-            //For window authentication purpose
-            if (objNetworkCredential != null)
-            {
-                objReportservice.ClientCredentials.Windows.AllowedImpersonationLevel = System.Security.Principal.TokenImpersonationLevel.Impersonation;
-                objReportservice.ClientCredentials.Windows.ClientCredential = objNetworkCredential;
-            }
-        }
-
          /// <summary>
          /// Same steps as OpenReports, with the extra format "REPORTING TOOL" (with a space), which
          /// opens in Excel. The Win32Exception retry below also tries Excel for that format.
@@ -799,8 +783,7 @@ public class clsReportingService : clsExceptionManager
             stringOutputResult = new string[3];
             try
             {
-                objReportservice = new GSReportingService.ReportingServiceClient(stringProtocolConfig);
-                ApplyWindowsCredential();
+                objReportservice = new GSReportingService.ReportingServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 string stringResult = objReportservice.GetRTReport(out stringStatus, out stringOutputResult,objDataSetUserSettings, stringArguments, stringReportParameter, stringSettings,stringInfo);
 
@@ -870,8 +853,7 @@ public class clsReportingService : clsExceptionManager
             
             try
             {
-                objReportservice = new GSReportingService.ReportingServiceClient(stringProtocolConfig);
-                ApplyWindowsCredential();
+                objReportservice = new GSReportingService.ReportingServiceClient(stringProtocolConfig, objNetworkCredential);
 
                string stringResult = objReportservice.GetRTReportR2V1 (out stringStatus, out stringOutputResult,objDataSetUserSettings, stringArguments, stringReportParameter, stringSettings,stringInfo);
 
@@ -937,8 +919,7 @@ public class clsReportingService : clsExceptionManager
 
             try
             {
-                objReportservice = new GSReportingService.ReportingServiceClient(stringProtocolConfig);
-                ApplyWindowsCredential();
+                objReportservice = new GSReportingService.ReportingServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 string stringResult = objReportservice.GetRTReport_ExcelEdit(out stringStatus, out stringOutputResult, objDataSetUserSettings, stringArguments, stringReportParameter, stringSettings, stringEdit, stringInfo);
 
@@ -1002,8 +983,7 @@ public class clsReportingService : clsExceptionManager
             stringOutputResult = new string[3];
             try
             {
-                objReportservice = new GSReportingService.ReportingServiceClient(stringProtocolConfig);
-                ApplyWindowsCredential();
+                objReportservice = new GSReportingService.ReportingServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 string stringResult = objReportservice.GetRTReport(out stringStatus, out stringOutputResult, objDataSetUserSettings, stringArguments, stringReportParameter, stringSettings, stringInfo);
 

@@ -36,7 +36,7 @@ namespace Evtaren.G8FAS.Proxy.Server
                 // A new client is built on every call because a WCF client that has been closed or
                 // aborted cannot be opened again. It is kept in a field that the handlers and the
                 // finally block read.
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // The proxy method takes its out values first and stringInfo last, so its argument
                 // order differs from this method's. stringCustomer and stringValue are both
                 // strings, so swapping them still compiles.
@@ -167,7 +167,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             intTotalRecord = 0;
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // stringCustomer goes before stringValue here too. Both are strings, so reversing
                 // them compiles and sends each value in the other's place.
                 DataSet dataSetResult = objServerService.ReteriveReleaseProduct(out intTotalRecord,
@@ -270,7 +270,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             intTotalRecord = 0;
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // The proxy signature starts with the three out values, then stringCondition, the
                 // span and stringInfo.
                 DataSet dataSetResult = objServerService.ListMachineJobOrdersR1V1(
@@ -365,7 +365,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             intTotalRecord = 0;
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // The arguments keep the order stringID, stringServicePoID, stringCondition, then
                 // the span and stringInfo.
                 DataSet dataSetResult = objServerService.ListMachineTruckJobOrdersR1V1(
@@ -463,7 +463,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             intTotalRecord = 0;
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // The outs come first in the proxy call, followed by stringValue, the span and
                 // stringInfo.
                 DataSet dataSetResult = objServerService.ApplicationWarehouse(out intTotalRecord
@@ -560,7 +560,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3] { "", "", "" };
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // The only input sent is stringInfo.
                 DataSet dataSetResult = objServerService.ReteriveStockCountJobOrder(
                 out stringStatus, out stringOutputResult, stringInfo);
@@ -656,7 +656,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             intTotalRecord = 0;
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // The three filter strings are passed on in the order they arrive, ahead of the
                 // span and stringInfo.
                 DataSet dataSetResult = objServerService.ReteriveGrnJobOrder(
@@ -755,7 +755,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             intTotalRecord = 0;
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // value, customer and supplier go in this order, ahead of the span and stringInfo.
                 DataSet dataSetResult = objServerService.ReteriveLoadingJobOrders(
                 out intTotalRecord, out stringStatus,
@@ -852,7 +852,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             intTotalRecord = 0;
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // stringValue is the only filter, followed by the span and stringInfo.
                 DataSet dataSetResult = objServerService.ReterivePackingJobOrder(
                 out intTotalRecord, out stringStatus,
@@ -949,7 +949,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             intTotalRecord = 0;
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // The order is stringWoID, stringValue, then the span and stringInfo.
                 DataSet dataSetResult = objServerService.ReteriveLoadingServicePoint(
                 out intTotalRecord, out stringStatus, out stringOutputResult,
@@ -1050,7 +1050,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3] { "", "", "" };
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // The order is customer, warehouse, expression, then the span and stringInfo.
                 DataSet dataSetResult = objServerService.ReterivePIProduct(
                 out intTotalRecord, out stringStatus, out stringOutputResult,

@@ -33,7 +33,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             {
                 // A new client is created on each call and stored in the shared field. The catch
                 // and finally blocks act on this field, so they see the client made by this call.
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 DataSet dstADNServiceProfile = objServerService.ReteriveADNServiceProfile(out intTotalRecord, out stringStatus, out stringOutputResult,
                     stringID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 // On success the client is closed here. By the time the finally block runs its
@@ -142,7 +142,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             intTotalRecord = 0; stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 // The service method here is named ReteriveUldNo, while the wrapper is named
                 // ReteriveULDNO. The argument order puts the out values first, then the filters,
@@ -243,7 +243,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             intTotalRecord = 0; stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 DataSet dstUldNo = objServerService.ReteriveReleaseUldNo(out intTotalRecord, out stringStatus, out stringOutputResult,
                     stringULD_ID, stringCustomer, stringWarehouse, intRecordFrom, intRecordTo, stringInfo);
@@ -339,7 +339,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             intTotalRecord = 0; stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 DataSet dstUldNo = objServerService.ReteriveRequestUldNo(out intTotalRecord, out stringStatus, out stringOutputResult,
                     stringULD_ID, stringCustomer, stringWarehouse, intRecordFrom, intRecordTo, stringInfo);
@@ -435,7 +435,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             intTotalRecord = 0; stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 DataSet dstToLocation = objServerService.ReteriveToLocation(out intTotalRecord, out stringStatus, out stringOutputResult,
                     stringULD_Type, stringULDCategory, stringWarehouse, stringExpression, intRecordFrom, intRecordTo, stringInfo);
@@ -532,7 +532,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             intTotalRecord = 0; stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 DataSet dstIntroPoints = objServerService.ReteriveIntroPoints(out intTotalRecord, out stringStatus, out stringOutputResult,
                     stringWarehouseID, stringLocation, intRecordFrom, intRecordTo, stringInfo);
                 objServerService.Close();
@@ -642,7 +642,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 string stringUserName = objServerService.ValidateLogin(out stringStatus, out stringOutputResult, stringUserID, stringPassword, stringInfo);
 
                 // The client is closed here only when a name came back. When the name is null the
@@ -711,7 +711,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 string stringChangePasswordStatus = objServerService.ChangePassword(out stringStatus, out stringOutputResult, stringUserID, stringNewPassword, stringInfo);
 
                 // The client is closed here only when the service returned a non-null status.
@@ -779,7 +779,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // The service decides the boolean. A false value with a non-failed status comes
                 // from the service, not from this method.
                 boolVerifyConnectionStatus = objServerService.VerifyConnection(out stringStatus, out stringOutputResult, stringInfo);
@@ -877,7 +877,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             bool boolCloseConnectionStatus = false;
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 boolCloseConnectionStatus = objServerService.CloseConnection(out stringStatus, out stringOutputResult, stringInfo);
                 // This Close is the only normal close of the client in this method. An exception
                 // thrown by it is handled by the catch blocks below.
@@ -966,7 +966,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // The component names are passed to the service as given. An empty or null array
                 // is not checked here.
                 DataSet dstApplicationSettings =
@@ -1067,7 +1067,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 DataSet dstApplicationSettings_803 =
                     objServerService.ApplicationSettings_803(out stringStatus,
                                                                 out stringOutputResult,

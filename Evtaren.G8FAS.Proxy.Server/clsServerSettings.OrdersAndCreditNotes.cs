@@ -31,7 +31,7 @@ namespace Evtaren.G8FAS.Proxy.Server
                 // objServerService is a field, so each call overwrites the client left there by
                 // the previous call. stringProtocolConfig names the endpoint configuration the
                 // client is built from.
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // On success the status and error array are whatever the service sent, passed
                 // through unchanged. The customer id and stringInfo are both strings, so the
                 // compiler would not notice them swapped; their order must match the proxy's
@@ -171,7 +171,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // Customer id and job number are adjacent strings and are matched by position
                 // only. Keep them in the proxy's order.
                 DataSet result = objServerService.ReterivePickOrder(out stringStatus, out stringOutputResult, stringCustomer, stringJobNo, stringInfo);
@@ -289,7 +289,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // intRecordFrom and intRecordTo are not checked here, so any range rule is left to
                 // the service. The proxy method name is the plural form of this one. The five
                 // string and int inputs are matched by position and must follow the proxy's order.
@@ -404,7 +404,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // stringID is passed where the other paged calls pass a customer id. Argument
                 // order is positional and must match the proxy.
                 DataSet result = objServerService.ReteriveDOReturnProducts(out intTotalRecord, out stringStatus, out stringOutputResult, stringID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
@@ -518,7 +518,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // Paging values go to the service unchecked. Customer id, search text and
                 // stringInfo are all strings and depend on position.
                 DataSet result = objServerService.ReteriveSemiAutoJobNo(out intTotalRecord, out stringStatus, out stringOutputResult, stringCustomerID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
@@ -632,7 +632,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // Paging values go to the service unchecked. The string arguments depend on
                 // position in the proxy call.
                 DataSet result = objServerService.ReteriveARCreditInvoiceNo(out intTotalRecord, out stringStatus, out stringOutputResult, stringCustomerID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
@@ -746,7 +746,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // Paging values go to the service unchecked. The string arguments depend on
                 // position in the proxy call.
                 DataSet result = objServerService.ReteriveARCreditJobNo(out intTotalRecord, out stringStatus, out stringOutputResult, stringCustomerID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
@@ -856,7 +856,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // stringSPID takes the position the customer id holds in the other paged calls.
                 // The paging values go through unchecked.
                 DataSet result = objServerService.ReteriveAPInvoiceJobNo(out intTotalRecord, out stringStatus, out stringOutputResult, stringSPID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
@@ -965,7 +965,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // This call takes no id, so the search text comes straight after the out
                 // parameters. The proxy member name is used as it stands.
                 DataSet result = objServerService.ReteriveeAPCreditJobNo(out intTotalRecord, out stringStatus, out stringOutputResult, stringExpression, intRecordFrom, intRecordTo, stringInfo);
@@ -1074,7 +1074,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // Like the call above, this one takes no id. The search text is the first input
                 // after the out parameters.
                 DataSet result = objServerService.ReteriveAPCreditInvoiceNo(out intTotalRecord, out stringStatus, out stringOutputResult, stringExpression, intRecordFrom, intRecordTo, stringInfo);
@@ -1184,7 +1184,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // stringAPInvoiceID goes second, between the supplier id and the search text,
                 // although the parameter list above does not describe it. Three strings in a row
                 // are matched by position only, so swapping them would still compile.

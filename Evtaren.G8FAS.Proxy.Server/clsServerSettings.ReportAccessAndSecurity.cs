@@ -30,7 +30,7 @@ namespace Evtaren.G8FAS.Proxy.Server
                 // stringProtocolConfig, because a WCF client cannot be reopened once closed or
                 // aborted. It is held in the field objServerService, which the catch and finally
                 // blocks use.
-                objServerService = CreateServerService();
+                objServerService = new Evtaren.G8FAS.Proxy.Server.GSServerService.ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // stringInfo goes with every request and is also passed to WriteLog for each
                 // failure. The service's status and details are passed through unchanged, so a
                 // failure the service reports without throwing reaches the caller as the service
@@ -144,7 +144,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new Evtaren.G8FAS.Proxy.Server.GSServerService.ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 DataSet dstApplicationSettings = objServerService.ReportApplicationSettings(out stringStatus, out stringOutputResult, stringApplicationType, stringInfo);
                 objServerService.Close();
                 return dstApplicationSettings;
@@ -232,7 +232,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new Evtaren.G8FAS.Proxy.Server.GSServerService.ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 DataSet dstApplicationSettings = objServerService.ReportApplicationSettings_804(out stringStatus, out stringOutputResult, stringApplicationType, stringInfo);
                 objServerService.Close();
                 return dstApplicationSettings;
@@ -323,7 +323,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new Evtaren.G8FAS.Proxy.Server.GSServerService.ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 DataSet objReportAccessPolicesDataSet = objServerService.ReportAccessPolicy(out stringStatus, out stringOutputResult, stringInfo);
                 objServerService.Close();
                 return objReportAccessPolicesDataSet;
@@ -412,7 +412,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new Evtaren.G8FAS.Proxy.Server.GSServerService.ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 DataSet objReportAccessPolicesDataSet = objServerService.ReportAccessPolicyR2V1(out stringStatus, out stringOutputResult, stringInfo);
                 objServerService.Close();
                 return objReportAccessPolicesDataSet;
@@ -501,7 +501,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new Evtaren.G8FAS.Proxy.Server.GSServerService.ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 DataSet objReportAccessPolicesDataSet = objServerService.DocumentReportAccessPolicyR2V1(out stringStatus, out stringOutputResult, stringInfo);
                 objServerService.Close();
                 return objReportAccessPolicesDataSet;
@@ -590,7 +590,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new Evtaren.G8FAS.Proxy.Server.GSServerService.ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 DataSet objReportAccessPolicesDataSet = objServerService.DocumentReportAccessPolicyR2V1(out stringStatus, out stringOutputResult, stringInfo);
                 objServerService.Close();
                 return objReportAccessPolicesDataSet;
@@ -684,7 +684,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new Evtaren.G8FAS.Proxy.Server.GSServerService.ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 string stringMethodToInvoke;
                 // The operation name is read from appSettings under "ApplicationMasters" followed
                 // by stringInfo[0]. For stringInfo[0] = "X" the key is "ApplicationMastersX". A
@@ -823,7 +823,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new Evtaren.G8FAS.Proxy.Server.GSServerService.ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 DataSet[] objUIRelatedTablesDataSet = objServerService.GetUIrelatedTables(out stringStatus, out stringOutputResult, stringModuleName, stringFormID, stringInfo);
                 objServerService.Close();
                 return objUIRelatedTablesDataSet;
@@ -912,7 +912,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new Evtaren.G8FAS.Proxy.Server.GSServerService.ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 DataSet[] objUIRelatedTablesDataSet = objServerService.GetUIrelatedTablesR2V1(out stringStatus, out stringOutputResult, stringModuleName, stringFormID, stringInfo);
                 objServerService.Close();
                 return objUIRelatedTablesDataSet;
@@ -1003,7 +1003,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new Evtaren.G8FAS.Proxy.Server.GSServerService.ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 DataTable objGetSecuritySettings = objServerService.GetSecuritySettings(out stringStatus, out stringOutputResult, stringComponents, stringInfo);
                 objServerService.Close();
                 return objGetSecuritySettings;

@@ -55,7 +55,7 @@ namespace Evtaren.G8FAS.Proxy.Server
                 // A new client is built on every call and is closed or aborted before the method
                 // returns, so no channel outlives a single lookup. The single string argument is
                 // used as the endpoint configuration name.
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 // The proxy takes all out parameters first, then the inputs, and finally
                 // stringInfo. Customer id and invoice id are both strings, so swapping them would
@@ -207,7 +207,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             {
                 // A fresh client is created per call from the endpoint configuration name. It is
                 // closed on success or aborted in a catch before returning.
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 // The quotation id is the only key forwarded ahead of the expression and record
                 // range. The out parameters come first, as the proxy expects.
@@ -331,7 +331,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             try
             {
                 // A new client is created per call, using the endpoint configuration name.
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 // The service operation is named ReteriveServicePriceService, without the trailing
                 // ID used by this wrapper. The parameter named for a quotation id is forwarded as
@@ -453,7 +453,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             try
             {
                 // A fresh client is created for this single call.
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 // The record range and expression are passed through unchecked, so any range rules
                 // are enforced by the service.
@@ -574,7 +574,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             try
             {
                 // A fresh client is created per call, using the endpoint configuration name.
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 // Like the service lookup, this takes only the expression and range, with no key.
                 dstServiceData = objServerService.ReteriveDepartment(out intTotalRecord, out stringStatus, out stringOutputResult,
@@ -693,7 +693,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             try
             {
                 // A fresh client is created per call.
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 // The customer id is forwarded ahead of the expression and range. The
                 // copy-contract lookup takes the same arguments but calls a separate operation, so
@@ -813,7 +813,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             try
             {
                 // A fresh client is created for this call.
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 // Only the expression, range and stringInfo are forwarded, after the out
                 // parameters.
@@ -931,7 +931,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             try
             {
                 // A fresh client is created per call.
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 // This takes no key, only the expression and record range.
                 dstServiceData = objServerService.ReteriveBillingMethod(out intTotalRecord, out stringStatus, out stringOutputResult,
@@ -1050,7 +1050,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             try
             {
                 // A fresh client is created per call.
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 // This has the same argument shape as the contract lookup but calls the separate
                 // copy-contract operation, with the customer id forwarded first.
@@ -1170,7 +1170,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             try
             {
                 // A fresh client is created per call.
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 // Id and supplier are both strings and are forwarded in that order. Swapping them
                 // would still compile and would query by the wrong values.
@@ -1291,7 +1291,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             try
             {
                 // A fresh client is created per call.
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 // This has the same argument order as the service-profile lookup: id first, then
                 // supplier. Both are strings, so their order is not checked by the compiler.

@@ -24,7 +24,7 @@ namespace Evtaren.G8FAS.Proxy.Server
                 // objServerService is a class field, not a local, so every method here replaces
                 // the same client. A new client is built per call because a closed or aborted WCF
                 // channel cannot be reopened.
-                objServerService = CreateServerService();
+                objServerService = new GSServerService.ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 dtTable = objServerService.GetReportingToolsSettings(out intTotalRecord, out stringStatus, out stringOutputResult, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 // Close is called before returning so the channel ends cleanly. The State check in
                 // finally then finds it Closed and does nothing more.
@@ -132,7 +132,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             #region Run Operation
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new GSServerService.ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // The service fills stringStatus and stringOutputResult directly on success; this
                 // wrapper does not change them.
                 DataSet dst = objServerService.GetUserLists(out stringStatus, out stringOutputResult, stringInfo);
@@ -174,7 +174,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             #region Run Operation
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new GSServerService.ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 string stringTaskSeq = objServerService.GetTaskSEquence(out stringStatus, stringInfo);
                 objServerService.Close();
                 return stringTaskSeq;
@@ -201,7 +201,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             #region Run Operation
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new GSServerService.ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 DataSet dst = objServerService.TaskInfoLists(out stringStatus, out stringOutputResult, stringInfo);
                 objServerService.Close();
                 return dst;
@@ -245,7 +245,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             #region Run Operation
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new GSServerService.ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 string stringTaskID = objServerService.SaveTaskInfo(out stringStatus, out stringOutputResult, stringTaskInputs, stringInfo);
                 objServerService.Close();
                 return stringTaskID;
@@ -278,7 +278,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             #region Run Operation
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new GSServerService.ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 string stringTaskID = objServerService.UpdateTaskInfo(out stringStatus, out stringOutputResult, stringTaskInputs, stringInfo);
                 objServerService.Close();
                 return stringTaskID;
@@ -311,7 +311,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             #region Run Operation
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new GSServerService.ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 string stringResult = objServerService.DeleteTaskInfo(out stringStatus, out stringOutputResult, stringTaskID, stringInfo);
                 objServerService.Close();
                 return stringResult;

@@ -34,7 +34,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             {
                 // A new client is created on every call and stored in a shared field. Two calls
                 // running at once on the same instance would overwrite each other's client.
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 DataTable DtService = objServerService.GetServiceName(out stringStatus, out stringOutputResult, stringModuleName, stringInfo);
                 // Closing here, before the return, lets a failure during Close fall into the catch
                 // blocks. In that case the method returns null even though the service call
@@ -145,7 +145,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // stringModuleName is accepted but not passed on, so the service receives only
                 // stringInfo.
                 DataTable DtBusinessUnits = objServerService.GetBusinessUnits(out stringStatus, out stringOutputResult, stringInfo);
@@ -243,7 +243,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             int intRecordCount = 0;
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // The suffix appended here is stripped again in the finally block, so
                 // stringInfo[0] leaves this method as it came in. Only the user-group call sees
                 // the suffixed value.
@@ -364,7 +364,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // The whole array from the service is returned as is. Its length is decided by the
                 // service, not by the size allocated above.
                 tranGroup = objServerService.TransactionConfiguration(out stringStatus, out stringOutputResult, componentID, stringInfo);
@@ -414,7 +414,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             string[] errorMessage = new string[6];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 errorMessage = objServerService.GetErrorMessage(out stringStatus, out stringOutputResult, langId, msgId, stringInfo);
                 objServerService.Close();
                 return errorMessage;
@@ -451,7 +451,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             string[] ArrObjFrameWorkVersion = null;
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 ArrObjFrameWorkVersion = objServerService.GetGSFrameWorkVersion(out stringStatus, out stringOutputResult, stringInfo);
                 objServerService.Close();
                 return ArrObjFrameWorkVersion;
@@ -489,7 +489,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             string[] ArrObjFrameWorkVersion = null;
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 ArrObjFrameWorkVersion = objServerService.GetFrameWorkVersion(out stringStatus, out stringOutputResult, stringBaseNo, stringInfo);
                 objServerService.Close();
                 return ArrObjFrameWorkVersion;
@@ -533,7 +533,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // The caller owns the returned DataSet. On any failure null is returned, so
                 // callers must check the status before using it.
                 DataSet DsUserSettings = objServerService.GetUserSettings(out stringStatus, out stringOutputResult, stringModuleName, stringInfo);
@@ -633,7 +633,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // This overload sends exactly four node values. The seven-value and array
                 // overloads below call different service operations.
                 string stringResult = objServerService.SetUserSettings(out stringStatus, out stringOutputResult, stringModuleName, objDataset, stringNode1, stringNode2, stringNode3, stringNode4, stringInfo);
@@ -723,7 +723,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // The seven-node form maps to SetOperationUserSettings, not SetUserSettings, so it
                 // is handled by a separate operation on the service.
                 string stringResult = objServerService.SetOperationUserSettings(out stringStatus, out stringOutputResult, stringModuleName, objDataset, stringNode1, stringNode2, stringNode3, stringNode4, stringNode5, stringNode6, stringNode7, stringInfo);
@@ -810,7 +810,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // The array form maps to SetUserSetting, a differently named operation. The node
                 // array is passed through unchanged, including when it is null or empty.
                 string stringResult = objServerService.SetUserSetting(out stringStatus, out stringOutputResult, stringModuleName, objDataset, stringNodes, stringInfo);
@@ -909,7 +909,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // Same four-node shape as SetUserSettings, but routed to the R2V1 service
                 // operation.
                 string stringResult = objServerService.SetUserSettingsR2V1(out stringStatus, out stringOutputResult, stringModuleName, objDataset, stringNode1, stringNode2, stringNode3, stringNode4, stringInfo);
@@ -1009,7 +1009,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // Array-based R2V1 form. Node count and order are left entirely to the service.
                 string stringResult = objServerService.SetUserSettingR2V1(out stringStatus, out stringOutputResult, stringModuleName, objDataset, stringNodes, stringInfo);
                 objServerService.Close();
@@ -1105,7 +1105,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // There is no Close in the try block. The channel is closed only by the finally
                 // block, after the result has been returned.
                 return objServerService.ListReferenceCollections(out stringStatus, out stringOutputResult, stringInfo);
@@ -1148,7 +1148,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // stringUserID and stringCustomerID are not forwarded. The service always receives
                 // null for both filters.
                 DataSet DsUserCustomer = objServerService.ListUserCustomer(out stringStatus, out stringOutputResult, null, null, stringInfo);
@@ -1189,7 +1189,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // Both filters are always sent as "%" whatever the caller passes, so stringUserID
                 // and stringWarehouseID have no effect on the request.
                 DataSet DsUserWarehouse = objServerService.ListUserWarehouse(out stringStatus, out stringOutputResult, "%", "%", stringInfo);
@@ -1231,7 +1231,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // A null result from the service is passed straight back. Callers need the status
                 // to tell that case apart from a failure.
                 stringSyncStatus = objServerService.GetSyncStatus(out stringStatus, out stringOutputResult, stringInfo);

@@ -96,20 +96,6 @@ namespace Evtaren.G8FAS.Proxy.Server
         {
         }
 
-        /// <summary>
-        /// Creates a client from the endpoint configuration and applies any stored credentials
-        /// </summary>
-        private ServerServiceClient CreateServerService()
-        {
-            ServerServiceClient objClient = new ServerServiceClient(stringProtocolConfig);
-            if (objNetworkCredential != null)
-            {
-                objClient.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
-                objClient.ClientCredentials.Windows.ClientCredential = objNetworkCredential;
-            }
-            return objClient;
-        }
-
         # region [ For LOV Service ]
 
         /// <summary>
@@ -135,7 +121,7 @@ namespace Evtaren.G8FAS.Proxy.Server
                 // client that has been closed or aborted cannot be opened again, and every call
                 // here ends in Close or Abort. The client is held in an instance field that each
                 // method reassigns, so one instance should serve one call at a time.
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 DataSet dsReturnData = objServerService.LOVSearch(out intTotalRecord, out stringStatus, out stringOutputResult,
                                     stringColumnName, stringTableName, stringCondition, intRecordFrom, intRecordTo, stringInfo);
 
@@ -247,7 +233,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 DataTable dtbReturnData = objServerService.ListReferenceSearch(out stringStatus, out stringOutputResult, 
                                     stringTableName , stringInfo);
 
@@ -345,7 +331,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 DataSet dsReturn = objServerService.ReteriveWarehouseRecipt(out intTotalRecord, out stringStatus, out stringOutputResult,
                                       stringCustomerID, stringContractID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objServerService.Close();
@@ -436,7 +422,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 DataSet dsReturn = objServerService.ReteriveSampleJobOrders(out intTotalRecord, out stringStatus, out stringOutputResult,
                                      stringExpression , intRecordFrom, intRecordTo, stringInfo);
                 objServerService.Close();
@@ -528,7 +514,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 DataSet dsReturn = objServerService.ReteriveSampleOthersJobOrder(out intTotalRecord, out stringStatus,
                                      out stringOutputResult, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objServerService.Close();
@@ -619,7 +605,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 DataSet dsReturn = objServerService.ReteriveQuotationProducts(out intTotalRecord, out stringStatus,
                                      out stringOutputResult, stringGRNID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objServerService.Close();
@@ -712,7 +698,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             stringOutputResult = new string[3];
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 DataSet dsReturn = objServerService.ReteriveSumOfProducts(out intTotalRecord, out stringStatus,
                                      out stringOutputResult, stringCustomerID, stringSuplierID, stringWarehouseID,
                                      stringBatchNo, stringExpression, intRecordFrom, intRecordTo, stringInfo);
@@ -805,7 +791,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             intTotalRecord = 0;
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 DataSet dsReturn = objServerService.ApplicationCustomers(out intTotalRecord, out stringStatus, out stringOutputResult,
                                      stringValue , intRecordFrom, intRecordTo, stringInfo);
                 objServerService.Close();
@@ -898,7 +884,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             intTotalRecord = 0;
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 DataSet dsReturn = objServerService.ApplicationProducts(out intTotalRecord, out stringStatus, out stringOutputResult,
                                      stringCustomer, stringValue, intRecordFrom, intRecordTo, stringInfo);
                 objServerService.Close();
@@ -991,7 +977,7 @@ namespace Evtaren.G8FAS.Proxy.Server
             intTotalRecord = 0;
             try
             {
-                objServerService = CreateServerService();
+                objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 DataSet dsReturn = objServerService.ApplicationCustomerConsignee(out intTotalRecord, out stringStatus,
                                      out stringOutputResult, stringCustomer, stringConsignee, stringCondition,
                                      intRecordFrom, intRecordTo, stringInfo);

@@ -81,19 +81,6 @@ namespace Evtaren.G8FAS.Proxy.Validation
             objValidationServiceClient = null;
         }
         /// <summary>
-        /// Creates a client for the configured endpoint and applies the Windows credentials when set.
-        /// </summary>
-        private ValidationServiceClient CreateClient()
-        {
-            ValidationServiceClient objClient = new ValidationServiceClient(stringProtocolConfig);
-            if (objNetworkCredential != null)
-            {
-                objClient.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
-                objClient.ClientCredentials.Windows.ClientCredential = objNetworkCredential;
-            }
-            return objClient;
-        }
-        /// <summary>
         ///Customer validation
         /// </summary>
         /// <param name="stringID">Identification field</param>
@@ -115,7 +102,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
                 // A fresh client on every call, built from the endpoint named by
                 // stringProtocolConfig. A missing or misnamed endpoint fails here and is reported
                 // like any other error.
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.ValidateCustomers(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 // Closing before the return releases the channel on the success path. An exception
                 // thrown by Close itself also lands in the catch, so a valid answer can still come
@@ -171,7 +158,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.ValidateSalesmenR1V1(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -216,7 +203,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.ValidateLocations(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -260,7 +247,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.ValidateSuppliers(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -305,7 +292,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.ValidateServiceProviders(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -350,7 +337,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.ValidateServicePoints(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -394,7 +381,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.ValidateOwners(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -438,7 +425,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.ValidateTransTypes(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -482,7 +469,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.ValidateUnit_of_Measurements(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -527,7 +514,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.ValidateStockCodes(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -570,7 +557,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.ValidateZones(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -614,7 +601,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.ValidateZoneTypes(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -658,7 +645,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.ValidateCurrencies(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -702,7 +689,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.ValidateSalesLocations(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -746,7 +733,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.ValidateDistributionCenters(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -790,7 +777,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.ValidatePackingFormats(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -833,7 +820,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.ValidateCountries(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -877,7 +864,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.ValidateCustomerTypes(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -921,7 +908,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 stringMessageValue = objValidationServiceClient.ValidatePaymentTypes(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -966,7 +953,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.ValidateSupplierTypes(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -1010,7 +997,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.ValidateItems(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -1054,7 +1041,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 stringMessageValue = objValidationServiceClient.ValidateLocationCategories(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -1098,7 +1085,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 stringMessageValue = objValidationServiceClient.ValidateLocationTypes(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -1143,7 +1130,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.ValidateRevisions(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -1186,7 +1173,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.ValidateProductTypes(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -1230,7 +1217,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 stringMessageValue = objValidationServiceClient.ValidateServiceProviderTypes(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -1274,7 +1261,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 stringMessageValue = objValidationServiceClient.ValidateCustomerGroups(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -1320,7 +1307,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 stringMessageValue = objValidationServiceClient.ValidateSupplierGroups(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -1365,7 +1352,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 stringMessageValue = objValidationServiceClient.ValidateLocationGroups(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -1411,7 +1398,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 stringMessageValue = objValidationServiceClient.ValidateProductGroups(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -1457,7 +1444,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 stringMessageValue = objValidationServiceClient.ValidateWareHouseGroups(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -1503,7 +1490,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 stringMessageValue = objValidationServiceClient.ValidateConsigneeGroups(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -1548,7 +1535,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 stringMessageValue = objValidationServiceClient.ValidateStockOutMethods(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -1594,7 +1581,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 stringMessageValue = objValidationServiceClient.ValidateTrans_Status(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -1640,7 +1627,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 stringMessageValue = objValidationServiceClient.ValidateTransTypes(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -1686,7 +1673,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 stringMessageValue = objValidationServiceClient.ValidateUnit_of_Measurements(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -1732,7 +1719,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 stringMessageValue = objValidationServiceClient.ValidateIncomeFlights(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -1778,7 +1765,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 stringMessageValue = objValidationServiceClient.ValidateOutcomeFlights(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -1823,7 +1810,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 stringMessageValue = objValidationServiceClient.ValidateULDTypes(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -1869,7 +1856,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 stringMessageValue = objValidationServiceClient.ValidateAirlines(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -1916,7 +1903,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 // stringTypes is passed through unchecked, between stringID and stringInfo.
                 stringMessageValue = objValidationServiceClient.ValidateMHSLocation(out stringStatus, out stringOutputResult, stringID, stringTypes, stringInfo);
@@ -1964,7 +1951,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 // Argument order matches ValidatePutawayLocation exactly.
                 stringMessageValue = objValidationServiceClient.ValidateMHSLocation(out stringStatus, out stringOutputResult, stringID, stringTypes, stringInfo);
@@ -2012,7 +1999,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 // stringWarehouse is passed through unchecked, after stringID.
                 stringMessageValue = objValidationServiceClient.ValidateMHSIntroductionPoint(out stringStatus, out stringOutputResult, stringID, stringWarehouse, stringInfo);
@@ -2058,7 +2045,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 stringMessageValue = objValidationServiceClient.ValidateULDID(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -2104,7 +2091,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 stringMessageValue = objValidationServiceClient.ValidateULDCategory(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -2149,7 +2136,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 stringMessageValue = objValidationServiceClient.ValidateULDStatus(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -2196,7 +2183,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 // The airline goes first and the flight second; swapping the arguments still
                 // compiles, since both are strings.
@@ -2244,7 +2231,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 stringMessageValue = objValidationServiceClient.ValidateDepartments(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -2291,7 +2278,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 // The id comes before the parent id; both are strings, so the order is not checked
                 // by the compiler.
@@ -2338,7 +2325,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 stringMessageValue = objValidationServiceClient.ValidateContracts(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -2385,7 +2372,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 // Same id-then-parent order as ValidateCountryLocation.
                 stringMessageValue = objValidationServiceClient.ValidateServices(out stringStatus, out stringOutputResult, stringID, stringParentId, stringInfo);
@@ -2431,7 +2418,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
 
 
                 stringMessageValue = objValidationServiceClient.ValidateTaxType(out stringStatus, out stringOutputResult, stringID, stringInfo);
@@ -2478,7 +2465,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 stringMessageValue = objValidationServiceClient.ValidateTerms(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -2524,7 +2511,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 stringMessageValue = objValidationServiceClient.ValidateBellingMethod(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
@@ -2570,7 +2557,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.RetrieveCustomers(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -2616,7 +2603,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 // The GL id comes before the SL id; both are strings, so a swap still compiles.
                 stringMessageValue = objValidationServiceClient.RetrieveSLCurrencyR1V1(out stringStatus, out stringOutputResult, stringGLID, stringSLID, stringInfo);
                 objValidationServiceClient.Close();
@@ -2662,7 +2649,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.RetrieveLocations(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -2707,7 +2694,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.RetrieveSuppliers(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -2751,7 +2738,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.RetrieveServiceProviders(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -2796,7 +2783,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.RetrieveServicePoints(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -2840,7 +2827,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.RetrieveConsignees(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -2885,7 +2872,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.RetrieveUnit_of_measurement(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -2929,7 +2916,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.RetrieveStockCodes(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -2973,7 +2960,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.RetrieveZonesNames(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -3018,7 +3005,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.RetrieveZoneTypesNames(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -3063,7 +3050,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.RetrieveCurrencyNames(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -3107,7 +3094,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.RetrieveSalesLocations(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -3151,7 +3138,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.RetrieveWareHouseNames(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -3195,7 +3182,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.RetrieveCountriesNames(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -3240,7 +3227,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.RetrieveCustomerTypesNames(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -3284,7 +3271,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.RetrievePaymentTypesNames(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -3329,7 +3316,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.RetrieveProductTypes(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -3373,7 +3360,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.RetrieveProducts(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -3418,7 +3405,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.RetrievePackingFormats(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -3463,7 +3450,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.RetrieveLoactionCategories(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -3507,7 +3494,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.RetrieveRevisions(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -3552,7 +3539,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.RetrievesupplierTypes(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -3597,7 +3584,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.RetrieveExrate(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -3643,7 +3630,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 // The id comes before the date; both are strings, so a swap still compiles.
                 stringMessageValue = objValidationServiceClient.RetrieveExrateR1V1(out stringStatus, out stringOutputResult, stringID, stringDate, stringInfo);
                 objValidationServiceClient.Close();
@@ -3691,7 +3678,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 // Order is id, currency id, date. All three are strings, so a misordered call
                 // still compiles.
                 stringMessageValue = objValidationServiceClient.RetrieveExrateWthIDR1V1(out stringStatus, out stringOutputResult, stringID, stringCurID, stringDate, stringInfo);
@@ -3741,7 +3728,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 // The id, type and currency id are passed in that order, after the out parameters.
                 blnFlag = objValidationServiceClient.ValidateExrateFlagR1V1(out stringStatus, out stringOutputResult, stringID, stringType, stringCurID, stringInfo);
                 objValidationServiceClient.Close();
@@ -3796,7 +3783,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 // Supplier first, product second. Both are strings, so a swap still compiles.
                 stringMessageValue = objValidationServiceClient.GetPOUnitPriceR1V1(out stringDatas, out stringStatus, out stringOutputResult, stringSupplier, stringProduct, stringInfo);
                 objValidationServiceClient.Close();
@@ -3842,7 +3829,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 stringMessageValue = objValidationServiceClient.RetrieveCurrency(out stringStatus, out stringOutputResult, stringID, stringInfo);
                 objValidationServiceClient.Close();
                 return stringMessageValue;
@@ -3888,7 +3875,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringOutputResult = new string[3];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 // The id comes before the validation type; both are strings.
                 objDataSet = objValidationServiceClient.ValidateGLCodeR1V1(out stringStatus, out stringOutputResult, stringID, stringType, stringInfo);
                 objValidationServiceClient.Close();
@@ -3941,7 +3928,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringResults = new string[2];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 // Order is id, currency id, date, all as strings, so a misordered call still
                 // compiles.
                 stringReturnValue = objValidationServiceClient.RetrieveExrateWthIDR1V5(out stringResults, out stringStatus, out stringOutputResult, stringID, stringCurID, stringDate, stringInfo);
@@ -3992,7 +3979,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringResults = new string[2];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 // Currency id before date; both are strings.
                 stringReturnValue = objValidationServiceClient.RetrieveExrateR2V1(out stringResults, out stringStatus, out stringOutputResult, stringCurID, stringDate, stringInfo);
                 objValidationServiceClient.Close();
@@ -4045,7 +4032,7 @@ namespace Evtaren.G8FAS.Proxy.Validation
             stringResults = new string[2];
             try
             {
-                objValidationServiceClient = CreateClient();
+                objValidationServiceClient = new ValidationServiceClient(stringProtocolConfig, objNetworkCredential);
                 // Order is from currency, to currency, date, id, tax currency. All five are
                 // strings, so a swapped pair still compiles and reaches the service unchanged.
                 stringReturnValue = objValidationServiceClient.RetrieveSingleExrateR1V1(out stringResults, out stringStatus, out stringOutputResult, stringFromCurrency, stringToCurrency, stringDate, stringID, stringTaxCurrency, stringInfo);

@@ -25,6 +25,17 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues.GSListOfValuesService {
                 base(binding, remoteAddress) {
         }
         
+        /// <summary>
+        /// Client for the named endpoint that impersonates with the given Windows credential when one is set.
+        /// </summary>
+        public ListOfValuesServiceClient(string endpointConfigurationName, System.Net.NetworkCredential credential) : 
+                base(endpointConfigurationName) {
+            if (credential != null) {
+                this.ClientCredentials.Windows.AllowedImpersonationLevel = System.Security.Principal.TokenImpersonationLevel.Impersonation;
+                this.ClientCredentials.Windows.ClientCredential = credential;
+            }
+        }
+        
         public string SetLOVUserSettingR2V1(out string stringStatus, out string[] stringOutputResult, System.Data.DataTable objDataTableNewSetting, string stringNode, string[] stringInfo) {
             return base.Channel.SetLOVUserSettingR2V1(out stringStatus, out stringOutputResult, objDataTableNewSetting, stringNode, stringInfo);
         }

@@ -2,6 +2,8 @@ namespace Evtaren.G8FAS.Proxy.Reporting.GSReportingService
 {
     using System.CodeDom.Compiler;
     using System.Diagnostics;
+    using System.Net;
+    using System.Security.Principal;
     using System.ServiceModel;
     using System.ServiceModel.Channels;
 
@@ -34,6 +36,19 @@ namespace Evtaren.G8FAS.Proxy.Reporting.GSReportingService
         public ReportingServiceClient(Binding binding, EndpointAddress remoteAddress)
             : base(binding, remoteAddress)
         {
+        }
+
+        /// <summary>
+        /// Client for the named endpoint that impersonates with the given Windows credential when one is set.
+        /// </summary>
+        public ReportingServiceClient(string endpointConfigurationName, NetworkCredential credential)
+            : base(endpointConfigurationName)
+        {
+            if (credential != null)
+            {
+                ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
+                ClientCredentials.Windows.ClientCredential = credential;
+            }
         }
 
         public System.Data.DataSet GetBIReport(out string stringStatus, out string[] stringOutputResult, string stringTableName, string[] stringInputs, string[] stringInfo)

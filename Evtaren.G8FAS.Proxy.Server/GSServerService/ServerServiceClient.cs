@@ -3,6 +3,8 @@ namespace Evtaren.G8FAS.Proxy.Server.GSServerService
     using System.CodeDom.Compiler;
     using System.Data;
     using System.Diagnostics;
+    using System.Net;
+    using System.Security.Principal;
     using System.ServiceModel;
     using System.ServiceModel.Channels;
 
@@ -35,6 +37,19 @@ namespace Evtaren.G8FAS.Proxy.Server.GSServerService
         public ServerServiceClient(Binding binding, EndpointAddress remoteAddress)
             : base(binding, remoteAddress)
         {
+        }
+
+        /// <summary>
+        /// Client for the named endpoint that impersonates with the given Windows credential when one is set.
+        /// </summary>
+        public ServerServiceClient(string endpointConfigurationName, NetworkCredential credential)
+            : base(endpointConfigurationName)
+        {
+            if (credential != null)
+            {
+                ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
+                ClientCredentials.Windows.ClientCredential = credential;
+            }
         }
 
         public bool CreateNewGSSystemsR1V1(out string stringStatus, out string[] stringOutputResult, string stringUserId, string stringPassword, string stringCreatedAt, string stringCreatedBy, string stringModifiedBy, string stringModifiedAt, string[] stringInfo)

@@ -190,6 +190,17 @@ namespace Evtaren.G8FAS.Proxy.Validation.GSValidationService {
                 base(binding, remoteAddress) {
         }
         
+        /// <summary>
+        /// Client for the named endpoint that impersonates with the given Windows credential when one is set.
+        /// </summary>
+        public ValidationServiceClient(string endpointConfigurationName, System.Net.NetworkCredential credential) : 
+                base(endpointConfigurationName) {
+            if (credential != null) {
+                this.ClientCredentials.Windows.AllowedImpersonationLevel = System.Security.Principal.TokenImpersonationLevel.Impersonation;
+                this.ClientCredentials.Windows.ClientCredential = credential;
+            }
+        }
+        
         public string ValidateIncomeFlights(out string stringStatus, out string[] stringOutputResult, string stringID, string[] stringInfo) {
             return base.Channel.ValidateIncomeFlights(out stringStatus, out stringOutputResult, stringID, stringInfo);
         }
