@@ -269,10 +269,8 @@ namespace Evtaren.UserControls
             DateTime dti;
             GsDateTimePicker dp = (GsDateTimePicker)sender;
             string stringDate;
-            // The separator defaults to "/" when the text contains neither "/" nor "-"; the date
-            // flag that follows is set but never read.
-            string stringValidationDate = "/";
-            bool date = false;
+            // The separator defaults to "/" when the text contains neither "/" nor "-".
+            string stringDateSeparator = "/";
             try
             {
                 if (dp.GsFieldType != _FieldType.ReadOnly && !dp.GsProductedField)
@@ -293,20 +291,18 @@ namespace Evtaren.UserControls
                         //For Making sure that press Added Current year
                         if (dp.EditableDatePickerTextBox.Text.Contains("/"))
                         {
-                            stringValidationDate = "/";
-                            date = true;
+                            stringDateSeparator = "/";
                         }
                         else if (dp.EditableDatePickerTextBox.Text.Contains("-"))
                         {
-                            stringValidationDate = "-";
-                            date = true;
+                            stringDateSeparator = "-";
                         }
                         stringDate = dp.EditableDatePickerTextBox.Text;
 
                         // Entries of five characters or fewer are taken as day and month and get
                         // the current year. For example, "12/05" becomes "12/05/" followed by the
                         // year, "12/05/" gets only the year, and "1205" gets "/" and the year.
-                        stringDate = stringDate.Length <= 5 ? stringDate.EndsWith(stringValidationDate) ? stringDate + DateTime.Now.Year.ToString() : stringDate + stringValidationDate + DateTime.Now.Year.ToString() : stringDate;
+                        stringDate = stringDate.Length <= 5 ? stringDate.EndsWith(stringDateSeparator) ? stringDate + DateTime.Now.Year.ToString() : stringDate + stringDateSeparator + DateTime.Now.Year.ToString() : stringDate;
                         //Here checking that Text which entered by the User is Valid Date....
                         if (DateTime.TryParse(stringDate, objDateFormatInfo, DateTimeStyles.None, out dti))
                             dp.SelectedDate = DateTime.Parse(stringDate, objDateFormatInfo);

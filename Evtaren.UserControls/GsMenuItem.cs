@@ -58,15 +58,15 @@ namespace Evtaren.UserControls
 
         private static void Localization_Changed(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            GsMenuItem objLang;
+            GsMenuItem objMenuItem;
             try
             {
-                objLang = (GsMenuItem)d;
+                objMenuItem = (GsMenuItem)d;
                 // An empty string leaves the current Header in place, so clearing GsLocalization
                 // does not blank the menu text.
-                if (objLang.GsLocalization != "")
+                if (objMenuItem.GsLocalization != "")
                 {
-                    objLang.Header = objLang.GsLocalization;
+                    objMenuItem.Header = objMenuItem.GsLocalization;
                 }
             }
             catch (Exception ex)
@@ -77,7 +77,7 @@ namespace Evtaren.UserControls
             }
             finally
             {
-                objLang = null;
+                objMenuItem = null;
             }
         }
 

@@ -218,14 +218,14 @@ namespace Evtaren.UserControls
 
         private static void Localization_Changed(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            GsRadioButton objLang;
+            GsRadioButton objRadio;
             try
             {
-                objLang = (GsRadioButton)d;
+                objRadio = (GsRadioButton)d;
                 // An empty string keeps the existing Content.
-                if (objLang.GsLocalization != "")
+                if (objRadio.GsLocalization != "")
                 {
-                    objLang.Content = objLang.GsLocalization;
+                    objRadio.Content = objRadio.GsLocalization;
                 }
             }
             catch (Exception ex)
@@ -234,7 +234,7 @@ namespace Evtaren.UserControls
             }
             finally
             {
-                objLang = null;
+                objRadio = null;
             }
         }
 

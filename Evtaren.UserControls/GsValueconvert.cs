@@ -192,7 +192,7 @@ namespace Evtaren.UserControls
                 decimal dec;
                 NumberFormatInfo numfi = new NumberFormatInfo();
                 string strBeforePad = "";
-                string[] numdecPlaces, intsizeGroups;
+                string[] numdecPlaces, arrGroupPattern;
                 // Pattern work runs only when both a pattern and some value text exist. Otherwise
                 // numfi keeps its default invariant settings for "n" output.
                 if ((ListViewQtyValueConverter.strinNumberFormat != "") && (value != null) && (value.ToString().Length > 0))
@@ -218,16 +218,15 @@ namespace Evtaren.UserControls
                     // Index 1 exists only if the pattern contains '.'. The fraction branches below
                     // read numdecPlaces[1] only when both the value and the pattern have a fraction.
                     numdecPlaces = ListViewQtyValueConverter.strinNumberFormat.Split('.');
-                    string numsizeGroupFormat = numdecPlaces[0];
-                    intsizeGroups = numsizeGroupFormat.Split(',');
-                    int[] numSize = new int[intsizeGroups.Length];
+                    arrGroupPattern = numdecPlaces[0].Split(',');
+                    int[] intGroupSizes = new int[arrGroupPattern.Length];
                     // Group sizes are read from right to left, because NumberGroupSizes lists the
                     // group next to the decimal point first. For example "99,99,999" gives
                     // [3,2,2], so 1234567 shows as "12,34,567".
-                    int j = intsizeGroups.Length - 1;
-                    for (int i = 0; i < numSize.Length; i++)
+                    int j = arrGroupPattern.Length - 1;
+                    for (int i = 0; i < intGroupSizes.Length; i++)
                     {
-                        numSize[i] = intsizeGroups[j].Length;
+                        intGroupSizes[i] = arrGroupPattern[j].Length;
                         j--;
                     }
                     // Decimal places shown: a pattern of only '0's fixes the count ("00" gives 2).
@@ -274,7 +273,7 @@ namespace Evtaren.UserControls
                     }
                     // Groups are joined with numfi's default ',' separator, and the decimal point
                     // is '.'.
-                    numfi.NumberGroupSizes = numSize;
+                    numfi.NumberGroupSizes = intGroupSizes;
                     // Leading fill applies when the value has fewer whole digits than the
                     // pattern's required '0' digits. Commas are left out of this count.
                     if (numdecPlacesValue != null && numdecPlacesValue.Length > 0 && numdecPlacesValue[0].Replace(",", "").Length < numdecPlaces[0].Replace("9", "").Replace(",", "").Length)
@@ -430,7 +429,7 @@ namespace Evtaren.UserControls
                 decimal dec;
                 NumberFormatInfo numfi = new NumberFormatInfo();
                 string strBeforePad = "";
-                string[] numdecPlaces, intsizeGroups;
+                string[] numdecPlaces, arrGroupPattern;
                 if ((ListViewVolumeValueConverter.strinNumberFormat != "") && (value != null) && (value.ToString().Length > 0))
                 {
                     string[] numdecPlacesValue = System.Convert.ToString(value, CultureInfo.InvariantCulture).Trim().Split('.');
@@ -447,13 +446,12 @@ namespace Evtaren.UserControls
                         }
                     }
                     numdecPlaces = ListViewVolumeValueConverter.strinNumberFormat.Split('.');
-                    string numsizeGroupFormat = numdecPlaces[0];
-                    intsizeGroups = numsizeGroupFormat.Split(',');
-                    int[] numSize = new int[intsizeGroups.Length];
-                    int j = intsizeGroups.Length - 1;
-                    for (int i = 0; i < numSize.Length; i++)
+                    arrGroupPattern = numdecPlaces[0].Split(',');
+                    int[] intGroupSizes = new int[arrGroupPattern.Length];
+                    int j = arrGroupPattern.Length - 1;
+                    for (int i = 0; i < intGroupSizes.Length; i++)
                     {
-                        numSize[i] = intsizeGroups[j].Length;
+                        intGroupSizes[i] = arrGroupPattern[j].Length;
                         j--;
                     }
                     if (numdecPlacesValue.Length > 1 && numdecPlaces.Length > 1)
@@ -491,7 +489,7 @@ namespace Evtaren.UserControls
                         else
                             numfi.NumberDecimalDigits = 0;
                     }
-                    numfi.NumberGroupSizes = numSize;
+                    numfi.NumberGroupSizes = intGroupSizes;
                     if (numdecPlacesValue != null && numdecPlacesValue.Length > 0 && numdecPlacesValue[0].Replace(",", "").Length < numdecPlaces[0].Replace("9", "").Replace(",", "").Length)
                     {
                         strBeforePad = numdecPlaces[0].Replace("9", "").Remove(numdecPlaces[0].Replace("9", "").Length - numdecPlacesValue[0].Length);
@@ -621,7 +619,7 @@ namespace Evtaren.UserControls
                 decimal dec;
                 NumberFormatInfo numfi = new NumberFormatInfo();
                 string strBeforePad = "";
-                string[] numdecPlaces, intsizeGroups;
+                string[] numdecPlaces, arrGroupPattern;
                 if ((ListViewWeightValueConverter.strinNumberFormat != "") && (value != null) && (value.ToString().Length > 0))
                 {
                     string[] numdecPlacesValue = System.Convert.ToString(value, CultureInfo.InvariantCulture).Trim().Split('.');
@@ -638,13 +636,12 @@ namespace Evtaren.UserControls
                         }
                     }
                     numdecPlaces = ListViewWeightValueConverter.strinNumberFormat.Split('.');
-                    string numsizeGroupFormat = numdecPlaces[0];
-                    intsizeGroups = numsizeGroupFormat.Split(',');
-                    int[] numSize = new int[intsizeGroups.Length];
-                    int j = intsizeGroups.Length - 1;
-                    for (int i = 0; i < numSize.Length; i++)
+                    arrGroupPattern = numdecPlaces[0].Split(',');
+                    int[] intGroupSizes = new int[arrGroupPattern.Length];
+                    int j = arrGroupPattern.Length - 1;
+                    for (int i = 0; i < intGroupSizes.Length; i++)
                     {
-                        numSize[i] = intsizeGroups[j].Length;
+                        intGroupSizes[i] = arrGroupPattern[j].Length;
                         j--;
                     }
                     if (numdecPlacesValue.Length > 1 && numdecPlaces.Length > 1)
@@ -682,7 +679,7 @@ namespace Evtaren.UserControls
                         else
                             numfi.NumberDecimalDigits = 0;
                     }
-                    numfi.NumberGroupSizes = numSize;
+                    numfi.NumberGroupSizes = intGroupSizes;
                     if (numdecPlacesValue != null && numdecPlacesValue.Length > 0 && numdecPlacesValue[0].Replace(",", "").Length < numdecPlaces[0].Replace("9", "").Replace(",", "").Length)
                     {
                         strBeforePad = numdecPlaces[0].Replace("9", "").Remove(numdecPlaces[0].Replace("9", "").Length - numdecPlacesValue[0].Length);
@@ -813,7 +810,7 @@ namespace Evtaren.UserControls
                 decimal dec;
                 NumberFormatInfo numfi = new NumberFormatInfo();
                 string strBeforePad = "";
-                string[] numdecPlaces, intsizeGroups;
+                string[] numdecPlaces, arrGroupPattern;
                 if ((ListViewExrateValueConverter.strinNumberFormat != "") && (value != null) && (value.ToString().Length > 0))
                 {
                     string[] numdecPlacesValue = System.Convert.ToString(value, CultureInfo.InvariantCulture).Trim().Split('.');
@@ -830,13 +827,12 @@ namespace Evtaren.UserControls
                         }
                     }
                     numdecPlaces = ListViewExrateValueConverter.strinNumberFormat.Split('.');
-                    string numsizeGroupFormat = numdecPlaces[0];
-                    intsizeGroups = numsizeGroupFormat.Split(',');
-                    int[] numSize = new int[intsizeGroups.Length];
-                    int j = intsizeGroups.Length - 1;
-                    for (int i = 0; i < numSize.Length; i++)
+                    arrGroupPattern = numdecPlaces[0].Split(',');
+                    int[] intGroupSizes = new int[arrGroupPattern.Length];
+                    int j = arrGroupPattern.Length - 1;
+                    for (int i = 0; i < intGroupSizes.Length; i++)
                     {
-                        numSize[i] = intsizeGroups[j].Length;
+                        intGroupSizes[i] = arrGroupPattern[j].Length;
                         j--;
                     }
                     if (numdecPlacesValue.Length > 1 && numdecPlaces.Length > 1)
@@ -874,7 +870,7 @@ namespace Evtaren.UserControls
                         else
                             numfi.NumberDecimalDigits = 0;
                     }
-                    numfi.NumberGroupSizes = numSize;
+                    numfi.NumberGroupSizes = intGroupSizes;
                     if (numdecPlacesValue != null && numdecPlacesValue.Length > 0 && numdecPlacesValue[0].Replace(",", "").Length < numdecPlaces[0].Replace("9", "").Replace(",", "").Length)
                     {
                         strBeforePad = numdecPlaces[0].Replace("9", "").Remove(numdecPlaces[0].Replace("9", "").Length - numdecPlacesValue[0].Length);
@@ -1005,7 +1001,7 @@ namespace Evtaren.UserControls
                 decimal dec;
                 NumberFormatInfo numfi = new NumberFormatInfo();
                 string strBeforePad = "";
-                string[] numdecPlaces, intsizeGroups;
+                string[] numdecPlaces, arrGroupPattern;
                 if ((ListViewMoneyValueConverter.strinNumberFormat != "") && (value != null) && (value.ToString().Length > 0))
                 {
                     string[] numdecPlacesValue = System.Convert.ToString(value, CultureInfo.InvariantCulture).Trim().Split('.');
@@ -1022,13 +1018,12 @@ namespace Evtaren.UserControls
                         }
                     }
                     numdecPlaces = ListViewMoneyValueConverter.strinNumberFormat.Split('.');
-                    string numsizeGroupFormat = numdecPlaces[0];
-                    intsizeGroups = numsizeGroupFormat.Split(',');
-                    int[] numSize = new int[intsizeGroups.Length];
-                    int j = intsizeGroups.Length - 1;
-                    for (int i = 0; i < numSize.Length; i++)
+                    arrGroupPattern = numdecPlaces[0].Split(',');
+                    int[] intGroupSizes = new int[arrGroupPattern.Length];
+                    int j = arrGroupPattern.Length - 1;
+                    for (int i = 0; i < intGroupSizes.Length; i++)
                     {
-                        numSize[i] = intsizeGroups[j].Length;
+                        intGroupSizes[i] = arrGroupPattern[j].Length;
                         j--;
                     }
                     if (numdecPlacesValue.Length > 1 && numdecPlaces.Length > 1)
@@ -1066,7 +1061,7 @@ namespace Evtaren.UserControls
                         else
                             numfi.NumberDecimalDigits = 0;
                     }
-                    numfi.NumberGroupSizes = numSize;
+                    numfi.NumberGroupSizes = intGroupSizes;
                     if (numdecPlacesValue != null && numdecPlacesValue.Length > 0 && numdecPlacesValue[0].Replace(",", "").Length < numdecPlaces[0].Replace("9", "").Replace(",", "").Length)
                     {
                         strBeforePad = numdecPlaces[0].Replace("9", "").Remove(numdecPlaces[0].Replace("9", "").Length - numdecPlacesValue[0].Length);
