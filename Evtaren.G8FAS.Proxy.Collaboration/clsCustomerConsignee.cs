@@ -116,17 +116,17 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
                 objCollaborationServiceClient.Close();
                 return objDataSet;
             }
-            catch (System.InvalidOperationException objArgumentException)
+            catch (System.InvalidOperationException objInvalidOpException)
             {
                 if (objCollaborationServiceClient != null)
                 {
                     objCollaborationServiceClient.Abort();
                 }
-                WriteLog(stringInfo, objArgumentException);
+                WriteLog(stringInfo, objInvalidOpException);
                 stringStatus = "FAILED ";
-                stringOutputResult[0] = objArgumentException.GetType().FullName.ToString();
-                stringOutputResult[1] = objArgumentException.Message.ToString();
-                stringOutputResult[2] = objArgumentException.ToString();
+                stringOutputResult[0] = objInvalidOpException.GetType().FullName.ToString();
+                stringOutputResult[1] = objInvalidOpException.Message.ToString();
+                stringOutputResult[2] = objInvalidOpException.ToString();
                 return null;
             }
             catch (Exception objException)
@@ -171,17 +171,17 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
                 objCollaborationServiceClient.Close();
                 return objDataSet;
             }
-            catch (System.InvalidOperationException objArgumentException)
+            catch (System.InvalidOperationException objInvalidOpException)
             {
                 if (objCollaborationServiceClient != null)
                 {
                     objCollaborationServiceClient.Abort();
                 }
-                WriteLog(stringInfo, objArgumentException);
+                WriteLog(stringInfo, objInvalidOpException);
                 stringStatus = "FAILED ";
-                stringOutputResult[0] = objArgumentException.GetType().FullName.ToString();
-                stringOutputResult[1] = objArgumentException.Message.ToString();
-                stringOutputResult[2] = objArgumentException.ToString();
+                stringOutputResult[0] = objInvalidOpException.GetType().FullName.ToString();
+                stringOutputResult[1] = objInvalidOpException.Message.ToString();
+                stringOutputResult[2] = objInvalidOpException.ToString();
                 return null;
             }
             catch (Exception objException)
@@ -225,17 +225,17 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
                 objCollaborationServiceClient.Close();
                 return objDataSet;
             }
-            catch (System.InvalidOperationException objArgumentException)
+            catch (System.InvalidOperationException objInvalidOpException)
             {
                 if (objCollaborationServiceClient != null)
                 {
                     objCollaborationServiceClient.Abort();
                 }
-                WriteLog(stringInfo, objArgumentException);
+                WriteLog(stringInfo, objInvalidOpException);
                 stringStatus = "FAILED ";
-                stringOutputResult[0] = objArgumentException.GetType().FullName.ToString();
-                stringOutputResult[1] = objArgumentException.Message.ToString();
-                stringOutputResult[2] = objArgumentException.ToString();
+                stringOutputResult[0] = objInvalidOpException.GetType().FullName.ToString();
+                stringOutputResult[1] = objInvalidOpException.Message.ToString();
+                stringOutputResult[2] = objInvalidOpException.ToString();
                 return null;
             }
             catch (Exception objException)

@@ -53,9 +53,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
                 if (stringProtocol != "BasicHttp")
                 {
                     // stringInfo needs at least seven entries on this path.
-                    NetworkCredential netWorkCd = new NetworkCredential(stringInfo[5], stringInfo[6]);
-
-                    objNetworkCredential = netWorkCd;
+                    objNetworkCredential = new NetworkCredential(stringInfo[5], stringInfo[6]);
                 }
 
             }

@@ -58,9 +58,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
                 if (stringProtocol != "BasicHttp")
                 {
                     // Requires stringInfo to hold at least seven entries.
-                    NetworkCredential netWorkCd = new NetworkCredential(stringInfo[5], stringInfo[6]);
-
-                    objNetworkCredential = netWorkCd;
+                    objNetworkCredential = new NetworkCredential(stringInfo[5], stringInfo[6]);
                 }
 
             }

@@ -60,9 +60,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
                 {
                     // Needs at least seven entries in stringInfo. Entry 5 is the user name and
                     // entry 6 the password.
-                    NetworkCredential netWorkCd = new NetworkCredential(stringInfo[5], stringInfo[6]);
-
-                    objNetworkCredential = netWorkCd;
+                    objNetworkCredential = new NetworkCredential(stringInfo[5], stringInfo[6]);
                 }
 
             }

@@ -53,9 +53,7 @@ namespace Evtaren.G8FAS.Proxy.Collaboration
                 if (stringProtocol != "BasicHttp")
                 {
                     // Needs at least seven entries in stringInfo.
-                    NetworkCredential netWorkCd = new NetworkCredential(stringInfo[5], stringInfo[6]);
-
-                    objNetworkCredential = netWorkCd;
+                    objNetworkCredential = new NetworkCredential(stringInfo[5], stringInfo[6]);
                 }
 
             }

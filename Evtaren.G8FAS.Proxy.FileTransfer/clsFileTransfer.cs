@@ -19,8 +19,6 @@ namespace Evtaren.G8FAS.Proxy.FileTransfer {
         string user = string.Empty;
         string computer = string.Empty;
         string domain = string.Empty;
-        string expstatus = string.Empty;
-        string[] expoutputResult = new string[7];
         /// <summary>
         /// Captures the Windows user, computer and domain. The two-argument Download sends these
         /// fields exactly as they stand at that moment.
@@ -44,22 +42,13 @@ namespace Evtaren.G8FAS.Proxy.FileTransfer {
         {
             
             FileTransferServiceClient objFileTransferService = null;
-            string expstatus = string.Empty;
-            Stream stream;
-            long len = 0;
 
             try
             {
-                string fname;
-                
-                // A copy is passed so that the caller's filename is not replaced by the name the
-                // service echoes back. The computer and domain fields are passed by ref and take
-                // whatever the response returns.
-                fname=filename;
+                // The computer and domain fields are passed by ref and take whatever the
+                // response returns.
                 objFileTransferService = new FileTransferServiceClient();
-                objFileTransferService.DownloadReportFile(ref fname, ref computer, ref domain, ref userID, out len, out stream);
-                length = len;
-                fileStream = stream;
+                objFileTransferService.DownloadReportFile(ref filename, ref computer, ref domain, ref userID, out length, out fileStream);
                 objFileTransferService.Close();
 
             }
@@ -92,7 +81,6 @@ namespace Evtaren.G8FAS.Proxy.FileTransfer {
 
             try
             {
-                string expstatus = string.Empty;
                 // This overwrites the instance fields, so later calls on the same instance send
                 // this user rather than the Windows login name.
                 user = userID;
@@ -127,7 +115,6 @@ namespace Evtaren.G8FAS.Proxy.FileTransfer {
 
             try
             {
-                string expstatus = string.Empty;
                 user = userID;
                 computer = SystemInformation.ComputerName.ToString();
                 domain = SystemInformation.UserDomainName.ToString();
