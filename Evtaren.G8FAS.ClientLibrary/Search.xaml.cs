@@ -1293,8 +1293,6 @@ namespace Evtaren.G8FAS.ClientLibrary
             int intValidation = 0;
             try
             {
-                clsValidationManager objValidationManager = new clsValidationManager();
-
                 if (cmbbxColumnName.Text.Trim() == "")
                 {
                     Page_MouseEnter(null, null);
@@ -1977,14 +1975,6 @@ namespace Evtaren.G8FAS.ClientLibrary
             try
             {
                 ResourceDictionary objResourceDictionary;
-                System.Drawing.Rectangle objRectangle;
-
-                objRectangle = System.Windows.Forms.SystemInformation.WorkingArea;
-
-                if (objRectangle.Width > 1024)
-                {
-                    objRectangle.Width = 1024;
-                }
 
                 clsServerSettings objClsServerSettings;
                 objClsServerSettings = new clsServerSettings(CommonFunctions.ServiceSettings());
@@ -3798,8 +3788,6 @@ namespace Evtaren.G8FAS.ClientLibrary
             int intValidation = 0;
             try
             {
-                new clsValidationManager();
-
                 if (cmbbxColumnName.Text.Trim() == "")
                 {
                     Page_MouseEnter(null, null);

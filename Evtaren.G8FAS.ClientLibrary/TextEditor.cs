@@ -271,7 +271,6 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// <param name="e">Instance contains the event data</param>
         private void BtnOk_Click(object sender, RoutedEventArgs e)
         {
-            Evtaren.UserControls.ListViewExrateValueConverter lst = new Evtaren.UserControls.ListViewExrateValueConverter();
             GSValidationManager.clsValidationManager objValidManager;
 
             try

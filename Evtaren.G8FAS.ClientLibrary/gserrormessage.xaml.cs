@@ -75,7 +75,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// </summary>
         private void BtnAutoSent_Click(object sender, RoutedEventArgs e)
         {
-            string[] stringbeids, stringresult;
+            string[] stringServiceSettings, stringresult;
             string stringStatus = "";
             GSGCSSInterfaceDataModification objGCSSDataModification;
             clsGCSSListOfValues objGCSSListValues;
@@ -92,14 +92,14 @@ namespace Evtaren.G8FAS.ClientLibrary
                  
                
                  
-                stringbeids = CommonFunctions.ServiceSettings(this.Tag.ToString());
+                stringServiceSettings = CommonFunctions.ServiceSettings(this.Tag.ToString());
                 // The first two service settings are overwritten so that the data modification
                 // goes to these fixed entries. The list-of-values client below still uses the
                 // unmodified settings.
-                stringbeids[0] = "G8GCSS";
-                stringbeids[1] = "EVTAREN";
-                objGCSSDataModification = new GSGCSSInterfaceDataModification(stringbeids);
-                objRequests = new clsRequests(stringbeids);
+                stringServiceSettings[0] = "G8GCSS";
+                stringServiceSettings[1] = "EVTAREN";
+                objGCSSDataModification = new GSGCSSInterfaceDataModification(stringServiceSettings);
+                objRequests = new clsRequests(stringServiceSettings);
                 objGCSSListValues = new clsGCSSListOfValues(CommonFunctions.ServiceSettings(this.Tag.ToString()));
 
                 stringmailids = objGCSSListValues.ReteriveUsersDesignationEmailsR1V1(CommonFunctions.stringUserManager, out stringStatus, out stringresult);
