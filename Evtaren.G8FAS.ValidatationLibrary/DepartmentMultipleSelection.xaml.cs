@@ -61,11 +61,6 @@ namespace Evtaren.G8FAS.ValidatationLibrary
         internal static string stringTemp;
         internal static string stringTemp1;
         internal static string stringTemp2;
-        internal static string stringTemp3;
-        internal static string stringTemp4;
-        internal static string stringTemp5 = "";
-        internal static string stringTemp6 = "";
-        internal static string stringTemp7 = "";
         internal static string stringTableName = "";
         internal static string stringColumnNames;
         internal static string[] stringResult;
@@ -696,7 +691,6 @@ namespace Evtaren.G8FAS.ValidatationLibrary
 		/// </summary>
 		public DataTable SelectedProduct()
 		{
-			DataTable objDataTable;
 			DataRow[] objDataRows;
 
 			try
@@ -757,9 +751,8 @@ namespace Evtaren.G8FAS.ValidatationLibrary
 			{
 				CommonFunctions.ShowException(ex);
 				ex = null;
-				objDataTable = null;
+				return null;
 			}
-			return objDataTable;
 		}
 
 		#endregion

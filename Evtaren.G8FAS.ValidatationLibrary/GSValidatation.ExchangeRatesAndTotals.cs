@@ -327,8 +327,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                 {
                     // Elsewhere GST is included, for example (100 + 5) × 3.6725 = 385.61, and the
                     // result is written only when all three values parse.
-                    double localamount = Math.Round(((doubleAmount + doubleGstAmt) * doubleExrate), 2);
-                    AssignExtraValues(new string[] { localamount.ToString() }, new string[] { "LOCAL_AMOUNT" });
+                    AssignExtraValues(new string[] { Math.Round(((doubleAmount + doubleGstAmt) * doubleExrate), 2).ToString() }, new string[] { "LOCAL_AMOUNT" });
                 }
             }
             catch (Exception e)
@@ -382,8 +381,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                         double.TryParse(row["EXRATE"].ToString(), out doubleExrate);
                         double.TryParse(row["GST_AMT"].ToString(), out doubleGstAmt);
                         
-                        double localamount1 = Math.Round(((doubleAmount + doubleGstAmt) * doubleExrate), 2);
-                        row["LOCAL_AMOUNT"] = localamount1.ToString();
+                        row["LOCAL_AMOUNT"] = Math.Round(((doubleAmount + doubleGstAmt) * doubleExrate), 2).ToString();
                     }
                     rows = GSValidatation.objDatasetTosave.Tables["t4"].Select("DML_INDICATOR ='U' OR DML_INDICATOR ='I'");
                     foreach (DataRow row in rows)
@@ -391,8 +389,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                         double.TryParse(row["AMOUNT"].ToString(), out doubleAmount);
                         double.TryParse(row["EXRATE"].ToString(), out doubleExrate);
                         double.TryParse(row["GST_AMT"].ToString(), out doubleGstAmt);
-                        double localamount1 = Math.Round(((doubleAmount + doubleGstAmt) * doubleExrate), 2);
-                        row["LOCAL_AMOUNT"] = localamount1.ToString();
+                        row["LOCAL_AMOUNT"] = Math.Round(((doubleAmount + doubleGstAmt) * doubleExrate), 2).ToString();
                     }
                 }
             }

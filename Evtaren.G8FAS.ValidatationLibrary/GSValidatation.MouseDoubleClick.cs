@@ -388,7 +388,6 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                 if (objPageCurrent.Tag.ToString().StartsWith("FAR0301"))
                                 {
                                     objDataGrid = (DataGrid)objPageCurrent.FindName("datagridLevel3");
-                                    objDataGrid1 = (DataGrid)objPageCurrent.FindName("datagridLevel1");
                                     if (objDataGrid.SelectedItem is DataRowView)
                                     {
                                         if ((objDataGrid.SelectedItem as DataRowView).Row["TRANS_TYPE"].ToString() == "INVOICE")
@@ -422,7 +421,6 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                 else if (objPageCurrent.Tag.ToString().StartsWith("FAR0304"))
                                 {
                                     objDataGrid = (DataGrid)objPageCurrent.FindName("datagridLevel3");
-                                    objDataGrid1 = (DataGrid)objPageCurrent.FindName("datagridLevel1");
                                     if (objDataGrid.SelectedItem is DataRowView)
                                     {
                                         if ((objDataGrid.SelectedItem as DataRowView).Row["TRANS_TYPE"].ToString() == "INVOICE")
@@ -457,7 +455,6 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                 else if (objPageCurrent.Tag.ToString().StartsWith("FAP0103"))
                                 {
                                     objDataGrid = (DataGrid)objPageCurrent.FindName("datagridLevel3");
-                                    objDataGrid1 = (DataGrid)objPageCurrent.FindName("datagridLevel1");
                                     if (objDataGrid.SelectedItem is DataRowView)
                                     {
                                         if ((objDataGrid.SelectedItem as DataRowView).Row["TRANS_TYPE"].ToString() == "INVOICE")
@@ -491,7 +488,6 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                 else if (objPageCurrent.Tag.ToString().StartsWith("FAP0106"))
                                 {
                                     objDataGrid = (DataGrid)objPageCurrent.FindName("datagridLevel3");
-                                    objDataGrid1 = (DataGrid)objPageCurrent.FindName("datagridLevel1");
                                     if (objDataGrid.SelectedItem is DataRowView)
                                     {
                                         if ((objDataGrid.SelectedItem as DataRowView).Row["TRANS_TYPE"].ToString() == "INVOICE")
@@ -538,7 +534,6 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                             #endregion
                             case "ID":
                                 objDataGrid = (DataGrid)objPageCurrent.FindName("datagridLevel2");
-                                objDataGrid1 = (DataGrid)objPageCurrent.FindName("datagridLevel1");
                                 // On these rate screens the lookup source follows the row's
                                 // RATE_APPLY_TO value. CUSTOMER and SUPPLIER are matched by
                                 // prefix, while SERVICE PROVIDERS and ALL must match exactly. For

@@ -43,7 +43,6 @@ namespace Evtaren.G8FAS.ValidatationLibrary
             DateTime dateTimeTemp;
             string stringStartdate;
             string stringEnddate;
-            string stringTDate;
             string[] stringArr;
             // AMT, doubleExrate, GAMT, doubleReference_No_2 and doubleReference_No_1 are filled by Double.TryParse and reused across
             // the amount branches. When a parse fails, TryParse leaves the variable at zero.
@@ -112,8 +111,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                             {
                                                 // If the user answers Yes, the child rows are
                                                 // removed so they do not stay linked to the old key.
-                                                MessageBoxResult MessageResult = ShowConfirmMessage("SYS_MSG_00146");
-                                                if (MessageResult == MessageBoxResult.Yes)
+                                                if (ShowConfirmMessage("SYS_MSG_00146") == MessageBoxResult.Yes)
                                                 {
                                                     RemoveChildRows(objDataRowCurrent);
                                                     stringRemoveChildValue = null;
@@ -143,8 +141,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                             // ID.
                                             if (stringRemoveChildValue != null && stringRemoveChildValue != objGsTextBox.Text.Trim() && CheckChildRows(objDataRowCurrent))
                                             {
-                                                MessageBoxResult MessageResult = ShowConfirmMessage("SYS_MSG_00146");
-                                                if (MessageResult == MessageBoxResult.Yes)
+                                                if (ShowConfirmMessage("SYS_MSG_00146") == MessageBoxResult.Yes)
                                                 {
                                                     RemoveChildRows(objDataRowCurrent);
                                                     stringRemoveChildValue = null;
@@ -206,7 +203,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                                         // are used.
                                                         stringStartdate = objclsListOfValues.RetrieveServerStartOfMonthR1V1(intMonth, intYear, out stringStatus, out stringResult);
                                                         stringEnddate = objclsListOfValues.RetrieveServerEndOfMonthR1V1(intMonth, intYear, out stringStatus, out stringResult);
-                                                        stringTDate = objclsListOfValues.RetrieveServerEndOfMonthR1V1(intMonth, intYear, out stringStatus, out stringResult);
+                                                        objclsListOfValues.RetrieveServerEndOfMonthR1V1(intMonth, intYear, out stringStatus, out stringResult);
 
                                                         (objDataGridCurrent.SelectedItem as DataRowView).Row["START_DATE"] = CommonFunctions.ConvertToLocalDateTimeInAccoutPeriod(stringStartdate.ToString());
                                                         (objDataGridCurrent.SelectedItem as DataRowView).Row["END_DATE"] = CommonFunctions.ConvertToLocalDateTimeInAccoutPeriod(stringEnddate.ToString());

@@ -76,11 +76,6 @@ namespace Evtaren.G8FAS.ValidatationLibrary
         internal static string stringTemp = null;
         internal static string stringTemp1 = null;
         internal static string stringTemp2 = null;
-        internal static string stringTemp3 = null;
-        internal static string stringTemp4 = null;
-        internal static string stringTemp5 = "";
-        internal static string stringTemp6 = "";
-        internal static string stringTemp7 = "";
         internal static string stringColumnNames = null;
         internal static string[] stringResult;
         internal static string[] stringLocationColumn;
@@ -914,7 +909,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
         {
 
             string strTableName;
-            string strTable = "";
+            string strCurrentPage = "";
             
 
             try
@@ -922,40 +917,40 @@ namespace Evtaren.G8FAS.ValidatationLibrary
 
                 if (CommonFunctions.objPageCurrent != null && CommonFunctions.objPageCurrent.Tag != null)
                 {
-                    strTable = CommonFunctions.objPageCurrent.Tag.ToString().ToUpper();
-                    if (strTable.EndsWith("R1V1"))
+                    strCurrentPage = CommonFunctions.objPageCurrent.Tag.ToString().ToUpper();
+                    if (strCurrentPage.EndsWith("R1V1"))
                     {
-                        strTable = strTable.Replace("R1V1", "");
+                        strCurrentPage = strCurrentPage.Replace("R1V1", "");
                     }
                     else
                     {
-                        strTable = strTable.Replace(CommonFunctions.stringApplicationName.Split('_')[0].Replace("G8FAS", ""), "");
+                        strCurrentPage = strCurrentPage.Replace(CommonFunctions.stringApplicationName.Split('_')[0].Replace("G8FAS", ""), "");
                     }
                 }
 
                 if ((CommonFunctions.objPageCurrent.Tag.ToString().StartsWith("FWM03")||CommonFunctions.objPageCurrent.Tag.ToString().StartsWith("FCL0604")) && objDataTable.TableName.ToString() == "Locations")
                 {
-                    strTableName = strTable + "Locations"; 
+                    strTableName = strCurrentPage + "Locations"; 
                 }
                 else if(CommonFunctions.objPageCurrent.Tag.ToString().StartsWith("FWM0306") && objDataTable.TableName.ToString() == "StockTransferByLocations")
                 {
-                   strTableName = strTable + "StockTransferByLocations"; 
+                   strTableName = strCurrentPage + "StockTransferByLocations"; 
                 }
                 else if (CommonFunctions.objPageCurrent.Tag.ToString().StartsWith("FFR0205"))
                 {
-                    strTableName = strTable + objDataTable.TableName.ToString();
+                    strTableName = strCurrentPage + objDataTable.TableName.ToString();
                 }
                 else if (CommonFunctions.objPageCurrent.Tag.ToString().StartsWith("FOP0201") && objDataTable.TableName.ToString() == "UserProducts")
                 {
-                    strTableName = strTable + objDataTable.TableName.ToString();
+                    strTableName = strCurrentPage + objDataTable.TableName.ToString();
                 }
                 else if (CommonFunctions.objPageCurrent.Tag.ToString().StartsWith("FOP0201") && objDataTable.TableName.ToString() == "SumOfGrpProducts")
                 {
-                    strTableName = strTable + objDataTable.TableName.ToString();
+                    strTableName = strCurrentPage + objDataTable.TableName.ToString();
                 }
                 else
                 {
-                    strTableName = strTable + Title.ToString().Replace(" ", "");
+                    strTableName = strCurrentPage + Title.ToString().Replace(" ", "");
                 }
 
                 // gets the user settings from dataset cached before for that form
@@ -983,7 +978,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
 
 
 
-                        foreach (DataColumn objColumnCaching in CommonFunctions.objDatasetLOV.Tables[objDataTable.TableName].Columns)
+                        foreach (DataColumn dataColumn in CommonFunctions.objDatasetLOV.Tables[objDataTable.TableName].Columns)
                         {
 
                             if (i >= 10)
@@ -994,9 +989,9 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                             {
                                 strColumnPosition = "C00" + i.ToString();
                             }
-                            if (objDataTableTemp.Select("ColumnName ='" + objColumnCaching.ColumnName + "'").Length > 0)
+                            if (objDataTableTemp.Select("ColumnName ='" + dataColumn.ColumnName + "'").Length > 0)
                             {
-                                objDataTableTemp.Select("ColumnName ='" + objColumnCaching.ColumnName + "'")[0]["ListViewPosition"] = strColumnPosition;
+                                objDataTableTemp.Select("ColumnName ='" + dataColumn.ColumnName + "'")[0]["ListViewPosition"] = strColumnPosition;
                                 i++;
                             }
                         }

@@ -945,23 +945,8 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                     bool boolColumnName = false;
                     bool boolTabOrder = false;
                     bool boolColumnWidth = false;
-                    string strErrorCode = "";
+                    string strStatus = "";
                     string[] strMessage;
-                    string strScreenName="";
-
-                    if (G8FAS.ClientLibrary.CommonFunctions.objPageCurrent != null && G8FAS.ClientLibrary.CommonFunctions.objPageCurrent.Tag != null)
-                    {
-                        strScreenName = G8FAS.ClientLibrary.CommonFunctions.objPageCurrent.Tag.ToString().ToUpper();
-
-                        if (strScreenName.EndsWith("R1V1") == true)
-                        {
-                            strScreenName = strScreenName.Replace("R1V1", "");
-                        }
-                        else
-                        {
-                            strScreenName = strScreenName.Replace(G8FAS.ClientLibrary.CommonFunctions.stringApplicationName.Split('_')[0].Replace("G8RMS", ""), "");
-                        }
-                    }
                     
                     for (int i = 1; i < listviewProductProfile.Columns.Count; i++)
                     { 
@@ -1011,15 +996,15 @@ namespace Evtaren.G8FAS.ValidatationLibrary
 
                     if (boolColumnName || boolTabOrder || boolColumnWidth)
                     {
-                        objSetUserSettings.SetLOVUserSettingsR2V1(objDataTableGridView, stringName, out strErrorCode, out strMessage);
+                        objSetUserSettings.SetLOVUserSettingsR2V1(objDataTableGridView, stringName, out strStatus, out strMessage);
 
-                        if (strErrorCode != "SUCCESS")
+                        if (strStatus != "SUCCESS")
                         {
                            G8FAS.ClientLibrary.CommonFunctions.ShowErrorMessage(strMessage);
                         }
                         else
                         {
-                            if (strErrorCode == "SUCCESS" && G8FAS.ClientLibrary.CommonFunctions.objDatasetUserSettings != null)
+                            if (strStatus == "SUCCESS" && G8FAS.ClientLibrary.CommonFunctions.objDatasetUserSettings != null)
                             {
                                 G8FAS.ClientLibrary.CommonFunctions.ShowSystemMessage("SYS_MSG_00147", "User settings seved successfully");
                                 DataTable objDataTableSaved = objDataTableGridView.Copy();
