@@ -35,7 +35,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                 arrayLabel = new string[6] { "Trans Date", "Trans Date", "Voucher Date", "Date", "Date", "Voucher Date" };
 
                 int intIndex = 0;
-                foreach (string strD in arrayDate)
+                foreach (string stringDateName in arrayDate)
                 {
                     // When the rules dataset is absent, or its "t2" table flags REFERENCE_7 as
                     // "N", this date column passes without any period check. The rules dataset is
@@ -45,7 +45,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                     {
                         boolReturn = true;
                     }
-                    else if (objDatasetTosave == null || objDatasetTosave.Tables == null || objDatasetTosave.Tables[0].Rows.Count == 0 || objDatasetTosave.Tables[0].Rows[0]["DML_INDICATOR"].ToString() == "I" || objDatasetTosave.Tables[0].Rows[0]["DML_INDICATOR"].ToString() == "DEFAULT" || objDatasetTosave.Tables[0].Columns.Contains(strD) == false || objDatasetTosave.Tables[0].Rows[0][strD].ToString() == null || objDatasetTosave.Tables[0].Rows[0][strD].ToString() == "" || ValidateAccountsPeriod(Convert.ToDateTime(objDatasetTosave.Tables[0].Rows[0][strD]), boolMessage, arrayLabel[intIndex]) == false)
+                    else if (objDatasetTosave == null || objDatasetTosave.Tables == null || objDatasetTosave.Tables[0].Rows.Count == 0 || objDatasetTosave.Tables[0].Rows[0]["DML_INDICATOR"].ToString() == "I" || objDatasetTosave.Tables[0].Rows[0]["DML_INDICATOR"].ToString() == "DEFAULT" || objDatasetTosave.Tables[0].Columns.Contains(stringDateName) == false || objDatasetTosave.Tables[0].Rows[0][stringDateName].ToString() == null || objDatasetTosave.Tables[0].Rows[0][stringDateName].ToString() == "" || ValidateAccountsPeriod(Convert.ToDateTime(objDatasetTosave.Tables[0].Rows[0][stringDateName]), boolMessage, arrayLabel[intIndex]) == false)
                     {
                         boolReturn = true;
                     }
@@ -76,7 +76,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// <summary>
         /// This method is used to control the button action related to Post and Unpost operations in Grid-Form
         /// </summary>
-        public static void PostingStatusValidation(DataGrid objListviewLevel1, GsButton objButtonConfirm, GsButton objButtonUnConfirm)
+        public static void PostingStatusValidation(DataGrid objDataGridLevel1, GsButton objButtonConfirm, GsButton objButtonUnConfirm)
         {
             try
             {
@@ -86,7 +86,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                 // The cast assumes a DataRowView is selected. Any other selection raises an
                 // exception, which is shown to the user, and both buttons keep whatever state they
                 // had at that point.
-                if (((DataRowView)objListviewLevel1.SelectedItem).Row["POSTED"].ToString() == "N" && boolConfirm == true)
+                if (((DataRowView)objDataGridLevel1.SelectedItem).Row["POSTED"].ToString() == "N" && boolConfirm == true)
                 {
                     objButtonUnConfirm.IsEnabled = true;
                 }
@@ -162,7 +162,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// <summary>
         /// This method is used to control the button action related to Confirm and Unconfirm operations in Drilldown-Form
         /// </summary>
-        public static void VerifyAccountsApprove(DataGrid objListviewLevel1, DataGrid objListviewLevel2, GsButton objButtonConfirm, GsButton objButtonUnConfirm)
+        public static void VerifyAccountsApprove(DataGrid objDataGridLevel1, DataGrid objDataGridLevel2, GsButton objButtonConfirm, GsButton objButtonUnConfirm)
         {
             try
             {
@@ -173,15 +173,15 @@ namespace Evtaren.G8FAS.ClientLibrary
                     // The status is refreshed before the buttons are set, so the checks below read
                     // the current STATUS value.
                     ProcessStatusControl("STATUS", "OPEN", "UNCONFIRM");
-                    if (objListviewLevel1.SelectedItem is DataRowView && objListviewLevel2.SelectedItem is DataRowView)
+                    if (objDataGridLevel1.SelectedItem is DataRowView && objDataGridLevel2.SelectedItem is DataRowView)
                     {
-                        if (((DataRowView)objListviewLevel1.SelectedItem).Row["STATUS"].ToString() == "OPEN" || ((DataRowView)objListviewLevel2.SelectedItem).Row.RowState == DataRowState.Added)
+                        if (((DataRowView)objDataGridLevel1.SelectedItem).Row["STATUS"].ToString() == "OPEN" || ((DataRowView)objDataGridLevel2.SelectedItem).Row.RowState == DataRowState.Added)
                         {
                             objButtonUnConfirm.IsEnabled = false;
                             // Confirm needs at least one detail line with a positive QTY in the
                             // whole detail table, plus confirm rights. Unconfirm is always off
                             // while the record is open.
-                            if (objListviewLevel2.SelectedItem is DataRowView && ((DataRowView)objListviewLevel2.SelectedItem).Row.Table.Select("QTY > '0'").Length > 0 && boolConfirm == true)
+                            if (objDataGridLevel2.SelectedItem is DataRowView && ((DataRowView)objDataGridLevel2.SelectedItem).Row.Table.Select("QTY > '0'").Length > 0 && boolConfirm == true)
                             {
                                 objButtonConfirm.IsEnabled = true;
                             }
@@ -197,9 +197,9 @@ namespace Evtaren.G8FAS.ClientLibrary
                    
                     // A record that is not OPEN is handed to PostingStatusValidation, which allows
                     // Unconfirm only while it is unposted.
-                    if (objListviewLevel1.SelectedItem is DataRowView && objListviewLevel2.SelectedItem is DataRowView && ((DataRowView)objListviewLevel1.SelectedItem).Row["STATUS"].ToString() != "OPEN")
+                    if (objDataGridLevel1.SelectedItem is DataRowView && objDataGridLevel2.SelectedItem is DataRowView && ((DataRowView)objDataGridLevel1.SelectedItem).Row["STATUS"].ToString() != "OPEN")
                     {
-                        PostingStatusValidation(objListviewLevel1, objButtonConfirm, objButtonUnConfirm);
+                        PostingStatusValidation(objDataGridLevel1, objButtonConfirm, objButtonUnConfirm);
                     }
                     else
                     {
@@ -260,7 +260,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// <summary>
         /// This method is used to control the button action related to Accounts Receivable Receipts - Confirm and Unconfirm operations in Drilldown-Form
         /// </summary>
-        public static void VerifyARReceiptApprove(DataGrid objListviewLevel1, DataGrid objListviewLevel2, DataGrid objListviewLevel3, GsButton objButtonConfirm, GsButton objButtonUnConfirm)
+        public static void VerifyARReceiptApprove(DataGrid objDataGridLevel1, DataGrid objDataGridLevel2, DataGrid objDataGridLevel3, GsButton objButtonConfirm, GsButton objButtonUnConfirm)
         {
             try
             {
@@ -270,11 +270,11 @@ namespace Evtaren.G8FAS.ClientLibrary
                     // screens.
                     ProcessStatusControl("PROCESS_STATUS", "OPEN");
 
-                    if (objListviewLevel1.SelectedItem is DataRowView && objListviewLevel2.SelectedItem is DataRowView && objListviewLevel3.SelectedItem is DataRowView)
+                    if (objDataGridLevel1.SelectedItem is DataRowView && objDataGridLevel2.SelectedItem is DataRowView && objDataGridLevel3.SelectedItem is DataRowView)
                     {
                         // An added detail row is treated like an OPEN header, so a record that has
                         // new unsaved lines is handled as editable whatever its stored status.
-                        if (((DataRowView)objListviewLevel1.SelectedItem).Row["PROCESS_STATUS"].ToString() == "OPEN" || ((DataRowView)objListviewLevel2.SelectedItem).Row.RowState == DataRowState.Added)
+                        if (((DataRowView)objDataGridLevel1.SelectedItem).Row["PROCESS_STATUS"].ToString() == "OPEN" || ((DataRowView)objDataGridLevel2.SelectedItem).Row.RowState == DataRowState.Added)
                         {
                             objButtonUnConfirm.IsEnabled = false;
                             double douReceiptAmt;
@@ -286,7 +286,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                             // example, 100, 100 and 100 enables it, while 100, 100 and 99.99 does
                             // not. A blank or non-numeric value in any of them keeps Confirm
                             // disabled.
-                            if (objListviewLevel2.SelectedItem is DataRowView && double.TryParse(((DataRowView)objListviewLevel1.SelectedItem).Row["RECEIPT_AMT"].ToString(), out douReceiptAmt) && double.TryParse(((DataRowView)objListviewLevel1.SelectedItem).Row["AMOUNT_TOTAL"].ToString(), out douTotalAmt) && double.TryParse(((DataRowView)objListviewLevel1.SelectedItem).Row["TOTAL_AMOUNT"].ToString(), out douCreateAmt) && douReceiptAmt == douTotalAmt && douReceiptAmt == douCreateAmt && boolConfirm == true)
+                            if (objDataGridLevel2.SelectedItem is DataRowView && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["RECEIPT_AMT"].ToString(), out douReceiptAmt) && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["AMOUNT_TOTAL"].ToString(), out douTotalAmt) && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["TOTAL_AMOUNT"].ToString(), out douCreateAmt) && douReceiptAmt == douTotalAmt && douReceiptAmt == douCreateAmt && boolConfirm == true)
                             {
                                 objButtonConfirm.IsEnabled = true;
                             }
@@ -300,9 +300,9 @@ namespace Evtaren.G8FAS.ClientLibrary
                         }
                     }
                     
-                    if (objListviewLevel1.SelectedItem is DataRowView && ((DataRowView)objListviewLevel1.SelectedItem).Row["PROCESS_STATUS"].ToString() != "OPEN")
+                    if (objDataGridLevel1.SelectedItem is DataRowView && ((DataRowView)objDataGridLevel1.SelectedItem).Row["PROCESS_STATUS"].ToString() != "OPEN")
                     {
-                        PostingStatusValidation(objListviewLevel1, objButtonConfirm, objButtonUnConfirm);
+                        PostingStatusValidation(objDataGridLevel1, objButtonConfirm, objButtonUnConfirm);
                     }
                     else
                     {
@@ -326,7 +326,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// <summary>
         /// This method is used to control the button action related to Accounts Receivable Opening - Post and Unpost operations in Drilldown-Form
         /// </summary>
-        public static void VerifyAROpeningApprove(DataGrid objListviewLevel1, DataGrid objListviewLevel2, GsButton objButtonPosting, GsButton objButtonUnPosting)
+        public static void VerifyAROpeningApprove(DataGrid objDataGridLevel1, DataGrid objDataGridLevel2, GsButton objButtonPosting, GsButton objButtonUnPosting)
         {
             try
             {
@@ -336,12 +336,12 @@ namespace Evtaren.G8FAS.ClientLibrary
                     // Posting needs send rights and no detail row with a zero TRAN_AMOUNT anywhere
                     // in the detail table. A single zero-amount line disables both Post and
                     // Unpost.
-                    if (objListviewLevel1.SelectedItem is DataRowView && objListviewLevel2.SelectedItem is DataRowView && ((DataRowView)objListviewLevel2.SelectedItem).Row.Table.Select("TRAN_AMOUNT = '0'").Length <= 0 && boolSend == true)
+                    if (objDataGridLevel1.SelectedItem is DataRowView && objDataGridLevel2.SelectedItem is DataRowView && ((DataRowView)objDataGridLevel2.SelectedItem).Row.Table.Select("TRAN_AMOUNT = '0'").Length <= 0 && boolSend == true)
                     {
                         objButtonPosting.IsEnabled = true;
                         // Post is switched on first and then turned off again for a record already
                         // posted, so a posted record offers only Unpost.
-                        if (((DataRowView)objListviewLevel1.SelectedItem).Row["POSTED"].ToString() == "Y")
+                        if (((DataRowView)objDataGridLevel1.SelectedItem).Row["POSTED"].ToString() == "Y")
                         {
                             objButtonPosting.IsEnabled = false;
                             objButtonUnPosting.IsEnabled = true;
@@ -373,7 +373,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// <summary>
         /// This method is used to control the button action related to Accounts Receivable Receipt Adjustment - Confirm and Unconfirm operations in Drilldown-Form
         /// </summary>
-        public static void VerifyARReceiptAdjustmentApprove(DataGrid objListviewLevel1, DataGrid objListviewLevel2, DataGrid objListviewLevel3, GsButton objButtonConfirm, GsButton objButtonUnConfirm)
+        public static void VerifyARReceiptAdjustmentApprove(DataGrid objDataGridLevel1, DataGrid objDataGridLevel2, DataGrid objDataGridLevel3, GsButton objButtonConfirm, GsButton objButtonUnConfirm)
         {
             try
             {
@@ -381,23 +381,23 @@ namespace Evtaren.G8FAS.ClientLibrary
                 {
                     // Adjustment screens keep their status in REFERENCE_5 rather than in STATUS.
                     ProcessStatusControl("REFERENCE_5", "OPEN");
-                    if (objListviewLevel1.SelectedItem is DataRowView && objListviewLevel3.SelectedItem is DataRowView)
+                    if (objDataGridLevel1.SelectedItem is DataRowView && objDataGridLevel3.SelectedItem is DataRowView)
                     {
-                        if (((DataRowView)objListviewLevel1.SelectedItem).Row["REFERENCE_5"].ToString() == "OPEN" || ((DataRowView)objListviewLevel3.SelectedItem).Row.RowState == DataRowState.Added)
+                        if (((DataRowView)objDataGridLevel1.SelectedItem).Row["REFERENCE_5"].ToString() == "OPEN" || ((DataRowView)objDataGridLevel3.SelectedItem).Row.RowState == DataRowState.Added)
                         {
                             objButtonUnConfirm.IsEnabled = false;
                             // The Select filters run over every row of the header row's table, not
                             // just the selected one. They require at least one row with a nonzero
                             // AR_ADJUST_AMT. The string literal '0' is converted to the column's
                             // type by the DataTable expression engine.
-                            if (objListviewLevel3.SelectedItem is DataRowView && (((DataRowView)objListviewLevel1.SelectedItem).Row.Table.Select("AR_ADJUST_AMT > '0'").Length > 0 || ((DataRowView)objListviewLevel1.SelectedItem).Row.Table.Select("AR_ADJUST_AMT < '0'").Length > 0))
+                            if (objDataGridLevel3.SelectedItem is DataRowView && (((DataRowView)objDataGridLevel1.SelectedItem).Row.Table.Select("AR_ADJUST_AMT > '0'").Length > 0 || ((DataRowView)objDataGridLevel1.SelectedItem).Row.Table.Select("AR_ADJUST_AMT < '0'").Length > 0))
                             {
                                 double douAdjustAmt;
                                 double douTotalAmt;
                                 // The selected header's AR_ADJUST_AMT must equal
                                 // LOCAL_AMOUNT_TOTAL exactly. For example, -50 and -50 passes,
                                 // while 50 and -50 does not.
-                                if (double.TryParse(((DataRowView)objListviewLevel1.SelectedItem).Row["AR_ADJUST_AMT"].ToString(), out douAdjustAmt) && double.TryParse(((DataRowView)objListviewLevel1.SelectedItem).Row["LOCAL_AMOUNT_TOTAL"].ToString(), out douTotalAmt) && douAdjustAmt == douTotalAmt && boolConfirm == true)
+                                if (double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["AR_ADJUST_AMT"].ToString(), out douAdjustAmt) && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["LOCAL_AMOUNT_TOTAL"].ToString(), out douTotalAmt) && douAdjustAmt == douTotalAmt && boolConfirm == true)
                                 {
                                     objButtonConfirm.IsEnabled = true;
                                 }
@@ -414,9 +414,9 @@ namespace Evtaren.G8FAS.ClientLibrary
                         }
                     }
                    
-                    if (objListviewLevel1.SelectedItem is DataRowView && ((DataRowView)objListviewLevel1.SelectedItem).Row["REFERENCE_5"].ToString() != "OPEN")
+                    if (objDataGridLevel1.SelectedItem is DataRowView && ((DataRowView)objDataGridLevel1.SelectedItem).Row["REFERENCE_5"].ToString() != "OPEN")
                     {
-                        PostingStatusValidation(objListviewLevel1, objButtonConfirm, objButtonUnConfirm);
+                        PostingStatusValidation(objDataGridLevel1, objButtonConfirm, objButtonUnConfirm);
                     }
                     else
                     {
@@ -440,7 +440,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// <summary>
         /// This method is used to control the button action related to Accounts Payable Opening - Post and Unpost operations in Drilldown-Form
         /// </summary>
-        public static void VerifyAPOpeningApprove(DataGrid objListviewLevel1, DataGrid objListviewLevel2, GsButton objButtonPosting, GsButton objButtonUnPosting)
+        public static void VerifyAPOpeningApprove(DataGrid objDataGridLevel1, DataGrid objDataGridLevel2, GsButton objButtonPosting, GsButton objButtonUnPosting)
         {
             try
             {
@@ -449,10 +449,10 @@ namespace Evtaren.G8FAS.ClientLibrary
                     ProcessStatusControl("POSTED", "N");
                     // The same rule applies as for the receivable opening screen. There must be no
                     // zero TRAN_AMOUNT detail line, and send rights are required.
-                    if (objListviewLevel1.SelectedItem is DataRowView && objListviewLevel2.SelectedItem is DataRowView && ((DataRowView)objListviewLevel2.SelectedItem).Row.Table.Select("TRAN_AMOUNT = '0'").Length <= 0 && boolSend == true)
+                    if (objDataGridLevel1.SelectedItem is DataRowView && objDataGridLevel2.SelectedItem is DataRowView && ((DataRowView)objDataGridLevel2.SelectedItem).Row.Table.Select("TRAN_AMOUNT = '0'").Length <= 0 && boolSend == true)
                     {
                         objButtonPosting.IsEnabled = true;
-                        if (((DataRowView)objListviewLevel1.SelectedItem).Row["POSTED"].ToString() == "Y")
+                        if (((DataRowView)objDataGridLevel1.SelectedItem).Row["POSTED"].ToString() == "Y")
                         {
                             objButtonPosting.IsEnabled = false;
                             objButtonUnPosting.IsEnabled = true;
@@ -484,7 +484,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// <summary>
         /// This method is used to control the button action related to Accounts Payable Invoice - Confirm and Unconfirm operations in Drilldown-Form
         /// </summary>
-        public static void VerifyAPInvoiceApprove(DataGrid objListviewLevel1, DataGrid objListviewLevel2, GsButton objButtonConfirm, GsButton objButtonUnConfirm, Grid objGridHold, Grid objGridRelease)
+        public static void VerifyAPInvoiceApprove(DataGrid objDataGridLevel1, DataGrid objDataGridLevel2, GsButton objButtonConfirm, GsButton objButtonUnConfirm, Grid objGridHold, Grid objGridRelease)
         {
             try
             {
@@ -492,11 +492,11 @@ namespace Evtaren.G8FAS.ClientLibrary
                 {
                     bool boolStatusSet = false;
                     ProcessStatusControl("STATUS", "OPEN", "UNCONFIRM");
-                    if (objListviewLevel1.SelectedItem is DataRowView && objListviewLevel2.SelectedItem is DataRowView)
+                    if (objDataGridLevel1.SelectedItem is DataRowView && objDataGridLevel2.SelectedItem is DataRowView)
                     {
-                        if (((DataRowView)objListviewLevel1.SelectedItem).Row["STATUS"].ToString() == "OPEN" || ((DataRowView)objListviewLevel2.SelectedItem).Row.RowState == DataRowState.Added)
+                        if (((DataRowView)objDataGridLevel1.SelectedItem).Row["STATUS"].ToString() == "OPEN" || ((DataRowView)objDataGridLevel2.SelectedItem).Row.RowState == DataRowState.Added)
                         {
-                            if (objListviewLevel2.SelectedItem is DataRowView && ((DataRowView)objListviewLevel2.SelectedItem).Row.Table.Select("QTY > '0'").Length > 0)
+                            if (objDataGridLevel2.SelectedItem is DataRowView && ((DataRowView)objDataGridLevel2.SelectedItem).Row.Table.Select("QTY > '0'").Length > 0)
                             {
                                 if (boolConfirm == true)
                                 {
@@ -521,9 +521,9 @@ namespace Evtaren.G8FAS.ClientLibrary
 
                     if (boolStatusSet == false)
                     {
-                        if (objListviewLevel1.SelectedItem is DataRowView && objListviewLevel2.SelectedItem is DataRowView && ((DataRowView)objListviewLevel1.SelectedItem).Row["STATUS"].ToString() != "OPEN")
+                        if (objDataGridLevel1.SelectedItem is DataRowView && objDataGridLevel2.SelectedItem is DataRowView && ((DataRowView)objDataGridLevel1.SelectedItem).Row["STATUS"].ToString() != "OPEN")
                         {
-                            PostingStatusValidation(objListviewLevel1, objButtonConfirm, objButtonUnConfirm);
+                            PostingStatusValidation(objDataGridLevel1, objButtonConfirm, objButtonUnConfirm);
                         }
                         else
                         {
@@ -535,7 +535,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                     // A record whose REFERENCE_TYPE is "HOLD PAYMENT" shows the release panel
                     // instead of the hold panel. When no header row is selected, the hold panel is
                     // shown.
-                    if (objListviewLevel1.SelectedItem is DataRowView && ((DataRowView)objListviewLevel1.SelectedItem).Row["REFERENCE_TYPE"].ToString() == "HOLD PAYMENT")
+                    if (objDataGridLevel1.SelectedItem is DataRowView && ((DataRowView)objDataGridLevel1.SelectedItem).Row["REFERENCE_TYPE"].ToString() == "HOLD PAYMENT")
                     {
                         objGridHold.Visibility = Visibility.Collapsed;
                         objGridRelease.Visibility = Visibility.Visible;
@@ -562,27 +562,27 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// <summary>
         /// This method is used to control the button action related to Accounts Payable Payment - Confirm and Unconfirm operations in Drilldown-Form
         /// </summary>
-        public static void VerifyAPPaymentApprove(DataGrid objListviewLevel1, DataGrid objListviewLevel2, DataGrid objListviewLevel3, GsButton objButtonConfirm, GsButton objButtonUnConfirm)
+        public static void VerifyAPPaymentApprove(DataGrid objDataGridLevel1, DataGrid objDataGridLevel2, DataGrid objDataGridLevel3, GsButton objButtonConfirm, GsButton objButtonUnConfirm)
         {
             try
             {
                 if (objDatasetTosave != null)
                 {
                     ProcessStatusControl("PROCESS_STATUS", "OPEN", "UNCONFIRM");
-                    if (objListviewLevel1.SelectedItem is DataRowView && objListviewLevel2.SelectedItem is DataRowView && objListviewLevel3.SelectedItem is DataRowView)
+                    if (objDataGridLevel1.SelectedItem is DataRowView && objDataGridLevel2.SelectedItem is DataRowView && objDataGridLevel3.SelectedItem is DataRowView)
                     {
-                        if (((DataRowView)objListviewLevel1.SelectedItem).Row["PROCESS_STATUS"].ToString() == "OPEN" || ((DataRowView)objListviewLevel2.SelectedItem).Row.RowState == DataRowState.Added)
+                        if (((DataRowView)objDataGridLevel1.SelectedItem).Row["PROCESS_STATUS"].ToString() == "OPEN" || ((DataRowView)objDataGridLevel2.SelectedItem).Row.RowState == DataRowState.Added)
                         {
                             double douPaymentAmt; double douCreateAmt; double douTotalAmt;
                             // Confirm requires PAYMENT_AMT to equal both AMOUNT_TOTAL and
                             // TOTAL_AMOUNT. Unlike the receipt screen, the rights check is made
                             // separately below, so mismatched totals always disable both buttons.
-                            if (objListviewLevel2.SelectedItem is DataRowView && double.TryParse(((DataRowView)objListviewLevel1.SelectedItem).Row["PAYMENT_AMT"].ToString(), out douPaymentAmt) && double.TryParse(((DataRowView)objListviewLevel1.SelectedItem).Row["AMOUNT_TOTAL"].ToString(), out douCreateAmt) && double.TryParse(((DataRowView)objListviewLevel1.SelectedItem).Row["TOTAL_AMOUNT"].ToString(), out douTotalAmt) && douPaymentAmt == douCreateAmt && douPaymentAmt == douTotalAmt)
+                            if (objDataGridLevel2.SelectedItem is DataRowView && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["PAYMENT_AMT"].ToString(), out douPaymentAmt) && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["AMOUNT_TOTAL"].ToString(), out douCreateAmt) && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["TOTAL_AMOUNT"].ToString(), out douTotalAmt) && douPaymentAmt == douCreateAmt && douPaymentAmt == douTotalAmt)
                             {
                                 // A detail row whose DML_INDICATOR is "I" is still unsaved.
                                 // Confirm stays off until it has been saved, even when the totals
                                 // agree.
-                                if (boolConfirm == true && (objListviewLevel2.SelectedItem as DataRowView).Row["DML_INDICATOR"].ToString() != "I")
+                                if (boolConfirm == true && (objDataGridLevel2.SelectedItem as DataRowView).Row["DML_INDICATOR"].ToString() != "I")
                                 {
                                     objButtonConfirm.IsEnabled = true;
                                 }
@@ -604,10 +604,10 @@ namespace Evtaren.G8FAS.ClientLibrary
                     // Only an exact status of "CONFIRMED" allows Unconfirm here, rather than any
                     // status other than OPEN. Unconfirm is allowed only while the record is still
                     // unposted and the user has confirm rights.
-                    if (objListviewLevel1.SelectedItem is DataRowView && ((DataRowView)objListviewLevel1.SelectedItem).Row["PROCESS_STATUS"].ToString() == "CONFIRMED")
+                    if (objDataGridLevel1.SelectedItem is DataRowView && ((DataRowView)objDataGridLevel1.SelectedItem).Row["PROCESS_STATUS"].ToString() == "CONFIRMED")
                     {
                         objButtonConfirm.IsEnabled = false;
-                        if (((DataRowView)objListviewLevel1.SelectedItem).Row["POSTED"].ToString() == "N" && boolConfirm == true)
+                        if (((DataRowView)objDataGridLevel1.SelectedItem).Row["POSTED"].ToString() == "N" && boolConfirm == true)
                         {
                             objButtonUnConfirm.IsEnabled = true;
                         }
@@ -638,21 +638,21 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// <summary>
         /// This method is used to control the button action related to Accounts Payable Payment - Confirm, Unconfirm and Reverse operations in Drilldown-Form
         /// </summary>
-        public static void VerifyAPPaymentApproveR1V6(DataGrid objListviewLevel1, DataGrid objListviewLevel2, DataGrid objListviewLevel3, GsButton objButtonConfirm, GsButton objButtonUnConfirm, GsButton objButtonReverse)
+        public static void VerifyAPPaymentApproveR1V6(DataGrid objDataGridLevel1, DataGrid objDataGridLevel2, DataGrid objDataGridLevel3, GsButton objButtonConfirm, GsButton objButtonUnConfirm, GsButton objButtonReverse)
         {
             try
             {
                 if (objDatasetTosave != null)
                 {
                     ProcessStatusControl("PROCESS_STATUS", "OPEN", "UNCONFIRM");
-                    if (objListviewLevel1.SelectedItem is DataRowView && objListviewLevel2.SelectedItem is DataRowView && objListviewLevel3.SelectedItem is DataRowView)
+                    if (objDataGridLevel1.SelectedItem is DataRowView && objDataGridLevel2.SelectedItem is DataRowView && objDataGridLevel3.SelectedItem is DataRowView)
                     {
-                        if (((DataRowView)objListviewLevel1.SelectedItem).Row["PROCESS_STATUS"].ToString() == "OPEN" || ((DataRowView)objListviewLevel2.SelectedItem).Row.RowState == DataRowState.Added)
+                        if (((DataRowView)objDataGridLevel1.SelectedItem).Row["PROCESS_STATUS"].ToString() == "OPEN" || ((DataRowView)objDataGridLevel2.SelectedItem).Row.RowState == DataRowState.Added)
                         {
                             double douPaymentAmt; double douCreateAmt; double douTotalAmt;
-                            if (objListviewLevel2.SelectedItem is DataRowView && double.TryParse(((DataRowView)objListviewLevel1.SelectedItem).Row["PAYMENT_AMT"].ToString(), out douPaymentAmt) && double.TryParse(((DataRowView)objListviewLevel1.SelectedItem).Row["AMOUNT_TOTAL"].ToString(), out douCreateAmt) && double.TryParse(((DataRowView)objListviewLevel1.SelectedItem).Row["TOTAL_AMOUNT"].ToString(), out douTotalAmt) && douPaymentAmt == douCreateAmt && douPaymentAmt == douTotalAmt)
+                            if (objDataGridLevel2.SelectedItem is DataRowView && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["PAYMENT_AMT"].ToString(), out douPaymentAmt) && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["AMOUNT_TOTAL"].ToString(), out douCreateAmt) && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["TOTAL_AMOUNT"].ToString(), out douTotalAmt) && douPaymentAmt == douCreateAmt && douPaymentAmt == douTotalAmt)
                             {
-                                if (boolConfirm == true && (objListviewLevel2.SelectedItem as DataRowView).Row["DML_INDICATOR"].ToString() != "I")
+                                if (boolConfirm == true && (objDataGridLevel2.SelectedItem as DataRowView).Row["DML_INDICATOR"].ToString() != "I")
                                 {
                                     objButtonConfirm.IsEnabled = true;
                                 }
@@ -675,14 +675,14 @@ namespace Evtaren.G8FAS.ClientLibrary
                         }
                     }
 
-                    if (objListviewLevel1.SelectedItem is DataRowView && ((DataRowView)objListviewLevel1.SelectedItem).Row["PROCESS_STATUS"].ToString() == "CONFIRMED")
+                    if (objDataGridLevel1.SelectedItem is DataRowView && ((DataRowView)objDataGridLevel1.SelectedItem).Row["PROCESS_STATUS"].ToString() == "CONFIRMED")
                     {
                         objButtonConfirm.IsEnabled = false;
                         // Reverse is enabled for every confirmed payment, whether or not it has
                         // been posted and regardless of confirm rights. Unconfirm, by contrast,
                         // also needs POSTED = "N".
                         objButtonReverse.IsEnabled = true;
-                        if (((DataRowView)objListviewLevel1.SelectedItem).Row["POSTED"].ToString() == "N" && boolConfirm == true)
+                        if (((DataRowView)objDataGridLevel1.SelectedItem).Row["POSTED"].ToString() == "N" && boolConfirm == true)
                         {
                             objButtonUnConfirm.IsEnabled = true;
                         }
@@ -714,23 +714,23 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// <summary>
         /// This method is used to control the button action related to Accounts Payable Payment Adjustment - Confirm and Unconfirm operations in Drilldown-Form
         /// </summary>
-        public static void VerifyAPPaymentAdjustmentApprove(DataGrid objListviewLevel1, DataGrid objListviewLevel2, DataGrid objListviewLevel3, GsButton objButtonConfirm, GsButton objButtonUnConfirm)
+        public static void VerifyAPPaymentAdjustmentApprove(DataGrid objDataGridLevel1, DataGrid objDataGridLevel2, DataGrid objDataGridLevel3, GsButton objButtonConfirm, GsButton objButtonUnConfirm)
         {
             try
             {
                 if (objDatasetTosave != null)
                 {
                     ProcessStatusControl("REFERENCE_5", "OPEN");
-                    if (objListviewLevel1.SelectedItem is DataRowView && objListviewLevel3.SelectedItem is DataRowView)
+                    if (objDataGridLevel1.SelectedItem is DataRowView && objDataGridLevel3.SelectedItem is DataRowView)
                     {
-                        if (((DataRowView)objListviewLevel1.SelectedItem).Row["REFERENCE_5"].ToString() == "OPEN" || ((DataRowView)objListviewLevel3.SelectedItem).Row.RowState == DataRowState.Added)
+                        if (((DataRowView)objDataGridLevel1.SelectedItem).Row["REFERENCE_5"].ToString() == "OPEN" || ((DataRowView)objDataGridLevel3.SelectedItem).Row.RowState == DataRowState.Added)
                         {
                             // The rule matches the receivable adjustment, using AP_ADJUST_AMT. At
                             // least one row in the table must have a nonzero adjustment.
-                            if (objListviewLevel3.SelectedItem is DataRowView && (((DataRowView)objListviewLevel1.SelectedItem).Row.Table.Select("AP_ADJUST_AMT > '0'").Length > 0 || ((DataRowView)objListviewLevel1.SelectedItem).Row.Table.Select("AP_ADJUST_AMT < '0'").Length > 0))
+                            if (objDataGridLevel3.SelectedItem is DataRowView && (((DataRowView)objDataGridLevel1.SelectedItem).Row.Table.Select("AP_ADJUST_AMT > '0'").Length > 0 || ((DataRowView)objDataGridLevel1.SelectedItem).Row.Table.Select("AP_ADJUST_AMT < '0'").Length > 0))
                             {
                                 double douAdjustAmt; double douTotalAmt;
-                                if (double.TryParse(((DataRowView)objListviewLevel1.SelectedItem).Row["AP_ADJUST_AMT"].ToString(), out douAdjustAmt) && double.TryParse(((DataRowView)objListviewLevel1.SelectedItem).Row["LOCAL_AMOUNT_TOTAL"].ToString(), out douTotalAmt) && douAdjustAmt == douTotalAmt)
+                                if (double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["AP_ADJUST_AMT"].ToString(), out douAdjustAmt) && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["LOCAL_AMOUNT_TOTAL"].ToString(), out douTotalAmt) && douAdjustAmt == douTotalAmt)
                                 {
                                     if (boolConfirm == true)
                                     {
@@ -759,10 +759,10 @@ namespace Evtaren.G8FAS.ClientLibrary
 
                     // A REFERENCE_5 status of "CONFIRMED" is required here. Any other value that
                     // is not OPEN disables both buttons.
-                    if (objListviewLevel1.SelectedItem is DataRowView && ((DataRowView)objListviewLevel1.SelectedItem).Row["REFERENCE_5"].ToString() == "CONFIRMED")
+                    if (objDataGridLevel1.SelectedItem is DataRowView && ((DataRowView)objDataGridLevel1.SelectedItem).Row["REFERENCE_5"].ToString() == "CONFIRMED")
                     {
                         objButtonConfirm.IsEnabled = false;
-                        if (((DataRowView)objListviewLevel1.SelectedItem).Row["POSTED"].ToString() == "N" && boolConfirm == true)
+                        if (((DataRowView)objDataGridLevel1.SelectedItem).Row["POSTED"].ToString() == "N" && boolConfirm == true)
                         {
                             objButtonUnConfirm.IsEnabled = true;
                         }
@@ -793,16 +793,16 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// <summary>
         /// This method is used to control the button action related to General Ledger Receipts - Confirm and Unconfirm operations in Drilldown-Form
         /// </summary>
-        public static void VerifyGLReceiptsApprove(DataGrid objListviewLevel1, DataGrid objListviewLevel2, DataGrid objListviewLevel3, GsButton objButtonConfirm, GsButton objButtonUnConfirm)
+        public static void VerifyGLReceiptsApprove(DataGrid objDataGridLevel1, DataGrid objDataGridLevel2, DataGrid objDataGridLevel3, GsButton objButtonConfirm, GsButton objButtonUnConfirm)
         {
             try
             {
                 if (objDatasetTosave != null)
                 {
                     ProcessStatusControl("PROCESS_STATUS", "OPEN", "UNCONFIRM");
-                    if (objListviewLevel1.SelectedItem is DataRowView && objListviewLevel2.SelectedItem is DataRowView && objListviewLevel3.SelectedItem is DataRowView)
+                    if (objDataGridLevel1.SelectedItem is DataRowView && objDataGridLevel2.SelectedItem is DataRowView && objDataGridLevel3.SelectedItem is DataRowView)
                     {
-                        if (((DataRowView)objListviewLevel1.SelectedItem).Row["PROCESS_STATUS"].ToString() == "OPEN" || ((DataRowView)objListviewLevel2.SelectedItem).Row.RowState == DataRowState.Added)
+                        if (((DataRowView)objDataGridLevel1.SelectedItem).Row["PROCESS_STATUS"].ToString() == "OPEN" || ((DataRowView)objDataGridLevel2.SelectedItem).Row.RowState == DataRowState.Added)
                         {
                             double douAmount;
                             double douReceiptAmt;
@@ -810,7 +810,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                             // The ledger receipt compares header AMOUNT and RECEIPT_AMT with
                             // LOCAL_AMOUNT_TOTAL taken from the third-level grid's selected row.
                             // All three must parse and be equal before Confirm can be enabled.
-                            if (double.TryParse(((DataRowView)objListviewLevel1.SelectedItem).Row["AMOUNT"].ToString(), out douAmount) && double.TryParse(((DataRowView)objListviewLevel1.SelectedItem).Row["RECEIPT_AMT"].ToString(), out douReceiptAmt) && double.TryParse(((DataRowView)objListviewLevel3.SelectedItem).Row["LOCAL_AMOUNT_TOTAL"].ToString(), out douCreateAmt) && douAmount == douReceiptAmt && douAmount == douCreateAmt)
+                            if (double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["AMOUNT"].ToString(), out douAmount) && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["RECEIPT_AMT"].ToString(), out douReceiptAmt) && double.TryParse(((DataRowView)objDataGridLevel3.SelectedItem).Row["LOCAL_AMOUNT_TOTAL"].ToString(), out douCreateAmt) && douAmount == douReceiptAmt && douAmount == douCreateAmt)
                             {
                                 if (boolConfirm == true)
                                 {
@@ -831,10 +831,10 @@ namespace Evtaren.G8FAS.ClientLibrary
                         }
                     }
 
-                    if (objListviewLevel1.SelectedItem is DataRowView && objListviewLevel2.SelectedItem is DataRowView && ((DataRowView)objListviewLevel1.SelectedItem).Row["PROCESS_STATUS"].ToString() == "CONFIRMED")
+                    if (objDataGridLevel1.SelectedItem is DataRowView && objDataGridLevel2.SelectedItem is DataRowView && ((DataRowView)objDataGridLevel1.SelectedItem).Row["PROCESS_STATUS"].ToString() == "CONFIRMED")
                     {
                         objButtonConfirm.IsEnabled = false;
-                        if (((DataRowView)objListviewLevel1.SelectedItem).Row["POSTED"].ToString() == "N" && boolConfirm == true)
+                        if (((DataRowView)objDataGridLevel1.SelectedItem).Row["POSTED"].ToString() == "N" && boolConfirm == true)
                         {
                             objButtonUnConfirm.IsEnabled = true;
                         }

@@ -563,11 +563,11 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// Sets t3 column defaults from the selected row, so later new t3 rows start with these
         /// values. The defaults stay in place until they are overwritten.
         /// </summary>
-        public static void LocationDefaultValue(DataGrid objListView, string[] stringColumnNames)
+        public static void LocationDefaultValue(DataGrid objDataGrid, string[] stringColumnNames)
         {
             try
             {
-                if (CommonFunctions.objDatasetTosave != null && objListView.SelectedItem is System.Data.DataRowView && stringColumnNames != null)
+                if (CommonFunctions.objDatasetTosave != null && objDataGrid.SelectedItem is System.Data.DataRowView && stringColumnNames != null)
                 {
 
 
@@ -577,9 +577,9 @@ namespace Evtaren.G8FAS.ClientLibrary
                         // Empty values never replace an existing default, so a blank cell leaves
                         // the previous default in effect. A name not found in the row or in t3
                         // throws, and the exception is shown.
-                        if (((System.Data.DataRowView)objListView.SelectedItem).Row[column].ToString().Length > 0)
+                        if (((System.Data.DataRowView)objDataGrid.SelectedItem).Row[column].ToString().Length > 0)
                         {
-                            CommonFunctions.objDatasetTosave.Tables["t3"].Columns[column].DefaultValue = ((System.Data.DataRowView)objListView.SelectedItem).Row[column].ToString();
+                            CommonFunctions.objDatasetTosave.Tables["t3"].Columns[column].DefaultValue = ((System.Data.DataRowView)objDataGrid.SelectedItem).Row[column].ToString();
                         }
                     }
 
@@ -601,12 +601,12 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// Copies every t2 value that t3 shares, except DateTime and Decimal values, into t3's
         /// column defaults. Child rows inserted under the selected row then inherit its values.
         /// </summary>
-        public static void LocationDefaultValue(DataGrid objListView)
+        public static void LocationDefaultValue(DataGrid objDataGrid)
         {
             //while Inserting Child Default Data 
             try
             {
-                if (CommonFunctions.objDatasetTosave != null && objListView.SelectedItem is System.Data.DataRowView && CommonFunctions.objDatasetTosave.Tables["t2"].Columns != null)
+                if (CommonFunctions.objDatasetTosave != null && objDataGrid.SelectedItem is System.Data.DataRowView && CommonFunctions.objDatasetTosave.Tables["t2"].Columns != null)
                 {
 
 
@@ -619,9 +619,9 @@ namespace Evtaren.G8FAS.ClientLibrary
                             // column.
                             if (column.ColumnName != "DML_INDICATOR" || column.ColumnName != "TRANS_STATUS")
                             {
-                                if (((System.Data.DataRowView)objListView.SelectedItem).Row[column.ColumnName].ToString().Length > 0)
+                                if (((System.Data.DataRowView)objDataGrid.SelectedItem).Row[column.ColumnName].ToString().Length > 0)
                                 {
-                                    CommonFunctions.objDatasetTosave.Tables["t3"].Columns[column.ColumnName].DefaultValue = ((System.Data.DataRowView)objListView.SelectedItem).Row[column.ColumnName].ToString();
+                                    CommonFunctions.objDatasetTosave.Tables["t3"].Columns[column.ColumnName].DefaultValue = ((System.Data.DataRowView)objDataGrid.SelectedItem).Row[column.ColumnName].ToString();
                                 }
                             }
                         }

@@ -106,11 +106,11 @@ namespace Evtaren.G8FAS.ClientLibrary
                         objFEFactory.SetValue(Evtaren.UserControls.GsDatePicker.DpField_Type, Evtaren.UserControls.GsDatePicker._FieldType.ReadOnly);
                         objFEFactory.SetValue(System.Windows.Controls.Control.IsTabStopProperty, false);
 
-                        System.Windows.Data.Binding objBi = new System.Windows.Data.Binding();
-                        objBi.Converter = new FindFlagConverter();
-                        objBi.Path = new System.Windows.PropertyPath("FIND_FLAG");
+                        System.Windows.Data.Binding objFindFlagBinding = new System.Windows.Data.Binding();
+                        objFindFlagBinding.Converter = new FindFlagConverter();
+                        objFindFlagBinding.Path = new System.Windows.PropertyPath("FIND_FLAG");
 
-                        objFEFactory.SetValue(Evtaren.UserControls.GsDatePicker.DpField_Type, objBi);
+                        objFEFactory.SetValue(Evtaren.UserControls.GsDatePicker.DpField_Type, objFindFlagBinding);
                     }
 
                     // The control name is "dtp" plus the display name with spaces and these
@@ -219,9 +219,9 @@ namespace Evtaren.G8FAS.ClientLibrary
                     // DocImageConverter turns the cell value into the image source.
                     objFEFactory3 = new System.Windows.FrameworkElementFactory(typeof(System.Windows.Controls.Grid));
                     objCellRendererImage = new System.Windows.FrameworkElementFactory(typeof(System.Windows.Controls.Image));
-                    System.Windows.Data.Binding objB = new System.Windows.Data.Binding(objDataRow["ColumnName"].ToString());
-                    objB.Converter = new DocImageConverter();
-                    objCellRendererImage.SetValue(System.Windows.Controls.Image.SourceProperty, objB);
+                    System.Windows.Data.Binding objImageBinding = new System.Windows.Data.Binding(objDataRow["ColumnName"].ToString());
+                    objImageBinding.Converter = new DocImageConverter();
+                    objCellRendererImage.SetValue(System.Windows.Controls.Image.SourceProperty, objImageBinding);
                     objCellRendererImage.SetValue(System.Windows.Controls.Image.StretchProperty, System.Windows.Media.Stretch.Fill);
                     objCellRendererImage.SetValue(System.Windows.FrameworkElement.WidthProperty, 17d);
                     objCellRendererImage.SetValue(System.Windows.FrameworkElement.HeightProperty, 17d);
@@ -433,10 +433,10 @@ namespace Evtaren.G8FAS.ClientLibrary
                     {
                         objFEFactory.SetValue(Evtaren.UserControls.GsTextBox.Field_Type, Evtaren.UserControls.GsTextBox._FieldType.ReadOnly);
                         objFEFactory.SetValue(System.Windows.Controls.Control.IsTabStopProperty, false);
-                        System.Windows.Data.Binding objBi = new System.Windows.Data.Binding();
-                        objBi.Converter = new FindFlagConverter();
-                        objBi.Path = new System.Windows.PropertyPath("FIND_FLAG");
-                        objFEFactory.SetValue(Evtaren.UserControls.GsTextBox.Field_Type, objBi);
+                        System.Windows.Data.Binding objFindFlagBinding = new System.Windows.Data.Binding();
+                        objFindFlagBinding.Converter = new FindFlagConverter();
+                        objFindFlagBinding.Path = new System.Windows.PropertyPath("FIND_FLAG");
+                        objFEFactory.SetValue(Evtaren.UserControls.GsTextBox.Field_Type, objFindFlagBinding);
                     }
 
                     // Entries are matched as substrings of the column name. An entry such as

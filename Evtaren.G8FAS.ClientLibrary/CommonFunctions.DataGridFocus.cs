@@ -43,9 +43,9 @@ namespace Evtaren.G8FAS.ClientLibrary
                     {
                         // The loop runs up to and including Items.Count. The last index yields no
                         // container (null) and is skipped by the null check below.
-                        for (int intCount = 0; intCount <= objDataGridCellsPresenterSelected.Items.Count; intCount++)
+                        for (int intCellIndex = 0; intCellIndex <= objDataGridCellsPresenterSelected.Items.Count; intCellIndex++)
                         {
-                            objDataGridCell = (System.Windows.Controls.DataGridCell)objDataGridCellsPresenterSelected.ItemContainerGenerator.ContainerFromIndex(intCount);
+                            objDataGridCell = (System.Windows.Controls.DataGridCell)objDataGridCellsPresenterSelected.ItemContainerGenerator.ContainerFromIndex(intCellIndex);
 
                             if (objDataGridCell != null)
                             {
@@ -123,9 +123,9 @@ namespace Evtaren.G8FAS.ClientLibrary
                     objDataGridCellsPresenterSelected = GetVisualChild<System.Windows.Controls.Primitives.DataGridCellsPresenter>(objDataGridRow);
                     if (objDataGridCellsPresenterSelected != null)
                     {
-                        for (int intCount = 0; intCount <= objDataGridCellsPresenterSelected.Items.Count; intCount++)
+                        for (int intCellIndex = 0; intCellIndex <= objDataGridCellsPresenterSelected.Items.Count; intCellIndex++)
                         {
-                            objDataGridCell = (System.Windows.Controls.DataGridCell)objDataGridCellsPresenterSelected.ItemContainerGenerator.ContainerFromIndex(intCount);
+                            objDataGridCell = (System.Windows.Controls.DataGridCell)objDataGridCellsPresenterSelected.ItemContainerGenerator.ContainerFromIndex(intCellIndex);
 
                             if (objDataGridCell != null)
                             {
@@ -228,9 +228,9 @@ namespace Evtaren.G8FAS.ClientLibrary
                     objDataGridCellsPresenterSelected = GetVisualChild<System.Windows.Controls.Primitives.DataGridCellsPresenter>(objDataGridRow);
                     if (objDataGridCellsPresenterSelected != null)
                     {
-                        for (int intCount = 0; intCount <= objDataGridCellsPresenterSelected.Items.Count; intCount++)
+                        for (int intCellIndex = 0; intCellIndex <= objDataGridCellsPresenterSelected.Items.Count; intCellIndex++)
                         {
-                            objDataGridCell = (System.Windows.Controls.DataGridCell)objDataGridCellsPresenterSelected.ItemContainerGenerator.ContainerFromIndex(intCount);
+                            objDataGridCell = (System.Windows.Controls.DataGridCell)objDataGridCellsPresenterSelected.ItemContainerGenerator.ContainerFromIndex(intCellIndex);
 
                             if (objDataGridCell != null)
                             {
@@ -319,10 +319,10 @@ namespace Evtaren.G8FAS.ClientLibrary
                     if (objDataGridCellsPresenterSelected != null)
                     {
 
-                        for (int intCount = 0; intCount <= objDataGridCellsPresenterSelected.Items.Count; intCount++)
+                        for (int intCellIndex = 0; intCellIndex <= objDataGridCellsPresenterSelected.Items.Count; intCellIndex++)
                         {
                             System.Windows.Controls.DataGridCell objDataGridCell = (System.Windows.Controls.DataGridCell)objDataGridCellsPresenterSelected
-                                .ItemContainerGenerator.ContainerFromIndex(intCount);
+                                .ItemContainerGenerator.ContainerFromIndex(intCellIndex);
 
                             if (objDataGridCell != null)
                             {
@@ -546,10 +546,10 @@ namespace Evtaren.G8FAS.ClientLibrary
                     objDataGridCellsPresenter = GetVisualChild<System.Windows.Controls.Primitives.DataGridCellsPresenter>(objDataGridRowSelected);
                     if (objDataGridCellsPresenter != null)
                     {
-                        for (int intCount = 0; intCount <= objDataGridCellsPresenter.Items.Count; intCount++)
+                        for (int intCellIndex = 0; intCellIndex <= objDataGridCellsPresenter.Items.Count; intCellIndex++)
                         {
 
-                            objDataGridCell = (System.Windows.Controls.DataGridCell)objDataGridCellsPresenter.ItemContainerGenerator.ContainerFromIndex(intCount);
+                            objDataGridCell = (System.Windows.Controls.DataGridCell)objDataGridCellsPresenter.ItemContainerGenerator.ContainerFromIndex(intCellIndex);
 
                             if (objDataGridCell != null)
                             {

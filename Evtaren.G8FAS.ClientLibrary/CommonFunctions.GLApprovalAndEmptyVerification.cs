@@ -16,7 +16,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// Sets the confirm and unconfirm buttons for a payment from the header status, the
         /// three-way amount match and the user's confirm right.
         /// </summary>
-        public static void VerifyGLPaymentsApprove(DataGrid objListviewLevel1, DataGrid objListviewLevel2, DataGrid objListviewLevel3, GsButton objButtonConfirm, GsButton objButtonUnConfirm)
+        public static void VerifyGLPaymentsApprove(DataGrid objDataGridLevel1, DataGrid objDataGridLevel2, DataGrid objDataGridLevel3, GsButton objButtonConfirm, GsButton objButtonUnConfirm)
         {
             try
             {
@@ -25,13 +25,13 @@ namespace Evtaren.G8FAS.ClientLibrary
                 if (objDatasetTosave != null)
                 {
                     ProcessStatusControl("PROCESS_STATUS", "OPEN", "UNCONFIRM");
-                    if (objListviewLevel1.SelectedItem is DataRowView && objListviewLevel2.SelectedItem is DataRowView && objListviewLevel3.SelectedItem is DataRowView)
+                    if (objDataGridLevel1.SelectedItem is DataRowView && objDataGridLevel2.SelectedItem is DataRowView && objDataGridLevel3.SelectedItem is DataRowView)
                     {
                         // The record counts as editable while the header is OPEN or while the
                         // selected level-2 row is still unsaved (Added), even if the header status
                         // says otherwise.
-                        if ((((DataRowView)objListviewLevel1.SelectedItem).Row["PROCESS_STATUS"].ToString() == "OPEN") ||
-                            (((DataRowView)objListviewLevel2.SelectedItem).Row.RowState == DataRowState.Added))
+                        if ((((DataRowView)objDataGridLevel1.SelectedItem).Row["PROCESS_STATUS"].ToString() == "OPEN") ||
+                            (((DataRowView)objDataGridLevel2.SelectedItem).Row.RowState == DataRowState.Added))
                         {
 
                              
@@ -45,7 +45,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                             // 100 enables the button, but totals that differ only by rounding (0.1
                             // + 0.2 against 0.3) do not. A blank or non-numeric value keeps the
                             // button disabled.
-                            if (double.TryParse(((DataRowView)objListviewLevel1.SelectedItem).Row["AMOUNT"].ToString(), out amt) && double.TryParse(((DataRowView)objListviewLevel1.SelectedItem).Row["PAYMENT_AMT"].ToString(), out payamt) && double.TryParse(((DataRowView)objListviewLevel3.SelectedItem).Row["LOCAL_AMOUNT_TOTAL"].ToString(), out syspayment) && amt == payamt && amt == syspayment && boolConfirm == true)
+                            if (double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["AMOUNT"].ToString(), out amt) && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["PAYMENT_AMT"].ToString(), out payamt) && double.TryParse(((DataRowView)objDataGridLevel3.SelectedItem).Row["LOCAL_AMOUNT_TOTAL"].ToString(), out syspayment) && amt == payamt && amt == syspayment && boolConfirm == true)
                             {
                                
                                 objButtonConfirm.IsEnabled = true;
@@ -62,9 +62,9 @@ namespace Evtaren.G8FAS.ClientLibrary
                     }
                     // A non-OPEN header, or an OPEN header without selections at all three levels,
                     // falls through to here.
-                    if (objListviewLevel1.SelectedItem is DataRowView && ((DataRowView)objListviewLevel1.SelectedItem).Row["PROCESS_STATUS"].ToString() != "OPEN")
+                    if (objDataGridLevel1.SelectedItem is DataRowView && ((DataRowView)objDataGridLevel1.SelectedItem).Row["PROCESS_STATUS"].ToString() != "OPEN")
                     {
-                        PostingStatusValidation(objListviewLevel1, objButtonConfirm, objButtonUnConfirm);
+                        PostingStatusValidation(objDataGridLevel1, objButtonConfirm, objButtonUnConfirm);
                     }
                     else
                     {
@@ -89,7 +89,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// Sets the confirm and unconfirm buttons for a journal from the header status, the debit
         /// and credit balance and the posted flag.
         /// </summary>
-        public static void VerifyGLJournalsApprove(DataGrid objListviewLevel1, DataGrid objListviewLevel2, GsButton objButtonConfirm, GsButton objButtonUnConfirm)
+        public static void VerifyGLJournalsApprove(DataGrid objDataGridLevel1, DataGrid objDataGridLevel2, GsButton objButtonConfirm, GsButton objButtonUnConfirm)
         {
 
             try
@@ -97,10 +97,10 @@ namespace Evtaren.G8FAS.ClientLibrary
                 if (objDatasetTosave != null)
                 {
                     ProcessStatusControl("PROCESS_STATUS", "OPEN","UNCONFIRM");
-                    if (objListviewLevel1.SelectedItem is DataRowView && objListviewLevel2.SelectedItem is DataRowView)
+                    if (objDataGridLevel1.SelectedItem is DataRowView && objDataGridLevel2.SelectedItem is DataRowView)
                     {
-                        if ((((DataRowView)objListviewLevel1.SelectedItem).Row["PROCESS_STATUS"].ToString() == "OPEN") ||
-                           (((DataRowView)objListviewLevel2.SelectedItem).Row.RowState == DataRowState.Added))
+                        if ((((DataRowView)objDataGridLevel1.SelectedItem).Row["PROCESS_STATUS"].ToString() == "OPEN") ||
+                           (((DataRowView)objDataGridLevel2.SelectedItem).Row.RowState == DataRowState.Added))
                         {
                           
                             double tdbl_dr = 0; double tdbl_cr = 0;
@@ -109,7 +109,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                             // selected row must also balance, for example a debit of 500 and a
                             // credit of 500. An unbalanced or unparsable pair disables both
                             // buttons.
-                            if (((DataRowView)objListviewLevel1.SelectedItem).Row.Table.Select("TOTAL_DEBIT_AMT > '0'").Length > 0 && double.TryParse(((DataRowView)objListviewLevel1.SelectedItem).Row["TOTAL_DEBIT_AMT"].ToString(), out tdbl_dr) && double.TryParse(((DataRowView)objListviewLevel1.SelectedItem).Row["TOTAL_CREDIT_AMT"].ToString(), out tdbl_cr) && tdbl_dr == tdbl_cr)
+                            if (((DataRowView)objDataGridLevel1.SelectedItem).Row.Table.Select("TOTAL_DEBIT_AMT > '0'").Length > 0 && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["TOTAL_DEBIT_AMT"].ToString(), out tdbl_dr) && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["TOTAL_CREDIT_AMT"].ToString(), out tdbl_cr) && tdbl_dr == tdbl_cr)
                             {
                                 if(boolConfirm==true)
                                     objButtonConfirm.IsEnabled = true;
@@ -127,10 +127,10 @@ namespace Evtaren.G8FAS.ClientLibrary
                     }
                     // A confirmed journal can be unconfirmed only while it is not posted ("Y") and
                     // the user holds the confirm right. Any other status disables both buttons.
-                    if (objListviewLevel1.SelectedItem is DataRowView && ((DataRowView)objListviewLevel1.SelectedItem).Row["PROCESS_STATUS"].ToString() == "CONFIRMED")
+                    if (objDataGridLevel1.SelectedItem is DataRowView && ((DataRowView)objDataGridLevel1.SelectedItem).Row["PROCESS_STATUS"].ToString() == "CONFIRMED")
                     {
                         objButtonConfirm.IsEnabled = false;
-                        if (((DataRowView)objListviewLevel1.SelectedItem).Row["POSTED"].ToString()!="Y"  && boolConfirm == true)
+                        if (((DataRowView)objDataGridLevel1.SelectedItem).Row["POSTED"].ToString()!="Y"  && boolConfirm == true)
                         {
                             objButtonUnConfirm.IsEnabled = true;
                         }
@@ -160,7 +160,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// Sets the confirm and unconfirm buttons for petty cash from the header status, the amount
         /// match and the user's confirm right.
         /// </summary>
-        public static void VerifyPettyCashsApprove(DataGrid objListviewLevel1, DataGrid objListviewLevel2, DataGrid objListviewLevel3, GsButton objButtonConfirm, GsButton objButtonUnConfirm)
+        public static void VerifyPettyCashsApprove(DataGrid objDataGridLevel1, DataGrid objDataGridLevel2, DataGrid objDataGridLevel3, GsButton objButtonConfirm, GsButton objButtonUnConfirm)
         {
 
             try
@@ -168,16 +168,16 @@ namespace Evtaren.G8FAS.ClientLibrary
                 if (objDatasetTosave != null)
                 {
                     ProcessStatusControl("PROCESS_STATUS", "OPEN");
-                    if (objListviewLevel1.SelectedItem is DataRowView && objListviewLevel2.SelectedItem is DataRowView && objListviewLevel3.SelectedItem is DataRowView)
+                    if (objDataGridLevel1.SelectedItem is DataRowView && objDataGridLevel2.SelectedItem is DataRowView && objDataGridLevel3.SelectedItem is DataRowView)
                     {
-                        if ((((DataRowView)objListviewLevel1.SelectedItem).Row["PROCESS_STATUS"].ToString() == "OPEN") ||
-                            (((DataRowView)objListviewLevel2.SelectedItem).Row.RowState == DataRowState.Added))
+                        if ((((DataRowView)objDataGridLevel1.SelectedItem).Row["PROCESS_STATUS"].ToString() == "OPEN") ||
+                            (((DataRowView)objDataGridLevel2.SelectedItem).Row.RowState == DataRowState.Added))
                         {
                             double amt = 0; double payamt = 0; double syspayment = 0;
                             // Petty cash uses the same three-way match as payments, but on
                             // TOTAL_AMOUNT, TOTAL_AMT_1 and the level-3 LOCAL_AMOUNT_TOTAL.
                             // Unconfirm is always off while the record is editable.
-                            if (objListviewLevel2.SelectedItem is DataRowView && double.TryParse(((DataRowView)objListviewLevel1.SelectedItem).Row["TOTAL_AMOUNT"].ToString(), out amt) && double.TryParse(((DataRowView)objListviewLevel1.SelectedItem).Row["TOTAL_AMT_1"].ToString(), out payamt) && double.TryParse(((DataRowView)objListviewLevel3.SelectedItem).Row["LOCAL_AMOUNT_TOTAL"].ToString(), out syspayment) && amt == payamt && amt == syspayment)
+                            if (objDataGridLevel2.SelectedItem is DataRowView && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["TOTAL_AMOUNT"].ToString(), out amt) && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["TOTAL_AMT_1"].ToString(), out payamt) && double.TryParse(((DataRowView)objDataGridLevel3.SelectedItem).Row["LOCAL_AMOUNT_TOTAL"].ToString(), out syspayment) && amt == payamt && amt == syspayment)
                             {
                                 if(boolConfirm==true)
                                     objButtonConfirm.IsEnabled = true;
@@ -191,13 +191,13 @@ namespace Evtaren.G8FAS.ClientLibrary
                             return;
                         }
                     }
-                    if (objListviewLevel1.SelectedItem is DataRowView && ((DataRowView)objListviewLevel1.SelectedItem).Row["PROCESS_STATUS"].ToString() == "CONFIRMED")
+                    if (objDataGridLevel1.SelectedItem is DataRowView && ((DataRowView)objDataGridLevel1.SelectedItem).Row["PROCESS_STATUS"].ToString() == "CONFIRMED")
                     {
                         objButtonConfirm.IsEnabled = false;
                        
                         // The same rule as for journals applies: unconfirm is allowed only for
                         // unposted, confirmed records and only with the confirm right.
-                        if (((DataRowView)objListviewLevel1.SelectedItem).Row["POSTED"].ToString()!="Y"  && boolConfirm == true )
+                        if (((DataRowView)objDataGridLevel1.SelectedItem).Row["POSTED"].ToString()!="Y"  && boolConfirm == true )
                         {
                             objButtonUnConfirm.IsEnabled = true;
                         }
@@ -227,7 +227,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// Sets confirm, unconfirm and the matching helper buttons for a bank reconciliation from
         /// the header STATUS.
         /// </summary>
-        public static void VerifyBankReconsApprove(DataGrid objListviewLevel1, DataGrid objListviewLevel2, DataGrid objListviewLevel3, GsButton objButtonConfirm, GsButton objButtonUnConfirm, Button objButtonBankAccount, Button objButtonSystemRecord, Button objButtonRefresh)
+        public static void VerifyBankReconsApprove(DataGrid objDataGridLevel1, DataGrid objDataGridLevel2, DataGrid objDataGridLevel3, GsButton objButtonConfirm, GsButton objButtonUnConfirm, Button objButtonBankAccount, Button objButtonSystemRecord, Button objButtonRefresh)
         {
 
             try
@@ -237,10 +237,10 @@ namespace Evtaren.G8FAS.ClientLibrary
                     ProcessStatusControl("STATUS", "OPEN");
                     // Bank reconciliation only looks at the header grid. The level 2 and level 3
                     // grids are not consulted.
-                    if (objListviewLevel1.SelectedItem is DataRowView)
+                    if (objDataGridLevel1.SelectedItem is DataRowView)
                     {
-                        if ((((DataRowView)objListviewLevel1.SelectedItem).Row["STATUS"].ToString() == "OPEN") ||
-                           (((DataRowView)objListviewLevel1.SelectedItem).Row.RowState == DataRowState.Added))
+                        if ((((DataRowView)objDataGridLevel1.SelectedItem).Row["STATUS"].ToString() == "OPEN") ||
+                           (((DataRowView)objDataGridLevel1.SelectedItem).Row.RowState == DataRowState.Added))
                         {
 
                             // While the reconciliation is OPEN or new, the bank account, system
@@ -260,7 +260,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                             return;
                         }
                     }
-                    if (objListviewLevel1.SelectedItem is DataRowView && ((DataRowView)objListviewLevel1.SelectedItem).Row["STATUS"].ToString() == "CONFIRMED")
+                    if (objDataGridLevel1.SelectedItem is DataRowView && ((DataRowView)objDataGridLevel1.SelectedItem).Row["STATUS"].ToString() == "CONFIRMED")
                     {
                         objButtonConfirm.IsEnabled = false;
 
@@ -306,7 +306,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// Sets the posting buttons for opening ledger balances from the selected row, the totals
         /// and the caller's balance flag.
         /// </summary>
-        public static void VerifyLedgerOpeningApprove(DataGrid objListviewLevel1, GsButton objButtonPosting, GsButton objButtonUnPosting, bool boolEqual)
+        public static void VerifyLedgerOpeningApprove(DataGrid objDataGridLevel1, GsButton objButtonPosting, GsButton objButtonUnPosting, bool boolEqual)
         {
 
             try
@@ -316,7 +316,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                     // Posting is offered only when both local total columns exist, some row has a
                     // local debit total above zero, and the caller reports that the totals are
                     // equal. The credit column is only checked for existence, not for its value.
-                    if (objListviewLevel1.SelectedItem is DataRowView && ((DataRowView)objListviewLevel1.SelectedItem).Row.Table.Columns.Contains("LOCAL_DEBIT_TOTAL") && ((DataRowView)objListviewLevel1.SelectedItem).Row.Table.Select("LOCAL_DEBIT_TOTAL > '0'").Length > 0 && ((DataRowView)objListviewLevel1.SelectedItem).Row.Table.Columns.Contains("LOCAL_CREDIT_TOTAL") && boolEqual != false)
+                    if (objDataGridLevel1.SelectedItem is DataRowView && ((DataRowView)objDataGridLevel1.SelectedItem).Row.Table.Columns.Contains("LOCAL_DEBIT_TOTAL") && ((DataRowView)objDataGridLevel1.SelectedItem).Row.Table.Select("LOCAL_DEBIT_TOTAL > '0'").Length > 0 && ((DataRowView)objDataGridLevel1.SelectedItem).Row.Table.Columns.Contains("LOCAL_CREDIT_TOTAL") && boolEqual != false)
                     {
                         // boolSend gates both posting and unposting.
                         if (boolSend == true)
@@ -330,7 +330,7 @@ namespace Evtaren.G8FAS.ClientLibrary
 
                         // A posted row cannot be posted again and can only be unposted with the
                         // send right. An unposted row never offers unposting.
-                        if (((DataRowView)objListviewLevel1.SelectedItem).Row["POSTED"].ToString() == "Y")
+                        if (((DataRowView)objDataGridLevel1.SelectedItem).Row["POSTED"].ToString() == "Y")
                         {
                             objButtonPosting.IsEnabled = false;
 

@@ -337,8 +337,8 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// </summary>
         public static void Localization(Window objPagecurrent)
         {
-            Object objName;
-            object objTabLevel;
+            Object objElement;
+            object objLabelGrid;
             Object objDataGrid;
             String stringColumn;
             int iLevelTab = 0;
@@ -349,12 +349,12 @@ namespace Evtaren.G8FAS.ClientLibrary
 
                     // Looks for tab controls named tabLevel1 to tabLevel8. Missing levels are
                     // skipped.
-                    for (int iLevelCount = 1; iLevelCount <= 8; iLevelCount++)
+                    for (int iLevel = 1; iLevel <= 8; iLevel++)
                     {
-                        objName = objPagecurrent.FindName("tabLevel" + iLevelCount.ToString());
-                        if (objName is TabControl)
+                        objElement = objPagecurrent.FindName("tabLevel" + iLevel.ToString());
+                        if (objElement is TabControl)
                         {
-                            foreach (TabItem objTabControlTabItems in (objName as TabControl).Items)
+                            foreach (TabItem objTabControlTabItems in (objElement as TabControl).Items)
                             {
                                 // iLevelTab is the 1-based position of the tab item within the
                                 // current level and is reset after each level.
@@ -363,10 +363,10 @@ namespace Evtaren.G8FAS.ClientLibrary
                                 {
                                     // The label grid name joins level and tab position, e.g. level
                                     // 2, tab 3 gives "grdLabels23".
-                                    objTabLevel = (objTabControlTabItems.Content as Grid).FindName("grdLabels" + iLevelCount.ToString() + iLevelTab.ToString());
-                                    if (objTabLevel is Grid)
+                                    objLabelGrid = (objTabControlTabItems.Content as Grid).FindName("grdLabels" + iLevel.ToString() + iLevelTab.ToString());
+                                    if (objLabelGrid is Grid)
                                     {
-                                        (objTabLevel as Grid).DataContext = System.Windows.Data.CollectionViewSource.GetDefaultView(objDatasetLocalization.Tables[objPagecurrent.Tag.ToString()]);
+                                        (objLabelGrid as Grid).DataContext = System.Windows.Data.CollectionViewSource.GetDefaultView(objDatasetLocalization.Tables[objPagecurrent.Tag.ToString()]);
                                     }
                                     else
                                     {
@@ -374,8 +374,8 @@ namespace Evtaren.G8FAS.ClientLibrary
                                         // Tab 1 of level 2 maps to "datagridLevel2", and tab 3
                                         // maps to "datagridLevel22", since the suffix is the
                                         // position minus one.
-                                        string stringDataGridCount = iLevelCount.ToString() + (iLevelTab - 1 == 0 ? "" : (iLevelTab - 1).ToString());
-                                        objDataGrid = objPagecurrent.FindName("datagridLevel" + stringDataGridCount);
+                                        string stringDataGridSuffix = iLevel.ToString() + (iLevelTab - 1 == 0 ? "" : (iLevelTab - 1).ToString());
+                                        objDataGrid = objPagecurrent.FindName("datagridLevel" + stringDataGridSuffix);
                                         if (objDataGrid is DataGrid)
                                         {
                                             foreach (DataGridColumn column in (objDataGrid as DataGrid).Columns)
@@ -384,7 +384,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                                 // SortMemberPath without spaces, e.g. level 1 and
                                                 // "Account Code" give "L1_AccountCode". Columns with
                                                 // no matching key keep their header.
-                                                stringColumn = "L" + iLevelCount + "_" + column.SortMemberPath.ToString().Replace(" ", "");
+                                                stringColumn = "L" + iLevel + "_" + column.SortMemberPath.ToString().Replace(" ", "");
                                                 if (objDatasetLocalization.Tables[objPagecurrent.Tag.ToString()].Columns.Contains(stringColumn))
                                                 {
                                                     column.Header = objDatasetLocalization.Tables[objPagecurrent.Tag.ToString()].Rows[0][stringColumn].ToString();
@@ -432,16 +432,16 @@ namespace Evtaren.G8FAS.ClientLibrary
                     }
                     // This expects a Grid named LayoutRoot. If none exists, the null cast throws
                     // and the title step below is skipped.
-                    objName = objPagecurrent.FindName("LayoutRoot");
-                    (objName as Grid).DataContext = System.Windows.Data.CollectionViewSource.GetDefaultView(objDatasetLocalization.Tables[objPagecurrent.Tag.ToString()]);
-                    objName = objPagecurrent.FindName("lblTitle");
-                    if (objName is GsLabel)
+                    objElement = objPagecurrent.FindName("LayoutRoot");
+                    (objElement as Grid).DataContext = System.Windows.Data.CollectionViewSource.GetDefaultView(objDatasetLocalization.Tables[objPagecurrent.Tag.ToString()]);
+                    objElement = objPagecurrent.FindName("lblTitle");
+                    if (objElement is GsLabel)
                     {
                         // "FRE0101" and "FBI0101" windows keep their own title label. Others show
                         // "Tag - title", using an exact componentId match in SystemAccess.
                         if (!objPagecurrent.Tag.ToString().StartsWith("FRE0101")&&!objPagecurrent.Tag.ToString().StartsWith("FBI0101"))
                         {
-                            (objName as GsLabel).Content = (objPagecurrent.Tag.ToString() + " - " + objDatasetSAP.Tables["SystemAccess"].Select("componentId ='" + objPagecurrent.Tag.ToString() + "'")[0]["title"].ToString());
+                            (objElement as GsLabel).Content = (objPagecurrent.Tag.ToString() + " - " + objDatasetSAP.Tables["SystemAccess"].Select("componentId ='" + objPagecurrent.Tag.ToString() + "'")[0]["title"].ToString());
                         }
                     }
                 }
@@ -454,8 +454,8 @@ namespace Evtaren.G8FAS.ClientLibrary
             finally
             {
                 objDataGrid = null;
-                objName = null;
-                objTabLevel = null;
+                objElement = null;
+                objLabelGrid = null;
                 stringColumn = null;
             }
         }
@@ -467,7 +467,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         public static void LoadLocalization(Window objPageMain)
         {
             object objControl;
-            string[] arrPageName;
+            string[] arrGridNames;
 
             try
             {
@@ -482,11 +482,11 @@ namespace Evtaren.G8FAS.ClientLibrary
                 objPageCurrent = objPageMain;
                 // These are the module group grids searched for buttons. A name not found on the
                 // window is skipped.
-                arrPageName = new string[] { "grdAR", "grdCollaboration", "grdGL","grdReporting","grdAccountsSetup","grdAP","grdAdmin" };
+                arrGridNames = new string[] { "grdAR", "grdCollaboration", "grdGL","grdReporting","grdAccountsSetup","grdAP","grdAdmin" };
                 if (objDatasetLocalization != null)
                 {
                     (objPageMain.Content as Grid).DataContext = System.Windows.Data.CollectionViewSource.GetDefaultView(objDatasetLocalization.Tables[objPageMain.Tag.ToString()]);
-                    foreach (string s in arrPageName)
+                    foreach (string s in arrGridNames)
                     {
                         objControl = (Grid)objPageMain.FindName(s);
                         if (objControl is Grid)
@@ -569,7 +569,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             finally
             {
                 objControl = null;
-                arrPageName = null;
+                arrGridNames = null;
             }
         }
 
@@ -580,7 +580,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         public static void LoadLocalization1111(Window objPageMain)
         {
             object objControl;
-            string[] arrPageName;
+            string[] arrGridNames;
 
             try
             {
@@ -593,11 +593,11 @@ namespace Evtaren.G8FAS.ClientLibrary
                     objPageMain.FontSize = doubleFontSize;
                 }
                 objPageCurrent = objPageMain;
-                arrPageName = new string[] { "grdAR", "grdCollaboration", "grdGL","grdReporting","grdAccountsSetup","grdAP","grdAdmin" };
+                arrGridNames = new string[] { "grdAR", "grdCollaboration", "grdGL","grdReporting","grdAccountsSetup","grdAP","grdAdmin" };
                 if (objDatasetLocalization != null)
                 {
                     (objPageMain.Content as Grid).DataContext = System.Windows.Data.CollectionViewSource.GetDefaultView(objDatasetLocalization.Tables[objPageMain.Tag.ToString()]);
-                    foreach (string s in arrPageName)
+                    foreach (string s in arrGridNames)
                     {
                         objControl = (Grid)objPageMain.FindName(s);
                         if (objControl is Grid)
@@ -651,7 +651,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             finally
             {
                 objControl = null;
-                arrPageName = null;
+                arrGridNames = null;
             }
         }
 
@@ -669,7 +669,6 @@ namespace Evtaren.G8FAS.ClientLibrary
         public static void GenerateUS()
         {
             DataSet objdataset = new DataSet();
-            DataColumn objcolumn = new DataColumn();
             System.Data.DataTable objTable = new System.Data.DataTable();
             try
             {

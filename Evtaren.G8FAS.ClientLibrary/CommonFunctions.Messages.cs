@@ -899,15 +899,15 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// Only the two listed IDs are recognized. Any other value returns None without showing a
         /// dialog.
         /// </summary>
-        public static MessageBoxResult ShowConfirmMessage(string stringQuestion, MessageBoxButton objMessageBoxButton)
+        public static MessageBoxResult ShowConfirmMessage(string stringMessageID, MessageBoxButton objMessageBoxButton)
         {
             try
             {
-                if (stringQuestion == "SYS_MSG_00019")
+                if (stringMessageID == "SYS_MSG_00019")
                 {
                     return System.Windows.MessageBox.Show(ShowSystemMessage("SYS_MSG_00019"), "Confirmation", objMessageBoxButton, System.Windows.MessageBoxImage.Question);
                 }
-                else if (stringQuestion == "SYS_MSG_00317")
+                else if (stringMessageID == "SYS_MSG_00317")
                 {
                     return System.Windows.MessageBox.Show(ShowSystemMessage("SYS_MSG_00317"), "Confirmation", objMessageBoxButton, System.Windows.MessageBoxImage.Question);
                 }

@@ -362,7 +362,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         {
             clsServerSettings objServerSt;
             object objControl;
-            DataGrid gridtmp;
+            DataGrid objDataGrid;
             DataSet objDataset = null;
             DataTable objDataTable;
             DataRow[] objDatarow = null;
@@ -410,12 +410,12 @@ namespace Evtaren.G8FAS.ClientLibrary
                             if (objControl != null)
                             {
                                 //Get the UserSettings Grid and Update the columns order and width
-                                gridtmp = objControl as DataGrid;
+                                objDataGrid = objControl as DataGrid;
 
                                 //Retreive the dataset values order by the ListView position
                                 objDataTable = objDataset.Tables[stringTableName].Select("", "ListViewPosition ASC").CopyToDataTable();
                                 
-                                for (int j1 = 0; j1 < gridtmp.Columns.Count; j1++)
+                                for (int j1 = 0; j1 < objDataGrid.Columns.Count; j1++)
                                 {
                                     // Assumes the table sorted by ListViewPosition has a row for
                                     // every grid column, in the same count. If it has fewer rows,
@@ -423,7 +423,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                     // is saved for any level. Names are compared with spaces
                                     // removed, so "Account No" and "AccountNo" count as the same
                                     // column.
-                                    if ((gridtmp.Columns[j1].SortMemberPath != null && gridtmp.ColumnFromDisplayIndex(j1).SortMemberPath.ToString().Replace(" ","") != objDataTable.Rows[j1]["ColumnName"].ToString().Replace(" ", "")))
+                                    if ((objDataGrid.Columns[j1].SortMemberPath != null && objDataGrid.ColumnFromDisplayIndex(j1).SortMemberPath.ToString().Replace(" ","") != objDataTable.Rows[j1]["ColumnName"].ToString().Replace(" ", "")))
                                     {
                                         // This flag and the width flag are never reset per grid.
                                         // Once one grid differs, every later grid in the loop is
@@ -432,7 +432,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                         boolDataSetChanged = true;
                                     }
 
-                                    if (gridtmp.Columns[j1].Width.ToString() != objDataTable.Rows[j1]["ColumnWidth"].ToString())
+                                    if (objDataGrid.Columns[j1].Width.ToString() != objDataTable.Rows[j1]["ColumnWidth"].ToString())
                                     {
                                         boolWidthChanged = true;
                                     }
@@ -442,9 +442,9 @@ namespace Evtaren.G8FAS.ClientLibrary
                                 if (boolDataSetChanged)
                                 {
                                     //DataGrid grid displayed order as a dataset order and reupdate
-                                    for (int k1 = 0; k1 < gridtmp.Columns.Count; k1++)
+                                    for (int k1 = 0; k1 < objDataGrid.Columns.Count; k1++)
                                     {
-                                        objDatarow = objDataset.Tables[stringTableName].Select("ColumnName ='" + gridtmp.ColumnFromDisplayIndex(k1).SortMemberPath.ToString() + "'");
+                                        objDatarow = objDataset.Tables[stringTableName].Select("ColumnName ='" + objDataGrid.ColumnFromDisplayIndex(k1).SortMemberPath.ToString() + "'");
                                         if (objDatarow.Length > 0)
                                         {
                                             // Positions are written as zero-padded strings so that
@@ -463,7 +463,7 @@ namespace Evtaren.G8FAS.ClientLibrary
 
                                 if (boolWidthChanged)
                                 {    
-                                    foreach (System.Windows.Controls.DataGridColumn c in gridtmp.Columns)
+                                    foreach (System.Windows.Controls.DataGridColumn c in objDataGrid.Columns)
                                     {
                                         objDatarow = objDataset.Tables[stringTableName].Select("ColumnName ='" + c.SortMemberPath + "'");
 
@@ -594,7 +594,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             {
                 objServerSt = null;
                 objControl = null;
-                gridtmp = null;
+                objDataGrid = null;
                 objDataset = null;
                 objDataTable = null;
                 objDatarow = null;

@@ -376,17 +376,17 @@ namespace Evtaren.G8FAS.ClientLibrary
         public static void UpdateRow()
         {
             FrameworkElement objFrameworkElement = null;
-            Object objWindowParent;
+            Object objTabList;
             GsTextBox objTextBox;
             int intSelectedTabIndex = 0;
             try
             {
                 if (objPageCurrent != null && objFrameworkElementFocus != null)
                 {
-                    objWindowParent = objPageCurrent.FindName("tabList");
-                    if (objWindowParent is TabControl)
+                    objTabList = objPageCurrent.FindName("tabList");
+                    if (objTabList is TabControl)
                     {
-                        intSelectedTabIndex = ((TabControl)objWindowParent).SelectedIndex;
+                        intSelectedTabIndex = ((TabControl)objTabList).SelectedIndex;
                     }
                     boolAvoidRepeatedCall = false;
 
@@ -407,9 +407,9 @@ namespace Evtaren.G8FAS.ClientLibrary
                     objFrameworkElement.Focus();
                     boolAvoidRepeatedCall = true;
 
-                    if (objWindowParent is TabControl)
+                    if (objTabList is TabControl)
                     {
-                        ((TabControl)objWindowParent).SelectedIndex = intSelectedTabIndex;
+                        ((TabControl)objTabList).SelectedIndex = intSelectedTabIndex;
                     }
                 }
             }
@@ -421,7 +421,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             finally
             {
                 objTextBox = null;
-                objWindowParent = null;
+                objTabList = null;
                 objFrameworkElement = null;
             }
         }
@@ -484,13 +484,13 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// <returns>Returns the DataRow on success, else null.</returns>
         public static DataRow SelectRow(string stringTableName, string stringColumnname, string stringTosearch)
         {
-            string stringValidcode = null;
+            string stringFilter = null;
             try
             {
-                stringValidcode = stringColumnname + " = '" + stringTosearch + "'";
-                if (objDatasetLOV != null && objDatasetLOV.Tables[stringTableName.Replace(" ", "")] != null && objDatasetLOV.Tables[stringTableName.Replace(" ", "")].Select(stringValidcode).Length > 0)
+                stringFilter = stringColumnname + " = '" + stringTosearch + "'";
+                if (objDatasetLOV != null && objDatasetLOV.Tables[stringTableName.Replace(" ", "")] != null && objDatasetLOV.Tables[stringTableName.Replace(" ", "")].Select(stringFilter).Length > 0)
                 {
-                    return objDatasetLOV.Tables[stringTableName.Replace(" ", "")].Select(stringValidcode)[0];
+                    return objDatasetLOV.Tables[stringTableName.Replace(" ", "")].Select(stringFilter)[0];
                 }
                 return null;
             }
@@ -514,7 +514,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             }
             finally
             {
-                stringValidcode = null;
+                stringFilter = null;
             }
         }
 

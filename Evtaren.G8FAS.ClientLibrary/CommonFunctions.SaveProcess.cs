@@ -549,7 +549,6 @@ namespace Evtaren.G8FAS.ClientLibrary
         public static double doubleFontSize = 12.45;        
         public static double doublePreviousQty = 0;
 
-        private static System.Collections.DictionaryEntry objDictionaryEntry;
         private static System.Xml.XmlDocument objXmlDocument = new System.Xml.XmlDocument();
         private static string stringFileName = "";
         private static string stringSettingsName = null;

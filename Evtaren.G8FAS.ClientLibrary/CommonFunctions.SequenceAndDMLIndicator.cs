@@ -42,7 +42,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             // exception is shown to the user and null is returned.
             string stringId = null;
             long longNextLiveLine, longNextDeletedLine;
-            DataRow objDataRowCurrent, objDataRowDeleted;
+            DataRow objDataRowLast, objDataRowDeleted;
             try
             {
                 if (objDatagrid != null)
@@ -68,7 +68,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                             // With the grid empty, numbering continues from the highest deleted
                             // row of this parent. OrderBy compares strings, which ranks correctly
                             // only while every value keeps the fixed "L_" plus six-digit shape.
-                            objDataRowCurrent = objDatasetTodelete.Tables[objDataTable.TableName].AsEnumerable().Where(selectrow => selectrow.Field<string>(stringParentName) == stringParentValue).
+                            objDataRowLast = objDatasetTodelete.Tables[objDataTable.TableName].AsEnumerable().Where(selectrow => selectrow.Field<string>(stringParentName) == stringParentValue).
                                 OrderBy(objRow => objRow.Field<string>(stringField)).Last();
                         }
                     }
@@ -76,7 +76,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                     {
                         // Last() throws InvalidOperationException when no row of the table matches
                         // the parent. That exception is caught below and gives null.
-                        objDataRowCurrent = objDataTable.AsEnumerable().Where(selectrow => selectrow.Field<string>(stringParentName) == stringParentValue).
+                        objDataRowLast = objDataTable.AsEnumerable().Where(selectrow => selectrow.Field<string>(stringParentName) == stringParentValue).
                                      OrderBy(objRow => objRow.Field<string>(stringField)).Last();
 
                         // The deleted rows of the same parent can hold a higher number than any
@@ -85,18 +85,18 @@ namespace Evtaren.G8FAS.ClientLibrary
                         {
                             objDataRowDeleted = objDatasetTodelete.Tables[objDataTable.TableName].AsEnumerable().Where(selectrow => selectrow.Field<string>(stringParentName) == stringParentValue).
                                                         OrderBy(objRow => objRow.Field<string>(stringField)).Last();
-                            if (objDataRowCurrent[stringField].ToString().StartsWith("L_"))
+                            if (objDataRowLast[stringField].ToString().StartsWith("L_"))
                             {
                                 // Both candidates are incremented alike, so the comparison keeps
                                 // the same order as the raw numbers. For example, live "L_000007"
                                 // and deleted "L_000009" give 8 < 10, and the deleted row is
                                 // taken.
-                                longNextLiveLine = Convert.ToInt64(objDataRowCurrent[stringField].ToString().Substring(2, 6)) + 1;
+                                longNextLiveLine = Convert.ToInt64(objDataRowLast[stringField].ToString().Substring(2, 6)) + 1;
                                 longNextDeletedLine = Convert.ToInt64(objDataRowDeleted[stringField].ToString().Substring(2, 6)) + 1;
                                 if (longNextLiveLine < longNextDeletedLine)
                                 {
 
-                                    objDataRowCurrent = objDataRowDeleted;
+                                    objDataRowLast = objDataRowDeleted;
 
                                 }
                             }
@@ -106,7 +106,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                     {
                         // While a find copy is loaded, the last number is taken from that copy
                         // instead of the live table.
-                        objDataRowCurrent = objDatasetFindcopy.Tables[objDataTable.TableName].AsEnumerable().Where(selectrow => selectrow.Field<string>(stringParentName) == stringParentValue).
+                        objDataRowLast = objDatasetFindcopy.Tables[objDataTable.TableName].AsEnumerable().Where(selectrow => selectrow.Field<string>(stringParentName) == stringParentValue).
                                      OrderBy(objRow => objRow.Field<string>(stringField)).Last();
                     }
 
@@ -128,14 +128,14 @@ namespace Evtaren.G8FAS.ClientLibrary
                 }
                 // Empty values and values containing "/" are not parsed, and the running counter
                 // is used instead.
-                if (objDataRowCurrent[stringField].ToString().Length > 0 && !objDataRowCurrent[stringField].ToString().Contains("/"))
+                if (objDataRowLast[stringField].ToString().Length > 0 && !objDataRowLast[stringField].ToString().Contains("/"))
                 {
-                    if (objDataRowCurrent[stringField].ToString().StartsWith("L_"))
+                    if (objDataRowLast[stringField].ToString().StartsWith("L_"))
                     {
                         // Substring(2, 6) needs at least eight characters, otherwise
                         // ArgumentOutOfRangeException is thrown, and FormatException is thrown for
                         // non-digits. Worked example: "L_000041" becomes 41 + 1 = 42.
-                        stringId = (Convert.ToInt64(objDataRowCurrent[stringField].ToString().Substring(2, 6)) + 1).ToString();
+                        stringId = (Convert.ToInt64(objDataRowLast[stringField].ToString().Substring(2, 6)) + 1).ToString();
                         // Left-pads to six digits, so 42 becomes "000042" and the result is
                         // "L_000042". A value of 1000000 or more keeps all its digits unpadded.
                         for (int i = stringId.Length; i < 6; i++)
@@ -216,7 +216,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             {
                 // Only locals are cleared here, and the value already returned is unaffected.
                 stringId = null;
-                objDataRowCurrent = null;
+                objDataRowLast = null;
             }
         }
 
@@ -236,7 +236,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             // highest existing value. It starts at "1001" and consults deleted rows the same way
             // SequenceGenerator does. On any exception it shows the error and returns null.
             long longNextLiveOrder, longNextDeletedOrder;
-            DataRow objDataRowCurrent = null, objDataRowDeleted;
+            DataRow objDataRowLast = null, objDataRowDeleted;
             try
             {
                 if (objDatagrid != null)
@@ -254,13 +254,13 @@ namespace Evtaren.G8FAS.ClientLibrary
                         }
                         else
                         {
-                            objDataRowCurrent = objDatasetTodelete.Tables[objDataTable.TableName].AsEnumerable().Where(selectrow => selectrow.Field<string>(stringParentName) == stringParentValue).
+                            objDataRowLast = objDatasetTodelete.Tables[objDataTable.TableName].AsEnumerable().Where(selectrow => selectrow.Field<string>(stringParentName) == stringParentValue).
                                 OrderBy(objRow => objRow.Field<string>(stringField)).Last();
                         }
                     }
                     else if (objDatasetFindcopy == null)
                     {
-                        objDataRowCurrent = objDataTable.AsEnumerable().Where(selectrow => selectrow.Field<string>(stringParentName) == stringParentValue).
+                        objDataRowLast = objDataTable.AsEnumerable().Where(selectrow => selectrow.Field<string>(stringParentName) == stringParentValue).
                                      OrderBy(objRow => objRow.Field<string>(stringField)).Last();
 
                         if (objDatasetTodelete.Tables[objDataTable.TableName].Rows.Count > 0 && objDatasetTodelete.Tables[objDataTable.TableName].Select(stringParentName + "='" + (stringParentValue ?? string.Empty).Replace("'", "''") + "'").Length != 0)
@@ -271,13 +271,13 @@ namespace Evtaren.G8FAS.ClientLibrary
                             // Takes the last four characters as the number, so "ORD1005" gives
                             // 1005 + 1 = 1006. Values shorter than four characters make Substring
                             // throw ArgumentOutOfRangeException.
-                            longNextLiveOrder = Convert.ToInt64(objDataRowCurrent[stringField].ToString().Substring(objDataRowCurrent[stringField].ToString().Length - 4)) + 1;
+                            longNextLiveOrder = Convert.ToInt64(objDataRowLast[stringField].ToString().Substring(objDataRowLast[stringField].ToString().Length - 4)) + 1;
                             // The deleted row's value is cut at the offset computed from the live
                             // row's length, so both values must have the same length.
-                            longNextDeletedOrder = Convert.ToInt64(objDataRowDeleted[stringField].ToString().Substring(objDataRowCurrent[stringField].ToString().Length - 4)) + 1;
+                            longNextDeletedOrder = Convert.ToInt64(objDataRowDeleted[stringField].ToString().Substring(objDataRowLast[stringField].ToString().Length - 4)) + 1;
                             if (longNextLiveOrder < longNextDeletedOrder)
                             {
-                                objDataRowCurrent = objDataRowDeleted;
+                                objDataRowLast = objDataRowDeleted;
 
                             }
                         }
@@ -285,18 +285,18 @@ namespace Evtaren.G8FAS.ClientLibrary
                     else
                     {
                         // While a find copy is loaded, the last number is read from that copy.
-                        objDataRowCurrent = objDatasetFindcopy.Tables[objDataTable.TableName].AsEnumerable().Where(selectrow => selectrow.Field<string>(stringParentName) == stringParentValue).
+                        objDataRowLast = objDatasetFindcopy.Tables[objDataTable.TableName].AsEnumerable().Where(selectrow => selectrow.Field<string>(stringParentName) == stringParentValue).
                                      OrderBy(objRow => objRow.Field<string>(stringField)).Last();
                     }
 
                 }
-                // objDataRowCurrent stays null when no grid is passed, and the running ROWID
+                // objDataRowLast stays null when no grid is passed, and the running ROWID
                 // counter is returned then.
-                if (objDataRowCurrent != null && objDataRowCurrent[stringField].ToString().Length > 0 && !objDataRowCurrent[stringField].ToString().Contains("/"))
+                if (objDataRowLast != null && objDataRowLast[stringField].ToString().Length > 0 && !objDataRowLast[stringField].ToString().Contains("/"))
                 {
                     // The result is the bare number with no prefix or padding. For example,
                     // "ORD1005" yields "1006".
-                    return (Convert.ToInt64(objDataRowCurrent[stringField].ToString().Substring(objDataRowCurrent[stringField].ToString().Length - 4)) + 1).ToString();
+                    return (Convert.ToInt64(objDataRowLast[stringField].ToString().Substring(objDataRowLast[stringField].ToString().Length - 4)) + 1).ToString();
                 }
                 else
                 {
@@ -362,7 +362,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             }
             finally
             {
-                objDataRowCurrent = null;
+                objDataRowLast = null;
             }
         }
 
@@ -382,31 +382,31 @@ namespace Evtaren.G8FAS.ClientLibrary
         {
             // Appends a row stamped with the current BE id and a new ROWID. It then selects the
             // row, scrolls to it and moves focus to the given element.
-            DataRow objDataRowCurrent;
+            DataRow objDataRowInserted;
             try
             {
                 // Clears sorting on the current grid so the added row shows last. The selection
                 // below relies on the new row being at Items.Count - 1.
                 objDataGridCurrent.Items.SortDescriptions.Clear();
-                objDataRowCurrent = objDataSet.Tables[stringTableName].NewRow();
-                objDataRowCurrent[StringBEName] = stringBeID;
+                objDataRowInserted = objDataSet.Tables[stringTableName].NewRow();
+                objDataRowInserted[StringBEName] = stringBeID;
                 // In insert mode the row starts as "I", otherwise it starts empty and
                 // SetDMLIndicator decides its state later.
                 if (boolInsert)
                 {
-                    objDataRowCurrent["DML_INDICATOR"] = "I";
+                    objDataRowInserted["DML_INDICATOR"] = "I";
                 }
                 else
                 {
-                    objDataRowCurrent["DML_INDICATOR"] = "";
+                    objDataRowInserted["DML_INDICATOR"] = "";
                 }
                 // ROWID comes from the same shared counter the sequence generators fall back to.
-                objDataRowCurrent["ROWID"] = intRowID++;
+                objDataRowInserted["ROWID"] = intRowID++;
                 // To avoid the task if other control is updated when Toolbar ADD button clicked.
                 GsControlUpdated.boolUpdate = false;
                 // boolUpdate was cleared just above, so the RowChanged raised by this Add does not
                 // mark the row through SetDMLIndicator.
-                objDataSet.Tables[stringTableName].Rows.Add(objDataRowCurrent);
+                objDataSet.Tables[stringTableName].Rows.Add(objDataRowInserted);
                 // Items.Count - 1 selects the new row only while a placeholder row does not follow
                 // it.
                 objDatagrid.SelectedIndex = objDatagrid.Items.Count - 1;
@@ -447,7 +447,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             }
             finally
             {
-                objDataRowCurrent = null;
+                objDataRowInserted = null;
             }
         }
 

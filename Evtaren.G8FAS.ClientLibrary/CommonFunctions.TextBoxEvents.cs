@@ -257,7 +257,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                 (objContent.Template.FindName("btnSave", objContent) as Evtaren.UserControls.GsButton).IsEnabled = true;
                                 (objContent.Template.FindName("btnAdd", objContent) as Evtaren.UserControls.GsButton).IsEnabled = true;
                                 break;
-                            case 1:
+                            case (int)clsCtrlsEnabled.Delete:
                                 (objContent.Template.FindName("btnDelete", objContent) as Evtaren.UserControls.GsButton).IsEnabled = true;
                                 break;
                             case 2:
@@ -286,7 +286,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                 (objContent.Template.FindName("btnListValue", objContent) as Evtaren.UserControls.GsButton).IsEnabled = false;
                                 (objContent.Template.FindName("btnEditor", objContent) as Evtaren.UserControls.GsButton).IsEnabled = true;
                                 break;
-                            case 8:
+                            case (int)clsCtrlsEnabled.ToolBar:
                                 (objContent.Template.FindName("btnAdd", objContent) as Evtaren.UserControls.GsButton).IsEnabled = true;
                                 (objContent.Template.FindName("btnSave", objContent) as Evtaren.UserControls.GsButton).IsEnabled = true;
                                 (objContent.Template.FindName("btnDelete", objContent) as Evtaren.UserControls.GsButton).IsEnabled = true;
@@ -377,7 +377,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                             case 19:
                                 (objContent.Template.FindName("btnAuditTrial", objContent) as Evtaren.UserControls.GsButton).IsEnabled = true;
                                 break;
-                            case 20:
+                            case (int)clsCtrlsEnabled.FindHomeExitReport:
                                 (objContent.Template.FindName("btnFind", objContent) as Evtaren.UserControls.GsButton).IsEnabled = true;
                                 break;
                             case 21:
