@@ -24,8 +24,8 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             try
             {
                 // A new client for each call means a channel left faulted by an earlier call is
-                // never reused. The single-string constructor of a generated WCF client takes the
-                // name of an endpoint configuration.
+                // never reused. The client takes the name of an endpoint configuration and the
+                // Windows credential, if one is kept.
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
 
                 // On success stringStatus and stringOutputResult carry whatever the service sets.

@@ -66,8 +66,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                     // NetworkCredential(user, password) takes stringInfo[5] as the user name and
                     // stringInfo[6] as the password. An array shorter than 7 throws
                     // IndexOutOfRangeException into the catch.
-                    NetworkCredential objCred = new NetworkCredential(stringInfo[5], stringInfo[6]);
-                    objCredential = objCred;
+                    objCredential = new NetworkCredential(stringInfo[5], stringInfo[6]);
                 }
 
                 // Set last, so if an earlier step throws, objType stays null and

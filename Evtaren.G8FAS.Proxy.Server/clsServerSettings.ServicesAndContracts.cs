@@ -53,8 +53,8 @@ namespace Evtaren.G8FAS.Proxy.Server
             try
             {
                 // A new client is built on every call and is closed or aborted before the method
-                // returns, so no channel outlives a single lookup. The single string argument is
-                // used as the endpoint configuration name.
+                // returns, so no channel outlives a single lookup. The first argument is the
+                // endpoint configuration name, the second the Windows credential, if one is kept.
                 objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
 
                 // The proxy takes all out parameters first, then the inputs, and finally

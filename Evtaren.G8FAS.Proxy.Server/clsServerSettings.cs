@@ -75,8 +75,7 @@ namespace Evtaren.G8FAS.Proxy.Server
                     // protocol other than BasicHttp therefore needs an info array of at least
                     // seven entries, with index 5 as the user name and index 6 as the password. A
                     // shorter array throws IndexOutOfRangeException, which the catch below logs.
-                    NetworkCredential networkCredentials = new NetworkCredential(stringInfo[5], stringInfo[6]);
-                    objNetworkCredential = networkCredentials;
+                    objNetworkCredential = new NetworkCredential(stringInfo[5], stringInfo[6]);
                 }
                 objType = typeof(ServerServiceClient);
 
