@@ -2103,15 +2103,10 @@ namespace Evtaren.G8FAS.Browser
 
         private void ImportExcell()
         {
-            DataTable[] objDatatable;
-            System.Windows.Controls.DataGrid[] objDatagrid;
-
             try
             {
                 // Tables and grids are matched by position: t1 to t4 go with levels 1 to 4.
-                objDatatable = new DataTable[] { CommonFunctions.objDatasetTosave.Tables["t1"], CommonFunctions.objDatasetTosave.Tables["t2"], CommonFunctions.objDatasetTosave.Tables["t3"], CommonFunctions.objDatasetTosave.Tables["t4"] };
-                objDatagrid = new System.Windows.Controls.DataGrid[] { datagridLevel1, datagridLevel2, datagridLevel3, datagridLevel4 };
-                CommonFunctions.ImportDataToExcel(objDatatable, objDatagrid);
+                CommonFunctions.ImportDataToExcel(new DataTable[] { CommonFunctions.objDatasetTosave.Tables["t1"], CommonFunctions.objDatasetTosave.Tables["t2"], CommonFunctions.objDatasetTosave.Tables["t3"], CommonFunctions.objDatasetTosave.Tables["t4"] }, new System.Windows.Controls.DataGrid[] { datagridLevel1, datagridLevel2, datagridLevel3, datagridLevel4 });
             }
             catch (Exception ex)
             {

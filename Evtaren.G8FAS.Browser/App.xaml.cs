@@ -20,7 +20,6 @@ namespace Evtaren.G8FAS.Browser
         /// The font size is static, so one value is shared by all pages.
         /// </summary>
         public static int intFontSize = 20;
-        static string[] stringResult = null;
 
         #endregion
 
@@ -70,8 +69,6 @@ namespace Evtaren.G8FAS.Browser
         public static Key objKeyClone = Key.F8;
         public static Key objFeildCopyKey = Key.F4;
 
-        string stringType;
-
         #endregion
 
         /// <summary>
@@ -80,9 +77,6 @@ namespace Evtaren.G8FAS.Browser
         /// </summary>
         private void Application_Startup(Object sender, StartupEventArgs e)
         {
-            // The array only lives for the duration of startup; the finally block always clears
-            // it, even when configuration reading fails.
-            stringResult = new string[7];
             try
             {
                 // The AppSettings indexer returns null for a missing key, and ToString then
@@ -107,10 +101,6 @@ namespace Evtaren.G8FAS.Browser
                 CommonFunctions.ShowException(anException);
                 anException = null;
             }
-            finally
-            {
-                stringResult = null;
-            }
         }
 
         private void Application_Exit(Object sender, ExitEventArgs e)
@@ -126,10 +116,6 @@ namespace Evtaren.G8FAS.Browser
             {
                 CommonFunctions.ShowException(anException);
                 anException = null;
-            }
-            finally
-            {
-                stringResult = null;
             }
         }
 

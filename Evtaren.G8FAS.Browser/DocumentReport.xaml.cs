@@ -92,7 +92,6 @@ namespace Evtaren.G8FAS.Browser
                             drow["S_NO"] = drow["componentId"].ToString().Remove(0, 8).Remove(1, 4);
                         }
                     }
-                    DataView dataView = new DataView(objDataSet.Tables[0]);
                     // The grid binds to the default view of the table, and the sort is applied to
                     // that same view. Because of this, changes made by
                     // ReportFormat_SelectionChanged show up in the sorted grid.
@@ -126,11 +125,11 @@ namespace Evtaren.G8FAS.Browser
                 InitializeComponent();
 
                 stringTransID = stringTransactionID;
-                string[] strings = ELTERIAClientLibrary.ServiceSettings();
+                string[] stringServerSettings = ELTERIAClientLibrary.ServiceSettings();
 
-                if (strings[8].StartsWith("FSL0104"))
+                if (stringServerSettings[8].StartsWith("FSL0104"))
                 {
-                    strings[8] = strings[8].Replace("FSL0104", "FSL0201");
+                    stringServerSettings[8] = stringServerSettings[8].Replace("FSL0104", "FSL0201");
                 }
                 //Getting the document report access policies
                 objServerSettings = new clsServerSettings(ELTERIAClientLibrary.ServiceSettings());
@@ -170,7 +169,6 @@ namespace Evtaren.G8FAS.Browser
                             drow["S_NO"] = drow["componentId"].ToString().Remove(0, 8).Remove(1, 4);
                         }
                     }
-                    DataView dataView = new DataView(objDataSet.Tables[0]);
                     datagridLevel1.ItemsSource = CollectionViewSource.GetDefaultView(objDataSet.Tables[0]);
                     this.datagridLevel1.Items.SortDescriptions.Clear();
                     this.datagridLevel1.Items.SortDescriptions.Add(new SortDescription("S_NO", ListSortDirection.Ascending));
@@ -236,7 +234,6 @@ namespace Evtaren.G8FAS.Browser
                             drow["S_NO"] = drow["componentId"].ToString().Remove(0, 8).Remove(1, 4);
                         }
                     }
-                    DataView dataView = new DataView(objDataSet.Tables[0]);
                     datagridLevel1.ItemsSource = CollectionViewSource.GetDefaultView(objDataSet.Tables[0]);
                     this.datagridLevel1.Items.SortDescriptions.Clear();
                     this.datagridLevel1.Items.SortDescriptions.Add(new SortDescription("S_NO", ListSortDirection.Ascending));
@@ -303,7 +300,6 @@ namespace Evtaren.G8FAS.Browser
                             drow["S_NO"] = drow["componentId"].ToString().Remove(0, 8).Remove(1, 4);
                         }
                     }
-                    DataView dataView = new DataView(objDataSet.Tables[0]);
                     datagridLevel1.ItemsSource = CollectionViewSource.GetDefaultView(objDataSet.Tables[0]);
                     this.datagridLevel1.Items.SortDescriptions.Clear();
                     this.datagridLevel1.Items.SortDescriptions.Add(new SortDescription("S_NO", ListSortDirection.Ascending));
@@ -552,7 +548,6 @@ namespace Evtaren.G8FAS.Browser
 
             try
             {
-                int intselectedIndex = ((DataGrid)sender).SelectedIndex;
                 if (e.OriginalSource is GsTextBlock || e.OriginalSource is Border)
                 {
                     if (e.OriginalSource is Border)
@@ -602,7 +597,6 @@ namespace Evtaren.G8FAS.Browser
 
             try
             {
-                int intselectedIndex = ((DataGrid)sender).SelectedIndex;
                 if (e.OriginalSource is GsTextBlock || e.OriginalSource is Border)
                 {
                     if (e.OriginalSource is Border)

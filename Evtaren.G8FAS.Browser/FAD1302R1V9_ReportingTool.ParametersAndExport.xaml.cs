@@ -129,8 +129,7 @@ namespace Evtaren.G8FAS.Browser
                 // An empty result produces no file and no message.
                 if (objDataTableReports.Rows.Count > 0)
                 {
-                    DataTable[] dtables = { objDataTableReports };
-                    CommonFunctions.PrepareExcelByOLEDB1(dtables, new DataGrid[] { datagridLevel1 }, lblTitle.Content.ToString());
+                    CommonFunctions.PrepareExcelByOLEDB1(new DataTable[] { objDataTableReports }, new DataGrid[] { datagridLevel1 }, lblTitle.Content.ToString());
                 }
             }
             catch (Exception objException)
@@ -293,11 +292,6 @@ namespace Evtaren.G8FAS.Browser
                 //loop to check in reportarguments, do we have to restrict by department
                 if (objDataRowsArray.Length > 0)
                 {
-                    foreach (DataRow objDataRow in objDataRowsArray)
-                    {
-                        string stringDisplayName = objDataRow["displayName"].ToString() + "-->";
-                    }
-
                     // The counts are shared static state in CommonFunctions, so they reflect the
                     // most recent selection made anywhere.
                     if (CommonFunctions.intTotalRecords == CommonFunctions.intSelectedRecords)
@@ -327,41 +321,39 @@ namespace Evtaren.G8FAS.Browser
         {
             try
             {
-                GsTextBox objTextBox = objGsTextBox;
-                objTextBox.VerticalScrollBarVisibility = ScrollBarVisibility.Auto;
-                objTextBox.HorizontalScrollBarVisibility = ScrollBarVisibility.Auto;
-                objTextBox.AcceptsReturn = true;
-                objTextBox.TextWrapping = TextWrapping.Wrap;
-                objTextBox.HorizontalAlignment = HorizontalAlignment.Stretch;
-                objTextBox.VerticalAlignment = VerticalAlignment.Stretch;
+                objGsTextBox.VerticalScrollBarVisibility = ScrollBarVisibility.Auto;
+                objGsTextBox.HorizontalScrollBarVisibility = ScrollBarVisibility.Auto;
+                objGsTextBox.AcceptsReturn = true;
+                objGsTextBox.TextWrapping = TextWrapping.Wrap;
+                objGsTextBox.HorizontalAlignment = HorizontalAlignment.Stretch;
+                objGsTextBox.VerticalAlignment = VerticalAlignment.Stretch;
                 // P_BEDEP_ID inputs get GsProductedField set, unlike other inputs.
-                if (objTextBox.Tag.ToString().StartsWith("P_BEDEP_ID"))
+                if (objGsTextBox.Tag.ToString().StartsWith("P_BEDEP_ID"))
                 {
-                    objTextBox.GsProductedField = true;
+                    objGsTextBox.GsProductedField = true;
                 }
                 // NaN width and height let the input size to the grid cell instead of keeping a
                 // fixed size.
-                objTextBox.Height = Double.NaN;
-                objTextBox.Width = Double.NaN;
+                objGsTextBox.Height = Double.NaN;
+                objGsTextBox.Width = Double.NaN;
 
                 Grid objgrdClear = new Grid();
                 objgrdClear.Name = "grdtxtboxClear" + objGsTextBox.Name.ToString();
                 objgrdClear.Width = 382;
                 objgrdClear.Height = 44;
-                ColumnDefinition objCol = new ColumnDefinition();
-                objgrdClear.ColumnDefinitions.Add(objCol);
+                objgrdClear.ColumnDefinitions.Add(new ColumnDefinition());
 
-                Grid.SetColumn(objTextBox, 0);
+                Grid.SetColumn(objGsTextBox, 0);
                 // WPF lets an element have only one parent. The input must not already belong to
                 // another panel when it is added here.
-                objgrdClear.Children.Add(objTextBox);
+                objgrdClear.Children.Add(objGsTextBox);
 
                 GsButton objBtnClear = new GsButton();
                 objBtnClear.Background = Brushes.Transparent;
                 objBtnClear.HorizontalAlignment = HorizontalAlignment.Right;
                 // The button's Tag carries the input's name, which is how the click handler finds
                 // the input to clear.
-                objBtnClear.Tag = objTextBox.Name.ToString();
+                objBtnClear.Tag = objGsTextBox.Name.ToString();
                 objBtnClear.Height = 15;
                 objBtnClear.Width = 15;
                 objBtnClear.ToolTip = "Clear";
@@ -371,8 +363,7 @@ namespace Evtaren.G8FAS.Browser
                 objBtnClear.Click += new System.Windows.RoutedEventHandler(BtntxtClear_Click);
                 //Image to the button
                 Image objImage = new Image();
-                Uri objImgeUri = new System.Uri("pack://application:,,,/Images/ClearText.png", UriKind.RelativeOrAbsolute);
-                objImage.Source = BitmapFrame.Create(objImgeUri);
+                objImage.Source = BitmapFrame.Create(new System.Uri("pack://application:,,,/Images/ClearText.png", UriKind.RelativeOrAbsolute));
                 objBtnClear.Content = objImage;
                 // Only one column is defined, so WPF places column 1 in the last column. The
                 // button overlays the input's top-right corner instead of sitting beside it.

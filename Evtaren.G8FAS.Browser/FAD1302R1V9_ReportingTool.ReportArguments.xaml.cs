@@ -420,13 +420,13 @@ namespace Evtaren.G8FAS.Browser
         private string GetColumnNames()
         {
             string stringColumnNames = "";
-            DataRow[] objDataRow;
+            DataRow[] objDataRowsVisible;
             try
             {
-                objDataRow = CommonFunctions.objDatasetTosave.Tables["t1"].Select("VISIBILITY ='Y'");
-                if (objDataRow.Length > 0)
+                objDataRowsVisible = CommonFunctions.objDatasetTosave.Tables["t1"].Select("VISIBILITY ='Y'");
+                if (objDataRowsVisible.Length > 0)
                 {
-                    foreach (DataRow objDataRowColumn in objDataRow)
+                    foreach (DataRow objDataRowColumn in objDataRowsVisible)
                     {
                         stringColumnNames += objDataRowColumn["COLUMNNAME"] + ", ";
                     }

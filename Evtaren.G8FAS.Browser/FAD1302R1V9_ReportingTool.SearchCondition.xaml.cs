@@ -1,7 +1,7 @@
 namespace Evtaren.G8FAS.Browser
 {
     /// <summary>
-    /// Interaction logic for FAD1302R1_ReportingTool.xaml
+    /// Interaction logic for FAD1302R1V9_ReportingTool.xaml
     /// </summary>
     public partial class FAD1302R1V9_ReportingTool : System.Windows.Window
     {
@@ -369,7 +369,6 @@ namespace Evtaren.G8FAS.Browser
                                     // A date picker without a value adds no condition.
                                     if (((Evtaren.UserControls.GsDatePicker)objchildChildren).Value.HasValue)
                                     {
-                                        System.DateTime datValue = ((Evtaren.UserControls.GsDatePicker)objchildChildren).Value.Value;
                                         if (objDataRptArgTable != null && objDataRptArgTable.Select("type <> 'REPORT' AND displayname = '" + ((Evtaren.UserControls.GsDatePicker)objchildChildren).GsFieldName + "'").Length > 0)
                                         {
                                             // The argument row is looked up again by display name
@@ -463,7 +462,7 @@ namespace Evtaren.G8FAS.Browser
                                             if (obj is Evtaren.UserControls.GsTextBox && ((Evtaren.UserControls.GsTextBox)obj).Name == stringControlName)
                                             {
                                                 blnChildNotFound = false;
-                                                return (Evtaren.UserControls.GsTextBox)obj;
+                                                return obj;
                                             }
                                             if (!blnChildNotFound) break;
                                         }
@@ -509,7 +508,7 @@ namespace Evtaren.G8FAS.Browser
                                             if (obj is Evtaren.UserControls.GsTextBox && ((Evtaren.UserControls.GsTextBox)obj).Name == stringControlName)
                                             {
                                                 blnChildNotFound = false;
-                                                return (Evtaren.UserControls.GsTextBox)obj;
+                                                return obj;
                                             }
                                             if (!blnChildNotFound) break;
                                         }
@@ -555,7 +554,7 @@ namespace Evtaren.G8FAS.Browser
                                             if (obj is Evtaren.UserControls.GsTextBox && ((Evtaren.UserControls.GsTextBox)obj).Name == stringControlName)
                                             {
                                                 blnChildNotFound = false;
-                                                return (Evtaren.UserControls.GsTextBox)obj;
+                                                return obj;
                                             }
                                             if (!blnChildNotFound) break;
                                         }

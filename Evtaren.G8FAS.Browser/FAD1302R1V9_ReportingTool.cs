@@ -25,7 +25,6 @@ namespace Evtaren.G8FAS.Browser
         string stringRptExpression = "";
         bool boolValidation = true;
         string stringTableName = "";
-        string stringTemp = "LEVEL1";
         /// <summary>
         /// The current page is the 1-based, inclusive record range intRecordFrom..intRecordTo. With
         /// a page size of 20, the second page is 21..40.

@@ -178,7 +178,6 @@ namespace Evtaren.G8FAS.Browser
         #region Methods
         private void LoadData(int intRecordFrom, int intRecordTo)
         {
-            DataSet objDataSet = new DataSet();
             objDataTableReports = new System.Data.DataTable();
             stringResult = new string[7];
             try
@@ -192,14 +191,14 @@ namespace Evtaren.G8FAS.Browser
 
                 // stringRptExpression has to be built by SearchConditionRptLoad above before this
                 // call.
-                DataTable DT = objListOfValues.GetReportingToolsSettingsR1V1(stringRptExpression, intRecordFrom, intRecordTo, out intTotal, out stringStatus, out stringResult);
+                DataTable objDataTableServerReports = objListOfValues.GetReportingToolsSettingsR1V1(stringRptExpression, intRecordFrom, intRecordTo, out intTotal, out stringStatus, out stringResult);
 
                 if (stringStatus == "SUCCESS")
                 {
                     objDataTableReports.Clear();
                     // Merge after Clear keeps the copied schema and adds any columns the server
                     // returns.
-                    objDataTableReports.Merge(DT);
+                    objDataTableReports.Merge(objDataTableServerReports);
                     if (!objDataTableReports.Columns.Contains("TRANS_STATUS"))
                     {
                         objDataTableReports.Columns.Add("TRANS_STATUS", System.Type.GetType("System.String"));
@@ -418,7 +417,6 @@ namespace Evtaren.G8FAS.Browser
                     {
                         DataSet objDataSetTemp = new DataSet();
                         objDataSetTemp = objLoadDataSet.Copy();
-                        stringTemp = stringTableName + "Level1";
                         // Only visible columns are kept, ordered by ListViewPosition.
                         DataRow[] dataRowsTemp = objDataSetTemp.Tables[0].Select("Visibility = 'Y'", "ListViewPosition ASC");
                         if (dataRowsTemp.Length > 0)
@@ -680,8 +678,6 @@ namespace Evtaren.G8FAS.Browser
         /// </summary>
         public void AddControlsForExcel(System.Data.DataRow objDataRow)
         {
-            string ValueTag = GetStringName(objDataRow["displayName"].ToString());
-
             try
             {
                 //Adding control for String DataType
@@ -754,7 +750,6 @@ namespace Evtaren.G8FAS.Browser
         /// </summary>
         public void AddControlsForBIReport(System.Data.DataRow objDataRow)
         {
-            string ValueTag = GetStringName(objDataRow["displayName"].ToString());
             try
             {
                 //Adding control for String DataType

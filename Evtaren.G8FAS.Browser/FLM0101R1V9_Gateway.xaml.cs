@@ -488,23 +488,23 @@ namespace Evtaren.G8FAS.Browser
         /// <summary>
         /// used for change style
         /// </summary>
-        /// <param name="GsButton"></param>
-        public void ChangeStyle(GsButton GsButton)
+        /// <param name="objSelectedButton"></param>
+        public void ChangeStyle(GsButton objSelectedButton)
         {
             try
             {
                 // The style is applied to every child of stackpanelServices. FindResource throws
                 // if "GsButtonStyle7" is missing, and the exception is then only shown.
-                foreach (FrameworkElement Items in stackpanelServices.Children)
+                foreach (FrameworkElement objServiceButton in stackpanelServices.Children)
                 {
-                    if (Items == GsButton)
+                    if (objServiceButton == objSelectedButton)
                     {
 
-                        Items.Style = (Style)FindResource("GsButtonStyle7");
+                        objServiceButton.Style = (Style)FindResource("GsButtonStyle7");
                     }
                     else
                     {
-                        Items.Style = (Style)FindResource("GsButtonStyle7");
+                        objServiceButton.Style = (Style)FindResource("GsButtonStyle7");
                     }
 
                 }

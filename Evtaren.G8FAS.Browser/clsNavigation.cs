@@ -14,7 +14,6 @@ namespace Evtaren.G8FAS.Browser
     /// </summary>
     class clsNavigation
     {
-        private string stringModuleName;
         /// <summary>
         /// Reuses the existing gateway window when there is one, otherwise creates one whose type
         /// depends on the suffix of the application name. The string passed in is a button name and
@@ -145,9 +144,6 @@ namespace Evtaren.G8FAS.Browser
                     {
                         gridAdmin = objControl as Grid;
                     }
-                    // This result is overwritten at once by the lookup of lblTitle on the next
-                    // line.
-                    objControl = objWindowIntermediate.FindName("stackpanelOperation");
                     objControl = objWindowIntermediate.FindName("lblTitle");
                     if (objControl != null)
                     {
@@ -397,11 +393,6 @@ namespace Evtaren.G8FAS.Browser
             Type objType;
             Object objControl;
             Search objSearch;
-            Evtaren.G8FAS.Proxy.Collaboration.CollaborationDataModification objCollaborationDataModification;
-            Evtaren.G8FAS.Proxy.GenralLedger.GenralLedgerDataModification objGenralLedgerDataModification;
-            Evtaren.G8FAS.Proxy.Admin.AdminDataModification objAdminDataModification;
-            Evtaren.G8FAS.Proxy.AccountsPayment.AccountsPaymentDataModification objAccountsPaymentDataModification;
-            Evtaren.G8FAS.Proxy.AccountsReceipt.AccountsReceiptDataModification objAccountsReceiptDataModification;
             string strKey;
             bool AlreadyOpen = false;
             try
@@ -445,28 +436,23 @@ namespace Evtaren.G8FAS.Browser
 
                             if (strKey.StartsWith("FCL"))//Collaboration Module
                             {
-                                objCollaborationDataModification = new Evtaren.G8FAS.Proxy.Collaboration.CollaborationDataModification(CommonFunctions.ServiceSettings(strKey));
-                                objSearch._ObjectToSearch = objCollaborationDataModification;
+                                objSearch._ObjectToSearch = new Evtaren.G8FAS.Proxy.Collaboration.CollaborationDataModification(CommonFunctions.ServiceSettings(strKey));
                             }
                             else if (strKey.StartsWith("FGL"))//GL Module
                             {
-                                objGenralLedgerDataModification = new Evtaren.G8FAS.Proxy.GenralLedger.GenralLedgerDataModification(CommonFunctions.ServiceSettings(strKey));
-                                objSearch._ObjectToSearch = objGenralLedgerDataModification;
+                                objSearch._ObjectToSearch = new Evtaren.G8FAS.Proxy.GenralLedger.GenralLedgerDataModification(CommonFunctions.ServiceSettings(strKey));
                             }
                             else if (strKey.StartsWith("FAD"))// AD Module
                             {
-                                objAdminDataModification = new Evtaren.G8FAS.Proxy.Admin.AdminDataModification(CommonFunctions.ServiceSettings(strKey));
-                                objSearch._ObjectToSearch = objAdminDataModification;
+                                objSearch._ObjectToSearch = new Evtaren.G8FAS.Proxy.Admin.AdminDataModification(CommonFunctions.ServiceSettings(strKey));
                             }
                             else if (strKey.StartsWith("FAP"))// AP Module
                             {
-                                objAccountsPaymentDataModification = new Evtaren.G8FAS.Proxy.AccountsPayment.AccountsPaymentDataModification(CommonFunctions.ServiceSettings(strKey));
-                                objSearch._ObjectToSearch = objAccountsPaymentDataModification;
+                                objSearch._ObjectToSearch = new Evtaren.G8FAS.Proxy.AccountsPayment.AccountsPaymentDataModification(CommonFunctions.ServiceSettings(strKey));
                             }
                             else if (strKey.StartsWith("FAR"))// AR Module
                             {
-                                objAccountsReceiptDataModification = new Evtaren.G8FAS.Proxy.AccountsReceipt.AccountsReceiptDataModification(CommonFunctions.ServiceSettings(strKey));
-                                objSearch._ObjectToSearch = objAccountsReceiptDataModification;
+                                objSearch._ObjectToSearch = new Evtaren.G8FAS.Proxy.AccountsReceipt.AccountsReceiptDataModification(CommonFunctions.ServiceSettings(strKey));
                             }
 
                             objSearch._StringComponentName = strKey;
@@ -546,7 +532,6 @@ namespace Evtaren.G8FAS.Browser
                                         (objControl as Window).ShowInTaskbar = false;
                                         (objControl as Window).Show();
                                         (objControl as Window).BringIntoView();
-                                        Grid LayoutRootCombination = ((Grid)(objControl as Window).FindName("LayoutRoot"));
                                     }
                                 }
                             }
@@ -628,7 +613,6 @@ namespace Evtaren.G8FAS.Browser
                         objCommonWindow.ShowInTaskbar = false;
                         objCommonWindow.Show();
                         objCommonWindow.BringIntoView();
-                        Grid LayoutRootCombination = ((Grid)objCommonWindow.FindName("LayoutRoot"));
                     }
                     if (CommonFunctions.objWindowGateway != null)
                     {

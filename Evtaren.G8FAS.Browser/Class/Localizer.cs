@@ -188,13 +188,11 @@ namespace Evtaren.G8FAS.Browser.Class
         private String FormatString(String stringInput)
         {
             String stringOutput = "";
-            char charSingle;
             foreach (char character in stringInput)
             {
-                charSingle = character;
-                if (!char.IsWhiteSpace(charSingle) && !char.IsPunctuation(charSingle) && charSingle != '_')
+                if (!char.IsWhiteSpace(character) && !char.IsPunctuation(character) && character != '_')
                 {
-                    stringOutput = stringOutput + charSingle;
+                    stringOutput = stringOutput + character;
                 }
             }
             return stringOutput;
