@@ -27,7 +27,6 @@ namespace Evtaren.G8FAS.Browser
         GenralLedgerDataModification objGenralLedgerDataModification ;
         clsGLReceipt objGLReceipt ;
         clsARInvoice objARInvoice;
-        ListOfValues.ListOfValues objHelpWindow;
         private  string[] stringResult;
         private string stringStatus = "";
         bool boolDelete ;
@@ -36,9 +35,6 @@ namespace Evtaren.G8FAS.Browser
         bool boolRowHeader ;
         bool boolFirstEntry;
         MultipleSelection objMultipleSelection ;
-        private string stringExrate1 ;
-        private int intTotal;
-        clsListOfValues objListOfValues;
         Search objSearch ;
         #endregion
 
@@ -218,7 +214,6 @@ namespace Evtaren.G8FAS.Browser
 
                     CommonFunctions.ClearValue();
                     objGenralLedgerDataModification = null;
-                    objHelpWindow = null;
                     stringResult = null;
                     stringStatus = null;
                     this.objGLReceipt = null;

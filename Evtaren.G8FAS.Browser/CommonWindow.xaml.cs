@@ -35,7 +35,6 @@ namespace Evtaren.G8FAS.Browser
         private bool boolMouseDown;
         private bool boolVersionInsertRow;
         private bool boolRowHeader;
-        private bool boolDataGridSorting;
         private DataSet objDataSetFind;
         private string stringExpression;
         private bool boolSearch;
@@ -619,7 +618,6 @@ namespace Evtaren.G8FAS.Browser
         {
             try
             {
-                boolDataGridSorting = true;
                 if (!CommonFunctions.ConfirmSaveChanges())
                 {
                     e.Handled = true;

@@ -26,14 +26,12 @@ namespace Evtaren.G8FAS.Browser
         private string stringTransID;
         private string stringTransID1;
         private string stringBillingStatus;
-        private string stringFormID;
         private string stringStatus = "";
         private string stringReportID;
         private string stringReportTItle;
         private string stringReportFormat;
         private string stringReportFormatCode;
         private string[] stringResult;
-        private bool boolMouseDown = false;
         public bool boolClose = true;
 
         //Constructor definition
@@ -504,15 +502,6 @@ namespace Evtaren.G8FAS.Browser
         }
         private void DataGrid_BeginningEdit(object sender, DataGridBeginningEditEventArgs e)
         {
-            try
-            {
-            }
-            finally
-            {
-                // Sets a local mouse flag that nothing in this class reads. It is reset whenever
-                // an edit begins.
-                boolMouseDown = false;
-            }
         }
         private void DataGrid_CellEditEnding(object sender, DataGridCellEditEndingEventArgs e)
         {
@@ -575,10 +564,6 @@ namespace Evtaren.G8FAS.Browser
             {
                 ELTERIAClientLibrary.ShowException(ex);
             }
-            finally
-            {
-                boolMouseDown = true;
-            }
         }
         private void DataGrid_PreviewKeyDown(object sender, KeyEventArgs e)
         {
@@ -621,10 +606,6 @@ namespace Evtaren.G8FAS.Browser
             catch (Exception ex)
             {
                 ELTERIAClientLibrary.ShowException(ex);
-            }
-            finally
-            {
-                boolMouseDown = true;
             }
         }
         private void DataGrid_KeyUp(object sender, KeyEventArgs e)
