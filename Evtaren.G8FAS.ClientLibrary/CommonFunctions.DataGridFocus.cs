@@ -470,14 +470,6 @@ namespace Evtaren.G8FAS.ClientLibrary
             {
                 CommonFunctions.ShowException(ex);
             }
-            finally
-            {
-                System.Windows.Controls.DataGridRow objDataGridRow = null;
-                System.Windows.Controls.Primitives.DataGridCellsPresenter objDataGridCellsPresenterSelected = null;
-                System.Windows.Controls.DataGridCell objDataGridCell = null;
-                System.Windows.Controls.ContentPresenter objContentPresenter = null;
-                Evtaren.UserControls.GsTextBlock objGsTextBlock = null;
-            }
         }
         /// <summary>
         /// Commits the pending edit on the selected DataRowView of objDataGridCurrent. A selected

@@ -30,7 +30,6 @@ namespace GSValidationManager
         Match objMatch;
         private Evtaren.UserControls.GsTextBox objTextBox;
         private Evtaren.UserControls.GsDatePicker objDatePicker;
-        TimeSpan objTimeSpan;
         private clsValidation objFKValidation;
         string stringStatus = "";
         /// <summary>
@@ -44,9 +43,7 @@ namespace GSValidationManager
         #region   IS The Value To The Label Is Type Compatible With The Underlying Element
 
         private bool boolResult;
-        private bool boolFieldErrorMessage;
         private string[] stringResult;
-        private string stringFieldErrorMessage;
         private string stringText;
         /// <summary>
         /// Checks one control's content against its declared type. Returns false after showing a
@@ -108,13 +105,6 @@ namespace GSValidationManager
                     if (stringUntrimmedText != objTextBox.Text)
                         Evtaren.UserControls.GsControlUpdated.boolUpdate = true;
                     stringText = objTextBox.Text;
-                    // The field's custom error message is captured here, but the messages below
-                    // are built from GsFieldName.
-                    if (objTextBox.GsFieldErrorMsg != null)
-                    {
-                        boolFieldErrorMessage = true;
-                        stringFieldErrorMessage = objTextBox.GsFieldErrorMsg;
-                    }
                     // Empty text passes every type check. Whether the field may be empty is
                     // decided separately by EmptyValidation.
                     if (stringText != "" && stringText != null)
