@@ -47,15 +47,10 @@ namespace Evtaren.G8FAS.ValidatationLibrary
         private int intRecordTo = Int32.MaxValue;
         private string[] stringLocationColumns;
         private bool boolSelect = false;
-        private bool boolSelectedProductVersion = false;
-        private bool boolSelectAll = false;
-        private bool boolDeSelectAll = false;
-        private bool boolOk = false;
         private DataSet objDataSetClone = null;
         private int intTotalRecord = 0;
         private bool boolMouseDown = false;
         private DataTable objDataTableGridView;
-        private DataRow[] objDataRowRemoveCollection;
         internal static string stringStatus;
         internal static string stringExpression;
         internal static string stringTemp;
@@ -386,7 +381,6 @@ namespace Evtaren.G8FAS.ValidatationLibrary
 			try
 			{
 				boolSelect = true;
-				boolSelectAll = true;
 				foreach (DataRow dataRow in objDataSetTemp.Tables[0].Rows)
 				{
 					if (objDataSetTemp.Tables[0].Columns.Contains("Select"))
@@ -417,7 +411,6 @@ namespace Evtaren.G8FAS.ValidatationLibrary
 			try
 			{
 				boolSelect = false;
-				boolDeSelectAll = true;
 				foreach (DataRow dataRow in objDataSetTemp.Tables[0].Rows)
 				{
 					if (objDataSetTemp.Tables[0].Columns.Contains("Select"))

@@ -41,10 +41,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
 
         private string[] stringLocationColumns;
         private bool boolSelect;
-        private bool boolSelectedProductVersion;
-        private bool boolSelectAll;
         private bool boolDeSelectAll;
-        private bool boolOk;
 
         private DataSet objDataSetClone;
 
@@ -449,7 +446,6 @@ namespace Evtaren.G8FAS.ValidatationLibrary
             try
             {
                 boolSelect = true;
-                boolSelectAll = true;
 
                 foreach (DataRow objDataRowCurrent in objDataSetTemp.Tables[0].Rows)
                 {
