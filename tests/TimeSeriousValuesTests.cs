@@ -4,8 +4,9 @@ using Xunit;
 
 namespace G8FAS.Tests
 {
-    // TimeSeriousValues: the period starts and ends (start at 00:00:00.000, end at
-    // 23:59:59.999 of the last day) that the client library hands its callers. The library runs
+    // TimeSeriousValues: the period starts and ends (start at 00:00:00.000; a day, month,
+    // quarter or year ends at 23:59:59.999 of its last day, a week at 00:00 of its seventh day)
+    // that the client library hands its callers. The library runs
     // in an application domain of its own: under Mono its WPF types do not load, and WCF's client
     // configuration reads the types of every assembly loaded in the domain.
     public class TimeSeriousValuesTests : IDisposable
