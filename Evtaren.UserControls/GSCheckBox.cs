@@ -18,7 +18,7 @@ namespace Evtaren.UserControls
         public static readonly DependencyProperty AdjacentLabel;
 
         /// <summary>
-        /// Gets or sets the getText to be displayed for the Check Box.
+        /// Gets or sets the localized caption to be displayed for the Check Box.
         /// </summary>
         public string GsLocalization
         {
@@ -127,9 +127,9 @@ namespace Evtaren.UserControls
 
                 AdjacentLabel = DependencyProperty.Register("GsFieldName", typeof(String), typeof(GsCheckBox));
             }
-            catch (Exception expString)
+            catch (Exception ex)
             {
-                System.Windows.MessageBox.Show(expString.Message);
+                System.Windows.MessageBox.Show(ex.Message);
             }
         }
 
@@ -159,9 +159,9 @@ namespace Evtaren.UserControls
                 else if (e.Key == Key.Return)
                     ((GsCheckBox)sender).MoveFocus(new TraversalRequest(FocusNavigationDirection.Next));
             }
-            catch (Exception expString)
+            catch (Exception ex)
             {
-                System.Windows.MessageBox.Show(expString.Message);
+                System.Windows.MessageBox.Show(ex.Message);
             }
         }
 
@@ -184,9 +184,9 @@ namespace Evtaren.UserControls
                     objGsCheckbox.IsChecked = false;
 
             }
-            catch (Exception expString)
+            catch (Exception ex)
             {
-                System.Windows.MessageBox.Show(expString.Message);
+                System.Windows.MessageBox.Show(ex.Message);
             }
             finally
             {
@@ -211,9 +211,9 @@ namespace Evtaren.UserControls
                 else
                     objCheckbox.GsInputValue = objCheckbox.GsUnCheck;
             }
-            catch (Exception expString)
+            catch (Exception ex)
             {
-                System.Windows.MessageBox.Show(expString.Message);
+                System.Windows.MessageBox.Show(ex.Message);
             }
             finally
             {
@@ -222,7 +222,7 @@ namespace Evtaren.UserControls
         }
 
         /// <summary>
-        /// Changes the value for getText.
+        /// Changes the value for the localized caption.
         /// </summary>
         /// <param name="d">[in] DependencyObject.</param>
         /// <param name="e">[in] DependencyPropertyChangedEventArgs object.</param>
@@ -239,9 +239,9 @@ namespace Evtaren.UserControls
                     objCheckbox.Content = objCheckbox.GsLocalization;
                 }
             }
-            catch (Exception expString)
+            catch (Exception ex)
             {
-                System.Windows.MessageBox.Show(expString.Message);
+                System.Windows.MessageBox.Show(ex.Message);
             }
             finally
             {
@@ -266,9 +266,9 @@ namespace Evtaren.UserControls
                     objCheckbox.FontFamily = new System.Windows.Media.FontFamily(objCheckbox.GsFontName);
                 }
             }
-            catch (Exception expString)
+            catch (Exception ex)
             {
-                System.Windows.MessageBox.Show(expString.Message);
+                System.Windows.MessageBox.Show(ex.Message);
             }
             finally
             {
@@ -293,9 +293,9 @@ namespace Evtaren.UserControls
                     objCheckbox.FontSize = objCheckbox.GsFontSize;
                 }
             }
-            catch (Exception expString)
+            catch (Exception ex)
             {
-                System.Windows.MessageBox.Show(expString.Message);
+                System.Windows.MessageBox.Show(ex.Message);
             }
             finally
             {

@@ -45,7 +45,7 @@ namespace Evtaren.UserControls
         public static readonly DependencyProperty Background_Convertion;
 
         /// <summary>
-        /// Gets or sets the getText.
+        /// Gets or sets the localized caption.
         /// </summary>
         public string GsLocalization
         {
@@ -116,7 +116,7 @@ namespace Evtaren.UserControls
             Background_Convertion = DependencyProperty.Register("GsBackgroundConvertion", typeof(bool), typeof(GsTextBlock));
         }
         /// <summary>
-        /// Changes the value for getText.
+        /// Changes the value for the localized caption.
         /// </summary>
         /// <param name="d">[in] DependencyObject.</param>
         /// <param name="e">[in] DependencyPropertyChangedEventArgs object.</param>
@@ -132,9 +132,9 @@ namespace Evtaren.UserControls
                     objTextBlock.Text = objTextBlock.GsLocalization;
                 }
             }
-            catch (Exception expString)
+            catch (Exception ex)
             {
-                System.Windows.MessageBox.Show(expString.Message);
+                System.Windows.MessageBox.Show(ex.Message);
             }
             finally
             {
@@ -158,9 +158,9 @@ namespace Evtaren.UserControls
                     objTextBlock.FontFamily = new System.Windows.Media.FontFamily(objTextBlock.GsFontName);
                 }
             }
-            catch (Exception expString)
+            catch (Exception ex)
             {
-                System.Windows.MessageBox.Show(expString.Message);
+                System.Windows.MessageBox.Show(ex.Message);
             }
             finally
             {
@@ -186,9 +186,9 @@ namespace Evtaren.UserControls
                     objTextBlock.FontSize = objTextBlock.GsFontSize - 1;
                 }
             }
-            catch (Exception expString)
+            catch (Exception ex)
             {
-                System.Windows.MessageBox.Show(expString.Message);
+                System.Windows.MessageBox.Show(ex.Message);
             }
             finally
             {

@@ -133,9 +133,9 @@ namespace Evtaren.UserControls
                        new FrameworkPropertyMetadata(string.Empty, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault |
                        FrameworkPropertyMetadataOptions.Journal));
             }
-            catch (Exception expString)
+            catch (Exception ex)
             {
-                System.Windows.MessageBox.Show(expString.Message);
+                System.Windows.MessageBox.Show(ex.Message);
             }
         }
         //The double-click event to switch between textblock and textbox
@@ -170,9 +170,9 @@ namespace Evtaren.UserControls
                 // collapse, including on items that are not editable.
                 e.Handled = true;
             }
-            catch (Exception expString)
+            catch (Exception ex)
             {
-                System.Windows.MessageBox.Show(expString.Message);
+                System.Windows.MessageBox.Show(ex.Message);
             }
         }
     }

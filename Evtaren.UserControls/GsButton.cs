@@ -75,8 +75,7 @@ namespace Evtaren.UserControls
             try
             {
                 GsButton Current = (GsButton)d;
-                // Unlike GsTextBox, the size is applied exactly as given, so the default of 11
-                // stays 11.
+                // Unlike GsTextBox, the size is applied exactly as given, so 11 stays 11.
                 if (Current.GsFontSize.ToString() != "")
                 {
                     Current.FontSize = Current.GsFontSize;

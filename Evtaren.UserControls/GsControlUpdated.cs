@@ -6,8 +6,9 @@ using System.Windows.Media;
 namespace Evtaren.UserControls
 {
     /// <summary>
-    /// Shared static state for the controls. boolUpdate is set by GsRadioButton on a mouse click or
-    /// Space key and is visible to every control in the process.
+    /// Shared static state for the controls. boolUpdate is the shared unsaved-changes flag: the Gs
+    /// controls raise it on user edits, the screens clear it after load and save, and it is visible
+    /// to every control in the process.
     /// </summary>
     public class GsControlUpdated
     {

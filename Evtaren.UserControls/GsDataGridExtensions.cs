@@ -58,15 +58,15 @@ namespace Evtaren.UserControls
         /// </summary>
         private static void Localization_Changed(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            GsGridViewColumn obsvGridViewColumn;
+            GsGridViewColumn objGridViewColumn;
             try
             {
-                obsvGridViewColumn = (GsGridViewColumn)d;
+                objGridViewColumn = (GsGridViewColumn)d;
                 // A null value is not equal to "", so null would be written to Header and clear
                 // it.
-                if (obsvGridViewColumn.GsLocalization != "")
+                if (objGridViewColumn.GsLocalization != "")
                 {
-                    obsvGridViewColumn.Header = obsvGridViewColumn.GsLocalization;
+                    objGridViewColumn.Header = objGridViewColumn.GsLocalization;
                 }
             }
             catch (Exception err)
@@ -75,7 +75,7 @@ namespace Evtaren.UserControls
             }
             finally
             {
-                obsvGridViewColumn = null;
+                objGridViewColumn = null;
             }
         }
         public string GsColumnName

@@ -301,7 +301,7 @@ namespace Evtaren.UserControls
 
                         // Entries of five characters or fewer are taken as day and month and get
                         // the current year. For example, "12/05" becomes "12/05/" followed by the
-                        // year, "12/05/" gets only the year, and "1205" gets "/" and the year.
+                        // year, "1/05/" gets only the year, and "1205" gets "/" and the year.
                         stringDate = stringDate.Length <= 5 ? stringDate.EndsWith(stringDateSeparator) ? stringDate + DateTime.Now.Year.ToString() : stringDate + stringDateSeparator + DateTime.Now.Year.ToString() : stringDate;
                         //Here checking that Text which entered by the User is Valid Date....
                         if (DateTime.TryParse(stringDate, objDateFormatInfo, DateTimeStyles.None, out dti))
@@ -660,8 +660,8 @@ namespace Evtaren.UserControls
                 // true.
                 if (control.GsFontSize.ToString() != "")
                 {
-                    // The applied size is one less than the requested size; for example, the
-                    // default of 11.0 gives a FontSize of 10.
+                    // The applied size is one less than the requested size; for example, 11
+                    // gives a FontSize of 10.
                     control.FontSize = control.GsFontSize - 1;
                 }
             }

@@ -142,8 +142,8 @@ namespace Evtaren.UserControls
                 DBConnected = DependencyProperty.Register("GsDBConnection", typeof(bool), typeof(GsTextBox), new FrameworkPropertyMetadata(true));
                 Validate = DependencyProperty.Register("GsValidated", typeof(bool), typeof(GsTextBox), new FrameworkPropertyMetadata(true));
                 Font_Name = DependencyProperty.Register("GsFontName", typeof(string), typeof(GsTextBox), new FrameworkPropertyMetadata(string.Empty, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault | FrameworkPropertyMetadataOptions.Journal, FontName_Changed));
-                // The default of 11 is shown as 10 on the text box, because FontSize_Changed
-                // subtracts one.
+                // A set size of 11 is shown as 10 on the text box, because FontSize_Changed
+                // subtracts one; the default is never applied, as the callback runs only on a change.
                 Font_Size = DependencyProperty.Register("GsFontSize", typeof(double), typeof(GsTextBox), new FrameworkPropertyMetadata((double)11, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault | FrameworkPropertyMetadataOptions.Journal, FontSize_Changed));
                 Field_TypeChange = DependencyProperty.Register("GsFieldTypeChange", typeof(bool), typeof(GsTextBox));
                 FilterValue = DependencyProperty.Register("GsFilterValue", typeof(string), typeof(GsTextBox));

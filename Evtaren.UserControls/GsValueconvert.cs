@@ -192,33 +192,33 @@ namespace Evtaren.UserControls
                 decimal dec;
                 NumberFormatInfo numfi = new NumberFormatInfo();
                 string strBeforePad = "";
-                string[] numdecPlaces, arrGroupPattern;
+                string[] arrPrecision, arrGroupPattern;
                 // Pattern work runs only when both a pattern and some value text exist. Otherwise
                 // numfi keeps its default invariant settings for "n" output.
                 if ((ListViewQtyValueConverter.strinNumberFormat != "") && (value != null) && (value.ToString().Length > 0))
                 {
                     // The value's invariant text is split, so '.' is its decimal separator.
                     // The fraction part is used only to count significant decimal places.
-                    string[] numdecPlacesValue = System.Convert.ToString(value, CultureInfo.InvariantCulture).Trim().Split('.');
-                    if (numdecPlacesValue.Length > 1)
+                    string[] arrEditPrecision = System.Convert.ToString(value, CultureInfo.InvariantCulture).Trim().Split('.');
+                    if (arrEditPrecision.Length > 1)
                     {
                         // Trailing zeros are dropped so only significant decimals are counted. For
                         // example "12.5000" gives "5". The loop stops at an empty string, so
                         // "3.00" gives "".
-                        if (numdecPlacesValue[1].EndsWith("0"))
+                        if (arrEditPrecision[1].EndsWith("0"))
                         {
-                            bool flag = true;
-                            while (flag)
+                            bool boolTrim = true;
+                            while (boolTrim)
                             {
-                                numdecPlacesValue[1] = numdecPlacesValue[1].Remove(numdecPlacesValue[1].Length - 1);
-                                if (!numdecPlacesValue[1].EndsWith("0")) flag = false;
+                                arrEditPrecision[1] = arrEditPrecision[1].Remove(arrEditPrecision[1].Length - 1);
+                                if (!arrEditPrecision[1].EndsWith("0")) boolTrim = false;
                             }
                         }
                     }
                     // Index 1 exists only if the pattern contains '.'. The fraction branches below
-                    // read numdecPlaces[1] only when both the value and the pattern have a fraction.
-                    numdecPlaces = ListViewQtyValueConverter.strinNumberFormat.Split('.');
-                    arrGroupPattern = numdecPlaces[0].Split(',');
+                    // read arrPrecision[1] only when both the value and the pattern have a fraction.
+                    arrPrecision = ListViewQtyValueConverter.strinNumberFormat.Split('.');
+                    arrGroupPattern = arrPrecision[0].Split(',');
                     int[] intGroupSizes = new int[arrGroupPattern.Length];
                     // Group sizes are read from right to left, because NumberGroupSizes lists the
                     // group next to the decimal point first. For example "99,99,999" gives
@@ -234,31 +234,31 @@ namespace Evtaren.UserControls
                     // pattern length ("999" with .5 gives 1). A mixed pattern shows at least the
                     // '0' count and at most the full length ("0099": .5 gives 2, .123 gives 3,
                     // .12345 gives 4).
-                    if (numdecPlacesValue.Length > 1 && numdecPlaces.Length > 1)
+                    if (arrEditPrecision.Length > 1 && arrPrecision.Length > 1)
                     {
-                        //Not contain # in format
-                        if (!numdecPlaces[1].Contains("9")) numfi.NumberDecimalDigits = numdecPlaces[1].Length;
-                        //Not Contain 0 in file
-                        else if (!numdecPlaces[1].Contains("0"))
+                        // No '9' in the pattern's decimal part
+                        if (!arrPrecision[1].Contains("9")) numfi.NumberDecimalDigits = arrPrecision[1].Length;
+                        // No '0' in the pattern's decimal part
+                        else if (!arrPrecision[1].Contains("0"))
                         {
                             //Value has more decimal place
-                            if (numdecPlacesValue[1].Length > numdecPlaces[1].Length)
-                                numfi.NumberDecimalDigits = numdecPlaces[1].Length;
+                            if (arrEditPrecision[1].Length > arrPrecision[1].Length)
+                                numfi.NumberDecimalDigits = arrPrecision[1].Length;
                             //Value has lesser decimal place
                             else
-                                numfi.NumberDecimalDigits = numdecPlacesValue[1].Length;
+                                numfi.NumberDecimalDigits = arrEditPrecision[1].Length;
                         }
                         else
                         {
-                            //Value has less decimal place than # format has number
-                            if (numdecPlacesValue[1].Length < numdecPlaces[1].Replace("9", "").Length) numfi.NumberDecimalDigits = numdecPlaces[1].Replace("9", "").Length;
+                            //Value has fewer decimal places than the pattern has '0' digits
+                            if (arrEditPrecision[1].Length < arrPrecision[1].Replace("9", "").Length) numfi.NumberDecimalDigits = arrPrecision[1].Replace("9", "").Length;
                             else
                             {
                                 //Value has more decimal place
-                                if (numdecPlacesValue[1].Length > numdecPlaces[1].Length) numfi.NumberDecimalDigits = numdecPlaces[1].Length;
+                                if (arrEditPrecision[1].Length > arrPrecision[1].Length) numfi.NumberDecimalDigits = arrPrecision[1].Length;
                                 //Value has lesser decimal place
                                 else
-                                    numfi.NumberDecimalDigits = numdecPlacesValue[1].Length;
+                                    numfi.NumberDecimalDigits = arrEditPrecision[1].Length;
                             }
                         }
                     }
@@ -266,8 +266,8 @@ namespace Evtaren.UserControls
                     {
                         // A value with no fraction shows only the required '0' places. With no '.'
                         // in the pattern it shows none.
-                        if (numdecPlaces.Length > 1)
-                            numfi.NumberDecimalDigits = numdecPlaces[1].Replace("9", "").Length;
+                        if (arrPrecision.Length > 1)
+                            numfi.NumberDecimalDigits = arrPrecision[1].Replace("9", "").Length;
                         else
                             numfi.NumberDecimalDigits = 0;
                     }
@@ -276,13 +276,13 @@ namespace Evtaren.UserControls
                     numfi.NumberGroupSizes = intGroupSizes;
                     // Leading fill applies when the value has fewer whole digits than the
                     // pattern's required '0' digits. Commas are left out of this count.
-                    if (numdecPlacesValue != null && numdecPlacesValue.Length > 0 && numdecPlacesValue[0].Replace(",", "").Length < numdecPlaces[0].Replace("9", "").Replace(",", "").Length)
+                    if (arrEditPrecision != null && arrEditPrecision.Length > 0 && arrEditPrecision[0].Replace(",", "").Length < arrPrecision[0].Replace("9", "").Replace(",", "").Length)
                     {
                         // The fill is the pattern's '0'/',' text, shortened by the value's
                         // whole-digit count. Commas are counted here. For example, whole pattern
                         // "00,000" and value 12: "00,000" becomes "00,0", and the output is
                         // "00,012".
-                        strBeforePad = numdecPlaces[0].Replace("9", "").Remove(numdecPlaces[0].Replace("9", "").Length - numdecPlacesValue[0].Length);
+                        strBeforePad = arrPrecision[0].Replace("9", "").Remove(arrPrecision[0].Replace("9", "").Length - arrEditPrecision[0].Length);
                         // A comma left at the front of the fill would show before the first digit,
                         // so it is removed.
                         if (strBeforePad.StartsWith(",")) strBeforePad = strBeforePad.Remove(0, 1);
@@ -429,24 +429,24 @@ namespace Evtaren.UserControls
                 decimal dec;
                 NumberFormatInfo numfi = new NumberFormatInfo();
                 string strBeforePad = "";
-                string[] numdecPlaces, arrGroupPattern;
+                string[] arrPrecision, arrGroupPattern;
                 if ((ListViewVolumeValueConverter.strinNumberFormat != "") && (value != null) && (value.ToString().Length > 0))
                 {
-                    string[] numdecPlacesValue = System.Convert.ToString(value, CultureInfo.InvariantCulture).Trim().Split('.');
-                    if (numdecPlacesValue.Length > 1)
+                    string[] arrEditPrecision = System.Convert.ToString(value, CultureInfo.InvariantCulture).Trim().Split('.');
+                    if (arrEditPrecision.Length > 1)
                     {
-                        if (numdecPlacesValue[1].EndsWith("0"))
+                        if (arrEditPrecision[1].EndsWith("0"))
                         {
-                            bool flag = true;
-                            while (flag)
+                            bool boolTrim = true;
+                            while (boolTrim)
                             {
-                                numdecPlacesValue[1] = numdecPlacesValue[1].Remove(numdecPlacesValue[1].Length - 1);
-                                if (!numdecPlacesValue[1].EndsWith("0")) flag = false;
+                                arrEditPrecision[1] = arrEditPrecision[1].Remove(arrEditPrecision[1].Length - 1);
+                                if (!arrEditPrecision[1].EndsWith("0")) boolTrim = false;
                             }
                         }
                     }
-                    numdecPlaces = ListViewVolumeValueConverter.strinNumberFormat.Split('.');
-                    arrGroupPattern = numdecPlaces[0].Split(',');
+                    arrPrecision = ListViewVolumeValueConverter.strinNumberFormat.Split('.');
+                    arrGroupPattern = arrPrecision[0].Split(',');
                     int[] intGroupSizes = new int[arrGroupPattern.Length];
                     int j = arrGroupPattern.Length - 1;
                     for (int i = 0; i < intGroupSizes.Length; i++)
@@ -454,45 +454,45 @@ namespace Evtaren.UserControls
                         intGroupSizes[i] = arrGroupPattern[j].Length;
                         j--;
                     }
-                    if (numdecPlacesValue.Length > 1 && numdecPlaces.Length > 1)
+                    if (arrEditPrecision.Length > 1 && arrPrecision.Length > 1)
                     {
-                        //Not contain # in format
-                        if (!numdecPlaces[1].Contains("9")) numfi.NumberDecimalDigits = numdecPlaces[1].Length;
-                        //Not Contain 0 in file
-                        else if (!numdecPlaces[1].Contains("0"))
+                        // No '9' in the pattern's decimal part
+                        if (!arrPrecision[1].Contains("9")) numfi.NumberDecimalDigits = arrPrecision[1].Length;
+                        // No '0' in the pattern's decimal part
+                        else if (!arrPrecision[1].Contains("0"))
                         {
                             //Value has more decimal place
-                            if (numdecPlacesValue[1].Length > numdecPlaces[1].Length)
-                                numfi.NumberDecimalDigits = numdecPlaces[1].Length;
+                            if (arrEditPrecision[1].Length > arrPrecision[1].Length)
+                                numfi.NumberDecimalDigits = arrPrecision[1].Length;
                             //Value has lesser decimal place
                             else
-                                numfi.NumberDecimalDigits = numdecPlacesValue[1].Length;
+                                numfi.NumberDecimalDigits = arrEditPrecision[1].Length;
                         }
                         else
                         {
-                            //Value has less decimal place than # format has number
-                            if (numdecPlacesValue[1].Length < numdecPlaces[1].Replace("9", "").Length) numfi.NumberDecimalDigits = numdecPlaces[1].Replace("9", "").Length;
+                            //Value has fewer decimal places than the pattern has '0' digits
+                            if (arrEditPrecision[1].Length < arrPrecision[1].Replace("9", "").Length) numfi.NumberDecimalDigits = arrPrecision[1].Replace("9", "").Length;
                             else
                             {
                                 //Value has more decimal place
-                                if (numdecPlacesValue[1].Length > numdecPlaces[1].Length) numfi.NumberDecimalDigits = numdecPlaces[1].Length;
+                                if (arrEditPrecision[1].Length > arrPrecision[1].Length) numfi.NumberDecimalDigits = arrPrecision[1].Length;
                                 //Value has lesser decimal place
                                 else
-                                    numfi.NumberDecimalDigits = numdecPlacesValue[1].Length;
+                                    numfi.NumberDecimalDigits = arrEditPrecision[1].Length;
                             }
                         }
                     }
                     else
                     {
-                        if (numdecPlaces.Length > 1)
-                            numfi.NumberDecimalDigits = numdecPlaces[1].Replace("9", "").Length;
+                        if (arrPrecision.Length > 1)
+                            numfi.NumberDecimalDigits = arrPrecision[1].Replace("9", "").Length;
                         else
                             numfi.NumberDecimalDigits = 0;
                     }
                     numfi.NumberGroupSizes = intGroupSizes;
-                    if (numdecPlacesValue != null && numdecPlacesValue.Length > 0 && numdecPlacesValue[0].Replace(",", "").Length < numdecPlaces[0].Replace("9", "").Replace(",", "").Length)
+                    if (arrEditPrecision != null && arrEditPrecision.Length > 0 && arrEditPrecision[0].Replace(",", "").Length < arrPrecision[0].Replace("9", "").Replace(",", "").Length)
                     {
-                        strBeforePad = numdecPlaces[0].Replace("9", "").Remove(numdecPlaces[0].Replace("9", "").Length - numdecPlacesValue[0].Length);
+                        strBeforePad = arrPrecision[0].Replace("9", "").Remove(arrPrecision[0].Replace("9", "").Length - arrEditPrecision[0].Length);
                         if (strBeforePad.StartsWith(",")) strBeforePad = strBeforePad.Remove(0, 1);
                     }
                 }
@@ -619,24 +619,24 @@ namespace Evtaren.UserControls
                 decimal dec;
                 NumberFormatInfo numfi = new NumberFormatInfo();
                 string strBeforePad = "";
-                string[] numdecPlaces, arrGroupPattern;
+                string[] arrPrecision, arrGroupPattern;
                 if ((ListViewWeightValueConverter.strinNumberFormat != "") && (value != null) && (value.ToString().Length > 0))
                 {
-                    string[] numdecPlacesValue = System.Convert.ToString(value, CultureInfo.InvariantCulture).Trim().Split('.');
-                    if (numdecPlacesValue.Length > 1)
+                    string[] arrEditPrecision = System.Convert.ToString(value, CultureInfo.InvariantCulture).Trim().Split('.');
+                    if (arrEditPrecision.Length > 1)
                     {
-                        if (numdecPlacesValue[1].EndsWith("0"))
+                        if (arrEditPrecision[1].EndsWith("0"))
                         {
-                            bool flag = true;
-                            while (flag)
+                            bool boolTrim = true;
+                            while (boolTrim)
                             {
-                                numdecPlacesValue[1] = numdecPlacesValue[1].Remove(numdecPlacesValue[1].Length - 1);
-                                if (!numdecPlacesValue[1].EndsWith("0")) flag = false;
+                                arrEditPrecision[1] = arrEditPrecision[1].Remove(arrEditPrecision[1].Length - 1);
+                                if (!arrEditPrecision[1].EndsWith("0")) boolTrim = false;
                             }
                         }
                     }
-                    numdecPlaces = ListViewWeightValueConverter.strinNumberFormat.Split('.');
-                    arrGroupPattern = numdecPlaces[0].Split(',');
+                    arrPrecision = ListViewWeightValueConverter.strinNumberFormat.Split('.');
+                    arrGroupPattern = arrPrecision[0].Split(',');
                     int[] intGroupSizes = new int[arrGroupPattern.Length];
                     int j = arrGroupPattern.Length - 1;
                     for (int i = 0; i < intGroupSizes.Length; i++)
@@ -644,45 +644,45 @@ namespace Evtaren.UserControls
                         intGroupSizes[i] = arrGroupPattern[j].Length;
                         j--;
                     }
-                    if (numdecPlacesValue.Length > 1 && numdecPlaces.Length > 1)
+                    if (arrEditPrecision.Length > 1 && arrPrecision.Length > 1)
                     {
-                        //Not contain # in format
-                        if (!numdecPlaces[1].Contains("9")) numfi.NumberDecimalDigits = numdecPlaces[1].Length;
-                        //Not Contain 0 in file
-                        else if (!numdecPlaces[1].Contains("0"))
+                        // No '9' in the pattern's decimal part
+                        if (!arrPrecision[1].Contains("9")) numfi.NumberDecimalDigits = arrPrecision[1].Length;
+                        // No '0' in the pattern's decimal part
+                        else if (!arrPrecision[1].Contains("0"))
                         {
                             //Value has more decimal place
-                            if (numdecPlacesValue[1].Length > numdecPlaces[1].Length)
-                                numfi.NumberDecimalDigits = numdecPlaces[1].Length;
+                            if (arrEditPrecision[1].Length > arrPrecision[1].Length)
+                                numfi.NumberDecimalDigits = arrPrecision[1].Length;
                             //Value has lesser decimal place
                             else
-                                numfi.NumberDecimalDigits = numdecPlacesValue[1].Length;
+                                numfi.NumberDecimalDigits = arrEditPrecision[1].Length;
                         }
                         else
                         {
-                            //Value has less decimal place than # format has number
-                            if (numdecPlacesValue[1].Length < numdecPlaces[1].Replace("9", "").Length) numfi.NumberDecimalDigits = numdecPlaces[1].Replace("9", "").Length;
+                            //Value has fewer decimal places than the pattern has '0' digits
+                            if (arrEditPrecision[1].Length < arrPrecision[1].Replace("9", "").Length) numfi.NumberDecimalDigits = arrPrecision[1].Replace("9", "").Length;
                             else
                             {
                                 //Value has more decimal place
-                                if (numdecPlacesValue[1].Length > numdecPlaces[1].Length) numfi.NumberDecimalDigits = numdecPlaces[1].Length;
+                                if (arrEditPrecision[1].Length > arrPrecision[1].Length) numfi.NumberDecimalDigits = arrPrecision[1].Length;
                                 //Value has lesser decimal place
                                 else
-                                    numfi.NumberDecimalDigits = numdecPlacesValue[1].Length;
+                                    numfi.NumberDecimalDigits = arrEditPrecision[1].Length;
                             }
                         }
                     }
                     else
                     {
-                        if (numdecPlaces.Length > 1)
-                            numfi.NumberDecimalDigits = numdecPlaces[1].Replace("9", "").Length;
+                        if (arrPrecision.Length > 1)
+                            numfi.NumberDecimalDigits = arrPrecision[1].Replace("9", "").Length;
                         else
                             numfi.NumberDecimalDigits = 0;
                     }
                     numfi.NumberGroupSizes = intGroupSizes;
-                    if (numdecPlacesValue != null && numdecPlacesValue.Length > 0 && numdecPlacesValue[0].Replace(",", "").Length < numdecPlaces[0].Replace("9", "").Replace(",", "").Length)
+                    if (arrEditPrecision != null && arrEditPrecision.Length > 0 && arrEditPrecision[0].Replace(",", "").Length < arrPrecision[0].Replace("9", "").Replace(",", "").Length)
                     {
-                        strBeforePad = numdecPlaces[0].Replace("9", "").Remove(numdecPlaces[0].Replace("9", "").Length - numdecPlacesValue[0].Length);
+                        strBeforePad = arrPrecision[0].Replace("9", "").Remove(arrPrecision[0].Replace("9", "").Length - arrEditPrecision[0].Length);
                         if (strBeforePad.StartsWith(",")) strBeforePad = strBeforePad.Remove(0, 1);
                     }
                 }
@@ -810,24 +810,24 @@ namespace Evtaren.UserControls
                 decimal dec;
                 NumberFormatInfo numfi = new NumberFormatInfo();
                 string strBeforePad = "";
-                string[] numdecPlaces, arrGroupPattern;
+                string[] arrPrecision, arrGroupPattern;
                 if ((ListViewExrateValueConverter.strinNumberFormat != "") && (value != null) && (value.ToString().Length > 0))
                 {
-                    string[] numdecPlacesValue = System.Convert.ToString(value, CultureInfo.InvariantCulture).Trim().Split('.');
-                    if (numdecPlacesValue.Length > 1)
+                    string[] arrEditPrecision = System.Convert.ToString(value, CultureInfo.InvariantCulture).Trim().Split('.');
+                    if (arrEditPrecision.Length > 1)
                     {
-                        if (numdecPlacesValue[1].EndsWith("0"))
+                        if (arrEditPrecision[1].EndsWith("0"))
                         {
-                            bool flag = true;
-                            while (flag)
+                            bool boolTrim = true;
+                            while (boolTrim)
                             {
-                                numdecPlacesValue[1] = numdecPlacesValue[1].Remove(numdecPlacesValue[1].Length - 1);
-                                if (!numdecPlacesValue[1].EndsWith("0")) flag = false;
+                                arrEditPrecision[1] = arrEditPrecision[1].Remove(arrEditPrecision[1].Length - 1);
+                                if (!arrEditPrecision[1].EndsWith("0")) boolTrim = false;
                             }
                         }
                     }
-                    numdecPlaces = ListViewExrateValueConverter.strinNumberFormat.Split('.');
-                    arrGroupPattern = numdecPlaces[0].Split(',');
+                    arrPrecision = ListViewExrateValueConverter.strinNumberFormat.Split('.');
+                    arrGroupPattern = arrPrecision[0].Split(',');
                     int[] intGroupSizes = new int[arrGroupPattern.Length];
                     int j = arrGroupPattern.Length - 1;
                     for (int i = 0; i < intGroupSizes.Length; i++)
@@ -835,45 +835,45 @@ namespace Evtaren.UserControls
                         intGroupSizes[i] = arrGroupPattern[j].Length;
                         j--;
                     }
-                    if (numdecPlacesValue.Length > 1 && numdecPlaces.Length > 1)
+                    if (arrEditPrecision.Length > 1 && arrPrecision.Length > 1)
                     {
-                        //Not contain # in format
-                        if (!numdecPlaces[1].Contains("9")) numfi.NumberDecimalDigits = numdecPlaces[1].Length;
-                        //Not Contain 0 in file
-                        else if (!numdecPlaces[1].Contains("0"))
+                        // No '9' in the pattern's decimal part
+                        if (!arrPrecision[1].Contains("9")) numfi.NumberDecimalDigits = arrPrecision[1].Length;
+                        // No '0' in the pattern's decimal part
+                        else if (!arrPrecision[1].Contains("0"))
                         {
                             //Value has more decimal place
-                            if (numdecPlacesValue[1].Length > numdecPlaces[1].Length)
-                                numfi.NumberDecimalDigits = numdecPlaces[1].Length;
+                            if (arrEditPrecision[1].Length > arrPrecision[1].Length)
+                                numfi.NumberDecimalDigits = arrPrecision[1].Length;
                             //Value has lesser decimal place
                             else
-                                numfi.NumberDecimalDigits = numdecPlacesValue[1].Length;
+                                numfi.NumberDecimalDigits = arrEditPrecision[1].Length;
                         }
                         else
                         {
-                            //Value has less decimal place than # format has number
-                            if (numdecPlacesValue[1].Length < numdecPlaces[1].Replace("9", "").Length) numfi.NumberDecimalDigits = numdecPlaces[1].Replace("9", "").Length;
+                            //Value has fewer decimal places than the pattern has '0' digits
+                            if (arrEditPrecision[1].Length < arrPrecision[1].Replace("9", "").Length) numfi.NumberDecimalDigits = arrPrecision[1].Replace("9", "").Length;
                             else
                             {
                                 //Value has more decimal place
-                                if (numdecPlacesValue[1].Length > numdecPlaces[1].Length) numfi.NumberDecimalDigits = numdecPlaces[1].Length;
+                                if (arrEditPrecision[1].Length > arrPrecision[1].Length) numfi.NumberDecimalDigits = arrPrecision[1].Length;
                                 //Value has lesser decimal place
                                 else
-                                    numfi.NumberDecimalDigits = numdecPlacesValue[1].Length;
+                                    numfi.NumberDecimalDigits = arrEditPrecision[1].Length;
                             }
                         }
                     }
                     else
                     {
-                        if (numdecPlaces.Length > 1)
-                            numfi.NumberDecimalDigits = numdecPlaces[1].Replace("9", "").Length;
+                        if (arrPrecision.Length > 1)
+                            numfi.NumberDecimalDigits = arrPrecision[1].Replace("9", "").Length;
                         else
                             numfi.NumberDecimalDigits = 0;
                     }
                     numfi.NumberGroupSizes = intGroupSizes;
-                    if (numdecPlacesValue != null && numdecPlacesValue.Length > 0 && numdecPlacesValue[0].Replace(",", "").Length < numdecPlaces[0].Replace("9", "").Replace(",", "").Length)
+                    if (arrEditPrecision != null && arrEditPrecision.Length > 0 && arrEditPrecision[0].Replace(",", "").Length < arrPrecision[0].Replace("9", "").Replace(",", "").Length)
                     {
-                        strBeforePad = numdecPlaces[0].Replace("9", "").Remove(numdecPlaces[0].Replace("9", "").Length - numdecPlacesValue[0].Length);
+                        strBeforePad = arrPrecision[0].Replace("9", "").Remove(arrPrecision[0].Replace("9", "").Length - arrEditPrecision[0].Length);
                         if (strBeforePad.StartsWith(",")) strBeforePad = strBeforePad.Remove(0, 1);
                     }
                 }
@@ -1001,24 +1001,24 @@ namespace Evtaren.UserControls
                 decimal dec;
                 NumberFormatInfo numfi = new NumberFormatInfo();
                 string strBeforePad = "";
-                string[] numdecPlaces, arrGroupPattern;
+                string[] arrPrecision, arrGroupPattern;
                 if ((ListViewMoneyValueConverter.strinNumberFormat != "") && (value != null) && (value.ToString().Length > 0))
                 {
-                    string[] numdecPlacesValue = System.Convert.ToString(value, CultureInfo.InvariantCulture).Trim().Split('.');
-                    if (numdecPlacesValue.Length > 1)
+                    string[] arrEditPrecision = System.Convert.ToString(value, CultureInfo.InvariantCulture).Trim().Split('.');
+                    if (arrEditPrecision.Length > 1)
                     {
-                        if (numdecPlacesValue[1].EndsWith("0"))
+                        if (arrEditPrecision[1].EndsWith("0"))
                         {
-                            bool flag = true;
-                            while (flag)
+                            bool boolTrim = true;
+                            while (boolTrim)
                             {
-                                numdecPlacesValue[1] = numdecPlacesValue[1].Remove(numdecPlacesValue[1].Length - 1);
-                                if (!numdecPlacesValue[1].EndsWith("0")) flag = false;
+                                arrEditPrecision[1] = arrEditPrecision[1].Remove(arrEditPrecision[1].Length - 1);
+                                if (!arrEditPrecision[1].EndsWith("0")) boolTrim = false;
                             }
                         }
                     }
-                    numdecPlaces = ListViewMoneyValueConverter.strinNumberFormat.Split('.');
-                    arrGroupPattern = numdecPlaces[0].Split(',');
+                    arrPrecision = ListViewMoneyValueConverter.strinNumberFormat.Split('.');
+                    arrGroupPattern = arrPrecision[0].Split(',');
                     int[] intGroupSizes = new int[arrGroupPattern.Length];
                     int j = arrGroupPattern.Length - 1;
                     for (int i = 0; i < intGroupSizes.Length; i++)
@@ -1026,45 +1026,45 @@ namespace Evtaren.UserControls
                         intGroupSizes[i] = arrGroupPattern[j].Length;
                         j--;
                     }
-                    if (numdecPlacesValue.Length > 1 && numdecPlaces.Length > 1)
+                    if (arrEditPrecision.Length > 1 && arrPrecision.Length > 1)
                     {
-                        //Not contain # in format
-                        if (!numdecPlaces[1].Contains("9")) numfi.NumberDecimalDigits = numdecPlaces[1].Length;
-                        //Not Contain 0 in file
-                        else if (!numdecPlaces[1].Contains("0"))
+                        // No '9' in the pattern's decimal part
+                        if (!arrPrecision[1].Contains("9")) numfi.NumberDecimalDigits = arrPrecision[1].Length;
+                        // No '0' in the pattern's decimal part
+                        else if (!arrPrecision[1].Contains("0"))
                         {
                             //Value has more decimal place
-                            if (numdecPlacesValue[1].Length > numdecPlaces[1].Length)
-                                numfi.NumberDecimalDigits = numdecPlaces[1].Length;
+                            if (arrEditPrecision[1].Length > arrPrecision[1].Length)
+                                numfi.NumberDecimalDigits = arrPrecision[1].Length;
                             //Value has lesser decimal place
                             else
-                                numfi.NumberDecimalDigits = numdecPlacesValue[1].Length;
+                                numfi.NumberDecimalDigits = arrEditPrecision[1].Length;
                         }
                         else
                         {
-                            //Value has less decimal place than # format has number
-                            if (numdecPlacesValue[1].Length < numdecPlaces[1].Replace("9", "").Length) numfi.NumberDecimalDigits = numdecPlaces[1].Replace("9", "").Length;
+                            //Value has fewer decimal places than the pattern has '0' digits
+                            if (arrEditPrecision[1].Length < arrPrecision[1].Replace("9", "").Length) numfi.NumberDecimalDigits = arrPrecision[1].Replace("9", "").Length;
                             else
                             {
                                 //Value has more decimal place
-                                if (numdecPlacesValue[1].Length > numdecPlaces[1].Length) numfi.NumberDecimalDigits = numdecPlaces[1].Length;
+                                if (arrEditPrecision[1].Length > arrPrecision[1].Length) numfi.NumberDecimalDigits = arrPrecision[1].Length;
                                 //Value has lesser decimal place
                                 else
-                                    numfi.NumberDecimalDigits = numdecPlacesValue[1].Length;
+                                    numfi.NumberDecimalDigits = arrEditPrecision[1].Length;
                             }
                         }
                     }
                     else
                     {
-                        if (numdecPlaces.Length > 1)
-                            numfi.NumberDecimalDigits = numdecPlaces[1].Replace("9", "").Length;
+                        if (arrPrecision.Length > 1)
+                            numfi.NumberDecimalDigits = arrPrecision[1].Replace("9", "").Length;
                         else
                             numfi.NumberDecimalDigits = 0;
                     }
                     numfi.NumberGroupSizes = intGroupSizes;
-                    if (numdecPlacesValue != null && numdecPlacesValue.Length > 0 && numdecPlacesValue[0].Replace(",", "").Length < numdecPlaces[0].Replace("9", "").Replace(",", "").Length)
+                    if (arrEditPrecision != null && arrEditPrecision.Length > 0 && arrEditPrecision[0].Replace(",", "").Length < arrPrecision[0].Replace("9", "").Replace(",", "").Length)
                     {
-                        strBeforePad = numdecPlaces[0].Replace("9", "").Remove(numdecPlaces[0].Replace("9", "").Length - numdecPlacesValue[0].Length);
+                        strBeforePad = arrPrecision[0].Replace("9", "").Remove(arrPrecision[0].Replace("9", "").Length - arrEditPrecision[0].Length);
                         if (strBeforePad.StartsWith(",")) strBeforePad = strBeforePad.Remove(0, 1);
                     }
                 }

@@ -120,8 +120,8 @@ namespace Evtaren.UserControls
                     numberFormatInfo.NumberGroupSizes = intGroupSizes;
 
                     // When the value's integer part is shorter than the pattern's fixed '0'
-                    // digits, the missing zeros are prefixed as text. For example, pattern "0,000"
-                    // and value "5" give prefix "000" after the leading comma is removed.
+                    // digits, the missing zeros are prefixed as text. For example, pattern "9,000"
+                    // and value "5" give prefix "00" after the leading comma is removed.
                     if (arrEditPrecision != null && arrEditPrecision.Length > 0 && arrEditPrecision[0].Replace(",", "").Length < arrPrecision[0].Replace("9", "").Replace(",", "").Length)
                     {
                         strBeforePad = arrPrecision[0].Replace("9", "").Remove(arrPrecision[0].Replace("9", "").Length - arrEditPrecision[0].Length);
