@@ -71,7 +71,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
         private MethodInfo objMethodInfo = null;
 
         /// <summary>
-        /// String variable to specify the details of service info containing (company code, login name, login password, machine id, machine ip, login name, login password, service level).
+        /// String variable to specify the details of service info containing (application name, BE id, user id, computer, domain, impersonation user, password, authentication type, form id, department).
         /// </summary>
         private string[] stringInfo = null;
 
@@ -82,7 +82,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
         /// <summary>
         /// Class default/overloaded constructor
         /// </summary>
-        /// <param name="stringServiceInfo">String array parameter with name stringInfo to indicate details of service info containing (company code, login name, login password, machine id, machine ip, login name, login password, service level).</param>
+        /// <param name="stringServiceInfo">String array parameter with name stringInfo to indicate details of service info containing (application name, BE id, user id, computer, domain, impersonation user, password, authentication type, form id, department).</param>
         public AdminDataModification(string[] stringServiceInfo)
         {
             try

@@ -2,7 +2,7 @@
 // Project           : G-SERVICES G8FAS ADMIN
 // Solution Name     : G-Services-G8FAS
 // Project Name      : Evtaren.G8FAS.Proxy.Admin
-// File Name         : clsAccountRule.cs
+// File Name         : clsAccountRules.cs
 // Created Date      : Sun 30, Jul 2017
 // Description       : This library holds the proxy method for initiating calls to services and interpret the results from services of Account Rule
 // Version           : 2017.07
@@ -59,7 +59,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
         private NetworkCredential objNetworkCredential = null;
 
         /// <summary>
-        /// String variable to specify the details of service info containing (company code, login name, login password, machine id, machine ip, login name, login password, service level).
+        /// String variable to specify the details of service info containing (application name, BE id, user id, computer, domain, impersonation user, password, authentication type, form id, department).
         /// </summary>
         private string[] stringInfo = null;
 
@@ -70,7 +70,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
         /// <summary>
         /// Class default/overloaded constructor
         /// </summary>
-        /// <param name="stringServiceInfo">String array parameter with name stringInfo to indicate details of service info containing (company code, login name, login password, machine id, machine ip, login name, login password, service level).</param>
+        /// <param name="stringServiceInfo">String array parameter with name stringInfo to indicate details of service info containing (application name, BE id, user id, computer, domain, impersonation user, password, authentication type, form id, department).</param>
         public clsAccountRules(string[] stringServiceInfo)
         {
             try

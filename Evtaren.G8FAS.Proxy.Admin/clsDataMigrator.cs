@@ -29,7 +29,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
         /// <summary>
         /// This constructor will use distinct variables to log debug and processes
         /// </summary>
-        /// <param name="stringServiceInfo">[strUserID,strUserPassword,strDomain,strResponsibilityID,strLogLevel,strExecutor,strExecutorPassword,actionCode,processCode,processDescription,uploadedBy,actualFileName,branch] = 13 Required Param</param>
+        /// <param name="stringServiceInfo">[application name, BE id, user id, computer, domain, impersonation user, password, authentication type, form id, department]</param>
         public clsDataMigrator(string[] stringServiceInfo)
         {
             try
@@ -82,7 +82,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
         public string DataManipulateDataMigratorsR1V1(string stringTableName, string stringCommitFlag, string stringDeleteFlag, DataSet objDataSet, out string stringStatus, out string[] stringOutputResult)
         {
             string stringCommitResult = string.Empty;
-            string stringTempModule = "";
+            string stringApplicationName = "";
 
             // The array is allocated before the call so the catch block can always fill slot 0
             // (exception type), slot 1 (message) and slot 2 (full text).
@@ -90,14 +90,14 @@ namespace Evtaren.G8FAS.Proxy.Admin
 
             try
             {
-                // Element 8 is the process code. For these two codes, element 0 (the user ID) is
-                // sent with "MIG" appended, e.g. "ADMIN" becomes "ADMINMIG", and the finally block
+                // Element 8 is the form id. For these two forms, element 0 (the application name)
+                // is sent with "MIG" appended, so "X" is sent as "XMIG", and the finally block
                 // puts the saved value back.
                 if (stringInfo[8] == "FAD1001R1V1" || stringInfo[8] == "FAD1002R1V1")
                 {
-                    // The original user ID is saved so the finally block can restore it. Without
-                    // this, repeated calls would keep appending, giving "MIGMIG" and so on.
-                    stringTempModule = stringInfo[0];
+                    // The original application name is saved so the finally block can restore
+                    // it. Without this, repeated calls would keep appending, giving "MIGMIG".
+                    stringApplicationName = stringInfo[0];
                     stringInfo[0] = stringInfo[0] + "MIG";
                 }
 
@@ -142,7 +142,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
                 // overwritten with the empty saved value.
                 if (stringInfo[8] == "FAD1001R1V1" || stringInfo[8] == "FAD1002R1V1")
                 {
-                    stringInfo[0] = stringTempModule;
+                    stringInfo[0] = stringApplicationName;
                 }
 
                 // Setting the local to null in finally does not affect the value already being
@@ -158,7 +158,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
         public string SendToDBDataMigratorsR1V1(string stringTableName, out string stringProcessStatus, out string stringStatus, out string[] stringOutputResult)
         {
             string stringCommitResult = string.Empty;
-            string stringTempModule = "";
+            string stringApplicationName = "";
 
             // The catch block never sets this output. On failure it keeps this empty value unless
             // the call had already written to it.
@@ -169,7 +169,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
             {
                 if (stringInfo[8] == "FAD1001R1V1" || stringInfo[8] == "FAD1002R1V1")
                 {
-                    stringTempModule = stringInfo[0];
+                    stringApplicationName = stringInfo[0];
                     stringInfo[0] = stringInfo[0] + "MIG";
                 }
 
@@ -203,7 +203,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
 
                 if (stringInfo[8] == "FAD1001R1V1" || stringInfo[8] == "FAD1002R1V1")
                 {
-                    stringInfo[0] = stringTempModule;
+                    stringInfo[0] = stringApplicationName;
                 }
 
                 stringCommitResult = null;
@@ -230,7 +230,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
         {
             DataSet objDataSetAllDatas = new DataSet();
             stringOutputResult = new string[3];
-            string stringTempModule = "";
+            string stringApplicationName = "";
             // On failure the count stays 0 unless the call had already set it.
             intRecordCount = 0;
 
@@ -238,7 +238,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
             {
                 if (stringInfo[8] == "FAD1001R1V1" || stringInfo[8] == "FAD1002R1V1")
                 {
-                    stringTempModule = stringInfo[0];
+                    stringApplicationName = stringInfo[0];
                     stringInfo[0] = stringInfo[0] + "MIG";
                 }
 
@@ -282,7 +282,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
 
                 if (stringInfo[8] == "FAD1001R1V1" || stringInfo[8] == "FAD1002R1V1")
                 {
-                    stringInfo[0] = stringTempModule;
+                    stringInfo[0] = stringApplicationName;
                 }
 
                 // The DataSet reference being returned was taken before this line, so the caller
@@ -298,7 +298,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
         public string UpdateAllRowDataMigratorsR1V1(string stringTableName, string stringExpression, out string stringStatus,
             out string[] stringOutputResult)
         {
-            string stringTempModule = "";
+            string stringApplicationName = "";
             string stringResult = string.Empty;
 
             stringOutputResult = new string[3];
@@ -307,7 +307,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
             {
                 if (stringInfo[8] == "FAD1001R1V1" || stringInfo[8] == "FAD1002R1V1")
                 {
-                    stringTempModule = stringInfo[0];
+                    stringApplicationName = stringInfo[0];
                     stringInfo[0] = stringInfo[0] + "MIG";
                 }
 
@@ -341,7 +341,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
 
                 if (stringInfo[8] == "FAD1001R1V1" || stringInfo[8] == "FAD1002R1V1")
                 {
-                    stringInfo[0] = stringTempModule;
+                    stringInfo[0] = stringApplicationName;
                 }
 
                 stringResult = null;
@@ -349,12 +349,12 @@ namespace Evtaren.G8FAS.Proxy.Admin
         }
 
         /// <summary>
-        /// Asks the service to delete all rows of the table. It uses the same user ID swap and
+        /// Asks the service to delete all rows of the table. It uses the same application name swap and
         /// failure reporting as the other methods.
         /// </summary>
         public string DeleteAllRowDataMigratorsR1V1(string stringTableName, out string stringStatus, out string[] stringOutputResult)
         {
-            string stringTempModule = "";
+            string stringApplicationName = "";
             string stringResult = string.Empty;
             stringOutputResult = new string[3];
 
@@ -362,7 +362,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
             {
                 if (stringInfo[8] == "FAD1001R1V1" || stringInfo[8] == "FAD1002R1V1")
                 {
-                    stringTempModule = stringInfo[0];
+                    stringApplicationName = stringInfo[0];
                     stringInfo[0] = stringInfo[0] + "MIG";
                 }
 
@@ -396,7 +396,7 @@ namespace Evtaren.G8FAS.Proxy.Admin
 
                 if (stringInfo[8] == "FAD1001R1V1" || stringInfo[8] == "FAD1002R1V1")
                 {
-                    stringInfo[0] = stringTempModule;
+                    stringInfo[0] = stringApplicationName;
                 }
 
                 stringResult = null;

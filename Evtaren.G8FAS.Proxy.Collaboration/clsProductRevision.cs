@@ -12,7 +12,8 @@ using Evtaren.ExceptionManager;
 namespace Evtaren.G8FAS.Proxy.Collaboration
 {
     /// <summary>
-    /// Base for WriteLog. Each public method catches its own exceptions, logs them, and reports
+    /// Service calls for product revisions: save, search, last record and defaults. It derives
+    /// from clsExceptionManager for WriteLog. Each public method catches its own exceptions, logs them, and reports
     /// failure through its out parameters instead of throwing.
     /// </summary>
     public class clsProductRevision : Evtaren.ExceptionManager.clsExceptionManager

@@ -281,13 +281,13 @@ namespace Evtaren.G8FAS.Proxy.FileTransfer {
 
             try
             {
-                string[] objList;
+                string[] stringFileNames;
 
                 objFileTransferService = new FileTransferServiceClient();
 
-                objList = objFileTransferService.ListFiles(DirectoryName, userID, SystemInformation.ComputerName, SystemInformation.UserDomainName);
+                stringFileNames = objFileTransferService.ListFiles(DirectoryName, userID, SystemInformation.ComputerName, SystemInformation.UserDomainName);
                 objFileTransferService.Close();
-                return objList;
+                return stringFileNames;
 
                
             }

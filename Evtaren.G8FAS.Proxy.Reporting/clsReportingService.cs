@@ -224,14 +224,14 @@ public class clsReportingService : clsExceptionManager
                 //downloading file from server.
                 objFileTransFer.FileDownLoad(stringInfo[2], stringInfo[3], stringInfo[4], stringOutputResult[0].ToString(), out longTransferedFileLength, out objStream);
                 // The time is read once so the existence check, the folder creation and the file
-                // path share the same HHmmss segment. At 14:05:09 with stringInfo[2] = "North
-                // Branch" the folder is <ReportDirectory>\G8Reports\NORTHBRANCH\<ddMMyy>\140509\.
+                // path share the same HHmmss segment. At 14:05:09 with the user id stringInfo[2] =
+                // "j doe" the folder is <ReportDirectory>\G8Reports\JDOE\<ddMMyy>\140509\.
                 stringTime = System.DateTime.Now.ToString("HHmmss");
 
                 //for checking wheter or not the directory is present.
                 if (!System.IO.Directory.Exists(stringReportDirectory + "\\G8Reports\\" + stringInfo[2].ToUpper().Replace(" ", "") + "\\" + System.DateTime.Now.ToString("ddMMyy") + "\\" + stringTime + "\\"))
                 {
-                    //create with company name\todays date
+                    //create with user id\todays date\time
                     System.IO.Directory.CreateDirectory(stringReportDirectory + "\\G8Reports\\" + stringInfo[2].ToUpper().Replace(" ", "") + "\\" + System.DateTime.Now.ToString("ddMMyy") + "\\" + stringTime + "\\");
 
                 }
@@ -260,19 +260,19 @@ public class clsReportingService : clsExceptionManager
                     // The file is copied in 2048-byte chunks. Read can return fewer bytes than
                     // asked, so only intCount bytes are written, and 0 marks the end of the
                     // stream. A 5000-byte file reads as 2048, 2048, 904 and then 0.
-                    int intBuffer = 2048;
-                    byte[] bytesBytes = new byte[intBuffer];
+                    int intBufferSize = 2048;
+                    byte[] bytesBuffer = new byte[intBufferSize];
 
                     while (true)
                     {
-                        intCount = objStream.Read(bytesBytes, 0, intBuffer);
+                        intCount = objStream.Read(bytesBuffer, 0, intBufferSize);
 
                         if (intCount == 0)
                         {
                             break;
                         }
 
-                        objFileStream.Write(bytesBytes, 0, intCount);
+                        objFileStream.Write(bytesBuffer, 0, intCount);
                     }
                     objFileStream.Close();
 
@@ -529,7 +529,7 @@ public class clsReportingService : clsExceptionManager
                 //for checking wheter or not the directory is present.
                 if (!System.IO.Directory.Exists(stringReportDirectory + "\\G8Reports\\" + stringInfo[2].ToUpper().Replace(" ", "") + "\\" + System.DateTime.Now.ToString("ddMMyy") + "\\" + stringTime + "\\"))
                 {
-                    //create with company name\todays date
+                    //create with user id\todays date\time
                     System.IO.Directory.CreateDirectory(stringReportDirectory + "\\G8Reports\\" + stringInfo[2].ToUpper().Replace(" ", "") + "\\" + System.DateTime.Now.ToString("ddMMyy") + "\\" + stringTime + "\\");
 
                 }
@@ -551,19 +551,19 @@ public class clsReportingService : clsExceptionManager
                 using (objFileStream)
                 {
                     int intCount;
-                    int intBuffer = 2048;
-                    byte[] bytesBytes = new byte[intBuffer];
+                    int intBufferSize = 2048;
+                    byte[] bytesBuffer = new byte[intBufferSize];
 
                     while (true)
                     {
-                        intCount = objStream.Read(bytesBytes, 0, intBuffer);
+                        intCount = objStream.Read(bytesBuffer, 0, intBufferSize);
 
                         if (intCount == 0)
                         {
                             break;
                         }
 
-                        objFileStream.Write(bytesBytes, 0, intCount);
+                        objFileStream.Write(bytesBuffer, 0, intCount);
                     }
                     objFileStream.Close();
 

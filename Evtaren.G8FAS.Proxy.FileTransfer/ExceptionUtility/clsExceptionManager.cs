@@ -32,34 +32,34 @@ namespace Evtaren.G8FAS.ExceptionUtility {
             if (!File.Exists(logFilepath))
             {
 
-                StreamWriter Log = File.CreateText(logFilepath);
+                StreamWriter SWriterToCreateFile = File.CreateText(logFilepath);
                 try
                 {
-                    Log.WriteLine(" ");
-                    Log.WriteLine("************G8LMS Client Log**************");
-                    Log.WriteLine(" ");
-                    Log.WriteLine("Date                :" + DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss tt"));
-                    Log.WriteLine("User                :" + user);
-                    Log.WriteLine("System              :" + system);
-                    Log.WriteLine("Domain              :" + domain);
-                    Log.WriteLine("Classname           :" + classname);
-                    Log.WriteLine("Methodname          :" + methodname);
-                    Log.WriteLine("Error               : " + ex.GetType().FullName.ToString());
-                    Log.WriteLine("Error Message       :  ");
-                    Log.WriteLine("---------------");
-                    Log.WriteLine(ex.Message.ToString());
-                    Log.WriteLine("Error Description   : ");
-                    Log.WriteLine("------------------");
-                    Log.WriteLine(ex.ToString());
-                    Log.WriteLine(" ");
-                    Log.WriteLine(" ");
-                    Log.Close();
+                    SWriterToCreateFile.WriteLine(" ");
+                    SWriterToCreateFile.WriteLine("************G8LMS Client Log**************");
+                    SWriterToCreateFile.WriteLine(" ");
+                    SWriterToCreateFile.WriteLine("Date                :" + DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss tt"));
+                    SWriterToCreateFile.WriteLine("User                :" + user);
+                    SWriterToCreateFile.WriteLine("System              :" + system);
+                    SWriterToCreateFile.WriteLine("Domain              :" + domain);
+                    SWriterToCreateFile.WriteLine("Classname           :" + classname);
+                    SWriterToCreateFile.WriteLine("Methodname          :" + methodname);
+                    SWriterToCreateFile.WriteLine("Error               : " + ex.GetType().FullName.ToString());
+                    SWriterToCreateFile.WriteLine("Error Message       :  ");
+                    SWriterToCreateFile.WriteLine("---------------");
+                    SWriterToCreateFile.WriteLine(ex.Message.ToString());
+                    SWriterToCreateFile.WriteLine("Error Description   : ");
+                    SWriterToCreateFile.WriteLine("------------------");
+                    SWriterToCreateFile.WriteLine(ex.ToString());
+                    SWriterToCreateFile.WriteLine(" ");
+                    SWriterToCreateFile.WriteLine(" ");
+                    SWriterToCreateFile.Close();
                 }
                 finally
                 {
                     // Dispose after Close has no further effect on a closed writer, but it still
                     // releases the file handle if a WriteLine throws before Close.
-                    Log.Dispose();
+                    SWriterToCreateFile.Dispose();
                 }
             }
             else
@@ -67,34 +67,34 @@ namespace Evtaren.G8FAS.ExceptionUtility {
 
                 //Write the Log Details for the given date. Next time when the error for the same date occurred,
                 //record will be appended
-                StreamWriter ODTLog = File.AppendText(logFilepath);
+                StreamWriter SWriterToAppendFile = File.AppendText(logFilepath);
                 try
                 {
-                    ODTLog.WriteLine(" ");
-                    ODTLog.WriteLine("************G8LMS Client Log**************");
-                    ODTLog.WriteLine(" ");
-                    ODTLog.WriteLine(" ");
-                    ODTLog.WriteLine("Date                :" + DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss tt"));
-                    ODTLog.WriteLine("User                :" + user);
-                    ODTLog.WriteLine("System              :" + system);
-                    ODTLog.WriteLine("Domain              :" + domain);
-                    ODTLog.WriteLine("Classname           :" + classname);
-                    ODTLog.WriteLine("Methodname          :" + methodname);
-                    ODTLog.WriteLine("Error               : " + ex.GetType().FullName.ToString());
-                    ODTLog.WriteLine("Error Message       :  ");
-                    ODTLog.WriteLine("---------------");
-                    ODTLog.WriteLine(ex.Message.ToString());
-                    ODTLog.WriteLine("Error Description   : ");
-                    ODTLog.WriteLine("------------------");
-                    ODTLog.WriteLine(ex.ToString());
-                    ODTLog.WriteLine(" ");
-                    ODTLog.WriteLine(" ");
+                    SWriterToAppendFile.WriteLine(" ");
+                    SWriterToAppendFile.WriteLine("************G8LMS Client Log**************");
+                    SWriterToAppendFile.WriteLine(" ");
+                    SWriterToAppendFile.WriteLine(" ");
+                    SWriterToAppendFile.WriteLine("Date                :" + DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss tt"));
+                    SWriterToAppendFile.WriteLine("User                :" + user);
+                    SWriterToAppendFile.WriteLine("System              :" + system);
+                    SWriterToAppendFile.WriteLine("Domain              :" + domain);
+                    SWriterToAppendFile.WriteLine("Classname           :" + classname);
+                    SWriterToAppendFile.WriteLine("Methodname          :" + methodname);
+                    SWriterToAppendFile.WriteLine("Error               : " + ex.GetType().FullName.ToString());
+                    SWriterToAppendFile.WriteLine("Error Message       :  ");
+                    SWriterToAppendFile.WriteLine("---------------");
+                    SWriterToAppendFile.WriteLine(ex.Message.ToString());
+                    SWriterToAppendFile.WriteLine("Error Description   : ");
+                    SWriterToAppendFile.WriteLine("------------------");
+                    SWriterToAppendFile.WriteLine(ex.ToString());
+                    SWriterToAppendFile.WriteLine(" ");
+                    SWriterToAppendFile.WriteLine(" ");
 
-                    ODTLog.Close();
+                    SWriterToAppendFile.Close();
                 }
                 finally
                 {
-                    ODTLog.Dispose();
+                    SWriterToAppendFile.Dispose();
                 }
             }
 
