@@ -362,8 +362,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 // paging bounds and count behave the same way.
                 objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // The fiscal year goes before stringInfo here. In the other operations stringInfo
-                // comes straight after the out parameters. Both are strings, so swapping them
-                // still compiles and sends the wrong values without any error.
+                // comes straight after the out parameters.
                 objDataSet = objListOfValuesServiceClient.ReteriveRTAccountPeriodR1V1(out intRecordCount,out stringStatus, out stringOutputResult,
                  stringFiscalYear, stringInfo, stringExpression,
                  intRecordFrom, intRecordTo);

@@ -157,7 +157,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
         objListOfValuesServiceClient = new GSListOfValuesService.ListOfValuesServiceClient(stringProtocolConfig, objCredential);
         // The arguments are passed in the order the service operation declares them: ID, service
         // point ID, condition, then the page bounds and stringInfo.
-        DataSet dataSetMachineRecipt = objListOfValuesServiceClient.ListMachineTruckJobOrdersR1V1(out intTotalRecord,
+        DataSet dataSetMachineTruckJobOrders = objListOfValuesServiceClient.ListMachineTruckJobOrdersR1V1(out intTotalRecord,
                                                           out stringStatus, out stringOutputResult, 
                                                           stringID, stringServicePoID, stringCondition,
                                                           intRecordFrom, intRecordTo, stringInfo);
@@ -165,7 +165,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
         // A successful Close leaves the state Closed, so the finally block does nothing more to
         // the client.
         objListOfValuesServiceClient.Close();
-        return dataSetMachineRecipt;
+        return dataSetMachineTruckJobOrders;
       }
       catch (EndpointNotFoundException endpointNotFoundException)
       {

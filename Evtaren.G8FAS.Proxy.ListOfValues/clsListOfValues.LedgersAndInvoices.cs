@@ -176,8 +176,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // The public name is plural, but the service operation is ReteriveSubLedgerR1V1.
-                // stringGLID goes before stringInfo, and both are strings, so swapping them would
-                // still compile.
+                // stringGLID goes before stringInfo.
                 returnValue = objListOfValuesServiceClient.ReteriveSubLedgerR1V1
                                             (out intRecordCount, out stringStatus, out stringOutputResult, 
                                                      stringGLID,
@@ -727,8 +726,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // The argument order differs from most calls in this file: stringExpression comes
-                // before the paging bounds and stringInfo comes last. Moving stringInfo ahead of
-                // stringExpression, as elsewhere, would still compile and send the wrong values.
+                // before the paging bounds and stringInfo comes last.
                 returnValue = objListOfValuesServiceClient.ARPendingItemR1V1
                                             (out intRecordCount, out stringStatus, out stringOutputResult, 
                                                      stringSLGLID, stringSLID,  stringFiscalYear, 

@@ -45,7 +45,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 // already closed.
                 return dsUnpostARReceipts;
             }
-            catch (InvalidOperationException f)
+            catch (InvalidOperationException invalidOperationException)
             {
                 //Return Session For Exception
                 if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
@@ -55,7 +55,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 // same work. The channel was aborted just above rather than closed, since Close on
                 // a faulted channel throws again. Abort also leaves State at Closed, so the
                 // finally block skips its own Close.
-                WriteLog(stringInfo, f);
+                WriteLog(stringInfo, invalidOperationException);
 
                 // stringStatus has no value before the try, so each catch must assign it for the
                 // method to compile. The trailing space is part of the value, so any comparison
@@ -63,9 +63,9 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 stringStatus = "FAILED ";
                 // Slot 0 holds the full type name and slot 1 the message. Slot 2 holds the full
                 // text, with the stack trace and any inner exceptions.
-                stringOutputResult[0] = f.GetType().FullName.ToString();
-                stringOutputResult[1] = f.Message.ToString();
-                stringOutputResult[2] = f.ToString();
+                stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
+                stringOutputResult[1] = invalidOperationException.Message.ToString();
+                stringOutputResult[2] = invalidOperationException.ToString();
 
                 // A null result means failure, and the reason is in stringStatus and
                 // stringOutputResult.
@@ -121,19 +121,19 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
                 return dsUnpostAPInvoices;
             }
-            catch (InvalidOperationException f)
+            catch (InvalidOperationException invalidOperationException)
             {
                 //Return Session For Exception
                 if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
-                WriteLog(stringInfo, f);
+                WriteLog(stringInfo, invalidOperationException);
 
                 // Assigned here because the service call did not get to set stringStatus before
                 // throwing.
                 stringStatus = "FAILED ";
-                stringOutputResult[0] = f.GetType().FullName.ToString();
-                stringOutputResult[1] = f.Message.ToString();
-                stringOutputResult[2] = f.ToString();
+                stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
+                stringOutputResult[1] = invalidOperationException.Message.ToString();
+                stringOutputResult[2] = invalidOperationException.ToString();
 
                 return null;
             }
@@ -183,17 +183,17 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
                 return dsUnpostAPDebits;
             }
-            catch (InvalidOperationException f)
+            catch (InvalidOperationException invalidOperationException)
             {
                 //Return Session For Exception
                 if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
-                WriteLog(stringInfo, f);
+                WriteLog(stringInfo, invalidOperationException);
 
                 stringStatus = "FAILED ";
-                stringOutputResult[0] = f.GetType().FullName.ToString();
-                stringOutputResult[1] = f.Message.ToString();
-                stringOutputResult[2] = f.ToString();
+                stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
+                stringOutputResult[1] = invalidOperationException.Message.ToString();
+                stringOutputResult[2] = invalidOperationException.ToString();
 
                 return null;
             }
@@ -242,18 +242,18 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
                 return dsUnpostAPCredits;
             }
-            catch (InvalidOperationException f)
+            catch (InvalidOperationException invalidOperationException)
             {
                 //Return Session For Exception
                 if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
-                WriteLog(stringInfo, f);
+                WriteLog(stringInfo, invalidOperationException);
 
                 // Written only on the exception path. On success the value comes from the service.
                 stringStatus = "FAILED ";
-                stringOutputResult[0] = f.GetType().FullName.ToString();
-                stringOutputResult[1] = f.Message.ToString();
-                stringOutputResult[2] = f.ToString();
+                stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
+                stringOutputResult[1] = invalidOperationException.Message.ToString();
+                stringOutputResult[2] = invalidOperationException.ToString();
 
                 return null;
             }
@@ -302,18 +302,18 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
                 return dsUnpostAPPayments;
             }
-            catch (InvalidOperationException f)
+            catch (InvalidOperationException invalidOperationException)
             {
                 //Return Session For Exception
                 if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
-                WriteLog(stringInfo, f);
+                WriteLog(stringInfo, invalidOperationException);
 
                 // Callers compare against this exact text, trailing space included.
                 stringStatus = "FAILED ";
-                stringOutputResult[0] = f.GetType().FullName.ToString();
-                stringOutputResult[1] = f.Message.ToString();
-                stringOutputResult[2] = f.ToString();
+                stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
+                stringOutputResult[1] = invalidOperationException.Message.ToString();
+                stringOutputResult[2] = invalidOperationException.ToString();
 
                 return null;
             }
@@ -361,19 +361,19 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
                 return dsUnpostGLReceipts;
             }
-            catch (InvalidOperationException f)
+            catch (InvalidOperationException invalidOperationException)
             {
                 //Return Session For Exception
                 if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
-                WriteLog(stringInfo, f);
+                WriteLog(stringInfo, invalidOperationException);
 
                 // The three slots were allocated before the try, so these writes have room even
                 // when the service call never returned.
                 stringStatus = "FAILED ";
-                stringOutputResult[0] = f.GetType().FullName.ToString();
-                stringOutputResult[1] = f.Message.ToString();
-                stringOutputResult[2] = f.ToString();
+                stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
+                stringOutputResult[1] = invalidOperationException.Message.ToString();
+                stringOutputResult[2] = invalidOperationException.ToString();
 
                 return null;
             }
@@ -420,18 +420,18 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
                 return dsUnpostGLPayments;
             }
-            catch (InvalidOperationException f)
+            catch (InvalidOperationException invalidOperationException)
             {
                 //Return Session For Exception
                 if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
-                WriteLog(stringInfo, f);
+                WriteLog(stringInfo, invalidOperationException);
 
                 // Every out parameter must be assigned on this path for the method to compile.
                 stringStatus = "FAILED ";
-                stringOutputResult[0] = f.GetType().FullName.ToString();
-                stringOutputResult[1] = f.Message.ToString();
-                stringOutputResult[2] = f.ToString();
+                stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
+                stringOutputResult[1] = invalidOperationException.Message.ToString();
+                stringOutputResult[2] = invalidOperationException.ToString();
 
                 return null;
             }
@@ -478,19 +478,19 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
                 return dsUnpostJournals;
             }
-            catch (InvalidOperationException f)
+            catch (InvalidOperationException invalidOperationException)
             {
                 //Return Session For Exception
                 if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
-                WriteLog(stringInfo, f);
+                WriteLog(stringInfo, invalidOperationException);
 
                 // Slot 0 of the array gets the type name, slot 1 the message and slot 2 the full
                 // text.
                 stringStatus = "FAILED ";
-                stringOutputResult[0] = f.GetType().FullName.ToString();
-                stringOutputResult[1] = f.Message.ToString();
-                stringOutputResult[2] = f.ToString();
+                stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
+                stringOutputResult[1] = invalidOperationException.Message.ToString();
+                stringOutputResult[2] = invalidOperationException.ToString();
 
                 return null;
             }
@@ -538,18 +538,18 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
                 return dsUnpostPettyCash;
             }
-            catch (InvalidOperationException f)
+            catch (InvalidOperationException invalidOperationException)
             {
                 //Return Session For Exception
                 if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
-                WriteLog(stringInfo, f);
+                WriteLog(stringInfo, invalidOperationException);
 
                 // Assigned here because the service call did not set stringStatus when it threw.
                 stringStatus = "FAILED ";
-                stringOutputResult[0] = f.GetType().FullName.ToString();
-                stringOutputResult[1] = f.Message.ToString();
-                stringOutputResult[2] = f.ToString();
+                stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
+                stringOutputResult[1] = invalidOperationException.Message.ToString();
+                stringOutputResult[2] = invalidOperationException.ToString();
 
                 return null;
             }
@@ -596,18 +596,18 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
                 return dsUnpostARIBatchNos;
             }
-            catch (InvalidOperationException f)
+            catch (InvalidOperationException invalidOperationException)
             {
                 //Return Session For Exception
                 if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
-                WriteLog(stringInfo, f);
+                WriteLog(stringInfo, invalidOperationException);
 
                 // The trailing space is part of the value.
                 stringStatus = "FAILED ";
-                stringOutputResult[0] = f.GetType().FullName.ToString();
-                stringOutputResult[1] = f.Message.ToString();
-                stringOutputResult[2] = f.ToString();
+                stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
+                stringOutputResult[1] = invalidOperationException.Message.ToString();
+                stringOutputResult[2] = invalidOperationException.ToString();
 
                 return null;
             }
@@ -654,18 +654,18 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
                 return dsUnpostARDNBatchNo;
             }
-            catch (InvalidOperationException f)
+            catch (InvalidOperationException invalidOperationException)
             {
                 //Return Session For Exception
                 if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
-                WriteLog(stringInfo, f);
+                WriteLog(stringInfo, invalidOperationException);
 
                 // Set only on failure. On success stringStatus comes from the service.
                 stringStatus = "FAILED ";
-                stringOutputResult[0] = f.GetType().FullName.ToString();
-                stringOutputResult[1] = f.Message.ToString();
-                stringOutputResult[2] = f.ToString();
+                stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
+                stringOutputResult[1] = invalidOperationException.Message.ToString();
+                stringOutputResult[2] = invalidOperationException.ToString();
 
                 return null;
             }
@@ -712,18 +712,18 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
                 return dsUnpostARCNBatchNo;
             }
-            catch (InvalidOperationException f)
+            catch (InvalidOperationException invalidOperationException)
             {
                 //Return Session For Exception
                 if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
-                WriteLog(stringInfo, f);
+                WriteLog(stringInfo, invalidOperationException);
 
                 // The array was allocated before the try, so slots 0 to 2 exist here.
                 stringStatus = "FAILED ";
-                stringOutputResult[0] = f.GetType().FullName.ToString();
-                stringOutputResult[1] = f.Message.ToString();
-                stringOutputResult[2] = f.ToString();
+                stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
+                stringOutputResult[1] = invalidOperationException.Message.ToString();
+                stringOutputResult[2] = invalidOperationException.ToString();
 
                 return null;
             }
@@ -770,18 +770,18 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
                 return dsUnpostARRBatchNo;
             }
-            catch (InvalidOperationException f)
+            catch (InvalidOperationException invalidOperationException)
             {
                 //Return Session For Exception
                 if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
-                WriteLog(stringInfo, f);
+                WriteLog(stringInfo, invalidOperationException);
 
                 // Every out parameter must be assigned on this path for the method to compile.
                 stringStatus = "FAILED ";
-                stringOutputResult[0] = f.GetType().FullName.ToString();
-                stringOutputResult[1] = f.Message.ToString();
-                stringOutputResult[2] = f.ToString();
+                stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
+                stringOutputResult[1] = invalidOperationException.Message.ToString();
+                stringOutputResult[2] = invalidOperationException.ToString();
 
                 return null;
             }
@@ -828,18 +828,18 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
                 return dsUnpostAPIBatchNo;
             }
-            catch (InvalidOperationException f)
+            catch (InvalidOperationException invalidOperationException)
             {
                 //Return Session For Exception
                 if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
-                WriteLog(stringInfo, f);
+                WriteLog(stringInfo, invalidOperationException);
 
                 // Compared by callers as exact text, trailing space included.
                 stringStatus = "FAILED ";
-                stringOutputResult[0] = f.GetType().FullName.ToString();
-                stringOutputResult[1] = f.Message.ToString();
-                stringOutputResult[2] = f.ToString();
+                stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
+                stringOutputResult[1] = invalidOperationException.Message.ToString();
+                stringOutputResult[2] = invalidOperationException.ToString();
 
                 return null;
             }
@@ -886,18 +886,18 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
                 return dsUnpostAPDNBatchNo;
             }
-            catch (InvalidOperationException f)
+            catch (InvalidOperationException invalidOperationException)
             {
                 //Return Session For Exception
                 if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
-                WriteLog(stringInfo, f);
+                WriteLog(stringInfo, invalidOperationException);
 
                 // Set here because the service call did not reach its own assignment.
                 stringStatus = "FAILED ";
-                stringOutputResult[0] = f.GetType().FullName.ToString();
-                stringOutputResult[1] = f.Message.ToString();
-                stringOutputResult[2] = f.ToString();
+                stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
+                stringOutputResult[1] = invalidOperationException.Message.ToString();
+                stringOutputResult[2] = invalidOperationException.ToString();
 
                 return null;
             }
@@ -944,18 +944,18 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
                 return dsUnpostAPCNBatchNo;
             }
-            catch (InvalidOperationException f)
+            catch (InvalidOperationException invalidOperationException)
             {
                 //Return Session For Exception
                 if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
-                WriteLog(stringInfo, f);
+                WriteLog(stringInfo, invalidOperationException);
 
                 // The three slots written below must exist before the try.
                 stringStatus = "FAILED ";
-                stringOutputResult[0] = f.GetType().FullName.ToString();
-                stringOutputResult[1] = f.Message.ToString();
-                stringOutputResult[2] = f.ToString();
+                stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
+                stringOutputResult[1] = invalidOperationException.Message.ToString();
+                stringOutputResult[2] = invalidOperationException.ToString();
 
                 return null;
             }
@@ -1001,18 +1001,18 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
                 return dsUnpostAPPBatchNo;
             }
-            catch (InvalidOperationException f)
+            catch (InvalidOperationException invalidOperationException)
             {
                 //Return Session For Exception
                 if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
-                WriteLog(stringInfo, f);
+                WriteLog(stringInfo, invalidOperationException);
 
                 // The trailing space is part of the value.
                 stringStatus = "FAILED ";
-                stringOutputResult[0] = f.GetType().FullName.ToString();
-                stringOutputResult[1] = f.Message.ToString();
-                stringOutputResult[2] = f.ToString();
+                stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
+                stringOutputResult[1] = invalidOperationException.Message.ToString();
+                stringOutputResult[2] = invalidOperationException.ToString();
 
                 return null;
             }
@@ -1059,18 +1059,18 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
                 return dsUnpostGLRBatchNo;
             }
-            catch (InvalidOperationException f)
+            catch (InvalidOperationException invalidOperationException)
             {
                 //Return Session For Exception
                 if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
-                WriteLog(stringInfo, f);
+                WriteLog(stringInfo, invalidOperationException);
 
                 // Assigned on every failure path, as the method requires for its out parameters.
                 stringStatus = "FAILED ";
-                stringOutputResult[0] = f.GetType().FullName.ToString();
-                stringOutputResult[1] = f.Message.ToString();
-                stringOutputResult[2] = f.ToString();
+                stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
+                stringOutputResult[1] = invalidOperationException.Message.ToString();
+                stringOutputResult[2] = invalidOperationException.ToString();
 
                 return null;
             }
@@ -1117,18 +1117,18 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
 
                 return dsUnpostGLPBatchNo;
             }
-            catch (InvalidOperationException f)
+            catch (InvalidOperationException invalidOperationException)
             {
                 //Return Session For Exception
                 if (objListOfValuesServiceClient != null) objListOfValuesServiceClient.Abort();
 
-                WriteLog(stringInfo, f);
+                WriteLog(stringInfo, invalidOperationException);
 
                 // Callers compare this text exactly, trailing space included.
                 stringStatus = "FAILED ";
-                stringOutputResult[0] = f.GetType().FullName.ToString();
-                stringOutputResult[1] = f.Message.ToString();
-                stringOutputResult[2] = f.ToString();
+                stringOutputResult[0] = invalidOperationException.GetType().FullName.ToString();
+                stringOutputResult[1] = invalidOperationException.Message.ToString();
+                stringOutputResult[2] = invalidOperationException.ToString();
 
                 return null;
             }

@@ -161,7 +161,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             stringOutputResult = new string[3];
             // This empty DataSet is never returned. The service result replaces it on success, and
             // failure returns null.
-            DataSet dtDataSet = new DataSet();
+            DataSet objDataSet = new DataSet();
             intRecordCount = 0;
             // A zero balance is also what callers see when the call fails, so a zero here is not
             // proof of no open items unless stringStatus is checked.
@@ -171,13 +171,13 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // Here stringInfo comes last, after the filter and window, unlike the batch
                 // lookups where it follows the out values.
-                dtDataSet = objListOfValuesServiceClient.ARPendingItemR1V2(
+                objDataSet = objListOfValuesServiceClient.ARPendingItemR1V2(
                     out intRecordCount, out decimalBalAmt, out stringStatus, out stringOutputResult,
                     stringSLGLID, stringSLID, stringFiscalYear, stringCurrency,
                     stringExpression, intRecordFrom, intRecordTo, stringInfo);
                     
                 objListOfValuesServiceClient.Close();
-                return dtDataSet;
+                return objDataSet;
             }
             catch (System.InvalidOperationException ex)
             {
@@ -205,7 +205,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 {
                     objListOfValuesServiceClient.Close();
                 }
-                dtDataSet = null;
+                objDataSet = null;
             }
         }
 
@@ -219,19 +219,19 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             out decimal decimalBalAmt, out string stringStatus, out string[] stringOutputResult)
         {
             stringOutputResult = new string[3];
-            DataSet dtDataSet = new DataSet();
+            DataSet objDataSet = new DataSet();
             intRecordCount = 0;
             decimalBalAmt = 0;
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // Argument order matches ARPendingItemR1V2, with stringInfo last.
-                dtDataSet = objListOfValuesServiceClient.APPendingItemR1V2(
+                objDataSet = objListOfValuesServiceClient.APPendingItemR1V2(
                     out intRecordCount, out decimalBalAmt, out stringStatus, out stringOutputResult,
                     stringSLGLID, stringSLID, stringFiscalYear, stringCurrency,
                     stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objListOfValuesServiceClient.Close();
-                return dtDataSet;
+                return objDataSet;
             }
             catch (System.InvalidOperationException ex)
             {
@@ -259,7 +259,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 {
                     objListOfValuesServiceClient.Close();
                 }
-                dtDataSet = null;
+                objDataSet = null;
             }
         }
 
@@ -274,15 +274,15 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
         {
             intRecordCount = 0;
             stringOutputResult = new string[3];
-            DataSet dtDataSet;
+            DataSet objDataSet;
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
-                dtDataSet = objListOfValuesServiceClient.RetrieveUnpostARAdjustmentR1V1(
+                objDataSet = objListOfValuesServiceClient.RetrieveUnpostARAdjustmentR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, intRecordFrom, intRecordTo);
                 objListOfValuesServiceClient.Close();
-                return dtDataSet;
+                return objDataSet;
             }
             catch (System.InvalidOperationException ex)
             {
@@ -310,7 +310,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 {
                     objListOfValuesServiceClient.Close();
                 }
-                dtDataSet = null;
+                objDataSet = null;
             }
         }
 
@@ -325,15 +325,15 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
         {
             intRecordCount = 0;
             stringOutputResult = new string[3];
-            DataSet dtDataSet;
+            DataSet objDataSet;
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
-                dtDataSet = objListOfValuesServiceClient.RetrieveUnpostAPAdjustmentR1V1(
+                objDataSet = objListOfValuesServiceClient.RetrieveUnpostAPAdjustmentR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, intRecordFrom, intRecordTo);
                 objListOfValuesServiceClient.Close();
-                return dtDataSet;
+                return objDataSet;
             }
             catch (System.InvalidOperationException ex)
             {
@@ -361,7 +361,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 {
                     objListOfValuesServiceClient.Close();
                 }
-                dtDataSet = null;
+                objDataSet = null;
             }
         }
 
@@ -376,15 +376,15 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
         {
             intRecordCount = 0;
             stringOutputResult = new string[3];
-            DataSet dtDataSet;
+            DataSet objDataSet;
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
-                dtDataSet = objListOfValuesServiceClient.RetrieveUnpostARAdjustmentBatchNoR1V1(
+                objDataSet = objListOfValuesServiceClient.RetrieveUnpostARAdjustmentBatchNoR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, intRecordFrom, intRecordTo);
                 objListOfValuesServiceClient.Close();
-                return dtDataSet;
+                return objDataSet;
             }
             catch (System.InvalidOperationException ex)
             {
@@ -412,7 +412,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 {
                     objListOfValuesServiceClient.Close();
                 }
-                dtDataSet = null;
+                objDataSet = null;
             }
         }
 
@@ -427,15 +427,15 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
         {
             intRecordCount = 0;
             stringOutputResult = new string[3];
-            DataSet dtDataSet;
+            DataSet objDataSet;
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
-                dtDataSet = objListOfValuesServiceClient.RetrieveUnpostAPAdjustmentBatchNoR1V1(
+                objDataSet = objListOfValuesServiceClient.RetrieveUnpostAPAdjustmentBatchNoR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, intRecordFrom, intRecordTo);
                 objListOfValuesServiceClient.Close();
-                return dtDataSet;
+                return objDataSet;
             }
             catch (System.InvalidOperationException ex)
             {
@@ -463,7 +463,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 {
                     objListOfValuesServiceClient.Close();
                 }
-                dtDataSet = null;
+                objDataSet = null;
             }
         }
 
@@ -478,18 +478,18 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             out string[] stringOutputResult)
         {
             stringOutputResult = new string[3];
-            DataSet dtDataSet = new DataSet();
+            DataSet objDataSet = new DataSet();
             intRecordCount = 0;
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // The order of stringExpression and stringOrderBy must match the proxy, because
                 // both are strings and the compiler cannot catch a swap.
-                dtDataSet = objListOfValuesServiceClient.RetrieveBatchPrintARInvoiceNoListsR1V1(
+                objDataSet = objListOfValuesServiceClient.RetrieveBatchPrintARInvoiceNoListsR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, stringOrderBy, intRecordFrom, intRecordTo);
                 objListOfValuesServiceClient.Close();
-                return dtDataSet;
+                return objDataSet;
             }
             catch (System.InvalidOperationException ex)
             {
@@ -517,7 +517,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 {
                     objListOfValuesServiceClient.Close();
                 }
-                dtDataSet = null;
+                objDataSet = null;
             }
         }
 
@@ -531,16 +531,16 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             out string[] stringOutputResult)
         {
             stringOutputResult = new string[3];
-            DataSet dtDataSet = new DataSet();
+            DataSet objDataSet = new DataSet();
             intRecordCount = 0;
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
-                dtDataSet = objListOfValuesServiceClient.RetrieveBatchPrintARCreditNoListsR1V1(
+                objDataSet = objListOfValuesServiceClient.RetrieveBatchPrintARCreditNoListsR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, stringOrderBy, intRecordFrom, intRecordTo);
                 objListOfValuesServiceClient.Close();
-                return dtDataSet;
+                return objDataSet;
             }
             catch (System.InvalidOperationException ex)
             {
@@ -568,7 +568,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 {
                     objListOfValuesServiceClient.Close();
                 }
-                dtDataSet = null;
+                objDataSet = null;
             }
         }
 
@@ -581,16 +581,16 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             out string[] stringOutputResult)
         {
             stringOutputResult = new string[3];
-            DataSet dtDataSet = new DataSet();
+            DataSet objDataSet = new DataSet();
             intRecordCount = 0;
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
-                dtDataSet = objListOfValuesServiceClient.RetrieveBatchPrintARDebitNoListsR1V1(
+                objDataSet = objListOfValuesServiceClient.RetrieveBatchPrintARDebitNoListsR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, stringOrderBy, intRecordFrom, intRecordTo);
                 objListOfValuesServiceClient.Close();
-                return dtDataSet;
+                return objDataSet;
             }
             catch (System.InvalidOperationException ex)
             {
@@ -618,7 +618,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 {
                     objListOfValuesServiceClient.Close();
                 }
-                dtDataSet = null;
+                objDataSet = null;
             }
         }
 
@@ -632,16 +632,16 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             out string[] stringOutputResult)
         {
             stringOutputResult = new string[3];
-            DataSet dtDataSet = new DataSet();
+            DataSet objDataSet = new DataSet();
             intRecordCount = 0;
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
-                dtDataSet = objListOfValuesServiceClient.RetrieveBatchPrintAPInvoiceNoListsR1V1(
+                objDataSet = objListOfValuesServiceClient.RetrieveBatchPrintAPInvoiceNoListsR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, stringOrderBy, intRecordFrom, intRecordTo);
                 objListOfValuesServiceClient.Close();
-                return dtDataSet;
+                return objDataSet;
             }
             catch (System.InvalidOperationException ex)
             {
@@ -669,7 +669,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 {
                     objListOfValuesServiceClient.Close();
                 }
-                dtDataSet = null;
+                objDataSet = null;
             }
         }
 
@@ -683,16 +683,16 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             out string[] stringOutputResult)
         {
             stringOutputResult = new string[3];
-            DataSet dtDataSet = new DataSet();
+            DataSet objDataSet = new DataSet();
             intRecordCount = 0;
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
-                dtDataSet = objListOfValuesServiceClient.RetrieveBatchPrintAPCreditNoListsR1V1(
+                objDataSet = objListOfValuesServiceClient.RetrieveBatchPrintAPCreditNoListsR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, stringOrderBy, intRecordFrom, intRecordTo);
                 objListOfValuesServiceClient.Close();
-                return dtDataSet;
+                return objDataSet;
             }
             catch (System.InvalidOperationException ex)
             {
@@ -720,7 +720,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 {
                     objListOfValuesServiceClient.Close();
                 }
-                dtDataSet = null;
+                objDataSet = null;
             }
         }
 
@@ -734,16 +734,16 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             out string[] stringOutputResult)
         {
             stringOutputResult = new string[3];
-            DataSet dtDataSet = new DataSet();
+            DataSet objDataSet = new DataSet();
             intRecordCount = 0;
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
-                dtDataSet = objListOfValuesServiceClient.RetrieveBatchPrintAPDebitNoListsR1V1(
+                objDataSet = objListOfValuesServiceClient.RetrieveBatchPrintAPDebitNoListsR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, stringOrderBy, intRecordFrom, intRecordTo);
                 objListOfValuesServiceClient.Close();
-                return dtDataSet;
+                return objDataSet;
             }
             catch (System.InvalidOperationException ex)
             {
@@ -771,7 +771,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 {
                     objListOfValuesServiceClient.Close();
                 }
-                dtDataSet = null;
+                objDataSet = null;
             }
         }
 
@@ -785,16 +785,16 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             out string[] stringOutputResult)
         {
             stringOutputResult = new string[3];
-            DataSet dtDataSet = new DataSet();
+            DataSet objDataSet = new DataSet();
             intRecordCount = 0;
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
-                dtDataSet = objListOfValuesServiceClient.RetrieveBatchPrintARReceiptNoListsR1V1(
+                objDataSet = objListOfValuesServiceClient.RetrieveBatchPrintARReceiptNoListsR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, stringOrderBy, intRecordFrom, intRecordTo);
                 objListOfValuesServiceClient.Close();
-                return dtDataSet;
+                return objDataSet;
             }
             catch (System.InvalidOperationException ex)
             {
@@ -822,7 +822,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 {
                     objListOfValuesServiceClient.Close();
                 }
-                dtDataSet = null;
+                objDataSet = null;
             }
         }
 
@@ -836,16 +836,16 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             out string[] stringOutputResult)
         {
             stringOutputResult = new string[3];
-            DataSet dtDataSet = new DataSet();
+            DataSet objDataSet = new DataSet();
             intRecordCount = 0;
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
-                dtDataSet = objListOfValuesServiceClient.RetrieveBatchPrintGLReceiptNoListsR1V1(
+                objDataSet = objListOfValuesServiceClient.RetrieveBatchPrintGLReceiptNoListsR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, stringOrderBy, intRecordFrom, intRecordTo);
                 objListOfValuesServiceClient.Close();
-                return dtDataSet;
+                return objDataSet;
             }
             catch (System.InvalidOperationException ex)
             {
@@ -873,7 +873,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 {
                     objListOfValuesServiceClient.Close();
                 }
-                dtDataSet = null;
+                objDataSet = null;
             }
         }
 
@@ -887,16 +887,16 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
             out string[] stringOutputResult)
         {
             stringOutputResult = new string[3];
-            DataSet dtDataSet = new DataSet();
+            DataSet objDataSet = new DataSet();
             intRecordCount = 0;
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
-                dtDataSet = objListOfValuesServiceClient.RetrieveBatchPrintAPPaymentNoListsR1V1(
+                objDataSet = objListOfValuesServiceClient.RetrieveBatchPrintAPPaymentNoListsR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult, stringInfo,
                     stringExpression, stringOrderBy, intRecordFrom, intRecordTo);
                 objListOfValuesServiceClient.Close();
-                return dtDataSet;
+                return objDataSet;
             }
             catch (System.InvalidOperationException ex)
             {
@@ -924,7 +924,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 {
                     objListOfValuesServiceClient.Close();
                 }
-                dtDataSet = null;
+                objDataSet = null;
             }
         }
 
@@ -939,21 +939,21 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
         {
 
             stringOutputResult = new string[3];
-            DataSet dtDataSet = new DataSet();
+            DataSet objDataSet = new DataSet();
             intRecordCount = 0;
             try
             {
                 objListOfValuesServiceClient = new ListOfValuesServiceClient(stringProtocolConfig, objCredential);
                 // stringInfo goes last here, as in the pending-item lookups, not after the out
                 // values.
-                dtDataSet = objListOfValuesServiceClient.ReteriveSubLedgerIDR1V1(
+                objDataSet = objListOfValuesServiceClient.ReteriveSubLedgerIDR1V1(
                     out intRecordCount, out stringStatus, out stringOutputResult,
                     stringExpression, intRecordFrom, intRecordTo, stringInfo
                     );
                 // As in every method, a throw from this Close turns a successful fetch into a
                 // reported failure.
                 objListOfValuesServiceClient.Close();
-                return dtDataSet;
+                return objDataSet;
             }
             catch (System.InvalidOperationException ex)
             {
@@ -981,7 +981,7 @@ namespace Evtaren.G8FAS.Proxy.ListOfValues
                 {
                     objListOfValuesServiceClient.Close();
                 }
-                dtDataSet = null;
+                objDataSet = null;
             }
         }
     }

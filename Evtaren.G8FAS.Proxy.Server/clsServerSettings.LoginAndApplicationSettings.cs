@@ -521,8 +521,8 @@ namespace Evtaren.G8FAS.Proxy.Server
         #region ReteriveIntroPoints
         /// <summary>
         /// Asks for one page of entry points for a warehouse and location. Unlike the other
-        /// wrappers, its catch blocks put a fixed text in slot 1 instead of the exception message,
-        /// and they set the status to "FAILED" without a trailing space.
+        /// wrappers, its catch blocks set the status to "FAILED" without a trailing space, and all
+        /// but the last, general one put a fixed text in slot 1 instead of the exception message.
         /// </summary>
         public DataSet ReteriveIntroPoints(string stringWarehouseID, string stringLocation, int intRecordFrom, int intRecordTo,
         out int intTotalRecord, out string stringStatus, out string[] stringOutputResult)

@@ -33,9 +33,7 @@ namespace Evtaren.G8FAS.Proxy.Server
                 // client is built from.
                 objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
                 // On success the status and error array are whatever the service sent, passed
-                // through unchanged. The customer id and stringInfo are both strings, so the
-                // compiler would not notice them swapped; their order must match the proxy's
-                // parameter list.
+                // through unchanged.
                 DataSet result = objServerService.ReteriveADNJobOrder(out stringStatus, out stringOutputResult, stringCustomer, stringInfo);
                 // Close runs before the return so a successful reply also shuts the channel down
                 // gracefully. If Close throws, the DataSet already received is dropped and the
@@ -382,7 +380,7 @@ namespace Evtaren.G8FAS.Proxy.Server
         }
 
         /// <summary>
-        /// Method to reterieve customer delivery return order
+        /// Method to reterieve customer delivery return products
         /// </summary>
         /// <param name="stringID">String as customer entry id</param>
         /// <param name="intTotalRecord">Int as argument towards total number of record</param>
@@ -391,7 +389,7 @@ namespace Evtaren.G8FAS.Proxy.Server
         /// <param name="stringExpression">String as search input</param>
         /// <param name="intRecordFrom">Int as searching start record</param>
         /// <param name="intRecordTo">Int as searching end record</param>
-        /// <returns>Dataset of delivery return order</returns>
+        /// <returns>Dataset of delivery return products</returns>
         public DataSet ReteriveDOReturnProduct(string stringID, 
                                                string stringExpression, int intRecordFrom, int intRecordTo,
                                                out int intTotalRecord,
@@ -519,8 +517,8 @@ namespace Evtaren.G8FAS.Proxy.Server
             try
             {
                 objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
-                // Paging values go to the service unchecked. Customer id, search text and
-                // stringInfo are all strings and depend on position.
+                // Paging values go to the service unchecked. Customer id and search text are both
+                // strings and depend on position.
                 DataSet result = objServerService.ReteriveSemiAutoJobNo(out intTotalRecord, out stringStatus, out stringOutputResult, stringCustomerID, stringExpression, intRecordFrom, intRecordTo, stringInfo);
                 objServerService.Close();
                 return result;

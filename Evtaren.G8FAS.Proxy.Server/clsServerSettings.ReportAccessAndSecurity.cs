@@ -680,7 +680,7 @@ namespace Evtaren.G8FAS.Proxy.Server
         /// </summary>
         public DataSet ApplicationMasters(out string stringStatus, out string[] stringOutputResult)
         {
-            object[] objParameters1 = new object[3];
+            object[] objParameters = new object[3];
             stringOutputResult = new string[3];
             try
             {
@@ -699,27 +699,27 @@ namespace Evtaren.G8FAS.Proxy.Server
                     // this class: out status, out details, then stringInfo. If the configured
                     // operation takes a different number of parameters, Invoke throws before any
                     // request is sent.
-                    objParameters1[0] = null;
-                    objParameters1[1] = null;
-                    objParameters1[2] = stringInfo;
+                    objParameters[0] = null;
+                    objParameters[1] = null;
+                    objParameters[2] = stringInfo;
                     // GetMethod returns null when the configured name matches no public method on
                     // objType. The Invoke below then throws NullReferenceException, which is
                     // reported through the matching catch like any other failure.
                     objMethodInfo = objType.GetMethod(stringMethodToInvoke);
-                    // Invoke writes the two out values back into slots 0 and 1 of objParameters1,
+                    // Invoke writes the two out values back into slots 0 and 1 of objParameters,
                     // so status and details are read from the array afterwards, not from
                     // variables. An exception thrown inside the invoked operation arrives wrapped
                     // in TargetInvocationException. That type is not a CommunicationException, so
                     // the general catch handles it and slot 0 names the wrapper; the underlying
                     // cause appears only in the slot 2 text.
-                    objInvokeResult = objMethodInfo.Invoke(objServerService, objParameters1);
+                    objInvokeResult = objMethodInfo.Invoke(objServerService, objParameters);
                     if (objInvokeResult != null)
                         objApplicationMastersDataSet = (DataSet)objInvokeResult;
-                    stringStatus = objParameters1[0].ToString();
+                    stringStatus = objParameters[0].ToString();
                     // This replaces the three-slot array allocated above with whatever the service
                     // put in slot 1. Any catch block reached after this point writes into that
                     // array instead.
-                    stringOutputResult = (string[])objParameters1[1];
+                    stringOutputResult = (string[])objParameters[1];
                     objServerService.Close();
                 }
                 else
@@ -807,7 +807,7 @@ namespace Evtaren.G8FAS.Proxy.Server
                 {
                     objServerService.Close();
                 }
-                objParameters1 = null;
+                objParameters = null;
             }
         }
       #endregion

@@ -244,8 +244,8 @@ namespace Evtaren.G8FAS.Proxy.Server
             try
             {
                 objServerService = new ServerServiceClient(stringProtocolConfig, objNetworkCredential);
-                // The suffix appended here is stripped again in the finally block, so
-                // stringInfo[0] leaves this method as it came in. Only the user-group call sees
+                // The suffix appended here is stripped again in the finally block, so a value with
+                // no "server" in it leaves this method as it came in. Only the user-group call sees
                 // the suffixed value.
                 if (!stringInfo[0].ToUpper().Contains("SERVER"))
                 {
@@ -1166,8 +1166,8 @@ namespace Evtaren.G8FAS.Proxy.Server
                 stringOutputResult[0] = Ex.GetType().FullName.ToString();
                 stringOutputResult[1] = Ex.Message.ToString();
                 stringOutputResult[2] = Ex.ToString();
-                // This method has no finally block. If the constructor fails, the client is never
-                // closed, unlike in the other methods.
+                // This method has no finally block; the Close in the try and this Abort are the
+                // only places the client is shut.
                 return null;
             }
         }

@@ -780,8 +780,7 @@ namespace Evtaren.G8FAS.Proxy.Server
         }
 
         /// <summary>
-        /// Paged customer lookup by stringValue. The output array and total are set before the try
-        /// in the reverse order from the other methods, which has no effect on the result.
+        /// Paged customer lookup by stringValue.
         /// </summary>
         public DataSet ApplicationCustomers(string stringValue, int intRecordFrom, int intRecordTo,
             out int intTotalRecord, out string stringStatus, out string[] stringOutputResult)
