@@ -898,7 +898,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
 							{
 								dataGridTemplateColumn.Header = dataColumn.ColumnName;
 							}
-							dataGridTemplateColumn.Width = new DataGridLength(Convert.ToDouble(160));
+							dataGridTemplateColumn.Width = new DataGridLength(160);
 							dataGridTemplateColumn.SortMemberPath = dataColumn.ColumnName.ToUpper();
 							dataGridTemplateColumn.CellTemplate = CommonFunctions.CreateCellTemplate(dataColumn);
 							listviewProductProfile.Columns.Add(dataGridTemplateColumn);

@@ -10,7 +10,8 @@ namespace Evtaren.G8FAS.ValidatationLibrary
     {
         #region Methods
         /// <summary>
-        /// This method will check the voucher is posted or not, then returns transaction date if not posted
+        /// Returns the selected row's TRANS_DATE (ARR_DATE on FAR0301 and FAR0304, APP_DATE on FAP0103
+        /// and FAP0106) formatted as "dd-MMM-yy HH:mm:ss".
         /// </summary>
         /// <returns>Return Transaction Date</returns>
         public static string ReturnTransDate()
@@ -227,7 +228,8 @@ namespace Evtaren.G8FAS.ValidatationLibrary
         }
 
         /// <summary>
-        /// This function will call load and exrate value calculation
+        /// Copies the default currency and tax currency (stringCurrency and stringTaxCurrency) into
+        /// BU_CUR_ID and BU_TAXCUR_ID of the first row of t1 in objDatasetTosave.
         /// </summary>
         /// <param name="ColumnName">Column Name</param>
         /// <param name="ColumnValue">Column Value</param>
@@ -298,7 +300,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
         }
 
         /// <summary>
-        /// This methos will return calculate the Total Amount 
+        /// Works out LOCAL_AMOUNT of the selected row.
         /// </summary>
         public static void CalculateTotalAmount()
         {

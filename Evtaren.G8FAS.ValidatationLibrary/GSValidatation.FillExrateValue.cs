@@ -43,10 +43,9 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                             #region "CHANGE SL_ID (REMARK CASE : FINANCEINSTRX, ACCRECEIPT, ACCRECRX, FUNDTRANSIC, JOURNALSC, AND MAINTENANCE SPECIAL RATE (V1.R1))"
 
                             #region "CHANGE SL_ID IN FINANCEINSTRX OR ACCRECEIPT - FAR0201*, FAR0202*, FAR0203*, FAR0301, FAR0304, FAP0103,FAP0106"
-                            // The page Tag prefix picks the branch. FAR0201, FAR0202, FAR0203,
-                            // FAP0102 and FAP0401 also appear in the next condition but are always
-                            // caught here first, so moving a prefix between these lists changes
-                            // which rules it gets.
+                            // The page Tag prefix picks the branch. FAR0201, FAR0202 and FAR0203
+                            // also appear in the next condition but are always caught here first,
+                            // so moving a prefix between these lists changes which rules it gets.
                             if (objPageCurrent.Tag.ToString().StartsWith("FAR0201") || objPageCurrent.Tag.ToString().StartsWith("FAR0202") || objPageCurrent.Tag.ToString().StartsWith("FAR0203") ||
                                 objPageCurrent.Tag.ToString().StartsWith("FAR0301") || objPageCurrent.Tag.ToString().StartsWith("FAR0304") ||
                                 objPageCurrent.Tag.ToString().StartsWith("FAP0103") || objPageCurrent.Tag.ToString().StartsWith("FAP0106"))
@@ -67,8 +66,8 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                 {
                                     // When the sub-ledger currency equals both the page currency
                                     // and the tax currency, no lookup is needed and the rate is 1.
-                                    // In this branch only FAP0102 and FAP0401 also set
-                                    // REFERENCE_NO_3.
+                                    // The FAP0102 and FAP0401 test below never matches here, as
+                                    // this branch's condition does not take those pages.
                                     if (stringTransactionCurrency == stringCurrency && stringTransactionCurrency == stringTaxCurrency)
                                     {
                                         if (objPageCurrent.Tag.ToString().StartsWith("FAP0102") || objPageCurrent.Tag.ToString().StartsWith("FAP0401"))

@@ -29,7 +29,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
         public static bool GsvextBox_LostFocus(object sender, RoutedEventArgs e)
         {
             GsTextBox Gstb;
-            DataGrid dtGrid;
+            DataGrid objDataGrid;
             DataTable dtLable = null;
             bool boolValidate = true;
             Object obj;
@@ -62,13 +62,13 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                         obj = objPageCurrent.FindName("datagridLevel1");
                         if (obj is DataGrid)
                         {
-                            dtGrid = obj as DataGrid;
-                            if (dtGrid.SelectedItem != null && dtGrid.SelectedItem is DataRowView)
+                            objDataGrid = obj as DataGrid;
+                            if (objDataGrid.SelectedItem != null && objDataGrid.SelectedItem is DataRowView)
                             {
-                                if ((dtGrid.SelectedItem as DataRowView).Row.Table.Columns.Contains("BECUS_ID"))
-                                { stringCusID = (dtGrid.SelectedItem as DataRowView).Row["BECUS_ID"].ToString(); }
-                                if ((dtGrid.SelectedItem as DataRowView).Row.Table.Columns.Contains("BESUP_ID"))
-                                { stringSupID = (dtGrid.SelectedItem as DataRowView).Row["BESUP_ID"].ToString(); }
+                                if ((objDataGrid.SelectedItem as DataRowView).Row.Table.Columns.Contains("BECUS_ID"))
+                                { stringCusID = (objDataGrid.SelectedItem as DataRowView).Row["BECUS_ID"].ToString(); }
+                                if ((objDataGrid.SelectedItem as DataRowView).Row.Table.Columns.Contains("BESUP_ID"))
+                                { stringSupID = (objDataGrid.SelectedItem as DataRowView).Row["BESUP_ID"].ToString(); }
                             }
                         }
                         #endregion Retrive left gridview source
@@ -133,12 +133,12 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                     if (objPageCurrent.Tag.ToString().StartsWith("FSL0101")
                                         || objPageCurrent.Tag.ToString().StartsWith("FOP0104"))
                                     {
-                                        dtGrid = (DataGrid)objPageCurrent.FindName("datagridLevel1");
+                                        objDataGrid = (DataGrid)objPageCurrent.FindName("datagridLevel1");
                                         // The selected level-1 row must carry BETRNT_ID; the item
                                         // name is looked up only for DIRECT transactions, otherwise,
                                         // or with no row selected, no lookup runs and dtLable stays null.
-                                        if (dtGrid.SelectedItem is DataRowView
-                                            && (dtGrid.SelectedItem as DataRowView).Row["BETRNT_ID"].ToString() == "DIRECT")
+                                        if (objDataGrid.SelectedItem is DataRowView
+                                            && (objDataGrid.SelectedItem as DataRowView).Row["BETRNT_ID"].ToString() == "DIRECT")
                                         {
                                             dtLable = RetriveData(Gstb, stringCusID, null);
                                             AssignRetrivedData(Gstb, dtLable, "ITEM_NAME");
@@ -158,12 +158,12 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                     }
                                     else if (objPageCurrent.Tag.ToString().StartsWith("FOP0102"))
                                     {
-                                        dtGrid = (DataGrid)objPageCurrent.FindName("datagridLevel1");
+                                        objDataGrid = (DataGrid)objPageCurrent.FindName("datagridLevel1");
                                         // stringType stays null when no row is selected or the row
                                         // has no WO_ID column.
-                                        if ((dtGrid.SelectedItem as DataRowView) != null
-                                                && (dtGrid.SelectedItem as DataRowView).Row.Table.Columns.Contains("WO_ID"))
-                                        { stringType = (dtGrid.SelectedItem as DataRowView).Row["WO_ID"].ToString(); }
+                                        if ((objDataGrid.SelectedItem as DataRowView) != null
+                                                && (objDataGrid.SelectedItem as DataRowView).Row.Table.Columns.Contains("WO_ID"))
+                                        { stringType = (objDataGrid.SelectedItem as DataRowView).Row["WO_ID"].ToString(); }
 
                                         dtLable = RetriveData(Gstb, stringType, null);
                                         AssignRetrivedData(Gstb, dtLable, "ITEM_NAME");
@@ -225,10 +225,10 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                             // stringType is reset so the BEDC_ID of the selected
                                             // level-1 row, or null, is the only value passed on.
                                             stringType = null;
-                                            dtGrid = (DataGrid)objPageCurrent.FindName("datagridLevel1");
-                                            if (dtGrid.SelectedItem is DataRowView &&
-                                                        (dtGrid.SelectedItem as DataRowView).Row.Table.Columns.Contains("BEDC_ID"))
-                                            { stringType = (dtGrid.SelectedItem as DataRowView).Row["BEDC_ID"].ToString(); }
+                                            objDataGrid = (DataGrid)objPageCurrent.FindName("datagridLevel1");
+                                            if (objDataGrid.SelectedItem is DataRowView &&
+                                                        (objDataGrid.SelectedItem as DataRowView).Row.Table.Columns.Contains("BEDC_ID"))
+                                            { stringType = (objDataGrid.SelectedItem as DataRowView).Row["BEDC_ID"].ToString(); }
                                             dtLable = RetriveData(Gstb, stringType, null);
                                             AssignRetrivedData(Gstb, dtLable);
                                         }
@@ -236,7 +236,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                     catch (Exception ex)
                                     { ShowException(ex); }
                                     finally
-                                    { dtGrid = null; }
+                                    { objDataGrid = null; }
                                     break;
 
                                 case "TRANS_TYPE":
@@ -263,8 +263,8 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                         obj = objPageCurrent.FindName("datagridLevel4");
                                         if (obj != null && ((DataGrid)obj).SelectedItem is DataRowView)
                                         {
-                                            dtGrid = (DataGrid)obj;
-                                            stringCusID = (dtGrid.SelectedItem as DataRowView).Row["BECUS_ID"].ToString();
+                                            objDataGrid = (DataGrid)obj;
+                                            stringCusID = (objDataGrid.SelectedItem as DataRowView).Row["BECUS_ID"].ToString();
                                         }
                                         dtLable = RetriveData(Gstb, stringCusID, null);
                                         AssignRetrivedData(Gstb, dtLable);
@@ -282,8 +282,8 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                         obj = objPageCurrent.FindName("datagridLevel4");
                                         if (obj != null && ((DataGrid)obj).SelectedItem is DataRowView)
                                         {
-                                            dtGrid = (DataGrid)obj;
-                                            stringCusID = (dtGrid.SelectedItem as DataRowView).Row["BECUS_ID"].ToString();
+                                            objDataGrid = (DataGrid)obj;
+                                            stringCusID = (objDataGrid.SelectedItem as DataRowView).Row["BECUS_ID"].ToString();
                                         }
                                         dtLable = RetriveData(Gstb, stringCusID, null);
                                         AssignRetrivedData(Gstb, dtLable);
@@ -389,7 +389,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
             }
             finally
             {
-                dtGrid = null;
+                objDataGrid = null;
 
                 // The key-in flag is cleared only when e is given and not yet handled, so a
                 // handled event leaves the next lost-focus treating the field as typed;

@@ -26,7 +26,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
             ListOfValues.ListOfValues objWindow = null;
             Evtaren.UserControls.GsTextBox objGsTextBox;
             DataGrid objDataGrid;
-            DataGrid objDataGrid1;
+            DataGrid objDataGridLevel2;
             object objGridLevel1;
             object objGridLevel2;
 
@@ -339,10 +339,10 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                 // AP screens below, using API_ID.
                                 if (objPageCurrent.Tag.ToString().StartsWith("FAR0102") || objPageCurrent.Tag.ToString().StartsWith("FAR0103"))
                                 {
-                                    objDataGrid1 = (DataGrid)objPageCurrent.FindName("datagridLevel2");
-                                    if (objDataGrid1.SelectedItem is DataRowView
-                                        && (objDataGrid1.SelectedItem as DataRowView).Row.Table.Columns.Contains("ARI_ID")
-                                        && (objDataGrid1.SelectedItem as DataRowView).Row["ARI_ID"].ToString().Length > 0)
+                                    objDataGridLevel2 = (DataGrid)objPageCurrent.FindName("datagridLevel2");
+                                    if (objDataGridLevel2.SelectedItem is DataRowView
+                                        && (objDataGridLevel2.SelectedItem as DataRowView).Row.Table.Columns.Contains("ARI_ID")
+                                        && (objDataGridLevel2.SelectedItem as DataRowView).Row["ARI_ID"].ToString().Length > 0)
                                     {
                                         objTextBoxCurrent.GsFieldSource = "AR Invoice Items";
                                         objWindow = new ListOfValues.ListOfValues(objGsTextBox, "", "", "BEI_ID", "DESCRIPTION");
@@ -356,10 +356,10 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                 }
                                 else if (objPageCurrent.Tag.ToString().StartsWith("FAP0104") || objPageCurrent.Tag.ToString().StartsWith("FAP0402") || objPageCurrent.Tag.ToString().StartsWith("FAP0105") || objPageCurrent.Tag.ToString().StartsWith("FAP0403"))
                                 {
-                                    objDataGrid1 = (DataGrid)objPageCurrent.FindName("datagridLevel2");
-                                    if (objDataGrid1.SelectedItem is DataRowView
-                                        && (objDataGrid1.SelectedItem as DataRowView).Row.Table.Columns.Contains("API_ID")
-                                        && (objDataGrid1.SelectedItem as DataRowView).Row["API_ID"].ToString().Length > 0)
+                                    objDataGridLevel2 = (DataGrid)objPageCurrent.FindName("datagridLevel2");
+                                    if (objDataGridLevel2.SelectedItem is DataRowView
+                                        && (objDataGridLevel2.SelectedItem as DataRowView).Row.Table.Columns.Contains("API_ID")
+                                        && (objDataGridLevel2.SelectedItem as DataRowView).Row["API_ID"].ToString().Length > 0)
                                     {
                                         objTextBoxCurrent.GsFieldSource = "AP Invoice Items";
                                         objWindow = new ListOfValues.ListOfValues(objGsTextBox, "", "", "BEI_ID", "DESCRIPTION");

@@ -295,7 +295,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
 
                                                         objclsListOfValues = new clsListOfValues(ServiceSettings());
 
-                                                        // Both calls write the same status and result
+                                                        // All three calls write the same status and result
                                                         // fields, so only the last call's status remains
                                                         // readable afterwards.
                                                         startdate = objclsListOfValues.RetrieveServerStartOfMonthR1V1(intMonth, intYear, out CommonFunctions.stringStatus, out CommonFunctions.stringResult);
@@ -584,7 +584,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                 // The total is recalculated only when the current box has text, a
                                 // row is selected, and the row's table has a column named by the
                                 // box's Tag.
-                                if (objTextBoxCurrent.Text.Trim().Length > 0 && (DataRowView)CommonFunctions.objDataGridCurrent.SelectedItem != null && ((DataRowView)CommonFunctions.objDataGridCurrent.SelectedItem).Row.Table.Columns.Contains(CommonFunctions.objTextBoxCurrent.Tag.ToString()))
+                                if (objTextBoxCurrent.Text.Trim().Length > 0 && CommonFunctions.objDataGridCurrent.SelectedItem != null && ((DataRowView)CommonFunctions.objDataGridCurrent.SelectedItem).Row.Table.Columns.Contains(CommonFunctions.objTextBoxCurrent.Tag.ToString()))
                                 {
                                     CalculateTotalLocaAmount((CommonFunctions.objDataGridCurrent.SelectedItem as DataRowView).Row);
                                 }
@@ -606,7 +606,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                 // These are the same preconditions as above. Without the column
                                 // check, a box bound to another table would trigger a total on an
                                 // unrelated row.
-                                if (objTextBoxCurrent.Text.Trim().Length > 0 && (DataRowView)CommonFunctions.objDataGridCurrent.SelectedItem != null && ((DataRowView)CommonFunctions.objDataGridCurrent.SelectedItem).Row.Table.Columns.Contains(CommonFunctions.objTextBoxCurrent.Tag.ToString()))
+                                if (objTextBoxCurrent.Text.Trim().Length > 0 && CommonFunctions.objDataGridCurrent.SelectedItem != null && ((DataRowView)CommonFunctions.objDataGridCurrent.SelectedItem).Row.Table.Columns.Contains(CommonFunctions.objTextBoxCurrent.Tag.ToString()))
                                 {
                                     CalculateTotalLocaAmount((CommonFunctions.objDataGridCurrent.SelectedItem as DataRowView).Row);
                                 }

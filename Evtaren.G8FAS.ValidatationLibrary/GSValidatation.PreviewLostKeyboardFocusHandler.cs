@@ -44,9 +44,9 @@ namespace Evtaren.G8FAS.ValidatationLibrary
             string stringStartdate;
             string stringEnddate;
             string[] stringArr;
-            // AMT, doubleExrate, GAMT, doubleReference_No_2 and doubleReference_No_1 are filled by Double.TryParse and reused across
+            // doubleAmount, doubleExrate, doubleGstAmt, doubleReference_No_2 and doubleReference_No_1 are filled by Double.TryParse and reused across
             // the amount branches. When a parse fails, TryParse leaves the variable at zero.
-            double AMT = 0, doubleReference_No_2 = 0, doubleReference_No_1 = 0, doubleExrate = 0, GAMT = 0;
+            double doubleAmount = 0, doubleReference_No_2 = 0, doubleReference_No_1 = 0, doubleExrate = 0, doubleGstAmt = 0;
             try
             {
                 // All work is skipped while boolAvoidRepeatedCall is false or no page is current.
@@ -270,8 +270,8 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                                         // ordinary rounding at an exact midpoint. If either
                                                         // value fails to parse, LOCAL_AMOUNT is left as it
                                                         // was.
-                                                        if (objDataGridCurrent.SelectedItem != null && Double.TryParse(objGsTextBox.Text, out AMT) && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["EXRATE"].ToString(), out doubleExrate))
-                                                            ((DataRowView)objDataGridCurrent.SelectedItem).Row["LOCAL_AMOUNT"] = Math.Round(((AMT) * doubleExrate), 2);
+                                                        if (objDataGridCurrent.SelectedItem != null && Double.TryParse(objGsTextBox.Text, out doubleAmount) && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["EXRATE"].ToString(), out doubleExrate))
+                                                            ((DataRowView)objDataGridCurrent.SelectedItem).Row["LOCAL_AMOUNT"] = Math.Round(((doubleAmount) * doubleExrate), 2);
                                                         GsControlUpdated.boolUpdate = true;
                                                     }
                                                 }
@@ -286,8 +286,8 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                                     if (!objGsTextBox.GsProductedField)
                                                     {
                                                         (objDataGridCurrent.SelectedItem as DataRowView).Row["REFERENCE_NO_1"] = "0";
-                                                        if (objDataGridCurrent.SelectedItem != null && Double.TryParse(objGsTextBox.Text, out AMT) && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["EXRATE"].ToString(), out doubleExrate))
-                                                            ((DataRowView)objDataGridCurrent.SelectedItem).Row["LOCAL_AMOUNT"] = Math.Round(((AMT) * doubleExrate), 2);
+                                                        if (objDataGridCurrent.SelectedItem != null && Double.TryParse(objGsTextBox.Text, out doubleAmount) && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["EXRATE"].ToString(), out doubleExrate))
+                                                            ((DataRowView)objDataGridCurrent.SelectedItem).Row["LOCAL_AMOUNT"] = Math.Round(((doubleAmount) * doubleExrate), 2);
                                                         GsControlUpdated.boolUpdate = true;
                                                     }
                                                 }
@@ -300,8 +300,8 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                             {
                                                 if ((objPageCurrent.Tag.ToString().StartsWith("FGL0101") || objPageCurrent.Tag.ToString().StartsWith("FGL0102") || objPageCurrent.Tag.ToString().StartsWith("FGL0105")) && (objDataGridCurrent.Name == "datagridLevel2" || objDataGridCurrent.Name == "datagridLevel4"))
                                                 {
-                                                    if (objDataGridCurrent.SelectedItem != null && Double.TryParse(objGsTextBox.Text, out AMT) && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["EXRATE"].ToString(), out doubleExrate) && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["GST_AMT"].ToString(), out GAMT))
-                                                        ((DataRowView)objDataGridCurrent.SelectedItem).Row["LOCAL_AMOUNT"] = Math.Round((AMT + GAMT) * doubleExrate, 2);
+                                                    if (objDataGridCurrent.SelectedItem != null && Double.TryParse(objGsTextBox.Text, out doubleAmount) && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["EXRATE"].ToString(), out doubleExrate) && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["GST_AMT"].ToString(), out doubleGstAmt))
+                                                        ((DataRowView)objDataGridCurrent.SelectedItem).Row["LOCAL_AMOUNT"] = Math.Round((doubleAmount + doubleGstAmt) * doubleExrate, 2);
                                                     GsControlUpdated.boolUpdate = true;
                                                 }
                                             }
@@ -311,23 +311,23 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                                 {
                                                     // On FGL0103 and FGL0109 the amount is
                                                     // REFERENCE_NO_1, or REFERENCE_NO_2 when
-                                                    // REFERENCE_NO_1 is zero. If neither parses, AMT
+                                                    // REFERENCE_NO_1 is zero. If neither parses, doubleAmount
                                                     // keeps the value it had before, which is zero
                                                     // unless an earlier branch in this call set it.
                                                     if (objPageCurrent.Tag.ToString().StartsWith("FGL0103") || objPageCurrent.Tag.ToString().StartsWith("FGL0109"))
                                                     {
                                                         if (Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["REFERENCE_NO_1"].ToString(), out doubleReference_No_1) | Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["REFERENCE_NO_2"].ToString(), out doubleReference_No_2))
-                                                            AMT = doubleReference_No_1 == 0 ? doubleReference_No_2 : doubleReference_No_1;
+                                                            doubleAmount = doubleReference_No_1 == 0 ? doubleReference_No_2 : doubleReference_No_1;
                                                         if (objDataGridCurrent.SelectedItem != null && Double.TryParse(objGsTextBox.Text, out doubleExrate))
-                                                            ((DataRowView)objDataGridCurrent.SelectedItem).Row["LOCAL_AMOUNT"] = Math.Round(((AMT) * doubleExrate), 2);
+                                                            ((DataRowView)objDataGridCurrent.SelectedItem).Row["LOCAL_AMOUNT"] = Math.Round(((doubleAmount) * doubleExrate), 2);
                                                     }
                                                     else
                                                     {
                                                         // On the other FGL pages a changed exchange rate
                                                         // recalculates LOCAL_AMOUNT as (AMOUNT + GST_AMT) ×
                                                         // the new rate.
-                                                        if (objDataGridCurrent.SelectedItem != null && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["AMOUNT"].ToString(), out AMT) && Double.TryParse(objGsTextBox.Text, out doubleExrate) && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["GST_AMT"].ToString(), out GAMT))
-                                                            ((DataRowView)objDataGridCurrent.SelectedItem).Row["LOCAL_AMOUNT"] = Math.Round(((AMT + GAMT) * doubleExrate), 2);
+                                                        if (objDataGridCurrent.SelectedItem != null && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["AMOUNT"].ToString(), out doubleAmount) && Double.TryParse(objGsTextBox.Text, out doubleExrate) && Double.TryParse((objDataGridCurrent.SelectedItem as DataRowView).Row["GST_AMT"].ToString(), out doubleGstAmt))
+                                                            ((DataRowView)objDataGridCurrent.SelectedItem).Row["LOCAL_AMOUNT"] = Math.Round(((doubleAmount + doubleGstAmt) * doubleExrate), 2);
                                                     }
                                                     GsControlUpdated.boolUpdate = true;
                                                 }

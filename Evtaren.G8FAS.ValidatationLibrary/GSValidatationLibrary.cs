@@ -15,12 +15,12 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                 //retrieve the dataset related with the page opened.
                 if (objDatasetAppDefault.ContainsKey(stringComponentID))
                 {
-                    // If the component has no entry, objDatasetDefault is cleared so that no
-                    // other page's dataset is renamed and reused below.
                     objDatasetDefault = objDatasetAppDefault[stringComponentID]; //get output dataset containing default values and table structure
                 }
                 else
                 {
+                    // If the component has no entry, objDatasetDefault is cleared so that no
+                    // other page's dataset is renamed and reused below.
                     objDatasetDefault = null;
                 }
                 if (objDatasetDefault != null)

@@ -250,9 +250,9 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                 if (stringName == "FWM0601ProductProfiles"
                     || stringName == "FFR0202ProductProfiles")
                 {
-                    // removing fwm03 or ffr01 from fwm03productprofiles or ffr01productprofiles
+                    // removing FWM0601 or FFR0202 (the first 7 characters) from FWM0601ProductProfiles or FFR0202ProductProfiles
                     stringName = stringName.Remove(0, 7);
-                    // adding fop01 as a prefix to get structure
+                    // adding FOP0201 as a prefix to get structure
                     stringName = "FOP0201" + stringName;
                 }
 
@@ -1066,7 +1066,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                             {
                                 column2.Header = column.ColumnName;
                             }
-                            column2.Width = new DataGridLength(Convert.ToDouble(160));
+                            column2.Width = new DataGridLength(160);
                             column2.SortMemberPath = column.ColumnName.ToUpper();
 
                             column2.CellTemplate = CommonFunctions.CreateCellTemplate(column);

@@ -639,7 +639,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                                 dataGridTemplateColumn.Header = dcColumn.ColumnName;
                             }
 
-                            dataGridTemplateColumn.Width = new DataGridLength(Convert.ToDouble(160));
+                            dataGridTemplateColumn.Width = new DataGridLength(160);
                             dataGridTemplateColumn.SortMemberPath = dcColumn.ColumnName.ToUpper();
                             dataGridTemplateColumn.CellTemplate = G8FAS.ClientLibrary.CommonFunctions.CreateCellTemplate(dcColumn);
                             listviewProductProfile.Columns.Add(dataGridTemplateColumn);
