@@ -473,10 +473,10 @@ namespace Evtaren.G8FAS.ClientLibrary
                 // Nothing here enables them again; only a successful upload does.
                 if (stringFileCollection != null && stringFileCollection.Length > 0)
                 {
-                    foreach (string objFile in stringFileCollection)
+                    foreach (string stringFileName in stringFileCollection)
                     {
                         objDataRow1 = objDataSet.Tables[0].NewRow();
-                        objDataRow1["FILE"] = objFile;
+                        objDataRow1["FILE"] = stringFileName;
                         objDataSet.Tables[0].Rows.Add(objDataRow1);
                     }
                 }

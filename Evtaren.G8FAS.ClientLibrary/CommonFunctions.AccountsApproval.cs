@@ -278,15 +278,15 @@ namespace Evtaren.G8FAS.ClientLibrary
                         {
                             objButtonUnConfirm.IsEnabled = false;
                             double douReceiptAmt;
-                            double douCreateAmt;
-                            double douTotalAmt;
+                            double douTotalAmount;
+                            double douAmountTotal;
                             // All three totals are read from the header row, not from the detail
                             // grid. Confirm is enabled only when RECEIPT_AMT, AMOUNT_TOTAL and
                             // TOTAL_AMOUNT all parse and are exactly equal as doubles. For
                             // example, 100, 100 and 100 enables it, while 100, 100 and 99.99 does
                             // not. A blank or non-numeric value in any of them keeps Confirm
                             // disabled.
-                            if (objDataGridLevel2.SelectedItem is DataRowView && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["RECEIPT_AMT"].ToString(), out douReceiptAmt) && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["AMOUNT_TOTAL"].ToString(), out douTotalAmt) && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["TOTAL_AMOUNT"].ToString(), out douCreateAmt) && douReceiptAmt == douTotalAmt && douReceiptAmt == douCreateAmt && boolConfirm == true)
+                            if (objDataGridLevel2.SelectedItem is DataRowView && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["RECEIPT_AMT"].ToString(), out douReceiptAmt) && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["AMOUNT_TOTAL"].ToString(), out douAmountTotal) && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["TOTAL_AMOUNT"].ToString(), out douTotalAmount) && douReceiptAmt == douAmountTotal && douReceiptAmt == douTotalAmount && boolConfirm == true)
                             {
                                 objButtonConfirm.IsEnabled = true;
                             }
@@ -393,11 +393,11 @@ namespace Evtaren.G8FAS.ClientLibrary
                             if (objDataGridLevel3.SelectedItem is DataRowView && (((DataRowView)objDataGridLevel1.SelectedItem).Row.Table.Select("AR_ADJUST_AMT > '0'").Length > 0 || ((DataRowView)objDataGridLevel1.SelectedItem).Row.Table.Select("AR_ADJUST_AMT < '0'").Length > 0))
                             {
                                 double douAdjustAmt;
-                                double douTotalAmt;
+                                double douLocalAmountTotal;
                                 // The selected header's AR_ADJUST_AMT must equal
                                 // LOCAL_AMOUNT_TOTAL exactly. For example, -50 and -50 passes,
                                 // while 50 and -50 does not.
-                                if (double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["AR_ADJUST_AMT"].ToString(), out douAdjustAmt) && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["LOCAL_AMOUNT_TOTAL"].ToString(), out douTotalAmt) && douAdjustAmt == douTotalAmt && boolConfirm == true)
+                                if (double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["AR_ADJUST_AMT"].ToString(), out douAdjustAmt) && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["LOCAL_AMOUNT_TOTAL"].ToString(), out douLocalAmountTotal) && douAdjustAmt == douLocalAmountTotal && boolConfirm == true)
                                 {
                                     objButtonConfirm.IsEnabled = true;
                                 }
@@ -573,11 +573,11 @@ namespace Evtaren.G8FAS.ClientLibrary
                     {
                         if (((DataRowView)objDataGridLevel1.SelectedItem).Row["PROCESS_STATUS"].ToString() == "OPEN" || ((DataRowView)objDataGridLevel2.SelectedItem).Row.RowState == DataRowState.Added)
                         {
-                            double douPaymentAmt; double douCreateAmt; double douTotalAmt;
+                            double douPaymentAmt; double douAmountTotal; double douTotalAmount;
                             // Confirm requires PAYMENT_AMT to equal both AMOUNT_TOTAL and
                             // TOTAL_AMOUNT. Unlike the receipt screen, the rights check is made
                             // separately below, so mismatched totals always disable both buttons.
-                            if (objDataGridLevel2.SelectedItem is DataRowView && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["PAYMENT_AMT"].ToString(), out douPaymentAmt) && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["AMOUNT_TOTAL"].ToString(), out douCreateAmt) && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["TOTAL_AMOUNT"].ToString(), out douTotalAmt) && douPaymentAmt == douCreateAmt && douPaymentAmt == douTotalAmt)
+                            if (objDataGridLevel2.SelectedItem is DataRowView && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["PAYMENT_AMT"].ToString(), out douPaymentAmt) && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["AMOUNT_TOTAL"].ToString(), out douAmountTotal) && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["TOTAL_AMOUNT"].ToString(), out douTotalAmount) && douPaymentAmt == douAmountTotal && douPaymentAmt == douTotalAmount)
                             {
                                 // A detail row whose DML_INDICATOR is "I" is still unsaved.
                                 // Confirm stays off until it has been saved, even when the totals
@@ -649,8 +649,8 @@ namespace Evtaren.G8FAS.ClientLibrary
                     {
                         if (((DataRowView)objDataGridLevel1.SelectedItem).Row["PROCESS_STATUS"].ToString() == "OPEN" || ((DataRowView)objDataGridLevel2.SelectedItem).Row.RowState == DataRowState.Added)
                         {
-                            double douPaymentAmt; double douCreateAmt; double douTotalAmt;
-                            if (objDataGridLevel2.SelectedItem is DataRowView && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["PAYMENT_AMT"].ToString(), out douPaymentAmt) && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["AMOUNT_TOTAL"].ToString(), out douCreateAmt) && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["TOTAL_AMOUNT"].ToString(), out douTotalAmt) && douPaymentAmt == douCreateAmt && douPaymentAmt == douTotalAmt)
+                            double douPaymentAmt; double douAmountTotal; double douTotalAmount;
+                            if (objDataGridLevel2.SelectedItem is DataRowView && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["PAYMENT_AMT"].ToString(), out douPaymentAmt) && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["AMOUNT_TOTAL"].ToString(), out douAmountTotal) && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["TOTAL_AMOUNT"].ToString(), out douTotalAmount) && douPaymentAmt == douAmountTotal && douPaymentAmt == douTotalAmount)
                             {
                                 if (boolConfirm == true && (objDataGridLevel2.SelectedItem as DataRowView).Row["DML_INDICATOR"].ToString() != "I")
                                 {
@@ -729,8 +729,8 @@ namespace Evtaren.G8FAS.ClientLibrary
                             // least one row in the table must have a nonzero adjustment.
                             if (objDataGridLevel3.SelectedItem is DataRowView && (((DataRowView)objDataGridLevel1.SelectedItem).Row.Table.Select("AP_ADJUST_AMT > '0'").Length > 0 || ((DataRowView)objDataGridLevel1.SelectedItem).Row.Table.Select("AP_ADJUST_AMT < '0'").Length > 0))
                             {
-                                double douAdjustAmt; double douTotalAmt;
-                                if (double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["AP_ADJUST_AMT"].ToString(), out douAdjustAmt) && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["LOCAL_AMOUNT_TOTAL"].ToString(), out douTotalAmt) && douAdjustAmt == douTotalAmt)
+                                double douAdjustAmt; double douLocalAmountTotal;
+                                if (double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["AP_ADJUST_AMT"].ToString(), out douAdjustAmt) && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["LOCAL_AMOUNT_TOTAL"].ToString(), out douLocalAmountTotal) && douAdjustAmt == douLocalAmountTotal)
                                 {
                                     if (boolConfirm == true)
                                     {
@@ -806,11 +806,11 @@ namespace Evtaren.G8FAS.ClientLibrary
                         {
                             double douAmount;
                             double douReceiptAmt;
-                            double douCreateAmt;
+                            double douLocalAmountTotal;
                             // The ledger receipt compares header AMOUNT and RECEIPT_AMT with
                             // LOCAL_AMOUNT_TOTAL taken from the third-level grid's selected row.
                             // All three must parse and be equal before Confirm can be enabled.
-                            if (double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["AMOUNT"].ToString(), out douAmount) && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["RECEIPT_AMT"].ToString(), out douReceiptAmt) && double.TryParse(((DataRowView)objDataGridLevel3.SelectedItem).Row["LOCAL_AMOUNT_TOTAL"].ToString(), out douCreateAmt) && douAmount == douReceiptAmt && douAmount == douCreateAmt)
+                            if (double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["AMOUNT"].ToString(), out douAmount) && double.TryParse(((DataRowView)objDataGridLevel1.SelectedItem).Row["RECEIPT_AMT"].ToString(), out douReceiptAmt) && double.TryParse(((DataRowView)objDataGridLevel3.SelectedItem).Row["LOCAL_AMOUNT_TOTAL"].ToString(), out douLocalAmountTotal) && douAmount == douReceiptAmt && douAmount == douLocalAmountTotal)
                             {
                                 if (boolConfirm == true)
                                 {

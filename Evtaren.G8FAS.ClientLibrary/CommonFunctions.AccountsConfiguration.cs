@@ -566,7 +566,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// Adds a row at the given level to the grid in objDataGridCurrent and fills in defaults,
         /// the parent key and the sequence value. Nothing happens when no grid is current.
         /// </summary>
-        public static void InsertNewRow(TabControl objTabControl, DataGrid objDatagridParent, object objFrameworkElementFocus, int intLevel, string stringSequenceNo = null)
+        public static void InsertNewRow(TabControl objTabControl, DataGrid objDatagridParent, object objFrameworkElement, int intLevel, string stringSequenceNo = null)
         {
             DataRow objDataRow;
             string stringParentColumnName = null;
@@ -856,7 +856,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                             // moves.
                             DataGrid_SelectionChanged();
                             //Sets focus on a tagged element corrsponding to the selcted datarow in the datagrid.
-                            if (objFrameworkElementFocus == null)
+                            if (objFrameworkElement == null)
                             {
                                 if (objDataGridCurrent.SelectedItem is DataRowView)
                                 {
@@ -870,10 +870,10 @@ namespace Evtaren.G8FAS.ClientLibrary
                             {
                                 // Focus is set a second time after the layout update, because the
                                 // first call can land before the control is laid out.
-                                if (((UIElement)objFrameworkElementFocus).Focus())
+                                if (((UIElement)objFrameworkElement).Focus())
                                 {
-                                    ((UIElement)objFrameworkElementFocus).UpdateLayout();
-                                    ((UIElement)objFrameworkElementFocus).Focus();
+                                    ((UIElement)objFrameworkElement).UpdateLayout();
+                                    ((UIElement)objFrameworkElement).Focus();
                                 }
                             }
                             // Cleared again because the selection and focus handlers above may

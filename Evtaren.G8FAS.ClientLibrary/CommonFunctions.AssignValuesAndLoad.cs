@@ -18,17 +18,17 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// <param name="objDataRow"></param>
         public static void AssignEmptyValues(System.Data.DataTable objDataTable, System.Data.DataRow objDataRow, string stringIDColumn, string stringName)
         {
-            System.Data.DataRow drv = null;
+            System.Data.DataRow objDatarowSelected = null;
             try
             {
                 if (boolFind == false)
                 {
                     if (objDataGridCurrent != null && objDataGridCurrent.SelectedItem is System.Data.DataRowView)
                     {
-                        drv = ((System.Data.DataRowView)objDataGridCurrent.SelectedItem).Row;
-                        if (drv.Table.Columns.Contains("DML_INDICATOR"))
+                        objDatarowSelected = ((System.Data.DataRowView)objDataGridCurrent.SelectedItem).Row;
+                        if (objDatarowSelected.Table.Columns.Contains("DML_INDICATOR"))
                         {
-                            if ((drv["DML_INDICATOR"].ToString() == "I" || drv["DML_INDICATOR"].ToString() == "DEFAULT") && boolInsert == true || boolEdit == true)
+                            if ((objDatarowSelected["DML_INDICATOR"].ToString() == "I" || objDatarowSelected["DML_INDICATOR"].ToString() == "DEFAULT") && boolInsert == true || boolEdit == true)
                             {
                                 if (objDataTable.Columns.Contains("Description"))
                                 {
@@ -146,7 +146,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             }
             finally
             {
-                drv = null;
+                objDatarowSelected = null;
             }
         }
 
@@ -157,17 +157,17 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// </summary>
         public static void AssignRowValues(System.Data.DataTable objDataTable, System.Data.DataRow objDataRow, string stringIDColumn, string stringName)
         {
-            System.Data.DataRow drv = null;
+            System.Data.DataRow objDatarowSelected = null;
             try
             {
                 if (boolFind == false)
                 {
                     if (objDataGridCurrent != null && objDataGridCurrent.SelectedItem is System.Data.DataRowView)
                     {
-                        drv = ((System.Data.DataRowView)objDataGridCurrent.SelectedItem).Row;
-                        if (drv.Table.Columns.Contains("DML_INDICATOR"))
+                        objDatarowSelected = ((System.Data.DataRowView)objDataGridCurrent.SelectedItem).Row;
+                        if (objDatarowSelected.Table.Columns.Contains("DML_INDICATOR"))
                         {
-                            if ((drv["DML_INDICATOR"].ToString() == "I" || drv["DML_INDICATOR"].ToString() == "DEFAULT") && boolInsert == true || boolEdit == true)
+                            if ((objDatarowSelected["DML_INDICATOR"].ToString() == "I" || objDatarowSelected["DML_INDICATOR"].ToString() == "DEFAULT") && boolInsert == true || boolEdit == true)
                             {
                                 if (objDataTable.Columns.Contains("Description"))
                                 {
@@ -315,14 +315,13 @@ namespace Evtaren.G8FAS.ClientLibrary
             }
             finally
             {
-                drv = null;
+                objDatarowSelected = null;
             }
         }
 
         /// <summary>
         /// To Move the Assigned Row
         /// </summary>
-        /// <param name="objDataRow">current Row</param>
         public static void AssignRowValues(DataTable objDataTable, DataRow objDataRowSource, DataRow objDataRowDistination, string stringIDColumn, string stringName)
         {
             // Copies a source row into a given destination row rather than the grid selection. The
@@ -449,7 +448,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// <summary>
         /// To Move the Assigned Row
         /// </summary>
-        /// <param name="objDataRow">current Row</param>
+        /// <param name="objDataRow">the source lookup row</param>
         public static void AssignExtraRowValues(DataTable objDataTable, DataRow objDataRow, string[] stringTableVal, params string[] stringRowVal)
         {
             try
@@ -502,7 +501,6 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// <summary>
         /// To Move the Assigned Row
         /// </summary>
-        /// <param name="objDataRow">current Row</param>
         public static void AssignExtraValues(string[] stringTableVal, params string[] stringRowVal)
         {
             try

@@ -409,7 +409,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                     }
                                 }
 
-                                //Avoid Dirty Fileds.
+                                //Mark the page as changed.
                                 GsControlUpdated.boolUpdate = true;
 
                                 // Only the first matching row is used, even if more than one

@@ -441,8 +441,8 @@ namespace Evtaren.G8FAS.ClientLibrary
 
                     // Entries are matched as substrings of the column name. An entry such as
                     // "CODE" would upper-case every column whose name contains it.
-                    foreach (string strColumnNames in objArrayListColumnName)
-                        if (objDataRow["ColumnName"].ToString().Contains(strColumnNames))
+                    foreach (string strColumnName in objArrayListColumnName)
+                        if (objDataRow["ColumnName"].ToString().Contains(strColumnName))
                             objFEFactory.SetValue(System.Windows.Controls.TextBox.CharacterCasingProperty, System.Windows.Controls.CharacterCasing.Upper);
 
                     // Any name containing "ID" is upper-cased except USER_ID. For example,

@@ -21,9 +21,9 @@ namespace Evtaren.G8FAS.ClientLibrary
         public static System.Windows.DataTemplate CreateCellTemplate(System.Data.DataRow objDataRow, System.Windows.Window objPageInstance)
         {
             System.Windows.DataTemplate objDataTemplate;
-            System.Windows.FrameworkElementFactory objFrameWorkElement;
-            System.Windows.FrameworkElementFactory objImageElement;
-            System.Windows.FrameworkElementFactory objButtonElement;
+            System.Windows.FrameworkElementFactory objFEFactory;
+            System.Windows.FrameworkElementFactory objImageFEFactory;
+            System.Windows.FrameworkElementFactory objButtonFEFactory;
             System.Windows.Data.Binding objBinding;
             try
             {
@@ -32,76 +32,76 @@ namespace Evtaren.G8FAS.ClientLibrary
                 // button or a check box.
                 if (objDataRow["ColumnName"].ToString() == "DOCUMENT_ATTACHED")
                 {
-                    objFrameWorkElement = new System.Windows.FrameworkElementFactory(typeof(System.Windows.Controls.Grid));
-                    objImageElement = new System.Windows.FrameworkElementFactory(typeof(System.Windows.Controls.Image));
+                    objFEFactory = new System.Windows.FrameworkElementFactory(typeof(System.Windows.Controls.Grid));
+                    objImageFEFactory = new System.Windows.FrameworkElementFactory(typeof(System.Windows.Controls.Image));
 
                     // The converter turns the bound attachment value into the icon image, and the
                     // image is fixed at 17 by 17 units.
                     objBinding = new System.Windows.Data.Binding(objDataRow["ColumnName"].ToString());
                     objBinding.Converter = new DocImageConverter();
-                    objImageElement.SetValue(System.Windows.Controls.Image.SourceProperty, objBinding);
-                    objImageElement.SetValue(System.Windows.Controls.Image.StretchProperty, Stretch.Fill);
-                    objImageElement.SetValue(System.Windows.Controls.Image.WidthProperty, 17d);
-                    objImageElement.SetValue(System.Windows.Controls.Image.HeightProperty, 17d);
-                    objFrameWorkElement.AppendChild(objImageElement);
-                    objDataTemplate.VisualTree = objFrameWorkElement;
+                    objImageFEFactory.SetValue(System.Windows.Controls.Image.SourceProperty, objBinding);
+                    objImageFEFactory.SetValue(System.Windows.Controls.Image.StretchProperty, Stretch.Fill);
+                    objImageFEFactory.SetValue(System.Windows.Controls.Image.WidthProperty, 17d);
+                    objImageFEFactory.SetValue(System.Windows.Controls.Image.HeightProperty, 17d);
+                    objFEFactory.AppendChild(objImageFEFactory);
+                    objDataTemplate.VisualTree = objFEFactory;
                 }
                 else  if (objDataRow["ColumnName"].ToString().Length == 0)
                 {
                     // A layout row with no ColumnName has no data to bind, so it becomes a
                     // clickable action button that shows DisplayName as its caption.
-                    objButtonElement = new System.Windows.FrameworkElementFactory(typeof(Evtaren.UserControls.GsButton));
+                    objButtonFEFactory = new System.Windows.FrameworkElementFactory(typeof(Evtaren.UserControls.GsButton));
                     
                     // Spaces and single quotes are stripped because an element name cannot contain
                     // them. No other characters are removed here, so a DisplayName holding other
                     // punctuation can still give an invalid name and land in the catch block.
-                    objButtonElement.SetValue(FrameworkElement.NameProperty,"btn"+objDataRow["DisplayName"].ToString().Replace(" ", "").Replace("'", "") );
-                    objButtonElement.SetValue(System.Windows.Controls.ContentControl.ContentProperty, objDataRow["DisplayName"].ToString());
-                    objButtonElement.SetValue(Evtaren.UserControls.GsButton.BorderThicknessProperty, new Thickness(0));
+                    objButtonFEFactory.SetValue(FrameworkElement.NameProperty,"btn"+objDataRow["DisplayName"].ToString().Replace(" ", "").Replace("'", "") );
+                    objButtonFEFactory.SetValue(System.Windows.Controls.ContentControl.ContentProperty, objDataRow["DisplayName"].ToString());
+                    objButtonFEFactory.SetValue(Evtaren.UserControls.GsButton.BorderThicknessProperty, new Thickness(0));
                     // The negative vertical padding pulls the caption into the row height so the
                     // button does not make the row taller.
-                    objButtonElement.SetValue(Evtaren.UserControls.GsButton.PaddingProperty, new Thickness(0, -4, 0, -2));
-                    objButtonElement.SetValue(Evtaren.UserControls.GsButton.FontSizeProperty, doubleFontSize);
+                    objButtonFEFactory.SetValue(Evtaren.UserControls.GsButton.PaddingProperty, new Thickness(0, -4, 0, -2));
+                    objButtonFEFactory.SetValue(Evtaren.UserControls.GsButton.FontSizeProperty, doubleFontSize);
                     // Called after the common properties are set, so anything setButtonProperty
                     // sets on the same properties takes their place.
-                    setButtonProperty(objButtonElement, objDataRow);
-                    objButtonElement.AddHandler(System.Windows.Controls.Button.ClickEvent, new System.Windows.RoutedEventHandler(ButtonDataGrid_Click));
-                    objDataTemplate.VisualTree = objButtonElement;                                      
+                    setButtonProperty(objButtonFEFactory, objDataRow);
+                    objButtonFEFactory.AddHandler(System.Windows.Controls.Button.ClickEvent, new System.Windows.RoutedEventHandler(ButtonDataGrid_Click));
+                    objDataTemplate.VisualTree = objButtonFEFactory;                                      
                 }
                 /*Function to create the template for Selection GsCheckBox*/
                 else if (objDataRow["ColumnWidth"].ToString() == "1")
                 {
                      // Reaching this branch means ColumnWidth is "1". A one-wide column is used as
                      // the marker for the selection check box column.
-                     objFrameWorkElement = new System.Windows.FrameworkElementFactory(typeof(Evtaren.UserControls.GsCheckBox));
+                     objFEFactory = new System.Windows.FrameworkElementFactory(typeof(Evtaren.UserControls.GsCheckBox));
                     objBinding = new System.Windows.Data.Binding(objDataRow["ColumnName"].ToString());
                     // The bound value is written back only when the box loses focus, not on each
                     // click.
                     objBinding.UpdateSourceTrigger = System.Windows.Data.UpdateSourceTrigger.LostFocus;
-                    objFrameWorkElement.SetValue(Evtaren.UserControls.GsCheckBox.Input_Value, objBinding);
+                    objFEFactory.SetValue(Evtaren.UserControls.GsCheckBox.Input_Value, objBinding);
                     // The source column holds "Y" or "N" rather than a boolean.
-                    objFrameWorkElement.SetValue(Evtaren.UserControls.GsCheckBox.ValueToCheck, "Y");
-                    objFrameWorkElement.SetValue(Evtaren.UserControls.GsCheckBox.ValueToUnCheck, "N");
-                    objFrameWorkElement.SetValue(FrameworkElement.TagProperty, objDataRow["ColumnName"].ToString());
-                    objFrameWorkElement.SetValue(Evtaren.UserControls.GsCheckBox.ClickModeProperty, System.Windows.Controls.ClickMode.Release);
+                    objFEFactory.SetValue(Evtaren.UserControls.GsCheckBox.ValueToCheck, "Y");
+                    objFEFactory.SetValue(Evtaren.UserControls.GsCheckBox.ValueToUnCheck, "N");
+                    objFEFactory.SetValue(FrameworkElement.TagProperty, objDataRow["ColumnName"].ToString());
+                    objFEFactory.SetValue(Evtaren.UserControls.GsCheckBox.ClickModeProperty, System.Windows.Controls.ClickMode.Release);
                     // This stores the field type in a shared static field, not one kept per
                     // column. GsCheckBox_MouseLeftButtonDown reads it, so it sees the FieldType of
                     // whichever check box column was built last.
                     stringDataType = objDataRow["FieldType"].ToString().ToUpper();
                     if (objDataRow["FieldType"].ToString().ToUpper() == "READONLY")
                     {
-                        objFrameWorkElement.SetValue(Evtaren.UserControls.GsCheckBox.IsEnabledProperty, false);
+                        objFEFactory.SetValue(Evtaren.UserControls.GsCheckBox.IsEnabledProperty, false);
                     }
                     else
                     {
-                        objFrameWorkElement.SetValue(Evtaren.UserControls.GsCheckBox.IsEnabledProperty, true);
+                        objFEFactory.SetValue(Evtaren.UserControls.GsCheckBox.IsEnabledProperty, true);
                     }
                     // The click, checked and mouse-down handlers are attached to every check box,
                     // including disabled read-only ones.
-                    objFrameWorkElement.AddHandler(System.Windows.Controls.Primitives.ButtonBase.ClickEvent, new System.Windows.RoutedEventHandler(CheckBox_Click));
-                    objFrameWorkElement.AddHandler(System.Windows.Controls.Primitives.ToggleButton.CheckedEvent, new System.Windows.RoutedEventHandler(CheckBox_Checked));
-                    objFrameWorkElement.AddHandler(Evtaren.UserControls.GsCheckBox.MouseLeftButtonDownEvent, new System.Windows.Input.MouseButtonEventHandler(GsCheckBox_MouseLeftButtonDown));
-                    objDataTemplate.VisualTree = objFrameWorkElement;
+                    objFEFactory.AddHandler(System.Windows.Controls.Primitives.ButtonBase.ClickEvent, new System.Windows.RoutedEventHandler(CheckBox_Click));
+                    objFEFactory.AddHandler(System.Windows.Controls.Primitives.ToggleButton.CheckedEvent, new System.Windows.RoutedEventHandler(CheckBox_Checked));
+                    objFEFactory.AddHandler(Evtaren.UserControls.GsCheckBox.MouseLeftButtonDownEvent, new System.Windows.Input.MouseButtonEventHandler(GsCheckBox_MouseLeftButtonDown));
+                    objDataTemplate.VisualTree = objFEFactory;
                 }
                 else
                 {
@@ -118,7 +118,7 @@ objBrushDescFg = (Brush)objPageInstance.FindResource("GSDescriptionTextBoxForeBr
 }
  
                     /*Template for binding text box data values*/
-                objFrameWorkElement = new System.Windows.FrameworkElementFactory(typeof(Evtaren.UserControls.GsTextBlock));
+                objFEFactory = new System.Windows.FrameworkElementFactory(typeof(Evtaren.UserControls.GsTextBlock));
                     objBinding = new System.Windows.Data.Binding(objDataRow["ColumnName"].ToString());
                     objBinding.UpdateSourceTrigger = System.Windows.Data.UpdateSourceTrigger.LostFocus;
                     // Any DataType other than STRING or DATE counts as numeric. tag4 picks the
@@ -158,7 +158,7 @@ objBrushDescFg = (Brush)objPageInstance.FindResource("GSDescriptionTextBoxForeBr
                         {
                             objBinding.Converter = new Evtaren.UserControls.ListViewQtyValueConverter();
                         }
-                        objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.TextAlignmentProperty, System.Windows.TextAlignment.Right);
+                        objFEFactory.SetValue(Evtaren.UserControls.GsTextBlock.TextAlignmentProperty, System.Windows.TextAlignment.Right);
                     }
                     else if ((objDataRow["ColumnName"].ToString().Contains("DATE") && objDataRow["ColumnName"].ToString() != "UPDATE_STATUS") || objDataRow["DataType"].ToString().ToUpper() == "DATE")
                     {
@@ -172,13 +172,13 @@ objBrushDescFg = (Brush)objPageInstance.FindResource("GSDescriptionTextBoxForeBr
                         }
                     }
 
-                    objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.TextProperty, objBinding);
+                    objFEFactory.SetValue(Evtaren.UserControls.GsTextBlock.TextProperty, objBinding);
 
                     // Free-text columns get a fixed height of 17, so long text stays on one line
                     // instead of making the row taller.
                     if (objDataRow["ColumnName"].ToString().Contains("REMARKS") || objDataRow["ColumnName"].ToString().Contains("INSTRUCTION") || objDataRow["ColumnName"].ToString().Contains("NAME") || objDataRow["ColumnName"].ToString().Contains("DESC") || objDataRow["ColumnName"].ToString().Contains("ADDRESS"))
                     {
-                        objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.HeightProperty, 17d);
+                        objFEFactory.SetValue(Evtaren.UserControls.GsTextBlock.HeightProperty, 17d);
                     }
                     bool boolSettingsApplied = false;
                     // Product-setting colouring applies only on pages whose Tag starts with FOP,
@@ -198,19 +198,19 @@ objBrushDescFg = (Brush)objPageInstance.FindResource("GSDescriptionTextBoxForeBr
                                 // <column>_UISETTINGS and <column>_FLAGS in the row data.
                                 objBinding = new System.Windows.Data.Binding(objDataRow["ColumnName"].ToString()+"_UISETTINGS");
                                 objBinding.Converter = new ProductSettingConverterMR();
-                                objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.BackgroundProperty, objBinding);
+                                objFEFactory.SetValue(Evtaren.UserControls.GsTextBlock.BackgroundProperty, objBinding);
                                 objBinding = new System.Windows.Data.Binding(objDataRow["ColumnName"].ToString()+"_FLAGS");
                                 objBinding.Converter = new FieldTypeConverterReadOnly();
-                                objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.Field_Type, objBinding);
+                                objFEFactory.SetValue(Evtaren.UserControls.GsTextBlock.Field_Type, objBinding);
                             }
                             else
                             {
                                 objBinding = new System.Windows.Data.Binding(objDataRow["ColumnName"].ToString()+"_UISETTINGS");
                                 objBinding.Converter = new ProductSettingConverterMO();
-                                objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.BackgroundProperty, objBinding);
+                                objFEFactory.SetValue(Evtaren.UserControls.GsTextBlock.BackgroundProperty, objBinding);
                                 objBinding = new System.Windows.Data.Binding(objDataRow["ColumnName"].ToString()+"_FLAGS");
                                 objBinding.Converter = new FieldTypeConverterOptional();
-                                objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.Field_Type, objBinding);
+                                objFEFactory.SetValue(Evtaren.UserControls.GsTextBlock.Field_Type, objBinding);
                             }
                             boolSettingsApplied = true;
                         }
@@ -225,19 +225,19 @@ objBrushDescFg = (Brush)objPageInstance.FindResource("GSDescriptionTextBoxForeBr
                     {
                         objBinding = new System.Windows.Data.Binding(objDataRow["ColumnName"].ToString() + "_UIFLAG");
                         objBinding.Converter = new DGBackgroundConverterMandatory();
-                        objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.BackgroundProperty, objBinding);
+                        objFEFactory.SetValue(Evtaren.UserControls.GsTextBlock.BackgroundProperty, objBinding);
                         objBinding = new System.Windows.Data.Binding(objDataRow["ColumnName"].ToString() + "_UIFLAGS");
                         objBinding.Converter = new FieldTypeConverterReadOnly();
-                        objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.Field_Type, objBinding);
+                        objFEFactory.SetValue(Evtaren.UserControls.GsTextBlock.Field_Type, objBinding);
                     }
                     else if (objDataRow.Table.Columns.Contains("tag1") && objDataRow["tag1"].ToString() == "IsOptional")
                     {
                         objBinding = new System.Windows.Data.Binding(objDataRow["ColumnName"].ToString() + "_UIFLAG");
                         objBinding.Converter = new DGBackgroundConverterOptionalToManditory();
-                        objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.BackgroundProperty, objBinding);
+                        objFEFactory.SetValue(Evtaren.UserControls.GsTextBlock.BackgroundProperty, objBinding);
                         objBinding = new System.Windows.Data.Binding(objDataRow["ColumnName"].ToString() + "_UIFLAGS");
                         objBinding.Converter = new FieldTypeConverterOptional();
-                        objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.Field_Type, objBinding);
+                        objFEFactory.SetValue(Evtaren.UserControls.GsTextBlock.Field_Type, objBinding);
                     }
                     else if (objDataRow.Table.Columns.Contains("tag1") && objDataRow["tag1"].ToString() == "Optional")
                     {
@@ -245,7 +245,7 @@ objBrushDescFg = (Brush)objPageInstance.FindResource("GSDescriptionTextBoxForeBr
                         // block's default.
                         objBinding = new System.Windows.Data.Binding(objDataRow["ColumnName"].ToString() + "_UIFLAG");
                         objBinding.Converter = new DGBackgroundConverterOptional();
-                        objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.BackgroundProperty, objBinding);
+                        objFEFactory.SetValue(Evtaren.UserControls.GsTextBlock.BackgroundProperty, objBinding);
                     }
                     else if (objPageInstance != null)
                     {
@@ -256,42 +256,42 @@ objBrushDescFg = (Brush)objPageInstance.FindResource("GSDescriptionTextBoxForeBr
                             // the field type still shows.
                             objBinding = new System.Windows.Data.Binding("SELECTION_UIFLAG");
                             objBinding.Converter = new SelectionConverterMandatory();
-                            objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.BackgroundProperty, objBinding);
-                            objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.Field_Type, Evtaren.UserControls.GsTextBlock._FieldType.Mandatory);
+                            objFEFactory.SetValue(Evtaren.UserControls.GsTextBlock.BackgroundProperty, objBinding);
+                            objFEFactory.SetValue(Evtaren.UserControls.GsTextBlock.Field_Type, Evtaren.UserControls.GsTextBlock._FieldType.Mandatory);
                         }
                         else if (objDataRow["FieldType"].ToString().ToUpper() == "OPTIONAL")
                         {
                             objBinding = new System.Windows.Data.Binding("SELECTION_UIFLAG");
                             objBinding.Converter = new SelectionConverterOptional();
-                            objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.BackgroundProperty, objBinding);
-                            objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.Field_Type, Evtaren.UserControls.GsTextBlock._FieldType.Optional);
+                            objFEFactory.SetValue(Evtaren.UserControls.GsTextBlock.BackgroundProperty, objBinding);
+                            objFEFactory.SetValue(Evtaren.UserControls.GsTextBlock.Field_Type, Evtaren.UserControls.GsTextBlock._FieldType.Optional);
                         }
                         else if (objDataRow["FieldType"].ToString().ToUpper() == "READONLY")
                         {
                             objBinding = new System.Windows.Data.Binding("SELECTION_UIFLAG");
                             objBinding.Converter = new SelectionConverterReadOnly();
-                            objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.BackgroundProperty, objBinding);
-                            objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.Field_Type, Evtaren.UserControls.GsTextBlock._FieldType.ReadOnly);
+                            objFEFactory.SetValue(Evtaren.UserControls.GsTextBlock.BackgroundProperty, objBinding);
+                            objFEFactory.SetValue(Evtaren.UserControls.GsTextBlock.Field_Type, Evtaren.UserControls.GsTextBlock._FieldType.ReadOnly);
                         }
                         else if (objDataRow["FieldType"].ToString().ToUpper() == "DESCRIPTION")
                         {
                             objBinding = new System.Windows.Data.Binding("SELECTION_UIFLAG");
                             objBinding.Converter = new SelectionConverterDescription();
-                            objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.BackgroundProperty, objBinding);
+                            objFEFactory.SetValue(Evtaren.UserControls.GsTextBlock.BackgroundProperty, objBinding);
                             // This uses the cached description brush. If no page was ever passed,
                             // the cache was never filled and the brush is null.
-                            objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.ForegroundProperty, objBrushDescFg);
-                            objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.Field_Type, Evtaren.UserControls.GsTextBlock._FieldType.Description);
+                            objFEFactory.SetValue(Evtaren.UserControls.GsTextBlock.ForegroundProperty, objBrushDescFg);
+                            objFEFactory.SetValue(Evtaren.UserControls.GsTextBlock.Field_Type, Evtaren.UserControls.GsTextBlock._FieldType.Description);
                         }
                     }
-                    objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.TagProperty, objDataRow["ColumnName"].ToString());
+                    objFEFactory.SetValue(Evtaren.UserControls.GsTextBlock.TagProperty, objDataRow["ColumnName"].ToString());
                     // These characters are stripped so DisplayName can form an element name. The
                     // Replace("'") call removes every single quote.
-                    objFrameWorkElement.SetValue(FrameworkElement.NameProperty, "txtbx" + objDataRow["DisplayName"].ToString().Replace(" ", "").Replace(".", "").Replace("/", "").Replace("-", "").Replace("(", "").Replace(")", "").Replace("'", "").Replace("\\", "").Replace(":", ""));
+                    objFEFactory.SetValue(FrameworkElement.NameProperty, "txtbx" + objDataRow["DisplayName"].ToString().Replace(" ", "").Replace(".", "").Replace("/", "").Replace("-", "").Replace("(", "").Replace(")", "").Replace("'", "").Replace("\\", "").Replace(":", ""));
                     // Grid text is drawn one point smaller than the shared doubleFontSize.
-                    objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.FontSizeProperty, doubleFontSize - 1);
+                    objFEFactory.SetValue(Evtaren.UserControls.GsTextBlock.FontSizeProperty, doubleFontSize - 1);
 
-                    objDataTemplate.VisualTree = objFrameWorkElement;
+                    objDataTemplate.VisualTree = objFEFactory;
                 }
                 return objDataTemplate;
             }
@@ -306,7 +306,7 @@ objBrushDescFg = (Brush)objPageInstance.FindResource("GSDescriptionTextBoxForeBr
                 // These only clear locals. The template was already returned, so this does not
                 // affect the caller.
                 objDataTemplate = null;
-                objFrameWorkElement = null;
+                objFEFactory = null;
                 objBinding = null;
             }
         }
@@ -339,8 +339,8 @@ objBrushDescFg = (Brush)objPageInstance.FindResource("GSDescriptionTextBoxForeBr
         public static System.Windows.DataTemplate CreateSearchCellTemplate (System.Data.DataRow objDataRow)
         {
             System.Windows.DataTemplate objDataTemplate;
-            System.Windows.FrameworkElementFactory objFrameWorkElement;
-            System.Windows.FrameworkElementFactory objImageElement;
+            System.Windows.FrameworkElementFactory objFEFactory;
+            System.Windows.FrameworkElementFactory objImageFEFactory;
             System.Windows.Data.Binding objBinding;
             try
                 {
@@ -349,32 +349,32 @@ objBrushDescFg = (Brush)objPageInstance.FindResource("GSDescriptionTextBoxForeBr
                 // column that holds "Y" or "N".
                 if (objDataRow == null)
                 {
-                    objFrameWorkElement = new System.Windows.FrameworkElementFactory(typeof(Evtaren.UserControls.GsCheckBox));
+                    objFEFactory = new System.Windows.FrameworkElementFactory(typeof(Evtaren.UserControls.GsCheckBox));
                     objBinding = new System.Windows.Data.Binding("Select");
                     objBinding.UpdateSourceTrigger = System.Windows.Data.UpdateSourceTrigger.LostFocus;
-                    objFrameWorkElement.SetValue(Evtaren.UserControls.GsCheckBox.Input_Value, objBinding);
-                    objFrameWorkElement.SetValue(Evtaren.UserControls.GsCheckBox.ValueToCheck, "Y");
-                    objFrameWorkElement.SetValue(Evtaren.UserControls.GsCheckBox.ValueToUnCheck, "N");
-                    objFrameWorkElement.SetValue(FrameworkElement.TagProperty, "Select");
-                    objDataTemplate.VisualTree = objFrameWorkElement;
+                    objFEFactory.SetValue(Evtaren.UserControls.GsCheckBox.Input_Value, objBinding);
+                    objFEFactory.SetValue(Evtaren.UserControls.GsCheckBox.ValueToCheck, "Y");
+                    objFEFactory.SetValue(Evtaren.UserControls.GsCheckBox.ValueToUnCheck, "N");
+                    objFEFactory.SetValue(FrameworkElement.TagProperty, "Select");
+                    objDataTemplate.VisualTree = objFEFactory;
                 }
                 else if (objDataRow["ColumnName"].ToString() == "DOCUMENT_ATTACHED")
                 {
-                    objFrameWorkElement = new System.Windows.FrameworkElementFactory(typeof(System.Windows.Controls.Grid));
-                    objImageElement = new System.Windows.FrameworkElementFactory(typeof(System.Windows.Controls.Image));
+                    objFEFactory = new System.Windows.FrameworkElementFactory(typeof(System.Windows.Controls.Grid));
+                    objImageFEFactory = new System.Windows.FrameworkElementFactory(typeof(System.Windows.Controls.Image));
 
                     objBinding = new System.Windows.Data.Binding(objDataRow["ColumnName"].ToString());
                     objBinding.Converter = new DocImageConverter();
-                    objImageElement.SetValue(System.Windows.Controls.Image.SourceProperty, objBinding);
-                    objImageElement.SetValue(System.Windows.Controls.Image.StretchProperty, Stretch.Fill);
-                    objImageElement.SetValue(System.Windows.Controls.Image.WidthProperty, 17d);
-                    objImageElement.SetValue(System.Windows.Controls.Image.HeightProperty, 17d);
-                    objFrameWorkElement.AppendChild(objImageElement);
-                    objDataTemplate.VisualTree = objFrameWorkElement;
+                    objImageFEFactory.SetValue(System.Windows.Controls.Image.SourceProperty, objBinding);
+                    objImageFEFactory.SetValue(System.Windows.Controls.Image.StretchProperty, Stretch.Fill);
+                    objImageFEFactory.SetValue(System.Windows.Controls.Image.WidthProperty, 17d);
+                    objImageFEFactory.SetValue(System.Windows.Controls.Image.HeightProperty, 17d);
+                    objFEFactory.AppendChild(objImageFEFactory);
+                    objDataTemplate.VisualTree = objFEFactory;
                 }
                 else
                 {
-                    objFrameWorkElement = new System.Windows.FrameworkElementFactory(typeof(Evtaren.UserControls.GsTextBlock));
+                    objFEFactory = new System.Windows.FrameworkElementFactory(typeof(Evtaren.UserControls.GsTextBlock));
                     objBinding = new System.Windows.Data.Binding(objDataRow["ColumnName"].ToString());
                     objBinding.UpdateSourceTrigger = System.Windows.Data.UpdateSourceTrigger.LostFocus;
                     if (objDataRow["DataType"].ToString().ToUpper() != "STRING" && objDataRow["DataType"].ToString().ToUpper() != "DATE")
@@ -410,27 +410,27 @@ objBrushDescFg = (Brush)objPageInstance.FindResource("GSDescriptionTextBoxForeBr
                         {
                             objBinding.Converter = new Evtaren.UserControls.ListViewQtyValueConverter();
                         }
-                        objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.TextAlignmentProperty, System.Windows.TextAlignment.Right);
+                        objFEFactory.SetValue(Evtaren.UserControls.GsTextBlock.TextAlignmentProperty, System.Windows.TextAlignment.Right);
                     }
                     else if ((objDataRow["ColumnName"].ToString().Contains("DATE") && objDataRow["ColumnName"].ToString() != "UPDATE_STATUS") || objDataRow["ColumnName"].ToString() == "VALID_TILL" || objDataRow["DataType"].ToString().ToUpper() == "DATE")
                     {
                         objBinding.Converter = new Evtaren.UserControls.ListViewDateValueConverter();   
                     }
 
-                    objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.TextProperty, objBinding);
+                    objFEFactory.SetValue(Evtaren.UserControls.GsTextBlock.TextProperty, objBinding);
                     // Every search cell has a fixed height of 17, whatever its content.
-                    objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.HeightProperty, 17d);
-                    objFrameWorkElement.SetValue(FrameworkElement.TagProperty, objDataRow["ColumnName"].ToString());
-                    objFrameWorkElement.SetValue(FrameworkElement.NameProperty, "txtbx" + objDataRow["DisplayName"].ToString().Replace(" ", "").Replace(".", "").Replace("/", "").Replace("-", "").Replace("(", "").Replace(")", "").Replace("'", ""));
+                    objFEFactory.SetValue(Evtaren.UserControls.GsTextBlock.HeightProperty, 17d);
+                    objFEFactory.SetValue(FrameworkElement.TagProperty, objDataRow["ColumnName"].ToString());
+                    objFEFactory.SetValue(FrameworkElement.NameProperty, "txtbx" + objDataRow["DisplayName"].ToString().Replace(" ", "").Replace(".", "").Replace("/", "").Replace("-", "").Replace("(", "").Replace(")", "").Replace("'", ""));
 
                     // All search cells use the mandatory selection colour, whatever their field
                     // type.
                     objBinding = new System.Windows.Data.Binding("SELECTION_UIFLAG");
                     objBinding.Converter = new SelectionConverterMandatory();
-                    objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.BackgroundProperty, objBinding);
+                    objFEFactory.SetValue(Evtaren.UserControls.GsTextBlock.BackgroundProperty, objBinding);
 
-                    objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.FontSizeProperty, doubleFontSize - 1);
-                    objDataTemplate.VisualTree = objFrameWorkElement;
+                    objFEFactory.SetValue(Evtaren.UserControls.GsTextBlock.FontSizeProperty, doubleFontSize - 1);
+                    objDataTemplate.VisualTree = objFEFactory;
                 }
                 return objDataTemplate;
             }
@@ -443,7 +443,7 @@ objBrushDescFg = (Brush)objPageInstance.FindResource("GSDescriptionTextBoxForeBr
             finally
             {
                 objDataTemplate = null;
-                objFrameWorkElement = null;
+                objFEFactory = null;
                 objBinding = null;
             }
         }
@@ -457,12 +457,12 @@ objBrushDescFg = (Brush)objPageInstance.FindResource("GSDescriptionTextBoxForeBr
         public static System.Windows.DataTemplate CreateCellTemplate(System.Data.DataColumn objDataColumn)
         {
             System.Windows.DataTemplate objDataTemplate;
-            System.Windows.FrameworkElementFactory objFrameWorkElement;
+            System.Windows.FrameworkElementFactory objFEFactory;
             System.Windows.Data.Binding objBinding;
             try
             {
                 objDataTemplate = new System.Windows.DataTemplate();
-                objFrameWorkElement = new System.Windows.FrameworkElementFactory(typeof(Evtaren.UserControls.GsTextBlock));
+                objFEFactory = new System.Windows.FrameworkElementFactory(typeof(Evtaren.UserControls.GsTextBlock));
                 objBinding = new System.Windows.Data.Binding(objDataColumn.ColumnName.ToUpper());
                 objBinding.UpdateSourceTrigger = System.Windows.Data.UpdateSourceTrigger.LostFocus;
                 // Double and Decimal get quantity formatting. Every other type that is not String
@@ -470,14 +470,14 @@ objBrushDescFg = (Brush)objPageInstance.FindResource("GSDescriptionTextBoxForeBr
                 if (objDataColumn.DataType.Name == "Double" || objDataColumn.DataType.Name == "Decimal")
                 {
                     objBinding.Converter = new Evtaren.UserControls.ListViewQtyValueConverter();
-                    objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.TextAlignmentProperty, System.Windows.TextAlignment.Right);
+                    objFEFactory.SetValue(Evtaren.UserControls.GsTextBlock.TextAlignmentProperty, System.Windows.TextAlignment.Right);
                 }
                 else if (objDataColumn.DataType.Name != "String")
                 {
                     objBinding.Converter = new Evtaren.UserControls.ListViewDateValueConverter();
                 }
-                      objFrameWorkElement.SetValue(Evtaren.UserControls.GsTextBlock.TextProperty, objBinding);
-                objDataTemplate.VisualTree = objFrameWorkElement;
+                      objFEFactory.SetValue(Evtaren.UserControls.GsTextBlock.TextProperty, objBinding);
+                objDataTemplate.VisualTree = objFEFactory;
                 return objDataTemplate;
             }
             catch (Exception sysException)
@@ -489,7 +489,7 @@ objBrushDescFg = (Brush)objPageInstance.FindResource("GSDescriptionTextBoxForeBr
             finally
             {
                 objDataTemplate = null;
-                objFrameWorkElement = null;
+                objFEFactory = null;
                 objBinding = null;
             }
         }

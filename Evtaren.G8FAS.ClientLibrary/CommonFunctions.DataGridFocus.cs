@@ -483,10 +483,10 @@ namespace Evtaren.G8FAS.ClientLibrary
                 {
                     String stringRowStateBefore;
                     DataRow objDatarowSelected;
-                    bool boolUpdate;
+                    bool boolUpdateBefore;
                     // The shared update flag is read before EndEdit. EndEdit can raise change
                     // handlers that alter the flag, and this step keeps the flag's earlier value.
-                    boolUpdate = Evtaren.UserControls.GsControlUpdated.boolUpdate;
+                    boolUpdateBefore = Evtaren.UserControls.GsControlUpdated.boolUpdate;
 
                     objDatarowSelected = ((DataRowView)objDataGridCurrent.SelectedItem).Row;
                     // The row state is captured as text before EndEdit so the check below can tell
@@ -500,7 +500,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                     // or Modified before this call is left alone.
                     if (objDatarowSelected.RowState != DataRowState.Unchanged && objDatarowSelected.RowState.ToString() != stringRowStateBefore)
                     {
-                       if(boolUpdate)
+                       if(boolUpdateBefore)
                        {
                            Evtaren.UserControls.GsControlUpdated.boolUpdate = true;
                            SetDataGridDMLIndicator(objDatarowSelected);
@@ -729,44 +729,44 @@ namespace Evtaren.G8FAS.ClientLibrary
                             // level, for example Tag "AP01" and level 2 give "AP01Level2".
                             // SortMemberPath is placed in the filter as is, so a quote in it would
                             // break the Select.
-                            System.Data.DataRow[] objDatarowUserSetting = objDatasetUserSettings.Tables[
+                            System.Data.DataRow[] objDatarowsUserSetting = objDatasetUserSettings.Tables[
                                 objPageCurrent.Tag.ToString() + "Level" + stringLevel].Select("ColumnName = '" +
                                 objDataGridColumn.SortMemberPath + "'");
 
-                            if (objDatarowUserSetting.Length > 0
-                                && objDatarowUserSetting[0]["DataType"].ToString().ToUpper() == "DECIMAL"
-                                && objDatarowUserSetting[0]["tag2"].ToString().ToUpper() == "Y")
+                            if (objDatarowsUserSetting.Length > 0
+                                && objDatarowsUserSetting[0]["DataType"].ToString().ToUpper() == "DECIMAL"
+                                && objDatarowsUserSetting[0]["tag2"].ToString().ToUpper() == "Y")
                             {
                                 System.Windows.Controls.TextBlock objTextBlockTotal = new System.Windows.Controls.TextBlock();
                                 // The binding path TOTAL_ + setting column name must resolve to the
                                 // computed column added below, which is named from the same
                                 // setting value.
-                                Binding objBindingTotal = new Binding("TOTAL_" + objDatarowUserSetting[0]["ColumnName"].ToString());
+                                Binding objBindingTotal = new Binding("TOTAL_" + objDatarowsUserSetting[0]["ColumnName"].ToString());
 
 
                                 // A tag4 value not in this list leaves the total without a
                                 // converter, so the raw decimal is shown.
-                                if (objDatarowUserSetting[0]["tag4"].ToString().ToUpper() == "EXRATE")
+                                if (objDatarowsUserSetting[0]["tag4"].ToString().ToUpper() == "EXRATE")
                                 {
                                     objBindingTotal.Converter = new Evtaren.UserControls.ListViewExrateValueConverter();
                                 }
-                                else if (objDatarowUserSetting[0]["tag4"].ToString().ToUpper() == "WEIGHT")
+                                else if (objDatarowsUserSetting[0]["tag4"].ToString().ToUpper() == "WEIGHT")
                                 {
                                     objBindingTotal.Converter = new Evtaren.UserControls.ListViewWeightValueConverter();
                                 }
-                                else if (objDatarowUserSetting[0]["tag4"].ToString().ToUpper() == "VOLUME")
+                                else if (objDatarowsUserSetting[0]["tag4"].ToString().ToUpper() == "VOLUME")
                                 {
                                     objBindingTotal.Converter = new Evtaren.UserControls.ListViewVolumeValueConverter();
                                 }
-                                else if (objDatarowUserSetting[0]["tag4"].ToString().ToUpper() == "QTY")
+                                else if (objDatarowsUserSetting[0]["tag4"].ToString().ToUpper() == "QTY")
                                 {
                                     objBindingTotal.Converter = new Evtaren.UserControls.ListViewQtyValueConverter();
                                 }
-                                else if (objDatarowUserSetting[0]["tag4"].ToString().ToUpper() == "MONEY")
+                                else if (objDatarowsUserSetting[0]["tag4"].ToString().ToUpper() == "MONEY")
                                 {
                                     objBindingTotal.Converter = new Evtaren.UserControls.ListViewMoneyValueConverter();
                                 }
-                                else if (objDatarowUserSetting[0]["tag4"].ToString().ToUpper() == "UNIT")
+                                else if (objDatarowsUserSetting[0]["tag4"].ToString().ToUpper() == "UNIT")
                                 {
                                     objBindingTotal.Converter = new Evtaren.UserControls.ListViewUnitPriceValueConverter();
                                 }

@@ -28,8 +28,8 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// </summary>
         public static void Find(Grid objGridContainer)
         {
-            System.Windows.Controls.DataGrid objdatagridThird = null;
-            System.Windows.Controls.DataGrid objdatagridSecond = null;
+            System.Windows.Controls.DataGrid objDataGridSecond = null;
+            System.Windows.Controls.DataGrid objDataGridFirst = null;
             DataRow[] objDataRows;
             DataRow objDataRow;
             clsValidationManager objValidation;
@@ -112,8 +112,8 @@ namespace Evtaren.G8FAS.ClientLibrary
                                     stringParentField = objDatasetTosave.Relations["Child0"].ParentColumns[0].ColumnName;
                                     stringParentValue = ((DataRowView)objDataGridCurrent.SelectedItem).Row.GetParentRow("Child0")[stringParentField].ToString();
 
-                                    objdatagridSecond = (System.Windows.Controls.DataGrid)objPageCurrent.FindName("datagridLevel1");
-                                    intFirstIdx = objdatagridSecond.SelectedIndex;
+                                    objDataGridFirst = (System.Windows.Controls.DataGrid)objPageCurrent.FindName("datagridLevel1");
+                                    intFirstIdx = objDataGridFirst.SelectedIndex;
                                 }
                                 else if (objDataGridCurrent.Name.StartsWith("datagridLevel3"))
                                 {
@@ -129,22 +129,22 @@ namespace Evtaren.G8FAS.ClientLibrary
                                         // indexer throws.
                                         stringSecondParentValue = ((DataRowView)objDataGridCurrent.SelectedItem).Row.GetParentRow("GrandChild")[stringSecondParentField].ToString();
 
-                                        objdatagridThird = (System.Windows.Controls.DataGrid)objPageCurrent.FindName("datagridLevel2");
-                                        intSecondIdx = objdatagridThird.SelectedIndex;
+                                        objDataGridSecond = (System.Windows.Controls.DataGrid)objPageCurrent.FindName("datagridLevel2");
+                                        intSecondIdx = objDataGridSecond.SelectedIndex;
 
                                         stringParentField = objDatasetTosave.Relations["Child0"].ParentColumns[0].ColumnName;
                                         stringParentValue = ((DataRowView)objDataGridCurrent.SelectedItem).Row.GetParentRow("GrandChild").GetParentRow("Child0")[stringParentField].ToString();
 
-                                        objdatagridSecond = (System.Windows.Controls.DataGrid)objPageCurrent.FindName("datagridLevel1");
-                                        intFirstIdx = objdatagridSecond.SelectedIndex;
+                                        objDataGridFirst = (System.Windows.Controls.DataGrid)objPageCurrent.FindName("datagridLevel1");
+                                        intFirstIdx = objDataGridFirst.SelectedIndex;
                                     }
                                     else
                                     {
                                         stringParentField = objDatasetTosave.Relations["Child1"].ParentColumns[0].ColumnName;
                                         stringParentValue = ((DataRowView)objDataGridCurrent.SelectedItem).Row.GetParentRow("Child1")[stringParentField].ToString();
 
-                                        objdatagridSecond = (System.Windows.Controls.DataGrid)objPageCurrent.FindName("datagridLevel3");
-                                        intFirstIdx = objdatagridSecond.SelectedIndex;
+                                        objDataGridFirst = (System.Windows.Controls.DataGrid)objPageCurrent.FindName("datagridLevel3");
+                                        intFirstIdx = objDataGridFirst.SelectedIndex;
                                     }
                                 }
                                 else if (objPageCurrent.Tag.ToString().StartsWith("FFR0104") || objPageCurrent.Tag.ToString().StartsWith("FFR0204"))
@@ -158,42 +158,42 @@ namespace Evtaren.G8FAS.ClientLibrary
                                         stringSecondParentField = objDatasetTosave.Relations["GrandChild2"].ParentColumns[0].ColumnName;
                                         stringSecondParentValue = ((DataRowView)objDataGridCurrent.SelectedItem).Row.GetParentRow("GrandChild2")[stringSecondParentField].ToString();
 
-                                        objdatagridThird = (System.Windows.Controls.DataGrid)objPageCurrent.FindName("datagridLevel4");
-                                        intSecondIdx = objdatagridThird.SelectedIndex;
+                                        objDataGridSecond = (System.Windows.Controls.DataGrid)objPageCurrent.FindName("datagridLevel4");
+                                        intSecondIdx = objDataGridSecond.SelectedIndex;
 
                                         stringParentField = objDatasetTosave.Relations["Child2"].ParentColumns[0].ColumnName;
                                         stringParentValue = ((DataRowView)objDataGridCurrent.SelectedItem).Row.GetParentRow("GrandChild2").GetParentRow("Child2")[stringParentField].ToString();
-                                        objdatagridSecond = (System.Windows.Controls.DataGrid)objPageCurrent.FindName("datagridLevel1");
-                                        intFirstIdx = objdatagridSecond.SelectedIndex;
+                                        objDataGridFirst = (System.Windows.Controls.DataGrid)objPageCurrent.FindName("datagridLevel1");
+                                        intFirstIdx = objDataGridFirst.SelectedIndex;
                                     }
                                     else if (objDataGridCurrent.Name.StartsWith("datagridLevel4"))
                                     {
                                         stringParentField = objDatasetTosave.Relations["Child2"].ParentColumns[0].ColumnName;
                                         stringParentValue = ((DataRowView)objDataGridCurrent.SelectedItem).Row.GetParentRow("Child2")[stringParentField].ToString();
-                                        objdatagridSecond = (System.Windows.Controls.DataGrid)objPageCurrent.FindName("datagridLevel1");
-                                        intFirstIdx = objdatagridSecond.SelectedIndex;
+                                        objDataGridFirst = (System.Windows.Controls.DataGrid)objPageCurrent.FindName("datagridLevel1");
+                                        intFirstIdx = objDataGridFirst.SelectedIndex;
                                     }
                                 }
                                 else if (objDataGridCurrent.Name.StartsWith("datagridLevel8"))
                                 {
                                     stringParentField = objDatasetTosave.Relations["Child4"].ParentColumns[0].ColumnName;
                                     stringParentValue = ((DataRowView)objDataGridCurrent.SelectedItem).Row.GetParentRow("Child4")[stringParentField].ToString();
-                                    objdatagridSecond = (System.Windows.Controls.DataGrid)objPageCurrent.FindName("datagridLevel8");
-                                    intFirstIdx = objdatagridSecond.SelectedIndex;
+                                    objDataGridFirst = (System.Windows.Controls.DataGrid)objPageCurrent.FindName("datagridLevel8");
+                                    intFirstIdx = objDataGridFirst.SelectedIndex;
                                 }
                                 else if (objDataGridCurrent.Name.StartsWith("datagridLevel7"))
                                 {
                                     stringParentField = objDatasetTosave.Relations["Child3"].ParentColumns[0].ColumnName;
                                     stringParentValue = ((DataRowView)objDataGridCurrent.SelectedItem).Row.GetParentRow("Child3")[stringParentField].ToString();
-                                    objdatagridSecond = (System.Windows.Controls.DataGrid)objPageCurrent.FindName("datagridLevel7");
-                                    intFirstIdx = objdatagridSecond.SelectedIndex;
+                                    objDataGridFirst = (System.Windows.Controls.DataGrid)objPageCurrent.FindName("datagridLevel7");
+                                    intFirstIdx = objDataGridFirst.SelectedIndex;
                                 }
                                 else if (objDataGridCurrent.Name.StartsWith("datagridLevel6"))
                                 {
                                     stringParentField = objDatasetTosave.Relations["Child2"].ParentColumns[0].ColumnName;
                                     stringParentValue = ((DataRowView)objDataGridCurrent.SelectedItem).Row.GetParentRow("Child2")[stringParentField].ToString();
-                                    objdatagridSecond = (System.Windows.Controls.DataGrid)objPageCurrent.FindName("datagridLevel6");
-                                    intFirstIdx = objdatagridSecond.SelectedIndex;
+                                    objDataGridFirst = (System.Windows.Controls.DataGrid)objPageCurrent.FindName("datagridLevel6");
+                                    intFirstIdx = objDataGridFirst.SelectedIndex;
                                 }
 
                                 else if (objDataGridCurrent.Name.StartsWith("datagridLevel5"))
@@ -201,14 +201,14 @@ namespace Evtaren.G8FAS.ClientLibrary
                                     stringSecondParentField = objDatasetTosave.Relations["GrandChild1"].ParentColumns[0].ColumnName;
                                     stringSecondParentValue = ((DataRowView)objDataGridCurrent.SelectedItem).Row.GetParentRow("GrandChild1")[stringSecondParentField].ToString();
 
-                                    objdatagridThird = (System.Windows.Controls.DataGrid)objPageCurrent.FindName("datagridLevel4");
-                                    intSecondIdx = objdatagridThird.SelectedIndex;
+                                    objDataGridSecond = (System.Windows.Controls.DataGrid)objPageCurrent.FindName("datagridLevel4");
+                                    intSecondIdx = objDataGridSecond.SelectedIndex;
 
                                     stringParentField = objDatasetTosave.Relations["Child1"].ParentColumns[0].ColumnName;
                                     stringParentValue = ((DataRowView)objDataGridCurrent.SelectedItem).Row.GetParentRow("GrandChild1").GetParentRow("Child1")[stringParentField].ToString();
 
-                                    objdatagridSecond = (System.Windows.Controls.DataGrid)objPageCurrent.FindName("datagridLevel1");
-                                    intFirstIdx = objdatagridSecond.SelectedIndex;
+                                    objDataGridFirst = (System.Windows.Controls.DataGrid)objPageCurrent.FindName("datagridLevel1");
+                                    intFirstIdx = objDataGridFirst.SelectedIndex;
                                 }
                                 else if (objDataGridCurrent.Name.StartsWith("datagridLevel4"))
                                 {
@@ -218,15 +218,15 @@ namespace Evtaren.G8FAS.ClientLibrary
                                     {
                                         stringParentField = objDatasetTosave.Relations["Child1"].ParentColumns[0].ColumnName;
                                         stringParentValue = ((DataRowView)objDataGridCurrent.SelectedItem).Row.GetParentRow("Child1")[stringParentField].ToString();
-                                        objdatagridSecond = (System.Windows.Controls.DataGrid)objPageCurrent.FindName("datagridLevel1");
-                                        intFirstIdx = objdatagridSecond.SelectedIndex;
+                                        objDataGridFirst = (System.Windows.Controls.DataGrid)objPageCurrent.FindName("datagridLevel1");
+                                        intFirstIdx = objDataGridFirst.SelectedIndex;
                                     }
                                     else
                                     {
                                         stringParentField = objDatasetTosave.Relations["Child2"].ParentColumns[0].ColumnName;
                                         stringParentValue = ((DataRowView)objDataGridCurrent.SelectedItem).Row.GetParentRow("Child2")[stringParentField].ToString();
-                                        objdatagridSecond = (System.Windows.Controls.DataGrid)objPageCurrent.FindName("datagridLevel1");
-                                        intFirstIdx = objdatagridSecond.SelectedIndex;
+                                        objDataGridFirst = (System.Windows.Controls.DataGrid)objPageCurrent.FindName("datagridLevel1");
+                                        intFirstIdx = objDataGridFirst.SelectedIndex;
                                     }
                                 }
 
@@ -235,8 +235,8 @@ namespace Evtaren.G8FAS.ClientLibrary
                             {
                                 stringParentField = objDatasetTosave.Relations["Child0"].ParentColumns[0].ColumnName;
                                 stringParentValue = ((DataRowView)objDataGridCurrent.SelectedItem).Row.GetParentRow("Child0")[stringParentField].ToString();
-                                objdatagridSecond = (System.Windows.Controls.DataGrid)objPageCurrent.FindName("datagridLevel2");
-                                intFirstIdx = objdatagridSecond.SelectedIndex;
+                                objDataGridFirst = (System.Windows.Controls.DataGrid)objPageCurrent.FindName("datagridLevel2");
+                                intFirstIdx = objDataGridFirst.SelectedIndex;
                             }
                             
                             // The filter row lives in a copy of the whole dataset, so the
@@ -298,13 +298,13 @@ namespace Evtaren.G8FAS.ClientLibrary
                             // Rebinding resets the parent grids' selections. The indexes saved
                             // above are restored so the child grid keeps showing the filter row's
                             // parent.
-                            if (objdatagridSecond != null)
+                            if (objDataGridFirst != null)
                             {
-                                objdatagridSecond.SelectedIndex = intFirstIdx;
+                                objDataGridFirst.SelectedIndex = intFirstIdx;
                             }
-                            if (objdatagridThird != null)
+                            if (objDataGridSecond != null)
                             {
-                                objdatagridThird.SelectedIndex = intSecondIdx;
+                                objDataGridSecond.SelectedIndex = intSecondIdx;
                             }
                             // Adding rows is turned off, so the filter row stays the only row
                             // while in find mode.

@@ -601,14 +601,14 @@ namespace Evtaren.G8FAS.ClientLibrary
 
             // Tabs "tabLevel1" through "tabLevel8" are scanned. A page with more levels would
             // leave its higher tabs untouched.
-            int intCounter = 8;
+            int intLastLevel = 8;
 
             try
             {
                 // Locking is skipped in find mode so that the criteria row stays fully editable.
                 if (objPageCurrent != null && !boolFind)
                 {
-                    for (int intCountLevel = 1; intCountLevel <= intCounter; intCountLevel++)
+                    for (int intCountLevel = 1; intCountLevel <= intLastLevel; intCountLevel++)
                     {
                         objTabLevel = objPageCurrent.FindName("tabLevel" + intCountLevel.ToString());
                         if (objTabLevel is TabControl)
@@ -738,7 +738,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// <param name="objTextBoxCollection">GsTextbox On the Page</param>
         public static void GetDescription(object[] objTextBoxCollection)
         {
-            DataRow[] drDescription;
+            DataRow[] drDescriptions;
 
             try
             {
@@ -755,20 +755,20 @@ namespace Evtaren.G8FAS.ClientLibrary
                         // The cached list is found by the field source with its spaces removed and
                         // is matched on ID. The typed text goes into the filter unescaped, so a
                         // quote in it raises an error that is reported.
-                        drDescription = objDatasetLOV.Tables[objGsTextBox.GsFieldSource.Replace(" ", "")].Select("ID = '" + objGsTextBox.Text.Trim() + "'");
-                        if (drDescription != null && drDescription.Length > 0)
+                        drDescriptions = objDatasetLOV.Tables[objGsTextBox.GsFieldSource.Replace(" ", "")].Select("ID = '" + objGsTextBox.Text.Trim() + "'");
+                        if (drDescriptions != null && drDescriptions.Length > 0)
                         {
                             if (((DataRowView)objDataGridCurrent.SelectedItem).Row.Table.Columns.Contains(objGsTextBox.GsDescription))
                             {
                                 // DESCRIPTION is preferred. The fallback to NAME assumes the list
                                 // has that column.
-                                if (drDescription[0].Table.Columns.Contains("DESCRIPTION"))
+                                if (drDescriptions[0].Table.Columns.Contains("DESCRIPTION"))
                                 {
-                                    ((DataRowView)objDataGridCurrent.SelectedItem).Row[objGsTextBox.GsDescription] = drDescription[0]["DESCRIPTION"].ToString();
+                                    ((DataRowView)objDataGridCurrent.SelectedItem).Row[objGsTextBox.GsDescription] = drDescriptions[0]["DESCRIPTION"].ToString();
                                 }
                                 else
                                 {
-                                    ((DataRowView)objDataGridCurrent.SelectedItem).Row[objGsTextBox.GsDescription] = drDescription[0]["NAME"].ToString();
+                                    ((DataRowView)objDataGridCurrent.SelectedItem).Row[objGsTextBox.GsDescription] = drDescriptions[0]["NAME"].ToString();
                                 }
                             }
                         }
@@ -804,7 +804,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             }
             finally
             {
-                drDescription = null;
+                drDescriptions = null;
             }
         }
         private static DataRow objDataRowDescription;
@@ -815,7 +815,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         private static void LoadDescriptions(GsTextBox objGsTextBox)
         {
             GetDescription objGetDescription;
-            NameValueCollection objNameValueCollection;
+            NameValueCollection objInputCollection;
 
             bool hasLocalDescriptions = false;
             DataRow[] drDescriptions = null;
@@ -868,16 +868,16 @@ namespace Evtaren.G8FAS.ClientLibrary
                     if (!hasLocalDescriptions) // pick the descriptions from the server.
                     {
                         objGetDescription = new GetDescription();
-                        objNameValueCollection = new NameValueCollection();
+                        objInputCollection = new NameValueCollection();
                         // The text box is kept in a shared field so that the SetDescriptions
                         // callback knows where to write. A second lookup started before the reply
                         // arrives replaces the target.
                         objGsTextBoxDescription = objGsTextBox;
                         objDataRowDescription = objDataGridCurrent.SelectedItem is DataRowView ? ((DataRowView)objDataGridCurrent.SelectedItem).Row : null;
 
-                        objNameValueCollection.Add(objGsTextBox.Tag.ToString(), objGsTextBox.Text.Trim());
+                        objInputCollection.Add(objGsTextBox.Tag.ToString(), objGsTextBox.Text.Trim());
                         objGetDescription.delRetreiveDescriptions = new GetDescription.RetreiveDescrptions(SetDescriptions);
-                        objGetDescription.RetreiveAllDescriptions(objNameValueCollection);
+                        objGetDescription.RetreiveAllDescriptions(objInputCollection);
                     }
                 }
             }
@@ -900,7 +900,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             {
                 drDescriptions = null;
                 objGetDescription = null;
-                objNameValueCollection = null;
+                objInputCollection = null;
             }
         }
         /// <summary>
@@ -993,14 +993,14 @@ namespace Evtaren.G8FAS.ClientLibrary
         public static void ConnectionClose()
         {
 
-            Evtaren.G8FAS.Proxy.Server.clsServerSettings objServerSettings = new Evtaren.G8FAS.Proxy.Server.clsServerSettings(ServiceSettings());
+            Evtaren.G8FAS.Proxy.Server.clsServerSettings objServerSt = new Evtaren.G8FAS.Proxy.Server.clsServerSettings(ServiceSettings());
             try
             {
                 // The server is only told to close when a user is logged in and a network is
                 // present. Credentials are cleared in every case, so a second call sends nothing.
-                if (objServerSettings != null && stringUserID != null && NetworkInterface.GetIsNetworkAvailable())
+                if (objServerSt != null && stringUserID != null && NetworkInterface.GetIsNetworkAvailable())
                 {
-                    objServerSettings.CloseConnection(out   stringStatus, out stringResult);
+                    objServerSt.CloseConnection(out   stringStatus, out stringResult);
                     if (stringStatus != "SUCCESS")
                     {
                         ShowErrorMessage(stringResult);
@@ -1014,7 +1014,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             }
             finally
             {
-                objServerSettings = null;
+                objServerSt = null;
                 stringUserID = null;
                 stringPassword = null;
                 stringAuthenType = null;

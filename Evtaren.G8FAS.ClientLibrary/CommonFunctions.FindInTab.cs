@@ -23,7 +23,7 @@ namespace Evtaren.G8FAS.ClientLibrary {
                 System.Windows.Media.Brush objDescriptionBrush;
                 System.Windows.Media.Brush objOptionalMediaBrush;
                 string stringQuery = "";
-                System.Data.DataRow[] objDatarow;
+                System.Data.DataRow[] objDataRows;
                 string stringParentColumn = "";
                 System.Windows.Controls.TabControl objTabControlMain;
                 var objValidationManager = new GSValidationManager.clsValidationManager();
@@ -49,28 +49,28 @@ namespace Evtaren.G8FAS.ClientLibrary {
                         // cached versions of records the user has edited.
                         if (((objDatasetFindcopy != null) 
                                     && CheckForUpdates())) {
-                            foreach (System.Data.DataRow objDatarowNew in objDatasetTosave.Tables[stringTableName].Rows) {
-                                if (((objDatarowNew["DML_INDICATOR"].ToString() == "I") 
-                                            || ((objDatarowNew["DML_INDICATOR"].ToString() == "U") 
-                                            || (objDatarowNew["DML_INDICATOR"].ToString() == "D")))) {
+                            foreach (System.Data.DataRow objRowToSave in objDatasetTosave.Tables[stringTableName].Rows) {
+                                if (((objRowToSave["DML_INDICATOR"].ToString() == "I") 
+                                            || ((objRowToSave["DML_INDICATOR"].ToString() == "U") 
+                                            || (objRowToSave["DML_INDICATOR"].ToString() == "D")))) {
                                     // The grid's Tag holds the key column used to match a live row
                                     // to its cached copy. The key value is quoted as a string in
                                     // the filter.
                                     stringSort = objDataGridCurrent.Tag.ToString();
-                                    if ((objDatasetFindcopy.Tables[stringTableName].Select((stringSort + ("=\'" + (objDatarowNew[stringSort].ToString() + "\'")))).Length > 0)) {
+                                    if ((objDatasetFindcopy.Tables[stringTableName].Select((stringSort + ("=\'" + (objRowToSave[stringSort].ToString() + "\'")))).Length > 0)) {
                                         // Any existing cached row with the same key is removed
                                         // before the import. Otherwise the copy would hold two
                                         // rows for one record.
-                                        objDatasetFindcopy.Tables[stringTableName].Rows.Remove(objDatasetFindcopy.Tables[stringTableName].Select((stringSort + ("=\'" + (objDatarowNew[stringSort].ToString() + "\'"))))[0]);
+                                        objDatasetFindcopy.Tables[stringTableName].Rows.Remove(objDatasetFindcopy.Tables[stringTableName].Select((stringSort + ("=\'" + (objRowToSave[stringSort].ToString() + "\'"))))[0]);
                                     }
-                                    objDatasetFindcopy.Tables[stringTableName].ImportRow(objDatarowNew);
-                                    objDatarow = objDatasetFindcopy.Tables[stringTableName].Select((stringSort + ("=\'" + (objDatarowNew[stringSort].ToString() + "\'"))));
-                                    if (((objDatarow.Length > 0) 
-                                                && (objDatarow[0].RowState == System.Data.DataRowState.Unchanged))) {
+                                    objDatasetFindcopy.Tables[stringTableName].ImportRow(objRowToSave);
+                                    objDataRows = objDatasetFindcopy.Tables[stringTableName].Select((stringSort + ("=\'" + (objRowToSave[stringSort].ToString() + "\'"))));
+                                    if (((objDataRows.Length > 0) 
+                                                && (objDataRows[0].RowState == System.Data.DataRowState.Unchanged))) {
                                         // An imported row keeps its original RowState. An
                                         // Unchanged one is forced to Modified so the pending edit
                                         // is not lost when the rows come back from the copy.
-                                        objDatarow[0].SetModified();
+                                        objDataRows[0].SetModified();
                                     }
                                 }
                             }
@@ -294,10 +294,10 @@ namespace Evtaren.G8FAS.ClientLibrary {
                     }
                     // A malformed filter, such as one built from an unmapped parent column, raises
                     // EvaluateException. That is reported below as an invalid search expression.
-                    objDatarow = objDatasetFindcopy.Tables[stringTableName].Select(stringQuery);
+                    objDataRows = objDatasetFindcopy.Tables[stringTableName].Select(stringQuery);
                     // An empty filter never reports "not found". It loads all cached rows, even
                     // when there are none.
-                    if (((objDatarow.Length <= 0) 
+                    if (((objDataRows.Length <= 0) 
                                 && (stringQuery != ""))) {
                         if ((boolFind == true)) {
                             ShowSystemMessage("SYS_MSG_00017", "Query caused no records to be retrieved. Re-enter.");
@@ -314,9 +314,9 @@ namespace Evtaren.G8FAS.ClientLibrary {
                         // RowChanged handler is detached around each import so loading search
                         // results is not treated as user edits.
                         objDatasetTosave.Tables[stringTableName].Clear();
-                        foreach (System.Data.DataRow objDatarowNew in objDatarow) {
+                        foreach (System.Data.DataRow dataRow in objDataRows) {
                             objDatasetTosave.Tables[stringTableName].RowChanged -= DataTable_RowChanged;
-                            objDatasetTosave.Tables[stringTableName].ImportRow(objDatarowNew);
+                            objDatasetTosave.Tables[stringTableName].ImportRow(dataRow);
                             objDatasetTosave.Tables[stringTableName].RowChanged += DataTable_RowChanged;
                         }
                         // The tab is rebound to the default view of table "t1", whatever level was
@@ -388,26 +388,26 @@ namespace Evtaren.G8FAS.ClientLibrary {
                     Evtaren.UserControls.GsControlUpdated.boolUpdate = false;
                 }
             }
-            catch (System.ArgumentOutOfRangeException _AException) {
-                ShowException(_AException);
+            catch (System.ArgumentOutOfRangeException ex) {
+                ShowException(ex);
             }
-            catch (System.Windows.ResourceReferenceKeyNotFoundException _AException) {
-                ShowException(_AException);
+            catch (System.Windows.ResourceReferenceKeyNotFoundException ex) {
+                ShowException(ex);
             }
-            catch (System.ArgumentNullException _AException) {
-                ShowException(_AException);
+            catch (System.ArgumentNullException ex) {
+                ShowException(ex);
             }
-            catch (System.ArgumentException _AException) {
-                ShowException(_AException);
+            catch (System.ArgumentException ex) {
+                ShowException(ex);
             }
-            catch (System.Data.DuplicateNameException _AException) {
-                ShowException(_AException);
+            catch (System.Data.DuplicateNameException ex) {
+                ShowException(ex);
             }
             catch (System.Data.EvaluateException ) {
                 ShowSystemMessage("SYS_MSG_00093", "Invalid search Expression");
             }
-            catch (System.Exception _AException) {
-                ShowException(_AException);
+            catch (System.Exception ex) {
+                ShowException(ex);
             }
         }
     }

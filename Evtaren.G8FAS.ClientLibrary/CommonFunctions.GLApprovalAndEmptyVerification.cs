@@ -598,15 +598,14 @@ namespace Evtaren.G8FAS.ClientLibrary
         }
 
         /// <summary>
-        /// This method is used to check entire required column is null.If one column is has value mean its not empty
+        /// This method is used to check the required columns are not empty. It returns false on the first empty required column
         /// </summary>
         /// <param name="objDataRow"></param>
         /// <returns></returns>
         #region NewEmptyVerification
         public static Boolean NewEmptyVerification(DataRow objDataRow)
         {
-            // The result starts as false, so a top row that fails the first check returns false
-            // without any grid being moved.
+            // The result starts as false, so a top row that fails the first check returns false.
             Boolean boolNonEmptyToSave = false; DataRow[] dataRows;
             DataView dataView; DataGrid objDatagrid; int intIndexPosition = 0; int intIndexPosition2 = 0; int intIndexPosition1;
             ICollectionView ieSourceView;
@@ -624,26 +623,26 @@ namespace Evtaren.G8FAS.ClientLibrary
                         // objDatasetTosave is walked by table name, not only the row passed in. A
                         // missing table name throws and ends up in the catch.
                         dataRows = objDatasetTosave.Tables[objChildRelation.ParentTable.ToString()].Select();
-                        foreach (DataRow objClsDataRow in dataRows)
+                        foreach (DataRow objDataRowParent in dataRows)
                         {
-                            if (objClsDataRow.GetChildRows(objChildRelation.ToString()).Count() > 0)
+                            if (objDataRowParent.GetChildRows(objChildRelation.ToString()).Count() > 0)
                             {
-                                foreach (DataRow dRow in objClsDataRow.GetChildRows(objChildRelation.ToString()))
+                                foreach (DataRow objDataRowChild in objDataRowParent.GetChildRows(objChildRelation.ToString()))
                                 {
                                     // A child row is only validated when its table has a
                                     // DML_INDICATOR column and the marker is not empty. Rows with
                                     // no marker are never reported, even if required values are
                                     // blank.
-                                    if (dRow.Table.Columns.Contains("DML_INDICATOR") && dRow["DML_INDICATOR"].ToString() != "" && boolEmptVerify(dRow) == false)
+                                    if (objDataRowChild.Table.Columns.Contains("DML_INDICATOR") && objDataRowChild["DML_INDICATOR"].ToString() != "" && boolEmptVerify(objDataRowChild) == false)
                                     {
                                         boolNonEmptyToSave = false;
                                         break;
                                     }
-                                    foreach (DataRelation objGrandChildRelation in dRow.Table.ChildRelations)
+                                    foreach (DataRelation objGrandChildRelation in objDataRowChild.Table.ChildRelations)
                                     {
-                                        if (dRow.GetChildRows(objGrandChildRelation.ToString()).Count() > 0)
+                                        if (objDataRowChild.GetChildRows(objGrandChildRelation.ToString()).Count() > 0)
                                         {
-                                            foreach (DataRow objDataRow1 in dRow.GetChildRows(objGrandChildRelation.ToString()))
+                                            foreach (DataRow objDataRowGrandChild in objDataRowChild.GetChildRows(objGrandChildRelation.ToString()))
                                             {
                                                 // The grid is found from the last character of the
                                                 // top row's table name, so a table named "t2" gives
@@ -678,7 +677,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                                     }
                                                     dataView = (DataView)objDatagrid.Items.SourceCollection;
                                                     dataView.Sort = objDatagrid.Tag.ToString();
-                                                    intIndexPosition = dataView.Find(dRow[objDatagrid.Tag.ToString()].ToString());
+                                                    intIndexPosition = dataView.Find(objDataRowChild[objDatagrid.Tag.ToString()].ToString());
                                                 }
                                                 else
                                                 {
@@ -704,19 +703,19 @@ namespace Evtaren.G8FAS.ClientLibrary
                                                 // A grandchild row with an empty marker, or in a
                                                 // table with no DML_INDICATOR column, is skipped in
                                                 // the same way as a child row.
-                                                if (objDataRow1.Table.Columns.Contains("DML_INDICATOR") && objDataRow1["DML_INDICATOR"].ToString() != "" && boolEmptVerify(objDataRow1) == false)
+                                                if (objDataRowGrandChild.Table.Columns.Contains("DML_INDICATOR") && objDataRowGrandChild["DML_INDICATOR"].ToString() != "" && boolEmptVerify(objDataRowGrandChild) == false)
                                                 {
                                                     boolNonEmptyToSave = false;
                                                     break;
                                                 }
 
-                                                foreach (DataRelation objGreatGrandChildRelation in objDataRow1.Table.ChildRelations)
+                                                foreach (DataRelation objGreatGrandChildRelation in objDataRowGrandChild.Table.ChildRelations)
                                                 {
-                                                    if (objDataRow1.GetChildRows(objGreatGrandChildRelation.ToString()).Count() > 0)
+                                                    if (objDataRowGrandChild.GetChildRows(objGreatGrandChildRelation.ToString()).Count() > 0)
                                                     {
-                                                        foreach (DataRow objDataRow2 in objDataRow1.GetChildRows(objGreatGrandChildRelation.ToString()))
+                                                        foreach (DataRow objDataRowGreatGrandChild in objDataRowGrandChild.GetChildRows(objGreatGrandChildRelation.ToString()))
                                                         {
-                                                            // The grid is looked up again for every grandchild
+                                                            // The grid is looked up again for every great-grandchild
                                                             // row, using the same last-character rule and the
                                                             // same "_Group" fallback as above.
                                                             objDatagrid = (DataGrid)objPageCurrent.FindName("datagridLevel" + objDataRow.Table.TableName.Remove(0, objDataRow.Table.TableName.Length - 1) + "_Group");
@@ -734,9 +733,9 @@ namespace Evtaren.G8FAS.ClientLibrary
                                                                 }
                                                                 dataView = (DataView)objDatagrid.Items.SourceCollection;
                                                                 dataView.Sort = objDatagrid.Tag.ToString();
-                                                                // The grandchild level is searched by the child
-                                                                // row's key value, not by the grandchild's own key.
-                                                                intIndexPosition2 = dataView.Find(objDataRow1[objDatagrid.Tag.ToString()].ToString());
+                                                                // The great-grandchild level is searched by its grandchild
+                                                                // parent's key value, not by the great-grandchild's own key.
+                                                                intIndexPosition2 = dataView.Find(objDataRowGrandChild[objDatagrid.Tag.ToString()].ToString());
                                                             }
                                                             else
                                                             {
@@ -756,7 +755,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                                                 objDatagrid.ScrollIntoView(objDatagrid.SelectedItem);
                                                             }
 
-                                                            if (objDataRow2.Table.Columns.Contains("DML_INDICATOR") && objDataRow2["DML_INDICATOR"].ToString() != "" && boolEmptVerify(objDataRow2) == false)
+                                                            if (objDataRowGreatGrandChild.Table.Columns.Contains("DML_INDICATOR") && objDataRowGreatGrandChild["DML_INDICATOR"].ToString() != "" && boolEmptVerify(objDataRowGreatGrandChild) == false)
                                                             {
                                                                 boolNonEmptyToSave = false;
                                                                 break;

@@ -403,7 +403,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                         {
                             if (objChildElement is Evtaren.UserControls.GsTextBox)
                             {
-                                be = BindingOperations.GetBindingExpression((Evtaren.UserControls.GsTextBox)objChildElement, Evtaren.UserControls.GsTextBox.TextProperty);
+                                be = BindingOperations.GetBindingExpression(objChildElement, Evtaren.UserControls.GsTextBox.TextProperty);
                                 stringFieldName = objChildElement.Tag == null ? null : objChildElement.Tag.ToString();
                                 if (be != null)
                                 {
@@ -478,22 +478,22 @@ namespace Evtaren.G8FAS.ClientLibrary
                                         // branches, such a control keeps its current state.
                                         if (objDataRows[0]["FieldType"].ToString().ToUpper() == "MANDATORY" && !((Evtaren.UserControls.GsTextBox)objChildElement).GsFieldTypeChange)
                                         {
-                                            SetMandatory(((Evtaren.UserControls.GsTextBox)objChildElement));
+                                            SetMandatory(objChildElement);
                                         }
                                         else
                                             if (objDataRows[0]["FieldType"].ToString().ToUpper() == "OPTIONAL")
                                         {
-                                            SetOptional(((Evtaren.UserControls.GsTextBox)objChildElement));
+                                            SetOptional(objChildElement);
                                         }
                                         else
                                             if (objDataRows[0]["FieldType"].ToString().ToUpper() == "READONLY")
                                         {
-                                            SetReadOnly(((Evtaren.UserControls.GsTextBox)objChildElement));
+                                            SetReadOnly(objChildElement);
                                         }
                                         else
                                             if (objDataRows[0]["FieldType"].ToString().ToUpper() == "DESCRIPTION")
                                         {
-                                            SetDescription(((Evtaren.UserControls.GsTextBox)objChildElement));
+                                            SetDescription(objChildElement);
                                         }
                                         // For text boxes, tag3 holds a maximum length unless it is
                                         // "Y". The value must fit an Int16, so anything above
@@ -552,21 +552,21 @@ namespace Evtaren.G8FAS.ClientLibrary
                                             ((Evtaren.UserControls.GsTextBox)objChildElement).AddHandler(TextBox.PreviewLostKeyboardFocusEvent, new KeyboardFocusChangedEventHandler(TextBox_PreviewLostKeyboardFocus));
                                         }
                                         if (objDataRows[0]["FieldType"].ToString().ToUpper() == "MANDATORY" && !((Evtaren.UserControls.GsTextBox)objChildElement).GsFieldTypeChange)
-                                            SetMandatory(((Evtaren.UserControls.GsTextBox)objChildElement));
+                                            SetMandatory(objChildElement);
                                         else
                                             if (objDataRows[0]["FieldType"].ToString().ToUpper() == "OPTIONAL")
                                         {
-                                            SetOptional(((Evtaren.UserControls.GsTextBox)objChildElement));
+                                            SetOptional(objChildElement);
                                         }
                                         else
                                             if (objDataRows[0]["FieldType"].ToString().ToUpper() == "READONLY")
                                         {
-                                            SetReadOnly(((Evtaren.UserControls.GsTextBox)objChildElement));
+                                            SetReadOnly(objChildElement);
                                         }
                                         else
                                             if (objDataRows[0]["FieldType"].ToString().ToUpper() == "DESCRIPTION")
                                         {
-                                            SetDescription(((Evtaren.UserControls.GsTextBox)objChildElement));
+                                            SetDescription(objChildElement);
                                         }
                                         if (objDataRows[0]["tag3"].ToString() != "Y" && objDataRows[0]["tag3"].ToString().Length > 0)
                                             ((TextBox)objChildElement).MaxLength = Convert.ToInt16(objDataRows[0]["tag3"].ToString());
@@ -579,7 +579,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                 // Date pickers are matched the same way through ValueProperty.
                                 // Only width, field type, time entry and compare date are applied
                                 // to them.
-                                be = BindingOperations.GetBindingExpression((Evtaren.UserControls.GsDatePicker)objChildElement, Evtaren.UserControls.GsDatePicker.ValueProperty);
+                                be = BindingOperations.GetBindingExpression(objChildElement, Evtaren.UserControls.GsDatePicker.ValueProperty);
                                 stringFieldName = objChildElement.Tag == null ? null : objChildElement.Tag.ToString();
                                 if (be != null)
                                 {
@@ -588,21 +588,21 @@ namespace Evtaren.G8FAS.ClientLibrary
                                     {
                                         ((Evtaren.UserControls.GsDatePicker)objChildElement).Width = Convert.ToDouble(objDataRows[0]["ColumnWidth"].ToString());
                                         if (objDataRows[0]["FieldType"].ToString().ToUpper() == "MANDATORY" && !((Evtaren.UserControls.GsDatePicker)objChildElement).GsFieldTypeChanged)
-                                            SetMandatory(((Evtaren.UserControls.GsDatePicker)objChildElement));
+                                            SetMandatory(objChildElement);
                                         else
                                             if (objDataRows[0]["FieldType"].ToString().ToUpper() == "OPTIONAL")
                                         {
-                                            SetOptional(((Evtaren.UserControls.GsDatePicker)objChildElement));
+                                            SetOptional(objChildElement);
                                         }
                                         else
                                             if (objDataRows[0]["FieldType"].ToString().ToUpper() == "READONLY")
                                         {
-                                            SetReadOnly(((Evtaren.UserControls.GsDatePicker)objChildElement));
+                                            SetReadOnly(objChildElement);
                                         }
                                         else
                                             if (objDataRows[0]["FieldType"].ToString().ToUpper() == "DESCRIPTION")
                                         {
-                                            SetDescription(((Evtaren.UserControls.GsDatePicker)objChildElement));
+                                            SetDescription(objChildElement);
                                         }
                                         // For date pickers, any non-empty tag3 turns on time
                                         // entry, including "Y".
@@ -622,21 +622,21 @@ namespace Evtaren.G8FAS.ClientLibrary
                                     {
                                         ((Evtaren.UserControls.GsDatePicker)objChildElement).Width = Convert.ToDouble(objDataRows[0]["ColumnWidth"].ToString());
                                         if (objDataRows[0]["FieldType"].ToString().ToUpper() == "MANDATORY" && !((Evtaren.UserControls.GsDatePicker)objChildElement).GsFieldTypeChanged)
-                                            SetMandatory(((Evtaren.UserControls.GsDatePicker)objChildElement));
+                                            SetMandatory(objChildElement);
                                         else
                                             if (objDataRows[0]["FieldType"].ToString().ToUpper() == "OPTIONAL")
                                         {
-                                            SetOptional(((Evtaren.UserControls.GsDatePicker)objChildElement));
+                                            SetOptional(objChildElement);
                                         }
                                         else
                                             if (objDataRows[0]["FieldType"].ToString().ToUpper() == "READONLY")
                                         {
-                                            SetReadOnly(((Evtaren.UserControls.GsDatePicker)objChildElement));
+                                            SetReadOnly(objChildElement);
                                         }
                                         else
                                             if (objDataRows[0]["FieldType"].ToString().ToUpper() == "DESCRIPTION")
                                         {
-                                            SetDescription(((Evtaren.UserControls.GsDatePicker)objChildElement));
+                                            SetDescription(objChildElement);
                                         }
                                         if (objDataRows[0]["tag3"].ToString().Length > 0)
                                             ((Evtaren.UserControls.GsDatePicker)objChildElement).GsTimeEnable = true;

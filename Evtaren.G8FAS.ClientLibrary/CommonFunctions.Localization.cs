@@ -19,14 +19,14 @@ namespace Evtaren.G8FAS.ClientLibrary
 {
    public partial class CommonFunctions
     {
-        public static void PageLocalization(Window objPagecurrent, Boolean boolSeachWindow, String stringToshort)
+        public static void PageLocalization(Window objWindow, Boolean boolSeachWindow, String stringToshort)
         {
             try
             {
                 ContextMenu objContextMenu = new ContextMenu();
                 objContextMenu.Width = Double.NaN;
                 StackPanel objStackPanel;
-                objStackPanel = objPagecurrent.FindName("stackpanelComponent") as StackPanel;
+                objStackPanel = objWindow.FindName("stackpanelComponent") as StackPanel;
                 // The strip is built only while the panel is empty, so calling this again on the
                 // same window does not add a second set of shortcut buttons.
                 if (objStackPanel != null && objStackPanel.Children.Count == 0)
@@ -40,7 +40,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                         {
                             // Skips buttons with no Tag and the button whose Tag equals this
                             // window's own Tag, so a window never offers a shortcut to itself.
-                            if ((objUIElement as GsButton).Tag != null && objPagecurrent.Tag.ToString() != (objUIElement as GsButton).Tag.ToString())
+                            if ((objUIElement as GsButton).Tag != null && objWindow.Tag.ToString() != (objUIElement as GsButton).Tag.ToString())
                             {
                                 // Only buttons that are currently visible are copied. Collapsed
                                 // and Hidden buttons are both left out.
@@ -64,7 +64,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                         // Removing every underscore shows the label as plain text
                                         // on the copy.
                                         btnComponent.Content = (objUIElement as GsButton).Content.ToString().Replace("_", "");
-                                        btnComponent.Style = objPagecurrent.FindResource("GsButtonStyle13") as Style;
+                                        btnComponent.Style = objWindow.FindResource("GsButtonStyle13") as Style;
                                         btnComponent.Name = (objUIElement as GsButton).Name;
                                         btnComponent.Margin = new Thickness(7, 0, 7, 0);
                                         btnComponent.Height = 28;
@@ -104,7 +104,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                         btnComponent.HorizontalContentAlignment = HorizontalAlignment.Left;
                                         btnComponent.HorizontalAlignment = HorizontalAlignment.Left;
                                         btnComponent.VerticalContentAlignment = VerticalAlignment.Center;
-                                        btnComponent.Style = objPagecurrent.FindResource("GsButtonStyle13") as Style;
+                                        btnComponent.Style = objWindow.FindResource("GsButtonStyle13") as Style;
                                         btnComponent.Name = (objUIElement as GsButton).Name;
                                         btnComponent.Margin = new Thickness(7, 0, 7, 0);
                                         btnComponent.Height = 21;
@@ -133,7 +133,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                 // objGsButton_Click recognises the overflow button by this exact text, spaces
                 // included. The two strings must be changed together.
                 objGsButton.Content = " >> ";
-                objGsButton.Style = objPagecurrent.FindResource("GsButtonStyle13") as Style;
+                objGsButton.Style = objWindow.FindResource("GsButtonStyle13") as Style;
                 objGsButton.Margin = new Thickness(7, 0, 0, 0);
                 objGsButton.IsEnabled = true;
                 objContextMenu.HasDropShadow = true;
@@ -150,22 +150,22 @@ namespace Evtaren.G8FAS.ClientLibrary
                 // window's own font and size untouched.
                 if (stringFontName != null)
                 {
-                    objPagecurrent.FontFamily = new System.Windows.Media.FontFamily(stringFontName);
-                    objPagecurrent.FontSize = doubleFontSize;
+                    objWindow.FontFamily = new System.Windows.Media.FontFamily(stringFontName);
+                    objWindow.FontSize = doubleFontSize;
                 }
-                ContentControl objContentControl = (ContentControl)objPagecurrent.FindName("ContentControlToolBar");
+                ContentControl objContentControl = (ContentControl)objWindow.FindName("ContentControlToolBar");
                 // The title is assigned before the server settings and localization are applied.
-                AsssignWindowTitle(objPagecurrent);
+                AsssignWindowTitle(objWindow);
                 // objServerSettings holds a value only for the length of this call. The finally
                 // block sets it back to null.
                 objServerSettings = new clsServerSettings(ServiceSettings());
                 if (objDatasetLocalization != null)
                 {
 
-                    Localization(objPagecurrent);
+                    Localization(objWindow);
                     // Windows whose Tag starts with "FST0102" get labels but no toolbar data
                     // context.
-                    if (!objPagecurrent.Tag.ToString().StartsWith("FST0102"))
+                    if (!objWindow.Tag.ToString().StartsWith("FST0102"))
                     {
                         // The toolbar lives inside the ContentControlToolBar template, so it is
                         // found through the template and not through the window's name scope.
@@ -178,15 +178,15 @@ namespace Evtaren.G8FAS.ClientLibrary
                 {
                     // The window is wired for search, insert and the shared current page only when
                     // the access policy allows this component.
-                    if (GsAlriTiaSecurity.clsSecurity.SystemAccessPolicy(objDatasetSAP, objPagecurrent.Tag.ToString()))
+                    if (GsAlriTiaSecurity.clsSecurity.SystemAccessPolicy(objDatasetSAP, objWindow.Tag.ToString()))
                     {
                             DataRow[] objRows;
                             // A row whose componentId equals the tag is used first, else the first
                             // row matched by prefix decides the insert state. A value other than
                             // "ENABLED" (compared in upper case) turns insert off.
-                            objRows = objDatasetSAP.Tables["SystemAccess"].Select("componentId = '" + objPagecurrent.Tag.ToString() + "'");
+                            objRows = objDatasetSAP.Tables["SystemAccess"].Select("componentId = '" + objWindow.Tag.ToString() + "'");
                             if (objRows != null && objRows.Length == 0)
-                                objRows = objDatasetSAP.Tables["SystemAccess"].Select("componentId Like '" + objPagecurrent.Tag.ToString() + "%'");
+                                objRows = objDatasetSAP.Tables["SystemAccess"].Select("componentId Like '" + objWindow.Tag.ToString() + "%'");
                             if (objRows[0]["new"].ToString().ToUpper() == "ENABLED")
                             {
                                 boolInsertKeyUp = true;
@@ -200,7 +200,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                             // Stores this window in the shared objPageCurrent. Later clicks,
                             // WindowLocalization and GenerateUS all act on the most recently
                             // stored window.
-                            objPageCurrent = objPagecurrent;
+                            objPageCurrent = objWindow;
                             objDataGridCurrent = (DataGrid)objPageCurrent.FindName("datagridLevel1");
                             GsButton btnSearch =(GsButton)objPageCurrent.FindName("btnSearch");
                             if (btnSearch != null)
@@ -335,7 +335,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// Binds labels, tab headers and grid headers to the localization table named by the
         /// window's Tag. Nothing happens when no such table exists.
         /// </summary>
-        public static void Localization(Window objPagecurrent)
+        public static void Localization(Window objWindow)
         {
             Object objElement;
             object objLabelGrid;
@@ -344,14 +344,14 @@ namespace Evtaren.G8FAS.ClientLibrary
             int iLevelTab = 0;
             try
             {
-                if (objDatasetLocalization != null && objDatasetLocalization.Tables.Contains(objPagecurrent.Tag.ToString()))
+                if (objDatasetLocalization != null && objDatasetLocalization.Tables.Contains(objWindow.Tag.ToString()))
                 {
 
                     // Looks for tab controls named tabLevel1 to tabLevel8. Missing levels are
                     // skipped.
                     for (int iLevel = 1; iLevel <= 8; iLevel++)
                     {
-                        objElement = objPagecurrent.FindName("tabLevel" + iLevel.ToString());
+                        objElement = objWindow.FindName("tabLevel" + iLevel.ToString());
                         if (objElement is TabControl)
                         {
                             foreach (TabItem objTabControlTabItems in (objElement as TabControl).Items)
@@ -366,7 +366,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                     objLabelGrid = (objTabControlTabItems.Content as Grid).FindName("grdLabels" + iLevel.ToString() + iLevelTab.ToString());
                                     if (objLabelGrid is Grid)
                                     {
-                                        (objLabelGrid as Grid).DataContext = System.Windows.Data.CollectionViewSource.GetDefaultView(objDatasetLocalization.Tables[objPagecurrent.Tag.ToString()]);
+                                        (objLabelGrid as Grid).DataContext = System.Windows.Data.CollectionViewSource.GetDefaultView(objDatasetLocalization.Tables[objWindow.Tag.ToString()]);
                                     }
                                     else
                                     {
@@ -375,7 +375,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                         // maps to "datagridLevel22", since the suffix is the
                                         // position minus one.
                                         string stringDataGridSuffix = iLevel.ToString() + (iLevelTab - 1 == 0 ? "" : (iLevelTab - 1).ToString());
-                                        objDataGrid = objPagecurrent.FindName("datagridLevel" + stringDataGridSuffix);
+                                        objDataGrid = objWindow.FindName("datagridLevel" + stringDataGridSuffix);
                                         if (objDataGrid is DataGrid)
                                         {
                                             foreach (DataGridColumn column in (objDataGrid as DataGrid).Columns)
@@ -385,9 +385,9 @@ namespace Evtaren.G8FAS.ClientLibrary
                                                 // "Account Code" give "L1_AccountCode". Columns with
                                                 // no matching key keep their header.
                                                 stringColumn = "L" + iLevel + "_" + column.SortMemberPath.ToString().Replace(" ", "");
-                                                if (objDatasetLocalization.Tables[objPagecurrent.Tag.ToString()].Columns.Contains(stringColumn))
+                                                if (objDatasetLocalization.Tables[objWindow.Tag.ToString()].Columns.Contains(stringColumn))
                                                 {
-                                                    column.Header = objDatasetLocalization.Tables[objPagecurrent.Tag.ToString()].Rows[0][stringColumn].ToString();
+                                                    column.Header = objDatasetLocalization.Tables[objWindow.Tag.ToString()].Rows[0][stringColumn].ToString();
                                                 }
                                             }
                                         }
@@ -396,9 +396,9 @@ namespace Evtaren.G8FAS.ClientLibrary
                                 // A tab header is replaced only when the tab item has a name that
                                 // is also a column of the table. All values come from the table's
                                 // first row.
-                                if (objTabControlTabItems.Name.Length > 0 && objDatasetLocalization.Tables[objPagecurrent.Tag.ToString()].Columns.Contains(objTabControlTabItems.Name))
+                                if (objTabControlTabItems.Name.Length > 0 && objDatasetLocalization.Tables[objWindow.Tag.ToString()].Columns.Contains(objTabControlTabItems.Name))
                                 {
-                                    objTabControlTabItems.Header = objDatasetLocalization.Tables[objPagecurrent.Tag.ToString()].Rows[0][objTabControlTabItems.Name].ToString();
+                                    objTabControlTabItems.Header = objDatasetLocalization.Tables[objWindow.Tag.ToString()].Rows[0][objTabControlTabItems.Name].ToString();
                                 }
 
                             }
@@ -406,21 +406,21 @@ namespace Evtaren.G8FAS.ClientLibrary
                         iLevelTab = 0;
                     }
 
-                    if (objPagecurrent.Tag != null)
+                    if (objWindow.Tag != null)
                     {
                         // Only windows whose Tag starts with "FWM02" have the context menus of
                         // datagridLevel1 to datagridLevel3 localized.
-                        if (objPagecurrent.Tag.ToString().StartsWith("FWM02"))
+                        if (objWindow.Tag.ToString().StartsWith("FWM02"))
                         {
 
                             for (int i = 1; i <= 3; i++)
                             {
-                                objDataGrid = objPagecurrent.FindName("datagridLevel" + i);
+                                objDataGrid = objWindow.FindName("datagridLevel" + i);
                                 if (objDataGrid is DataGrid)
                                 {
                                     if ((objDataGrid as DataGrid).ContextMenu != null)
                                     {
-                                        (objDataGrid as DataGrid).ContextMenu.DataContext = System.Windows.Data.CollectionViewSource.GetDefaultView(objDatasetLocalization.Tables[objPagecurrent.Tag.ToString()]);
+                                        (objDataGrid as DataGrid).ContextMenu.DataContext = System.Windows.Data.CollectionViewSource.GetDefaultView(objDatasetLocalization.Tables[objWindow.Tag.ToString()]);
                                         if (stringFontName != null)
                                         {
                                             (objDataGrid as DataGrid).ContextMenu.FontFamily = new System.Windows.Media.FontFamily(stringFontName);
@@ -432,16 +432,16 @@ namespace Evtaren.G8FAS.ClientLibrary
                     }
                     // This expects a Grid named LayoutRoot. If none exists, the null cast throws
                     // and the title step below is skipped.
-                    objElement = objPagecurrent.FindName("LayoutRoot");
-                    (objElement as Grid).DataContext = System.Windows.Data.CollectionViewSource.GetDefaultView(objDatasetLocalization.Tables[objPagecurrent.Tag.ToString()]);
-                    objElement = objPagecurrent.FindName("lblTitle");
+                    objElement = objWindow.FindName("LayoutRoot");
+                    (objElement as Grid).DataContext = System.Windows.Data.CollectionViewSource.GetDefaultView(objDatasetLocalization.Tables[objWindow.Tag.ToString()]);
+                    objElement = objWindow.FindName("lblTitle");
                     if (objElement is GsLabel)
                     {
                         // "FRE0101" and "FBI0101" windows keep their own title label. Others show
                         // "Tag - title", using an exact componentId match in SystemAccess.
-                        if (!objPagecurrent.Tag.ToString().StartsWith("FRE0101")&&!objPagecurrent.Tag.ToString().StartsWith("FBI0101"))
+                        if (!objWindow.Tag.ToString().StartsWith("FRE0101")&&!objWindow.Tag.ToString().StartsWith("FBI0101"))
                         {
-                            (objElement as GsLabel).Content = (objPagecurrent.Tag.ToString() + " - " + objDatasetSAP.Tables["SystemAccess"].Select("componentId ='" + objPagecurrent.Tag.ToString() + "'")[0]["title"].ToString());
+                            (objElement as GsLabel).Content = (objWindow.Tag.ToString() + " - " + objDatasetSAP.Tables["SystemAccess"].Select("componentId ='" + objWindow.Tag.ToString() + "'")[0]["title"].ToString());
                         }
                     }
                 }

@@ -347,15 +347,15 @@ namespace Evtaren.G8FAS.ClientLibrary
                 {
                     // CreateElement throws for a name that is not a valid XML name. The catch
                     // reports it and that one caption is skipped.
-                    objXmlNode1 = objXmlDocument.CreateElement(name);
+                    objXmlElementCaption = objXmlDocument.CreateElement(name);
                     // The caption goes in as InnerText, so a caption holding '<' or '&' is stored
                     // as escaped text.
-                    objXmlNode1.InnerText = content;
+                    objXmlElementCaption.InnerText = content;
                     // Duplicates are checked by element name only within this screen's block. The
                     // first caption recorded for a name is kept.
                     foreach (XmlNode objXmlNodeTemp in objXmlElement.ChildNodes)
                     {
-                        if (objXmlNodeTemp.Name == objXmlNode1.Name)
+                        if (objXmlNodeTemp.Name == objXmlElementCaption.Name)
                         {
                             exist = true;
                             break;
@@ -363,13 +363,13 @@ namespace Evtaren.G8FAS.ClientLibrary
                     }
                     if (!exist)
                     {
-                        objXmlElement.AppendChild(objXmlNode1);
+                        objXmlElement.AppendChild(objXmlElementCaption);
                         // Appending the block again moves it rather than copying it. The screen's
                         // block therefore appears once under /configuration.
                         objXmlNode.AppendChild(objXmlElement); // portion for appending the node.
                         // Each new entry rewrites the whole file, so work is proportional to
                         // entries times file size.
-                        XmlWriter(stringFileName);
+                        WriteXmlFile(stringFileName);
                     }
                 }
             }
@@ -432,7 +432,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             }
         }
 
-        private static void XmlWriter(string fileName)
+        private static void WriteXmlFile(string fileName)
         {
             try
             {

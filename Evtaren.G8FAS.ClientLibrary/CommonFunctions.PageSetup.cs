@@ -33,8 +33,8 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// <summary>
         /// Initialize Common objects for the windows like DropDowns, DataGrids.
         /// </summary>
-        /// <param name="objPagecurrent"></param>
-        public static void InitializeCommonValues(Window objPagecurrent)
+        /// <param name="objWindow"></param>
+        public static void InitializeCommonValues(Window objWindow)
         {
             object objControl = null;
             Grid gridTab = null;
@@ -45,7 +45,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                 {
                     for (int i = 1; i <= 9; i++)
                     {
-                        objControl = objPagecurrent.FindName("tabLevel" + i.ToString());
+                        objControl = objWindow.FindName("tabLevel" + i.ToString());
                         if (objControl is TabControl)
                         {
                             foreach (TabItem tabitem in (objControl as TabControl).Items)
@@ -365,7 +365,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             DataGrid objDataGrid;
             DataSet objDataset = null;
             DataTable objDataTable;
-            DataRow[] objDatarow = null;
+            DataRow[] objDataRows = null;
             string[] stringTableNames = null;
             string stringModuleName = null;
             string stringTableName;
@@ -388,15 +388,15 @@ namespace Evtaren.G8FAS.ClientLibrary
                     objDataset = new DataSet();
 
                     //Copy all the UserSettings datatable to the new DataTable.
-                    for (int i1 = 1; i1 <= 8; i1++)
+                    for (int intLevel = 1; intLevel <= 8; intLevel++)
                     {
                         //level1 default and tagndefault table added
-                        for (int j = 0; j <= 4; j++)
+                        for (int intIndex = 0; intIndex <= 4; intIndex++)
                         {
                             // Builds the settings table name from the page Tag, the level and a
-                            // sub-grid suffix. With Tag "FGL01", level 2 gives "FGL01Level2" for j
-                            // = 0 and "FGL01Level23" for j = 3.
-                            stringTableName = objPageCurrent.Tag.ToString() + "Level" + i1.ToString() + (j == 0 ? "" : j.ToString ());
+                            // sub-grid suffix. With Tag "FGL01", level 2 gives "FGL01Level2" for intIndex
+                            // = 0 and "FGL01Level23" for intIndex = 3.
+                            stringTableName = objPageCurrent.Tag.ToString() + "Level" + intLevel.ToString() + (intIndex == 0 ? "" : intIndex.ToString ());
 
                             if (objDatasetUserSettings != null && objDatasetUserSettings.Tables.Contains(stringTableName))
                             {
@@ -405,7 +405,7 @@ namespace Evtaren.G8FAS.ClientLibrary
 
                             // The grid name uses the same level and suffix as the table name, so
                             // each grid pairs with exactly one settings table.
-                            objControl = objPageCurrent.FindName("datagridLevel" + i1.ToString() +   (j == 0 ? "" : j.ToString ()));
+                            objControl = objPageCurrent.FindName("datagridLevel" + intLevel.ToString() +   (intIndex == 0 ? "" : intIndex.ToString ()));
 
                             if (objControl != null)
                             {
@@ -415,7 +415,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                 //Retreive the dataset values order by the ListView position
                                 objDataTable = objDataset.Tables[stringTableName].Select("", "ListViewPosition ASC").CopyToDataTable();
                                 
-                                for (int j1 = 0; j1 < objDataGrid.Columns.Count; j1++)
+                                for (int intColumn = 0; intColumn < objDataGrid.Columns.Count; intColumn++)
                                 {
                                     // Assumes the table sorted by ListViewPosition has a row for
                                     // every grid column, in the same count. If it has fewer rows,
@@ -423,7 +423,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                     // is saved for any level. Names are compared with spaces
                                     // removed, so "Account No" and "AccountNo" count as the same
                                     // column.
-                                    if ((objDataGrid.Columns[j1].SortMemberPath != null && objDataGrid.ColumnFromDisplayIndex(j1).SortMemberPath.ToString().Replace(" ","") != objDataTable.Rows[j1]["ColumnName"].ToString().Replace(" ", "")))
+                                    if ((objDataGrid.Columns[intColumn].SortMemberPath != null && objDataGrid.ColumnFromDisplayIndex(intColumn).SortMemberPath.ToString().Replace(" ","") != objDataTable.Rows[intColumn]["ColumnName"].ToString().Replace(" ", "")))
                                     {
                                         // This flag and the width flag are never reset per grid.
                                         // Once one grid differs, every later grid in the loop is
@@ -432,7 +432,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                         boolDataSetChanged = true;
                                     }
 
-                                    if (objDataGrid.Columns[j1].Width.ToString() != objDataTable.Rows[j1]["ColumnWidth"].ToString())
+                                    if (objDataGrid.Columns[intColumn].Width.ToString() != objDataTable.Rows[intColumn]["ColumnWidth"].ToString())
                                     {
                                         boolWidthChanged = true;
                                     }
@@ -442,10 +442,10 @@ namespace Evtaren.G8FAS.ClientLibrary
                                 if (boolDataSetChanged)
                                 {
                                     //DataGrid grid displayed order as a dataset order and reupdate
-                                    for (int k1 = 0; k1 < objDataGrid.Columns.Count; k1++)
+                                    for (int intDisplayIndex = 0; intDisplayIndex < objDataGrid.Columns.Count; intDisplayIndex++)
                                     {
-                                        objDatarow = objDataset.Tables[stringTableName].Select("ColumnName ='" + objDataGrid.ColumnFromDisplayIndex(k1).SortMemberPath.ToString() + "'");
-                                        if (objDatarow.Length > 0)
+                                        objDataRows = objDataset.Tables[stringTableName].Select("ColumnName ='" + objDataGrid.ColumnFromDisplayIndex(intDisplayIndex).SortMemberPath.ToString() + "'");
+                                        if (objDataRows.Length > 0)
                                         {
                                             // Positions are written as zero-padded strings so that
                                             // the ascending string sort used above matches column
@@ -453,7 +453,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                             // "C009" and 10 becomes "C010". This holds up to 99
                                             // columns. Column 100 becomes "C0100", which sorts
                                             // before "C011".
-                                            objDatarow[0]["ListViewPosition"] = intListViewPosition < 10 ? "C00" + intListViewPosition++ : "C0" + intListViewPosition++;
+                                            objDataRows[0]["ListViewPosition"] = intListViewPosition < 10 ? "C00" + intListViewPosition++ : "C0" + intListViewPosition++;
                                         }
                                     }
                                     // Reset the counter so the next grid's numbering starts again
@@ -465,26 +465,26 @@ namespace Evtaren.G8FAS.ClientLibrary
                                 {    
                                     foreach (System.Windows.Controls.DataGridColumn c in objDataGrid.Columns)
                                     {
-                                        objDatarow = objDataset.Tables[stringTableName].Select("ColumnName ='" + c.SortMemberPath + "'");
+                                        objDataRows = objDataset.Tables[stringTableName].Select("ColumnName ='" + c.SortMemberPath + "'");
 
-                                        if (objDatarow.Length > 0)
+                                        if (objDataRows.Length > 0)
                                         {
                                             // A stored width of "1" is kept as 1 whatever the grid
                                             // shows now. Auto-sized columns are stored as 100. Any
                                             // other width is rounded to whole units with banker's
                                             // rounding: 87.6 becomes 88, 86.5 becomes 86 and 87.5
                                             // becomes 88.
-                                            if (objDatarow[0]["ColumnWidth"].ToString() == "1")
+                                            if (objDataRows[0]["ColumnWidth"].ToString() == "1")
                                             {
-                                                objDatarow[0]["ColumnWidth"] = 1;
+                                                objDataRows[0]["ColumnWidth"] = 1;
                                             }
                                             else if (c.Width.IsAuto)
                                             {
-                                                objDatarow[0]["ColumnWidth"] = 100;
+                                                objDataRows[0]["ColumnWidth"] = 100;
                                             }
                                             else
                                             {
-                                                objDatarow[0]["ColumnWidth"] = Math.Round(c.Width.Value, 0);
+                                                objDataRows[0]["ColumnWidth"] = Math.Round(c.Width.Value, 0);
                                             }
                                         }
                                     }
@@ -526,9 +526,9 @@ namespace Evtaren.G8FAS.ClientLibrary
                         // the server can pair each name with its table by index.
                         stringTableNames = new string[objDataset.Tables.Count];
 
-                        for (int j1 = 0; j1 < stringTableNames.Length; j1++)
+                        for (int intTable = 0; intTable < stringTableNames.Length; intTable++)
                         {
-                            stringTableNames[j1] = objDataset.Tables[j1].TableName;
+                            stringTableNames[intTable] = objDataset.Tables[intTable].TableName;
                         }
 
                         // A save goes to the default settings instead of the user's own only when
@@ -597,7 +597,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                 objDataGrid = null;
                 objDataset = null;
                 objDataTable = null;
-                objDatarow = null;
+                objDataRows = null;
                 stringTableNames = null;
                 stringModuleName = null;
                 stringTableName = null;
@@ -677,9 +677,9 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// <summary>
         /// Assign the G8FAS Module Name and Active Business Object To application Window Title
         /// </summary>
-        /// <param name="objPagecurrent"></param>
+        /// <param name="objWindow"></param>
         
-        public static void AsssignWindowTitle(Window objPagecurrent)
+        public static void AsssignWindowTitle(Window objWindow)
         {
             try
             {
@@ -687,7 +687,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                 {
                     // The title is built as the AppWindowTitle value followed by the business
                     // object name in brackets, for example "Ledger ( Invoice ) ".
-                    objPagecurrent.Title = objDatasetSAP.Tables["Default Settings"].Rows[0]["AppWindowTitle"].ToString() + " ( " + stringBOName + " ) ";
+                    objWindow.Title = objDatasetSAP.Tables["Default Settings"].Rows[0]["AppWindowTitle"].ToString() + " ( " + stringBOName + " ) ";
                 }
             }
             catch (Exception Ex)
@@ -727,7 +727,7 @@ namespace Evtaren.G8FAS.ClientLibrary
 
         public static string RetriveComponentID(string stringRelatedComponent)
         {
-            DataRow[] objDatarow;
+            DataRow[] objDataRows;
             string stringMainMenu = null, stringDashboard = null;
 
             try
@@ -736,18 +736,18 @@ namespace Evtaren.G8FAS.ClientLibrary
                 {
                     // Single quotes are doubled so the value stays inside the DataTable filter
                     // literal. A null component is searched as an empty string.
-                    objDatarow = objDatasetSAP.Tables["version"].Select("objectId = '" + (stringRelatedComponent ?? "").Replace("'", "''") + "'");
+                    objDataRows = objDatasetSAP.Tables["version"].Select("objectId = '" + (stringRelatedComponent ?? "").Replace("'", "''") + "'");
 
-                    if (objDatarow != null && objDatarow.Length > 0)
+                    if (objDataRows != null && objDataRows.Length > 0)
                     {
-                        if (objDatarow.Length == 1)
+                        if (objDataRows.Length == 1)
                         {
                             // When exactly one row matches, its argument2 is returned without the
                             // main-menu or dashboard check.
-                            return objDatarow[0]["argument2"].ToString();
+                            return objDataRows[0]["argument2"].ToString();
                         }
 
-                            foreach (DataRow objDataRowVersion in objDatarow)
+                            foreach (DataRow objDataRowVersion in objDataRows)
                             {
                                 // Among several rows, a row whose argument2 contains the
                                 // application name without "G8FAS" is preferred, and the last such
@@ -788,19 +788,19 @@ namespace Evtaren.G8FAS.ClientLibrary
 
         public static string RetriveReportID(string stringComponent, string stringObjectID)
         {
-            DataRow[] objDatarow;
+            DataRow[] objDataRows;
 
             try
             {
                 if (objDatasetSAP != null && objDatasetSAP.Tables.Count > 0)
                 {
-                    objDatarow = objDatasetSAP.Tables["version"].Select("objectId = '" + (stringObjectID ?? "").Replace("'", "''") + "' AND componentId = '" + (stringComponent ?? "").Replace("'", "''") + "'");
+                    objDataRows = objDatasetSAP.Tables["version"].Select("objectId = '" + (stringObjectID ?? "").Replace("'", "''") + "' AND componentId = '" + (stringComponent ?? "").Replace("'", "''") + "'");
 
-                    if (objDatarow != null && objDatarow.Length > 0)
+                    if (objDataRows != null && objDataRows.Length > 0)
                     {
                         // If several rows match the object and component, only the first one is
                         // used.
-                        return objDatarow[0]["argument2"].ToString();
+                        return objDataRows[0]["argument2"].ToString();
                     }
                 }
 
@@ -822,19 +822,19 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// <returns></returns>
         public static string RetriveReportFormat(string stringComponent, string stringObjectID)
         {
-            DataRow[] objDatarow;
+            DataRow[] objDataRows;
 
             try
             {
                 if (objDatasetSAP != null && objDatasetSAP.Tables.Count > 0)
                 {
-                    objDatarow = objDatasetSAP.Tables["version"].Select("objectId = '" + (stringObjectID ?? "").Replace("'", "''") + "' AND componentId = '" + (stringComponent ?? "").Replace("'", "''") + "'");
+                    objDataRows = objDatasetSAP.Tables["version"].Select("objectId = '" + (stringObjectID ?? "").Replace("'", "''") + "' AND componentId = '" + (stringComponent ?? "").Replace("'", "''") + "'");
 
-                    if (objDatarow != null && objDatarow.Length > 0)
+                    if (objDataRows != null && objDataRows.Length > 0)
                     {
                         // Same lookup as RetriveReportID, but this returns argument3, the report
                         // format, instead of argument2.
-                        return objDatarow[0]["argument3"].ToString();
+                        return objDataRows[0]["argument3"].ToString();
                     }
                 }
 

@@ -18,7 +18,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// </summary>
         /// <param name="objDatagrid">Datagrid object instance of the current Grid.</param>
         /// <param name="boolHasChild">To check whether selected row has child records in the database.</param>
-        /// <returns>Returns true if success, else false.</returns>
+        /// <returns>Returns true when the grid is left empty, else false.</returns>
         public static bool DeleteRecords2(DataGrid objDatagrid, bool boolHasChild)
         {
             string tableName;
@@ -249,7 +249,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// <summary>
         /// To check for Updations/Insertion done before Saving the records.
         /// </summary>
-        /// <returns>Returns true if success, else false.</returns>
+        /// <returns>Returns true if there are changes to save, else false.</returns>
         public static bool CheckForUpdates()
         {
             try
@@ -530,7 +530,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             string stringCondition = null;
             string stringSearch = null;
             DataSet objDataset;
-            DataRow[] drSelectedrow = null;
+            DataRow[] drSelectedrows = null;
             try
             {
                 stringCondition = "AND (" + stringColumnname + " = '" + (stringTosearch ?? "").Replace("'", "''") + "')";
@@ -541,11 +541,11 @@ namespace Evtaren.G8FAS.ClientLibrary
 
                 if (objDataset != null && objDataset.Tables[0] != null)
                 {
-                    drSelectedrow = objDataset.Tables[0].Select(stringSearch);
+                    drSelectedrows = objDataset.Tables[0].Select(stringSearch);
 
-                    if (drSelectedrow.Length > 0 && drSelectedrow[0] != null)
+                    if (drSelectedrows.Length > 0 && drSelectedrows[0] != null)
                     {
-                        return drSelectedrow[0];
+                        return drSelectedrows[0];
                     }
                     return null;
                 }
@@ -589,7 +589,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             DataSet objDataset;
             DataTable objDataTable;
             string stringColumnnames = "";
-            DataRow[] drSelectedrow = null;
+            DataRow[] drSelectedrows = null;
             int intRowCount;
             try
             {
@@ -607,11 +607,11 @@ namespace Evtaren.G8FAS.ClientLibrary
 
                 if (objDataset != null && objDataset.Tables[0] != null)
                 {
-                    drSelectedrow = objDataset.Tables[0].Select(stringSearch);
+                    drSelectedrows = objDataset.Tables[0].Select(stringSearch);
 
-                    if (drSelectedrow.Length > 0 && drSelectedrow[0] != null)
+                    if (drSelectedrows.Length > 0 && drSelectedrows[0] != null)
                     {
-                        return drSelectedrow[0];
+                        return drSelectedrows[0];
                     }
                     return null;
                 }

@@ -83,7 +83,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                     }
 
                     // FieldType is compared upper-cased, so "Mandatory" and "MANDATORY" are
-                    // treated the same. Any value other than the four handled here leaves the
+                    // treated the same. Any value other than the three handled here leaves the
                     // picker's field type at its default.
                     if (objDataRow["FieldType"].ToString().ToUpper() == "MANDATORY")
                     {

@@ -28,7 +28,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// <summary>
         /// This method is used to generate the sequence number.
         /// </summary>
-        /// <param name="objDataTable">stringTableName as Table Name</param>
+        /// <param name="objDataTable">objDataTable as the DataTable</param>
         /// <param name="stringField">stringField as Field Name</param>        
         /// <returns>
         /// string.
@@ -482,9 +482,6 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// </summary>
         /// <param name="sender" >object as Sender</param>
         /// <param name="e" >DataRowChangeEventArgs as Event Arguments</param>            
-        /// <returns>
-        /// Result as Sucess or Failure.
-        /// </returns>
         public static void DataTable_RowChanged(object sender, DataRowChangeEventArgs e)
         {
             try

@@ -191,7 +191,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         private static XmlTextWriter objXmlTextWriter = null;
         private static XmlNode objXmlNode = null;
         private static XmlElement objXmlElement = null;
-        private static XmlElement objXmlNode1 = null;
+        private static XmlElement objXmlElementCaption = null;
         #endregion
     }
 }

@@ -50,8 +50,8 @@ namespace Evtaren.G8FAS.ClientLibrary
 
                 ////Call to get the Values
                 objListOfValuesTime.ServerDefaultDateTimeR1V1(out stringNowTime, out stringUtcTime, out stringTimeZone, out stringServerStatus, out stringServerResult);
-                string strStandName = "Server Time";
-                string strDaylightName = "Application Server Time";
+                string strDisplayName = "Server Time";
+                string strZoneId = "Application Server Time";
                 // The third out value is split as hours:minutes:seconds; "05:30:00" gives an
                 // offset of 5 h 30 min. Fewer than three parts throws IndexOutOfRangeException,
                 // which the catch turns into a null zone.
@@ -61,14 +61,14 @@ namespace Evtaren.G8FAS.ClientLibrary
                 if (stringOffsetParts != null)
                 {
                     TimeSpan baseUtcOffset = new TimeSpan(Convert.ToInt32(stringOffsetParts[0]), Convert.ToInt32(stringOffsetParts[1]), Convert.ToInt32(stringOffsetParts[2]));
-                    // The display name is also the zone id; both names are labels only and play no
-                    // part in the conversion.
-                    objServerTimeZoneInfo = TimeZoneInfo.CreateCustomTimeZone(strDaylightName, baseUtcOffset, strStandName, strDaylightName);
+                    // The zone id is also the standard display name; both names are labels only and play
+                    // no part in the conversion.
+                    objServerTimeZoneInfo = TimeZoneInfo.CreateCustomTimeZone(strZoneId, baseUtcOffset, strDisplayName, strZoneId);
                 }
                 else
                 {
                     TimeSpan baseUtcOffset = new TimeSpan(5, 30, 0);
-                    objServerTimeZoneInfo = TimeZoneInfo.CreateCustomTimeZone(strDaylightName, baseUtcOffset, strStandName, strDaylightName);
+                    objServerTimeZoneInfo = TimeZoneInfo.CreateCustomTimeZone(strZoneId, baseUtcOffset, strDisplayName, strZoneId);
                 }
             }
             catch (Exception exSys)
@@ -295,7 +295,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                         System.Windows.Controls.DataGrid objDatagrid)
         {
 
-            DataRow[] objDataRow = null;
+            DataRow[] objDataRows = null;
             string strExpression;
             try
             {
@@ -305,13 +305,13 @@ namespace Evtaren.G8FAS.ClientLibrary
                     // literal. The column name is not escaped and must be a plain column
                     // identifier.
                     strExpression = stringColumnName + "='" + (stringValue == null ? null : stringValue.Replace("'", "''")) + "'";
-                    objDataRow = objDataTable.Select(strExpression);
-                    if (objDataRow.Length >= 1)
+                    objDataRows = objDataTable.Select(strExpression);
+                    if (objDataRows.Length >= 1)
                     {
                         // When several rows match, the last match is selected. The index is the
                         // row's position in the table, which matches the grid row only while the
                         // grid view is unsorted and unfiltered.
-                        objDatagrid.SelectedIndex = objDataTable.Rows.IndexOf(objDataRow[objDataRow.Length - 1]);
+                        objDatagrid.SelectedIndex = objDataTable.Rows.IndexOf(objDataRows[objDataRows.Length - 1]);
                     }
                     else
                     {
@@ -334,7 +334,7 @@ namespace Evtaren.G8FAS.ClientLibrary
             }
             finally
             {
-                objDataRow = null;
+                objDataRows = null;
                 strExpression = null;
             }
         }
@@ -343,7 +343,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// <summary>
         /// change data type of the columns in tosave datatabel
         /// </summary>
-        /// <param name="stringColumnName"></param>
+        /// <param name="stringColumnNames"></param>
         /// <param name="strinDataType"></param>
         /// <param name="stringTableName"></param>
         public static void ChangeColumnDataType(string[] stringColumnNames, string strinDataType, string stringTableName)
@@ -425,35 +425,35 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// </summary>
         public static void ApplyDatagridGridLines()
         {
-            ListViewItem lvi;
+            ListViewItem objListViewItem;
             Border DatagridBorder, DetailsBorder;
-            GridViewRowPresenter row;
-            ContentPresenter cp;
-            DataTemplate dt;
+            GridViewRowPresenter objGridViewRowPresenter;
+            ContentPresenter objContentPresenter;
+            DataTemplate objDataTemplate;
             try
             {
                 // Rows not yet generated, for example off screen under virtualization, give null
                 // containers and are skipped.
                 for (int i = 0; i < objDataGridCurrent.Items.Count; ++i)
                 {
-                    lvi = (ListViewItem)objDataGridCurrent.ItemContainerGenerator.ContainerFromIndex(i);
-                    if (lvi != null)
+                    objListViewItem = (ListViewItem)objDataGridCurrent.ItemContainerGenerator.ContainerFromIndex(i);
+                    if (objListViewItem != null)
                     {
                         // Assumes each item template is a Border wrapping a GridViewRowPresenter
                         // with one ContentPresenter per column; any other layout makes a cast fail
                         // and the catch stops the whole pass.
-                        DatagridBorder = (Border)VisualTreeHelper.GetChild(lvi, 0);
+                        DatagridBorder = (Border)VisualTreeHelper.GetChild(objListViewItem, 0);
                         if (DatagridBorder != null)
                         {
-                            row = (GridViewRowPresenter)VisualTreeHelper.GetChild(DatagridBorder, 0);
-                            for (int j = 0; j < row.Columns.Count; ++j)
+                            objGridViewRowPresenter = (GridViewRowPresenter)VisualTreeHelper.GetChild(DatagridBorder, 0);
+                            for (int j = 0; j < objGridViewRowPresenter.Columns.Count; ++j)
                             {
-                                cp = (ContentPresenter)VisualTreeHelper.GetChild(row, j);
-                                cp.HorizontalAlignment = HorizontalAlignment.Stretch;
-                                dt = cp.ContentTemplate;
+                                objContentPresenter = (ContentPresenter)VisualTreeHelper.GetChild(objGridViewRowPresenter, j);
+                                objContentPresenter.HorizontalAlignment = HorizontalAlignment.Stretch;
+                                objDataTemplate = objContentPresenter.ContentTemplate;
                                 // Each cell template must name an element "B1" of type Border;
                                 // without it DetailsBorder is null and setting Width throws.
-                                DetailsBorder = dt.FindName("B1", cp) as Border;
+                                DetailsBorder = objDataTemplate.FindName("B1", objContentPresenter) as Border;
                                 DetailsBorder.Width = DatagridBorder.Width;
                             }
                         }
@@ -467,12 +467,12 @@ namespace Evtaren.G8FAS.ClientLibrary
             }
             finally
             {
-                lvi = null;
+                objListViewItem = null;
                 DatagridBorder = null;
                 DetailsBorder = null;
-                row = null;
-                cp = null;
-                dt = null;
+                objGridViewRowPresenter = null;
+                objContentPresenter = null;
+                objDataTemplate = null;
 
 
             }
@@ -532,11 +532,11 @@ namespace Evtaren.G8FAS.ClientLibrary
         public static bool CheckDate(GsDatePicker objGsDatePicker)
         {
             DataRow objDataRow;
-            DateTime objDateTime1, objDateTime2;
+            DateTime objDateTimeCompare, objDateTimeField;
             DateTimeFormatInfo objDateTimeFormatInfo;
             string stringMessagerFieldName = "", stringMessagerCampareFieldName = "";
-            bool boolIsDateTime1 = false;
-            bool boolIsDateTime2 = false;
+            bool boolIsDateTimeCompare = false;
+            bool boolIsDateTimeField = false;
             try
             {
                 // While a find is in progress, date checks are skipped.
@@ -563,27 +563,27 @@ namespace Evtaren.G8FAS.ClientLibrary
                                     objDataRow[objGsDatePicker.Tag.ToString()] = objGsDatePicker.Value.Value.ToString();
                                     if (objGsDatePicker.GsComapreDate != null && objDataRow[objGsDatePicker.GsComapreDate.ToString()].ToString().Length > 0)
                                     {
-                                        boolIsDateTime1 = true;
+                                        boolIsDateTimeCompare = true;
                                         // Converts with the machine culture, not the application
                                         // format read above.
-                                        objDateTime1 = Convert.ToDateTime(objDataRow[objGsDatePicker.GsComapreDate.ToString()].ToString());
+                                        objDateTimeCompare = Convert.ToDateTime(objDataRow[objGsDatePicker.GsComapreDate.ToString()].ToString());
                                     }
                                     else
                                     {
-                                        objDateTime1 = DateTime.Now;
+                                        objDateTimeCompare = DateTime.Now;
                                     }
                                     if (objDataRow[objGsDatePicker.Tag.ToString()].ToString().Length > 0)
                                     {
-                                        boolIsDateTime2 = true;
-                                        objDateTime2 = Convert.ToDateTime(objDataRow[objGsDatePicker.Tag.ToString()].ToString());
+                                        boolIsDateTimeField = true;
+                                        objDateTimeField = Convert.ToDateTime(objDataRow[objGsDatePicker.Tag.ToString()].ToString());
                                     }
                                     else
                                     {
-                                        objDateTime2 = DateTime.Now;
+                                        objDateTimeField = DateTime.Now;
                                     }
                                     // Comparison needs both dates; if either is blank the method
                                     // returns false.
-                                    if (boolIsDateTime1 && boolIsDateTime2)
+                                    if (boolIsDateTimeCompare && boolIsDateTimeField)
                                     {
                                         // Without an explicit field name, the grid column header
                                         // bound to the same data field is used in the message.
@@ -631,8 +631,8 @@ namespace Evtaren.G8FAS.ClientLibrary
                                             // start at 10:00 on the same day as the compare date
                                             // gives -10 hours; Days is then 0 and no error is
                                             // shown.
-                                            TimeSpan objTimeSpan1 = objDateTime1.Date.Subtract(objDateTime2);
-                                            if (objTimeSpan1.Days < 0)
+                                            TimeSpan objTimeSpan = objDateTimeCompare.Date.Subtract(objDateTimeField);
+                                            if (objTimeSpan.Days < 0)
                                             {
                                                 ShowSystemMessage("SYS_MSG_00063", stringMessagerFieldName.Replace(":", ""), stringMessagerCampareFieldName.Replace(":", ""), "should be lesser than");
                                                 // True means invalid here, the opposite of most
@@ -642,7 +642,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                                         }
                                         else
                                         {
-                                            TimeSpan objTimeSpan = objDateTime2.Date.Subtract(objDateTime1);
+                                            TimeSpan objTimeSpan = objDateTimeField.Date.Subtract(objDateTimeCompare);
                                             if (objTimeSpan.Days < 0)
                                             {
                                                 ShowSystemMessage("SYS_MSG_00062", stringMessagerFieldName.Replace(":", ""), stringMessagerCampareFieldName.Replace(":", ""), " should be greater than");

@@ -90,7 +90,8 @@ namespace Evtaren.G8FAS.ClientLibrary
         }
 
         /// <summary>
-        /// This function will be fired when the async process (DoWork) is done.
+        /// Runs on the worker thread when RunWorkerAsync starts the run, with the collection as its
+        /// argument.
         /// We need to collect the column name and code from our hidden Dataset and pass it to the
         /// Function that retreives the value from master
         /// </summary>
@@ -123,8 +124,8 @@ namespace Evtaren.G8FAS.ClientLibrary
         public string GetDescriptions(string stringColumnName, string stringInput)
         {
             string strStatus = "";
-            // Seven slots are handed to the service by ref; the service may fill or replace the
-            // array, and it is only read for error display.
+            // The service returns its messages through the out parameter, replacing this array;
+            // they are only read for error display.
             string[] strMessages = new string[7];
             clsValidation objValidation = new clsValidation(CommonFunctions.ServiceSettingsWithoutFormID());
 

@@ -791,9 +791,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                     if (CommonFunctions.objPageToreturn != null)
                     {
                         CommonFunctions.objPageToreturn.Visibility = System.Windows.Visibility.Visible;
-                        Type objType=CommonFunctions.objPageToreturn.GetType(); 
-
-                        MethodInfo objMethodInfo = objType.GetMethod("Page_Loaded", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+                        MethodInfo objMethodInfo = CommonFunctions.objPageToreturn.GetType().GetMethod("Page_Loaded", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
 
                         if (objMethodInfo != null)
                         {
@@ -1344,14 +1342,12 @@ namespace Evtaren.G8FAS.ClientLibrary
         // Used to execute when Service link is clicked
         private void BtnServices_Click(object sender, RoutedEventArgs e)
         {
-            Type objType = null;
             MethodInfo objMethodInfo;
             try
             {
                 boolServiceClick = true;
 
-                objType = objNavigationService.GetType();
-                objMethodInfo = objType.GetMethod("NavigateToModule", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public);
+                objMethodInfo = objNavigationService.GetType().GetMethod("NavigateToModule", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public);
 
                 if (objMethodInfo != null)
                 {
@@ -1368,7 +1364,6 @@ namespace Evtaren.G8FAS.ClientLibrary
             finally
             {
                 objNavigationService = null;
-                objType = null;
                 objMethodInfo = null;
             }
         }
@@ -3664,18 +3659,16 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// <summary>
         /// Navigates to the given component and closes the search.
         /// </summary>
-        private void ComponentNavigation(string stringComponentName)
+        private void ComponentNavigation(string stringRelatedComponent)
         {
-            Type objType = null;
             MethodInfo objMethodInfo;
             try
             {
-                objType = objNavigationService.GetType();
-                objMethodInfo = objType.GetMethod("FormNavigations", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public);
+                objMethodInfo = objNavigationService.GetType().GetMethod("FormNavigations", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public);
 
                 if (objMethodInfo != null)
                 {
-                    objMethodInfo.Invoke(objNavigationService, new object[] { stringComponentName, this });
+                    objMethodInfo.Invoke(objNavigationService, new object[] { stringRelatedComponent, this });
                 }
 
                 this.Close();
@@ -3688,7 +3681,6 @@ namespace Evtaren.G8FAS.ClientLibrary
             finally
             {
                 objNavigationService = null;
-                objType = null;
                 objMethodInfo = null;
             }
         }

@@ -60,7 +60,6 @@ namespace Evtaren.G8FAS.ClientLibrary
             DataTable objDataTableShowKeyFunction = null;
             RoutedCommand command;
             DataRow objDataRow;
-            Binding objBinding;
             string strModifiers = "";
 
             try
@@ -156,10 +155,8 @@ namespace Evtaren.G8FAS.ClientLibrary
 
                 // The binding paths must match the DataTable column names added above, or the
                 // cells show nothing.
-                objBinding = new Binding("Function");
-                gridViewColumnFuction.DisplayMemberBinding = objBinding;
-                objBinding = new Binding("Keys");
-                gridViewColumnKey.DisplayMemberBinding = objBinding;
+                gridViewColumnFuction.DisplayMemberBinding = new Binding("Function");
+                gridViewColumnKey.DisplayMemberBinding = new Binding("Keys");
 
                 // ItemsSource is set only after every row is built. Any failure above therefore
                 // leaves the list empty rather than partly filled.
@@ -200,7 +197,6 @@ namespace Evtaren.G8FAS.ClientLibrary
                 objDataTableShowKeyFunction = null;
                 command = null;
                 objDataRow = null;
-                objBinding = null;
             }
         }
 

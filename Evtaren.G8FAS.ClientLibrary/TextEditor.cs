@@ -24,8 +24,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         /// </summary>
         private Boolean boolMatchCase;
         /// <summary>
-        /// Start offset for the next find; 0 means search from the start, and -1 means the last
-        /// search found nothing.
+        /// Start offset for the next find; 0 means search from the start.
         /// </summary>
         private int intIndex;
         /// <summary>
@@ -377,7 +376,7 @@ namespace Evtaren.G8FAS.ClientLibrary
         }
 
         /// <summary>
-        /// Text will be searched based on their index and if index of each item found the source text will be changed and highlighted
+        /// Finds the next occurrence of stringInputText and selects it.
         /// </summary>
         /// <param name="stringInputText"></param>
         private void SearchText(string stringInputText)
@@ -412,8 +411,8 @@ namespace Evtaren.G8FAS.ClientLibrary
                         {
                             if (intIndex != 0)
                             {
-                                // Only checked against -1 to enable Replace; Replace itself works
-                                // from intIndex.
+                                // Only compared with -1: it enables Replace and makes the next
+                                // Find move past this match; Replace itself works from intIndex.
                                 intReplaceStartIndex = intIndex - 1;
                             }
                             else

@@ -200,9 +200,9 @@ namespace GSValidationManager
                                         ControlFocus(objTextBox, "SYS_MSG_00074", objTextBox.GsFieldName.Replace(":", "") + " should be decimal.", true);
                                         return false;
                                     }
-                                    // The range is enforced only when at least one bound has been
-                                    // narrowed from the default int range. A box left at
-                                    // -2147483648..2147483647 accepts any decimal.
+                                    // The range is enforced only when a bound lies inside the int
+                                    // range. The defaults are the long limits, so a box left at
+                                    // them accepts any decimal.
                                     if ((objTextBox.GsMinValue > int.MinValue) || (objTextBox.GsMaxValue < int.MaxValue))
                                     {
                                         if (decDecimal < objTextBox.GsMinValue || decDecimal > objTextBox.GsMaxValue)
@@ -298,9 +298,9 @@ namespace GSValidationManager
                                         ControlFocus(objTextBox, "SYS_MSG_00077", objTextBox.GsFieldName.Replace(":", "") + " should be integer.", true);
                                         return false;
                                     }
-                                    // Compared against the double limits, so this block runs
-                                    // unless both bounds are at those limits. The rewrite of the
-                                    // text to a whole number happens only inside this block.
+                                    // GsMinValue is a long, so it is always above double.MinValue:
+                                    // this block always runs. The rewrite of the text to a whole
+                                    // number happens only inside this block.
                                     if ((objTextBox.GsMinValue > double.MinValue) || (objTextBox.GsMaxValue < double.MaxValue))
                                     {
                                         if (dblInteger < objTextBox.GsMinValue || dblInteger > objTextBox.GsMaxValue)

@@ -26,7 +26,7 @@ namespace GsAlriTiaSecurity
         /// </summary>
         internal static bool SystemAccessPolicy(DataSet objDataset, string stringComponentID)
         {
-            DataRow[] dr = null;
+            DataRow[] objDataRows = null;
             try
             {
                 if (objDataset != null && objDataset.Tables["SystemAccess"] != null)
@@ -34,21 +34,21 @@ namespace GsAlriTiaSecurity
                     // A row whose componentId equals the component ID is used first. Otherwise the
                     // ID is put into a LIKE prefix filter, and the first matching row decides the
                     // result, so which row is read depends on the table order.
-                    dr = objDataset.Tables["SystemAccess"].Select("componentId = '" + stringComponentID + "'");
-                    if (dr != null && dr.Length == 0)
-                        dr = objDataset.Tables["SystemAccess"].Select("componentId Like '" + stringComponentID + "%'");
+                    objDataRows = objDataset.Tables["SystemAccess"].Select("componentId = '" + stringComponentID + "'");
+                    if (objDataRows != null && objDataRows.Length == 0)
+                        objDataRows = objDataset.Tables["SystemAccess"].Select("componentId Like '" + stringComponentID + "%'");
                     // If no componentId starts with the given ID, retry once with the application
                     // suffix appended. The suffix is stringApplicationName with "G8FAS" removed,
                     // e.g. "G8FASPay" gives "Pay", so "FST01" becomes "FST01Pay". The EndsWith
                     // check stops the suffix being added twice.
-                    if (dr != null && dr.Length == 0 && !stringComponentID.EndsWith(CommonFunctions.stringApplicationName.Replace("G8FAS", "")))
+                    if (objDataRows != null && objDataRows.Length == 0 && !stringComponentID.EndsWith(CommonFunctions.stringApplicationName.Replace("G8FAS", "")))
                     {
                         stringComponentID = stringComponentID + CommonFunctions.stringApplicationName.Replace("G8FAS", "");
-                        dr = objDataset.Tables["SystemAccess"].Select("componentId Like '" + stringComponentID + "%'");
+                        objDataRows = objDataset.Tables["SystemAccess"].Select("componentId Like '" + stringComponentID + "%'");
                     }
                     // Access is granted only when the column's text equals "ENABLED" ignoring
                     // case. Any other value, including DBNull, denies it.
-                    if (dr != null && dr.Length > 0 && dr[0]["access"].ToString().ToUpper() == "ENABLED")
+                    if (objDataRows != null && objDataRows.Length > 0 && objDataRows[0]["access"].ToString().ToUpper() == "ENABLED")
                     {
                         return true;
                     }
@@ -63,7 +63,7 @@ namespace GsAlriTiaSecurity
             }
             finally
             {
-                dr = null;
+                objDataRows = null;
             }
         }
         /// <summary>
@@ -73,10 +73,10 @@ namespace GsAlriTiaSecurity
         /// </summary>
         internal static void SystemAccessPolicy(DataSet objDataset, ContentControl objContentControl, string stringComponentID)
         {
-            DataRow[] dr = null;
+            DataRow[] objDataRows = null;
             DataTable objDataTable = null;
             clsServerSettings objServerSettings = null;
-            string stringError = "";
+            string stringStatus = "";
             try
             {
                 // Pages whose Tag starts with "FST0102" are never gated here and fall into the
@@ -84,12 +84,12 @@ namespace GsAlriTiaSecurity
                 // and ends up in the catch.
                 if (objDataset != null && objDataset.Tables["SystemAccess"] != null && !CommonFunctions.objPageCurrent.Tag.ToString().StartsWith("FST0102"))
                 {
-                    dr = objDataset.Tables["SystemAccess"].Select("componentId = '" + stringComponentID + "'");
-                    if (dr != null && dr.Length == 0)
-                        dr = objDataset.Tables["SystemAccess"].Select("componentId Like '" + stringComponentID + "%'");
-                    if (dr != null && dr.Length > 0 && dr[0]["access"].ToString().ToUpper() == "ENABLED")
+                    objDataRows = objDataset.Tables["SystemAccess"].Select("componentId = '" + stringComponentID + "'");
+                    if (objDataRows != null && objDataRows.Length == 0)
+                        objDataRows = objDataset.Tables["SystemAccess"].Select("componentId Like '" + stringComponentID + "%'");
+                    if (objDataRows != null && objDataRows.Length > 0 && objDataRows[0]["access"].ToString().ToUpper() == "ENABLED")
                     {
-                        if (dr[0]["new"].ToString().ToUpper() != "ENABLED")
+                        if (objDataRows[0]["new"].ToString().ToUpper() != "ENABLED")
                         {
                             CommonFunctions.boolInsert = false;
                             ((objContentControl.Template.FindName("btnAdd", objContentControl)) as Button).Visibility = Visibility.Hidden;
@@ -99,13 +99,13 @@ namespace GsAlriTiaSecurity
                             CommonFunctions.boolInsert = true;
                             ((objContentControl.Template.FindName("btnAdd", objContentControl)) as Button).Visibility = Visibility.Visible;
                         }
-                        if (dr[0]["delete"].ToString().ToUpper() != "ENABLED")
+                        if (objDataRows[0]["delete"].ToString().ToUpper() != "ENABLED")
                         {  
                             CommonFunctions.boolDelete = false;
                             // Without delete rights, btnDelete stays visible when new is enabled,
                             // so its visibility follows insert rights; only boolDelete reflects
                             // the delete column.
-                            if (dr[0]["new"].ToString().ToUpper() != "ENABLED")
+                            if (objDataRows[0]["new"].ToString().ToUpper() != "ENABLED")
                             {
                                 ((objContentControl.Template.FindName("btnDelete", objContentControl)) as Button).Visibility = Visibility.Hidden;
                             }
@@ -119,13 +119,13 @@ namespace GsAlriTiaSecurity
                             CommonFunctions.boolDelete = true;
                             ((objContentControl.Template.FindName("btnDelete", objContentControl)) as Button).Visibility = Visibility.Visible;
                         }
-                        if (dr[0]["Edit"].ToString().ToUpper() != "ENABLED")
+                        if (objDataRows[0]["Edit"].ToString().ToUpper() != "ENABLED")
                             CommonFunctions.boolEdit = false;
                         else
                             CommonFunctions.boolEdit = true;
                         // Save is hidden only when edit, new and delete are all not "ENABLED"; any
                         // one of the three rights keeps it visible.
-                        if ((dr[0]["Edit"].ToString().ToUpper() != "ENABLED") && (dr[0]["new"].ToString().ToUpper() != "ENABLED") && (dr[0]["delete"].ToString().ToUpper() != "ENABLED"))
+                        if ((objDataRows[0]["Edit"].ToString().ToUpper() != "ENABLED") && (objDataRows[0]["new"].ToString().ToUpper() != "ENABLED") && (objDataRows[0]["delete"].ToString().ToUpper() != "ENABLED"))
                         {
                             ((objContentControl.Template.FindName("btnSave", objContentControl)) as Button).Visibility = Visibility.Hidden;
                         }
@@ -136,7 +136,7 @@ namespace GsAlriTiaSecurity
                         // Confirm, send, mail and report act on buttons named on the current page
                         // rather than in the template. Each is skipped when the page lacks that
                         // button, so pages without them are fine.
-                        if (dr[0]["confirm"].ToString().ToUpper() != "ENABLED")
+                        if (objDataRows[0]["confirm"].ToString().ToUpper() != "ENABLED")
                         {
                             CommonFunctions.boolConfirm = false;
                             if (CommonFunctions.objPageCurrent != null && CommonFunctions.objPageCurrent.FindName("btnConfirm") != null)
@@ -148,7 +148,7 @@ namespace GsAlriTiaSecurity
                             if (CommonFunctions.objPageCurrent != null && CommonFunctions.objPageCurrent.FindName("btnConfirm") != null)
                                 (CommonFunctions.objPageCurrent.FindName("btnConfirm") as GsButton).IsEnabled = true;
                         }
-                        if (dr[0]["send"].ToString().ToUpper() != "ENABLED")
+                        if (objDataRows[0]["send"].ToString().ToUpper() != "ENABLED")
                         {
                             CommonFunctions.boolSend = false;
                             if (CommonFunctions.objPageCurrent != null && CommonFunctions.objPageCurrent.FindName("btnSend") != null)
@@ -160,7 +160,7 @@ namespace GsAlriTiaSecurity
                             if (CommonFunctions.objPageCurrent != null && CommonFunctions.objPageCurrent.FindName("btnSend") != null)
                                 (CommonFunctions.objPageCurrent.FindName("btnSend") as GsButton).IsEnabled = true;
                         }
-                        if (dr[0]["mail"].ToString().ToUpper() != "ENABLED")
+                        if (objDataRows[0]["mail"].ToString().ToUpper() != "ENABLED")
                         {
                             CommonFunctions.boolEMail = false;
                             if (CommonFunctions.objPageCurrent != null && CommonFunctions.objPageCurrent.FindName("btnEMail") != null)
@@ -172,7 +172,7 @@ namespace GsAlriTiaSecurity
                             if (CommonFunctions.objPageCurrent != null && CommonFunctions.objPageCurrent.FindName("btnEMail") != null)
                                 (CommonFunctions.objPageCurrent.FindName("btnEMail") as GsButton).IsEnabled = true;
                         }
-                        if (dr[0]["report"].ToString().ToUpper() != "ENABLED")
+                        if (objDataRows[0]["report"].ToString().ToUpper() != "ENABLED")
                         {
                             CommonFunctions.boolReport = false;
                             if (CommonFunctions.objPageCurrent != null && CommonFunctions.objPageCurrent.FindName("btnReport") != null)
@@ -186,7 +186,7 @@ namespace GsAlriTiaSecurity
                         }
                         // btnReport1 and btnReport2 follow the same report column as btnReport and
                         // set boolReport to the same value again.
-                        if (dr[0]["report"].ToString().ToUpper() != "ENABLED")
+                        if (objDataRows[0]["report"].ToString().ToUpper() != "ENABLED")
                         {
                             CommonFunctions.boolReport = false;
                             if (CommonFunctions.objPageCurrent != null && CommonFunctions.objPageCurrent.FindName("btnReport1") != null)
@@ -198,7 +198,7 @@ namespace GsAlriTiaSecurity
                             if (CommonFunctions.objPageCurrent != null && CommonFunctions.objPageCurrent.FindName("btnReport1") != null)
                                 (CommonFunctions.objPageCurrent.FindName("btnReport1") as GsButton).IsEnabled = true;
                         }
-                        if (dr[0]["report"].ToString().ToUpper() != "ENABLED")
+                        if (objDataRows[0]["report"].ToString().ToUpper() != "ENABLED")
                         {
                             CommonFunctions.boolReport = false;
                             if (CommonFunctions.objPageCurrent != null && CommonFunctions.objPageCurrent.FindName("btnReport2") != null)
@@ -215,7 +215,7 @@ namespace GsAlriTiaSecurity
                         // cast without a null check. If the template lacks one, the
                         // NullReferenceException is caught below and every step after it is
                         // skipped.
-                        if (dr[0]["import"].ToString().ToUpper() != "ENABLED")
+                        if (objDataRows[0]["import"].ToString().ToUpper() != "ENABLED")
                         {
                             CommonFunctions.boolImport = false;
                             ((objContentControl.Template.FindName("btnImport", objContentControl)) as Button).Visibility = Visibility.Hidden;
@@ -225,7 +225,7 @@ namespace GsAlriTiaSecurity
                             CommonFunctions.boolImport = true;
                             ((objContentControl.Template.FindName("btnImport", objContentControl)) as Button).Visibility = Visibility.Visible;
                         }
-                        if (dr[0]["export"].ToString().ToUpper() != "ENABLED")
+                        if (objDataRows[0]["export"].ToString().ToUpper() != "ENABLED")
                         {
                             CommonFunctions.boolExport = false;
                             ((objContentControl.Template.FindName("btnExport", objContentControl)) as Button).Visibility = Visibility.Hidden;
@@ -242,13 +242,13 @@ namespace GsAlriTiaSecurity
                         // not depend on this component.
                         objServerSettings = new clsServerSettings(CommonFunctions.ServiceSettings());
                         string[] stringErrorList;
-                        objDataTable = objServerSettings.UserGroupsListR1V1("groupId = 'SYSADMIN' AND access = 'Enabled'", out stringError, out stringErrorList);
+                        objDataTable = objServerSettings.UserGroupsListR1V1("groupId = 'SYSADMIN' AND access = 'Enabled'", out stringStatus, out stringErrorList);
 
                         // btnTechSupport is optional in the template, so it is type-checked before
                         // it is used.
                         if (objContentControl.Template.FindName("btnTechSupport", objContentControl) is Button)
                         {
-                            if (stringError == "SUCCESS" && objDataTable != null && objDataTable.Rows.Count > 0)
+                            if (stringStatus == "SUCCESS" && objDataTable != null && objDataTable.Rows.Count > 0)
                             {
                                 ((objContentControl.Template.FindName("btnTechSupport", objContentControl)) as Button).Visibility = Visibility.Visible;
                             }
@@ -284,7 +284,7 @@ namespace GsAlriTiaSecurity
             }
             finally
             {
-                dr = null;
+                objDataRows = null;
             }
         }
         /// <summary>
@@ -294,21 +294,21 @@ namespace GsAlriTiaSecurity
         /// </summary>
         internal static void SystemAccessPolicySearch(DataSet objDataset, ContentControl objContentControl, string stringComponentID)
         {
-            DataRow[] dr = null;
+            DataRow[] objDataRows = null;
             DataTable objDataTable = null;
             clsServerSettings objServerSettings = null;
-            string stringError = "";
+            string stringStatus = "";
             try
             {
                 if (objDataset != null && objDataset.Tables["SystemAccess"] != null)
                 {
-                    dr = objDataset.Tables["SystemAccess"].Select("componentId = '" + stringComponentID + "'");
-                    if (dr != null && dr.Length == 0)
-                        dr = objDataset.Tables["SystemAccess"].Select("componentId Like '" + stringComponentID + "%'");
-                    if (dr != null && dr.Length > 0 && dr[0]["access"].ToString().ToUpper() == "ENABLED")
+                    objDataRows = objDataset.Tables["SystemAccess"].Select("componentId = '" + stringComponentID + "'");
+                    if (objDataRows != null && objDataRows.Length == 0)
+                        objDataRows = objDataset.Tables["SystemAccess"].Select("componentId Like '" + stringComponentID + "%'");
+                    if (objDataRows != null && objDataRows.Length > 0 && objDataRows[0]["access"].ToString().ToUpper() == "ENABLED")
                     {
 
-                        if (dr[0]["import"].ToString().ToUpper() != "ENABLED")
+                        if (objDataRows[0]["import"].ToString().ToUpper() != "ENABLED")
                         {
                             CommonFunctions.boolImport = false;
                             ((objContentControl.Template.FindName("btnImport", objContentControl)) as Button).Visibility = Visibility.Hidden;
@@ -318,7 +318,7 @@ namespace GsAlriTiaSecurity
                             CommonFunctions.boolImport = true;
                             ((objContentControl.Template.FindName("btnImport", objContentControl)) as Button).Visibility = Visibility.Visible;
                         }
-                        if (dr[0]["export"].ToString().ToUpper() != "ENABLED")
+                        if (objDataRows[0]["export"].ToString().ToUpper() != "ENABLED")
                         {
                             CommonFunctions.boolExport = false;
                             ((objContentControl.Template.FindName("btnExport", objContentControl)) as Button).Visibility = Visibility.Hidden;
@@ -330,11 +330,11 @@ namespace GsAlriTiaSecurity
                         }
                         objServerSettings = new clsServerSettings(CommonFunctions.ServiceSettings());
                         string[] stringErrorList;
-                        objDataTable = objServerSettings.UserGroupsListR1V1("groupId = 'SYSADMIN' AND access = 'Enabled'", out stringError, out stringErrorList);
+                        objDataTable = objServerSettings.UserGroupsListR1V1("groupId = 'SYSADMIN' AND access = 'Enabled'", out stringStatus, out stringErrorList);
                         // Same SYSADMIN group check as in SystemAccessPolicy.
                         if (objContentControl.Template.FindName("btnTechSupport", objContentControl) is Button)
                         {
-                            if (stringError == "SUCCESS" && objDataTable != null && objDataTable.Rows.Count > 0)
+                            if (stringStatus == "SUCCESS" && objDataTable != null && objDataTable.Rows.Count > 0)
                             {
                                 ((objContentControl.Template.FindName("btnTechSupport", objContentControl)) as Button).Visibility = Visibility.Visible;
                             }
@@ -365,7 +365,7 @@ namespace GsAlriTiaSecurity
             }
             finally
             {
-                dr = null;
+                objDataRows = null;
             }
         }
         /// <summary>
