@@ -249,7 +249,7 @@ namespace Evtaren.G8FAS.Browser
         #region " Main Page Events "
 
         /// <summary>
-        /// This event does overall validation for product
+        /// This event validates the text box or date picker being edited
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
@@ -377,9 +377,9 @@ namespace Evtaren.G8FAS.Browser
                                 {
                                     objMultipleSelection = new MultipleSelection("General Ledgers", "BESUP_ID", "");
                                 }
-                                // ProductRowCollection runs as the callback when the user confirms
+                                // LedgerRowCollection runs as the callback when the user confirms
                                 // a selection.
-                                objMultipleSelection.delPassDataRow = new MultipleSelection.PassDataRow(ProductRowCollection);
+                                objMultipleSelection.delPassDataRow = new MultipleSelection.PassDataRow(LedgerRowCollection);
                                 CommonFunctions.ShowWindow(objMultipleSelection);
                             }
                         }
@@ -658,18 +658,18 @@ namespace Evtaren.G8FAS.Browser
         /// <param name="e"></param>
         private void BtnReport_Click(Object sender, RoutedEventArgs e)
         {
-            DocumentReport objclsReport;
+            DocumentReport objDocumentReport;
             try
             {
                 if (CommonFunctions.ConfirmSaveChanges())
                 {
                     Cursor = Cursors.Wait;
                     // The report is shown only when the report window says it can open.
-                    objclsReport = new DocumentReport(txtGRID.Text, txtGRID.Text, null);
-                    if ((objclsReport != null) && (objclsReport.boolClose))
+                    objDocumentReport = new DocumentReport(txtGRID.Text, txtGRID.Text, null);
+                    if ((objDocumentReport != null) && (objDocumentReport.boolClose))
                     {
-                        objclsReport.Topmost = true;
-                        objclsReport.ShowDialog();
+                        objDocumentReport.Topmost = true;
+                        objDocumentReport.ShowDialog();
                     }
                 }
             }
@@ -679,7 +679,7 @@ namespace Evtaren.G8FAS.Browser
             }
             finally
             {
-                objclsReport = null;
+                objDocumentReport = null;
             }
             Cursor = Cursors.Arrow;
         }
@@ -904,7 +904,7 @@ namespace Evtaren.G8FAS.Browser
         {
             GsTextBox objGsTextBoxAmount;
             double dblAmount = 0;
-            double dblChecker = 0;
+            double dblEachAmount = 0;
             try
             {
                 Cursor = Cursors.Wait;
@@ -932,7 +932,7 @@ namespace Evtaren.G8FAS.Browser
                             // Same rule as the GL Account level: only empty or zero AMOUNT cells
                             // receive the receipt amount, and a non-numeric receipt text leaves
                             // every row unchanged.
-                            if (objRow["AMOUNT"].ToString() == "" || (double.TryParse(objRow["AMOUNT"].ToString().Replace(",", ""), out dblChecker) && dblChecker == 0f))
+                            if (objRow["AMOUNT"].ToString() == "" || (double.TryParse(objRow["AMOUNT"].ToString().Replace(",", ""), out dblEachAmount) && dblEachAmount == 0f))
                             {
                                 objRow["AMOUNT"] = dblAmount;
                                 // New (I) and deleted (D) rows must keep their marker. Turning a D
@@ -1828,7 +1828,7 @@ namespace Evtaren.G8FAS.Browser
                 }
         }//function
 
-        private void ProductRowCollection()
+        private void LedgerRowCollection()
         {
             DataTable objDatatable = null;
             DataRow objNewdataRow;
@@ -2074,7 +2074,7 @@ namespace Evtaren.G8FAS.Browser
                 }
                 CommonFunctions.PrepareExcel(CommonFunctions.objDatasetTosave, new DataGrid[] { datagridLevel1 });
                 // The pending id comes first, then the receipt shown in txtGRID.
-                string stringFileName = objGenralLedgerDataModification.ExportLastRecordToExcel(new string[] { CommonFunctions.stringID == null ? txtGRID.Text.Trim() : CommonFunctions.stringID }, lblTitle.Content.ToString(), out stringStatus, out stringResult);
+                string stringURL = objGenralLedgerDataModification.ExportLastRecordToExcel(new string[] { CommonFunctions.stringID == null ? txtGRID.Text.Trim() : CommonFunctions.stringID }, lblTitle.Content.ToString(), out stringStatus, out stringResult);
                 if (stringStatus != "SUCCESS")
                 {
                     CommonFunctions.ShowErrorMessage(stringResult);
@@ -2083,7 +2083,7 @@ namespace Evtaren.G8FAS.Browser
                 {
                     // The second result slot is a file name. It is upper-cased and its ".XLS"
                     // removed, so "receipt.xls" becomes "RECEIPT".
-                    CommonFunctions.OpenExportedFile(stringFileName, stringResult[1].ToUpper().Replace(".XLS", ""), lblTitle.Content.ToString());
+                    CommonFunctions.OpenExportedFile(stringURL, stringResult[1].ToUpper().Replace(".XLS", ""), lblTitle.Content.ToString());
                 }
             }
             catch (Exception ex)

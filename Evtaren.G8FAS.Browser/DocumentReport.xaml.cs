@@ -379,35 +379,35 @@ namespace Evtaren.G8FAS.Browser
                 // therefore cannot be shown as this report's error.
                 stringResult = new string[7];
 
-                clsReportingService objServer = null;
+                clsReportingService objReportService = null;
                 try
                 {
                     this.Cursor = Cursors.Wait;
-                    objServer = new clsReportingService(ELTERIAClientLibrary.ServiceSettings());
+                    objReportService = new clsReportingService(ELTERIAClientLibrary.ServiceSettings());
                     // The report id prefix and whether stringTransID1 is set decide how many
                     // transaction ids go in the first array. The first branch also sends the
                     // billing status and the contact fields.
                     if ((stringID.StartsWith("DBL020202")|| stringID.StartsWith("DBL020402") || (stringID.StartsWith("DBL020203") || stringID.StartsWith("DBL020401")) && stringTransID1 != null))
                     {
-                        objServer.GetDocumenrReports(new string[] { ELTERIAClientLibrary.stringBeID, stringTransID, stringTransID1, stringBillingStatus }, new string[] { ELTERIAClientLibrary.stringBOName, ELTERIAClientLibrary.stringAddress, DateTimeValueConverter.stringDateFormat, ELTERIAClientLibrary.stringRptQtyFormat, ELTERIAClientLibrary.stringRptVolume, ELTERIAClientLibrary.stringRptWeight, ConfigurationManager.AppSettings["Copyright"].ToString(), stringID, stringFormat, ELTERIAClientLibrary.stringTelephoneNo, ELTERIAClientLibrary.stringUserFax, ELTERIAClientLibrary.stringUserEmailID, ELTERIAClientLibrary.stringUserWebSite, "", stringReportTItle }, out stringStatus, out stringResult);
+                        objReportService.GetDocumenrReports(new string[] { ELTERIAClientLibrary.stringBeID, stringTransID, stringTransID1, stringBillingStatus }, new string[] { ELTERIAClientLibrary.stringBOName, ELTERIAClientLibrary.stringAddress, DateTimeValueConverter.stringDateFormat, ELTERIAClientLibrary.stringRptQtyFormat, ELTERIAClientLibrary.stringRptVolume, ELTERIAClientLibrary.stringRptWeight, ConfigurationManager.AppSettings["Copyright"].ToString(), stringID, stringFormat, ELTERIAClientLibrary.stringTelephoneNo, ELTERIAClientLibrary.stringUserFax, ELTERIAClientLibrary.stringUserEmailID, ELTERIAClientLibrary.stringUserWebSite, "", stringReportTItle }, out stringStatus, out stringResult);
                     }
                     else if (stringTransID1 != null)
                     {
-                        objServer.GetDocumenrReports(new string[] { ELTERIAClientLibrary.stringBeID, stringTransID, stringTransID1 }, new string[] { ELTERIAClientLibrary.stringBOName, ELTERIAClientLibrary.stringAddress, DateTimeValueConverter.stringDateFormat, ELTERIAClientLibrary.stringRptQtyFormat, ELTERIAClientLibrary.stringRptVolume, ELTERIAClientLibrary.stringRptWeight, ConfigurationManager.AppSettings["Copyright"].ToString(), stringID, stringFormat, stringReportTItle }, out stringStatus, out stringResult);
+                        objReportService.GetDocumenrReports(new string[] { ELTERIAClientLibrary.stringBeID, stringTransID, stringTransID1 }, new string[] { ELTERIAClientLibrary.stringBOName, ELTERIAClientLibrary.stringAddress, DateTimeValueConverter.stringDateFormat, ELTERIAClientLibrary.stringRptQtyFormat, ELTERIAClientLibrary.stringRptVolume, ELTERIAClientLibrary.stringRptWeight, ConfigurationManager.AppSettings["Copyright"].ToString(), stringID, stringFormat, stringReportTItle }, out stringStatus, out stringResult);
                     }
                     else if (!(stringID.StartsWith("DCL")) && stringTransID != null)
                     {
-                        objServer.GetDocumenrReports(new string[] { ELTERIAClientLibrary.stringBeID, stringTransID }, new string[] { ELTERIAClientLibrary.stringBOName, ELTERIAClientLibrary.stringAddress, DateTimeValueConverter.stringDateFormat, ELTERIAClientLibrary.stringRptQtyFormat, ELTERIAClientLibrary.stringRptVolume, ELTERIAClientLibrary.stringRptWeight, ConfigurationManager.AppSettings["Copyright"].ToString(), stringID, stringFormat, stringReportTItle }, out stringStatus, out stringResult);
+                        objReportService.GetDocumenrReports(new string[] { ELTERIAClientLibrary.stringBeID, stringTransID }, new string[] { ELTERIAClientLibrary.stringBOName, ELTERIAClientLibrary.stringAddress, DateTimeValueConverter.stringDateFormat, ELTERIAClientLibrary.stringRptQtyFormat, ELTERIAClientLibrary.stringRptVolume, ELTERIAClientLibrary.stringRptWeight, ConfigurationManager.AppSettings["Copyright"].ToString(), stringID, stringFormat, stringReportTItle }, out stringStatus, out stringResult);
                     }
                     else if (stringID.StartsWith("DGL010801"))
                     {
-                        objServer.GetDocumenrReports(new string[] { ELTERIAClientLibrary.stringBeID, stringTransID }, new string[] { ELTERIAClientLibrary.stringBOName, ELTERIAClientLibrary.stringAddress, DateTimeValueConverter.stringDateFormat, ELTERIAClientLibrary.stringRptQtyFormat, ELTERIAClientLibrary.stringRptVolume, ELTERIAClientLibrary.stringRptWeight, ConfigurationManager.AppSettings["Copyright"].ToString(), stringID, stringFormat, stringReportTItle }, out stringStatus, out stringResult);
+                        objReportService.GetDocumenrReports(new string[] { ELTERIAClientLibrary.stringBeID, stringTransID }, new string[] { ELTERIAClientLibrary.stringBOName, ELTERIAClientLibrary.stringAddress, DateTimeValueConverter.stringDateFormat, ELTERIAClientLibrary.stringRptQtyFormat, ELTERIAClientLibrary.stringRptVolume, ELTERIAClientLibrary.stringRptWeight, ConfigurationManager.AppSettings["Copyright"].ToString(), stringID, stringFormat, stringReportTItle }, out stringStatus, out stringResult);
                     }
                     else
                     {
                         // Only the business entity id is sent, so the report is not tied to a
                         // transaction.
-                        objServer.GetDocumenrReports(new string[] { ELTERIAClientLibrary.stringBeID }, new string[] { ELTERIAClientLibrary.stringBOName, ELTERIAClientLibrary.stringAddress, DateTimeValueConverter.stringDateFormat, ELTERIAClientLibrary.stringRptQtyFormat, ELTERIAClientLibrary.stringRptVolume, ELTERIAClientLibrary.stringRptWeight, ConfigurationManager.AppSettings["Copyright"].ToString(), stringID, stringFormat, stringReportTItle }, out stringStatus, out stringResult);
+                        objReportService.GetDocumenrReports(new string[] { ELTERIAClientLibrary.stringBeID }, new string[] { ELTERIAClientLibrary.stringBOName, ELTERIAClientLibrary.stringAddress, DateTimeValueConverter.stringDateFormat, ELTERIAClientLibrary.stringRptQtyFormat, ELTERIAClientLibrary.stringRptVolume, ELTERIAClientLibrary.stringRptWeight, ConfigurationManager.AppSettings["Copyright"].ToString(), stringID, stringFormat, stringReportTItle }, out stringStatus, out stringResult);
                     }
                     if (stringStatus != "SUCCESS")
                     {
@@ -428,7 +428,7 @@ namespace Evtaren.G8FAS.Browser
                 }
                 finally
                 {
-                    objServer = null;
+                    objReportService = null;
                 }
                 // The cursor is set back outside the inner try. An exception is already caught
                 // above, so the wait cursor is cleared on both success and failure.

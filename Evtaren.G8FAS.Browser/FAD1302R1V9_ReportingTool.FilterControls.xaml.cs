@@ -262,17 +262,17 @@ namespace Evtaren.G8FAS.Browser
                 GsTextBox txtParameter = new GsTextBox();
                 GsTextBox txtDescription = null;
                 bool boolClearButton = false;
-                double objheight;
-                double objwidth; 
+                double dblHeight;
+                double dblWidth; 
 
                     
                 // Only a ref_4 value of exactly 44 changes the height. For example, "44" gives
                 // height 44 and sets boolClearButton, while "40", an empty value or a missing column gives
                 // 21.
                 if (objDataRow.Table.Columns.Contains("ref_4") && objDataRow["ref_4"].ToString().Length > 0 
-                    &&  double.TryParse(objDataRow["ref_4"].ToString(),out objheight) && objheight == 44)
+                    &&  double.TryParse(objDataRow["ref_4"].ToString(),out dblHeight) && dblHeight == 44)
                 {
-                    txtParameter.Height = objheight;
+                    txtParameter.Height = dblHeight;
                     boolClearButton = true;
                 }
                
@@ -282,9 +282,9 @@ namespace Evtaren.G8FAS.Browser
                 }
                 // Only a ref_5 value of exactly 382 changes the width. Any other value, or a
                 // missing column, gives 150.
-                if (objDataRow.Table.Columns.Contains("ref_5") && objDataRow["ref_5"].ToString().Length > 0 && double.TryParse(objDataRow["ref_5"].ToString(), out objwidth) && objwidth == 382) 
+                if (objDataRow.Table.Columns.Contains("ref_5") && objDataRow["ref_5"].ToString().Length > 0 && double.TryParse(objDataRow["ref_5"].ToString(), out dblWidth) && dblWidth == 382) 
                 {
-                    txtParameter.Width = objwidth;
+                    txtParameter.Width = dblWidth;
                     boolClearButton = true;
                 }
                

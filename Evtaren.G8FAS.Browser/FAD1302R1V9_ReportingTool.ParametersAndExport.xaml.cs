@@ -289,7 +289,7 @@ namespace Evtaren.G8FAS.Browser
             try
             {
                 DataRow[] objDataRowsArray = objDataRptArgTable.Select("columnName = 'P_SELECT_FLAG'");
-                //loop to check in reportarguments, do we have to restrict by department
+                // A P_SELECT_FLAG argument means the report can be restricted by department.
                 if (objDataRowsArray.Length > 0)
                 {
                     // The counts are shared static state in CommonFunctions, so they reflect the
@@ -351,8 +351,8 @@ namespace Evtaren.G8FAS.Browser
                 GsButton objBtnClear = new GsButton();
                 objBtnClear.Background = Brushes.Transparent;
                 objBtnClear.HorizontalAlignment = HorizontalAlignment.Right;
-                // The button's Tag carries the input's name, which is how the click handler finds
-                // the input to clear.
+                // The button's Tag carries the input's name, but the click handler does not read
+                // it: it clears the first text box in the button's parent grid.
                 objBtnClear.Tag = objGsTextBox.Name.ToString();
                 objBtnClear.Height = 15;
                 objBtnClear.Width = 15;

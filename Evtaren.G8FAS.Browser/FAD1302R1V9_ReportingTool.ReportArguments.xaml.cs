@@ -29,7 +29,7 @@ namespace Evtaren.G8FAS.Browser
         {
             // boolSearching is true while searching and set false once a match is found. It
             // controls the breaks and stops the later panels from being scanned.
-            bool boolSearching = true; // To return boolSearching
+            bool boolSearching = true;
             bool boolFindControlResult = false; // To return boolFindControlResult
             try
             {
@@ -244,9 +244,9 @@ namespace Evtaren.G8FAS.Browser
                 }
                 return boolFindControlResult; // Returns boolFindControl
             }
-            catch (Exception excepTionString1)
+            catch (Exception ex)
             {
-                CommonFunctions.ShowException(excepTionString1); // Shows exception
+                CommonFunctions.ShowException(ex); // Shows exception
                 // Any exception is shown to the user and reported as not found.
                 return false; // Returns boolFindControl
             }
@@ -558,7 +558,7 @@ namespace Evtaren.G8FAS.Browser
         /// Method is used the get the report parameters
         /// </summary>
         /// <returns></returns>
-        private string[] GetStringArguments_1() 
+        private string[] GetStringArgumentsForExcel() 
         {
             string[] arrStringRptArg = null;
             DataRow[] objDataRowArr;
@@ -695,7 +695,7 @@ namespace Evtaren.G8FAS.Browser
                             else if (objDataRowReportArg["dataType"].ToString().ToUpper() == "STRING" || objDataRowReportArg["dataType"].ToString().ToUpper() == "DECIMAL")
                             {
 
-                                if ((GsTextBox)FindControl("txt" + GetStringName(objDataRowReportArg["displayName"].ToString())) == null)
+                                if (FindControl("txt" + GetStringName(objDataRowReportArg["displayName"].ToString())) == null)
                                 {
                                     //Sets tag4 if there is no corresponding textbox 
                                     //Pass the default values in tag4
@@ -711,7 +711,7 @@ namespace Evtaren.G8FAS.Browser
                                     }
                                     stringReportParam = objDataRowReportArg["rptPmName"].ToString() + "-->" + stringTextValue;
                                 }
-                                else if ((GsTextBox)FindControl("txt" + GetStringName(objDataRowReportArg["displayName"].ToString())) != null && ((GsTextBox)FindControl("txt" + GetStringName(objDataRowReportArg["displayName"].ToString()))).Text.ToString().Length > 0)
+                                else if (FindControl("txt" + GetStringName(objDataRowReportArg["displayName"].ToString())) != null && ((GsTextBox)FindControl("txt" + GetStringName(objDataRowReportArg["displayName"].ToString()))).Text.ToString().Length > 0)
                                 {
 
                                     stringTextValue = ((GsTextBox)FindControl("txt" + GetStringName(objDataRowReportArg["displayName"].ToString()))).Text.ToString();
@@ -746,7 +746,7 @@ namespace Evtaren.G8FAS.Browser
                                     // rptPmName_1 names a second parameter whose value comes from
                                     // a text box named after that parameter, not after a display
                                     // name.
-                                    if ((GsTextBox)FindControl("txt" + GetStringName(objDataRowReportArg["rptPmName_1"].ToString())) != null && ((GsTextBox)FindControl("txt" + GetStringName(objDataRowReportArg["rptPmName_1"].ToString()))).Text.ToString().Length > 0)
+                                    if (FindControl("txt" + GetStringName(objDataRowReportArg["rptPmName_1"].ToString())) != null && ((GsTextBox)FindControl("txt" + GetStringName(objDataRowReportArg["rptPmName_1"].ToString()))).Text.ToString().Length > 0)
                                     {
                                         stringTextValue1 = ((GsTextBox)FindControl("txt" + GetStringName(objDataRowReportArg["rptPmName_1"].ToString()))).Text.ToString();
                                     }
@@ -836,7 +836,7 @@ namespace Evtaren.G8FAS.Browser
         /// Getting the report parameter from the data table
         /// </summary>
         /// <returns></returns>
-        private string[] GetStringReportParam_1()
+        private string[] GetStringReportParamForExcel()
         {
             string[] arrStringRptArg = null;
             string[] arrStringRptArgdefault;
@@ -861,7 +861,7 @@ namespace Evtaren.G8FAS.Browser
                          if (objDataRowReportArg["dataType"].ToString().ToUpper() == "STRING" || objDataRowReportArg["dataType"].ToString().ToUpper() == "DECIMAL")
                         {
 
-                                if ((GsTextBox)FindControl("txt" + GetStringName(objDataRowReportArg["displayName"].ToString().Replace(" ",""))) != null && ((GsTextBox)FindControl("txt" + GetStringName(objDataRowReportArg["displayName"].ToString().Replace(" ", "")))).Text.ToString().Length > 0)
+                                if (FindControl("txt" + GetStringName(objDataRowReportArg["displayName"].ToString().Replace(" ",""))) != null && ((GsTextBox)FindControl("txt" + GetStringName(objDataRowReportArg["displayName"].ToString().Replace(" ", "")))).Text.ToString().Length > 0)
                                 {
                                     stringTextValue = ((GsTextBox)FindControl("txt" + GetStringName(objDataRowReportArg["displayName"].ToString().Replace(" ", "")))).Text.ToString();
 

@@ -6,7 +6,7 @@ namespace Evtaren.G8FAS.Browser
     public partial class FAD1302R1V9_ReportingTool : System.Windows.Window
     {
         /// <summary>
-        /// Check whether is there empty mandatory fields before saving record.
+        /// Check whether is there empty mandatory fields before the report runs.
         /// </summary>
         /// <returns></returns>
         private bool EmptyVerification()
@@ -170,8 +170,7 @@ namespace Evtaren.G8FAS.Browser
             catch (System.Exception e)
             {
                 Evtaren.G8FAS.ClientLibrary.CommonFunctions.ShowException(e);
-                // Any exception counts as a failed check, so the caller does not go on with the
-                // save.
+                // Any exception counts as a failed check, so the report does not run.
                 return false;
             }
         }
@@ -364,7 +363,7 @@ namespace Evtaren.G8FAS.Browser
                                             stringExpression += ((Evtaren.UserControls.GsTextBox)objchildChildren).Tag.ToString() + " LIKE '" + ((Evtaren.UserControls.GsTextBox)objchildChildren).Text.ToString().Trim().Replace("'", "''") + "%' AND ";
                                     }
                                 }
-                                else if (objchildChildren is Evtaren.UserControls.GsDatePicker && (Evtaren.UserControls.GsDatePicker)objchildChildren != null)
+                                else if (objchildChildren is Evtaren.UserControls.GsDatePicker)
                                 {
                                     // A date picker without a value adds no condition.
                                     if (((Evtaren.UserControls.GsDatePicker)objchildChildren).Value.HasValue)

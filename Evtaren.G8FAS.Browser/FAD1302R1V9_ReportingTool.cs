@@ -49,7 +49,7 @@ namespace Evtaren.G8FAS.Browser
         string stringDetailID;
         bool boolFiscalyearExist;
         DataRow objDataRowSelecedRep;
-        DataRow[] objDataRows1;
+        DataRow[] objDataRowsSortBy;
         DataTable objDataTable;
         DataTable objDataTableReports;
         DataTable objDataTableSortBy;
@@ -348,9 +348,9 @@ namespace Evtaren.G8FAS.Browser
                         {
                             stringExpression = "";
                         }
-                        GetStringArguments_1();
-                        GetStringReportParam_1();
-                        objReportService.GetRTReports_ExcelEdit(objDataSet, GetStringArguments_1(), GetStringReportParam_1(),
+                        GetStringArgumentsForExcel();
+                        GetStringReportParamForExcel();
+                        objReportService.GetRTReports_ExcelEdit(objDataSet, GetStringArgumentsForExcel(), GetStringReportParamForExcel(),
                                                                 new string[] { stringColumns, stringExpression, stringSortBy }, stringExcelEditableTextBox(),
                                                                 out stringStatus, out stringResult);
 

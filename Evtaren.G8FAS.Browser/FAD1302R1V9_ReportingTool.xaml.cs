@@ -301,25 +301,25 @@ namespace Evtaren.G8FAS.Browser
                             {
                                 foreach (object objComponent in ((StackPanel)(objFieldRow)).Children)
                                 {
-                                    GsTextBox gsTextBoxtemp = objComponent as GsTextBox;
-                                    if (gsTextBoxtemp != null)
+                                    GsTextBox objGsTextBox = objComponent as GsTextBox;
+                                    if (objGsTextBox != null)
                                     {
-                                        if (gsTextBoxtemp.Tag != null && (gsTextBoxtemp.Tag.ToString().EndsWith("TYPE") || gsTextBoxtemp.Tag.ToString().StartsWith("P_TYPE")))
+                                        if (objGsTextBox.Tag != null && (objGsTextBox.Tag.ToString().EndsWith("TYPE") || objGsTextBox.Tag.ToString().StartsWith("P_TYPE")))
                                         {
-                                            if (gsTextBoxtemp.GsFieldName.ToString().ToUpper() == "TYPE" && gsTextBoxtemp.GsFieldSource.ToString().Replace(" ", "") == "LISTREFERENCE")
+                                            if (objGsTextBox.GsFieldName.ToString().ToUpper() == "TYPE" && objGsTextBox.GsFieldSource.ToString().Replace(" ", "") == "LISTREFERENCE")
                                             {
-                                                if (gsTextBoxtemp.Text.Trim() == "DETAIL" && objDataRowSelecedRep != null && objDataRowSelecedRep["ref_3"].ToString().Length > 0 && !boolDetails)
+                                                if (objGsTextBox.Text.Trim() == "DETAIL" && objDataRowSelecedRep != null && objDataRowSelecedRep["ref_3"].ToString().Length > 0 && !boolDetails)
                                                 {
-                                                    stringDefaultType = gsTextBoxtemp.Text.Trim();
+                                                    stringDefaultType = objGsTextBox.Text.Trim();
                                                     stringDetailID = objDataRowSelecedRep["reportId"].ToString();
                                                     // break leaves only the innermost loop, so later
                                                     // panels are still scanned and can overwrite the
                                                     // result.
                                                     break;
                                                 }
-                                                if (gsTextBoxtemp.Text.Trim() == "SUMMARY" && objDataRowSelecedRep != null && objDataRowSelecedRep["ref_3"].ToString().Length > 0 && !boolSummary)
+                                                if (objGsTextBox.Text.Trim() == "SUMMARY" && objDataRowSelecedRep != null && objDataRowSelecedRep["ref_3"].ToString().Length > 0 && !boolSummary)
                                                 {
-                                                    stringDefaultType = gsTextBoxtemp.Text.Trim();
+                                                    stringDefaultType = objGsTextBox.Text.Trim();
                                                     stringDetailID = null;
                                                     stringDetailID = objDataRowSelecedRep["reportId"].ToString();
                                                     break;
@@ -337,22 +337,22 @@ namespace Evtaren.G8FAS.Browser
                             {
                                 foreach (object objComponent in ((StackPanel)(objFieldRow)).Children)
                                 {
-                                    GsTextBox gsTextBoxtemp = objComponent as GsTextBox;
-                                    if (gsTextBoxtemp != null)
+                                    GsTextBox objGsTextBox = objComponent as GsTextBox;
+                                    if (objGsTextBox != null)
                                     {
-                                        if (gsTextBoxtemp.Tag != null && (gsTextBoxtemp.Tag.ToString().EndsWith("TYPE") || gsTextBoxtemp.Tag.ToString().StartsWith("P_TYPE")))
+                                        if (objGsTextBox.Tag != null && (objGsTextBox.Tag.ToString().EndsWith("TYPE") || objGsTextBox.Tag.ToString().StartsWith("P_TYPE")))
                                         {
-                                            if (gsTextBoxtemp.GsFieldName.ToString().ToUpper() == "TYPE" && gsTextBoxtemp.GsFieldSource.ToString().Replace(" ", "") == "LISTREFERENCE")
+                                            if (objGsTextBox.GsFieldName.ToString().ToUpper() == "TYPE" && objGsTextBox.GsFieldSource.ToString().Replace(" ", "") == "LISTREFERENCE")
                                             {
-                                                if (gsTextBoxtemp.Text.Trim() == "DETAIL" && objDataRowSelecedRep != null && objDataRowSelecedRep["ref_3"].ToString().Length > 0 && !boolDetails)
+                                                if (objGsTextBox.Text.Trim() == "DETAIL" && objDataRowSelecedRep != null && objDataRowSelecedRep["ref_3"].ToString().Length > 0 && !boolDetails)
                                                 {
-                                                    stringDefaultType = gsTextBoxtemp.Text.Trim();
+                                                    stringDefaultType = objGsTextBox.Text.Trim();
                                                     stringDetailID = objDataRowSelecedRep["reportId"].ToString();
                                                     break;
                                                 }
-                                                if (gsTextBoxtemp.Text.Trim() == "SUMMARY" && objDataRowSelecedRep != null && objDataRowSelecedRep["ref_3"].ToString().Length > 0 && !boolSummary)
+                                                if (objGsTextBox.Text.Trim() == "SUMMARY" && objDataRowSelecedRep != null && objDataRowSelecedRep["ref_3"].ToString().Length > 0 && !boolSummary)
                                                 {
-                                                    stringDefaultType = gsTextBoxtemp.Text.Trim();
+                                                    stringDefaultType = objGsTextBox.Text.Trim();
                                                     stringDetailID = null;
                                                     stringDetailID = objDataRowSelecedRep["reportId"].ToString();
                                                     break;
@@ -370,22 +370,22 @@ namespace Evtaren.G8FAS.Browser
                             {
                                 foreach (object objComponent in ((StackPanel)(objFieldRow)).Children)
                                 {
-                                    GsTextBox gsTextBoxtemp = objComponent as GsTextBox;
-                                    if (gsTextBoxtemp != null)
+                                    GsTextBox objGsTextBox = objComponent as GsTextBox;
+                                    if (objGsTextBox != null)
                                     {
-                                        if (gsTextBoxtemp.Tag != null && (gsTextBoxtemp.Tag.ToString().EndsWith("TYPE") || gsTextBoxtemp.Tag.ToString().StartsWith("P_TYPE")))
+                                        if (objGsTextBox.Tag != null && (objGsTextBox.Tag.ToString().EndsWith("TYPE") || objGsTextBox.Tag.ToString().StartsWith("P_TYPE")))
                                         {
-                                            if (gsTextBoxtemp.GsFieldName.ToString().ToUpper() == "TYPE" && gsTextBoxtemp.GsFieldSource.ToString().Replace(" ", "") == "LISTREFERENCE")
+                                            if (objGsTextBox.GsFieldName.ToString().ToUpper() == "TYPE" && objGsTextBox.GsFieldSource.ToString().Replace(" ", "") == "LISTREFERENCE")
                                             {
-                                                if (gsTextBoxtemp.Text.Trim() == "DETAIL" && objDataRowSelecedRep != null && objDataRowSelecedRep["ref_3"].ToString().Length > 0 && !boolDetails)
+                                                if (objGsTextBox.Text.Trim() == "DETAIL" && objDataRowSelecedRep != null && objDataRowSelecedRep["ref_3"].ToString().Length > 0 && !boolDetails)
                                                 {
-                                                    stringDefaultType = gsTextBoxtemp.Text.Trim();
+                                                    stringDefaultType = objGsTextBox.Text.Trim();
                                                     stringDetailID = objDataRowSelecedRep["reportId"].ToString();
                                                     break;
                                                 }
-                                                if (gsTextBoxtemp.Text.Trim() == "SUMMARY" && objDataRowSelecedRep != null && objDataRowSelecedRep["ref_3"].ToString().Length > 0 && !boolSummary)
+                                                if (objGsTextBox.Text.Trim() == "SUMMARY" && objDataRowSelecedRep != null && objDataRowSelecedRep["ref_3"].ToString().Length > 0 && !boolSummary)
                                                 {
-                                                    stringDefaultType = gsTextBoxtemp.Text.Trim();
+                                                    stringDefaultType = objGsTextBox.Text.Trim();
                                                     stringDetailID = null;
                                                     stringDetailID = objDataRowSelecedRep["reportId"].ToString();
                                                     break;
@@ -418,10 +418,10 @@ namespace Evtaren.G8FAS.Browser
                         DataSet objDataSetTemp = new DataSet();
                         objDataSetTemp = objLoadDataSet.Copy();
                         // Only visible columns are kept, ordered by ListViewPosition.
-                        DataRow[] dataRowsTemp = objDataSetTemp.Tables[0].Select("Visibility = 'Y'", "ListViewPosition ASC");
-                        if (dataRowsTemp.Length > 0)
+                        DataRow[] objDataRowsVisible = objDataSetTemp.Tables[0].Select("Visibility = 'Y'", "ListViewPosition ASC");
+                        if (objDataRowsVisible.Length > 0)
                         {
-                            objDataTableCopy = dataRowsTemp.CopyToDataTable();
+                            objDataTableCopy = objDataRowsVisible.CopyToDataTable();
                             // Saved settings replace the shared t1 table only when the server
                             // found them and no refresh is in progress. Otherwise t1 keeps its
                             // current rows.
@@ -493,8 +493,8 @@ namespace Evtaren.G8FAS.Browser
                 objDataTableSortBy = objDataSet.Tables[0].Clone();
                 // Sort columns are the rows with a non-empty TAG1, ordered by TAG1, which holds
                 // the sort sequence.
-                objDataRows1 = CommonFunctions.objDatasetTosave.Tables[0].Select("TAG1 <> ''", "TAG1 ASC");
-                foreach (DataRow objDataRowNew in objDataRows1)
+                objDataRowsSortBy = CommonFunctions.objDatasetTosave.Tables[0].Select("TAG1 <> ''", "TAG1 ASC");
+                foreach (DataRow objDataRowNew in objDataRowsSortBy)
                 {
                     objDataTableSortBy.ImportRow(objDataRowNew);
                 }

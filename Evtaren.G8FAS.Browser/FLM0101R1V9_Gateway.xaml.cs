@@ -527,11 +527,11 @@ namespace Evtaren.G8FAS.Browser
             try
             {
                 System.Diagnostics.Process pHelp = new System.Diagnostics.Process();
-                // Wrap the help file name in a ProcessStartInfo object.
+                // StartInfo names Internet Explorer as the program that opens the help page.
                 pHelp.StartInfo.FileName = "iexplore.exe";  // Internet Explorer
                 // Set the object's Arguments property to the URL to be displayed.
                 pHelp.StartInfo.Arguments = "http://help.accounts.example";
-                // Issue the Start method to launch the Help file.
+                // Issue the Start method to open the help address.
                 pHelp.Start();
                 pHelp.Close();
 

@@ -69,13 +69,13 @@ namespace Evtaren.G8FAS.Browser
                 txtUserName.Focus();
                 Evtaren.G8FAS.Proxy.ListOfValues.clsListOfValues objProxy = new Evtaren.G8FAS.Proxy.ListOfValues.clsListOfValues(Evtaren.G8FAS.ClientLibrary.CommonFunctions.ServiceSettings());
 
-                string stringResult; string[] stringErrorLog;
+                string stringStatus; string[] stringErrorLog;
 
                 // On failure the proxy reports the result as something other than "SUCCESS" and
                 // puts the exception type name in the first slot of the error log.
-                stringApplicationName = objProxy.ReteriveServerApplicationNameR1V1(out stringResult, out stringErrorLog);
+                stringApplicationName = objProxy.ReteriveServerApplicationNameR1V1(out stringStatus, out stringErrorLog);
 
-                if (stringResult != "SUCCESS")
+                if (stringStatus != "SUCCESS")
                 {
                     // These two WCF exception types mean the service could not be reached or
                     // started, so a plain connection message is shown instead of the raw error
@@ -203,7 +203,7 @@ namespace Evtaren.G8FAS.Browser
             string stringToken = "";
 
             string[] stringResults;
-            string stringResult, stringSettingResult;
+            string stringStatus, stringSettingResult;
             Evtaren.G8FAS.Proxy.Server.clsServerSettings objServerSetting = null;
             bool boolErrorThrowFlag = false;
             SelectBusinessUnit objBUSelection;
@@ -221,20 +221,20 @@ namespace Evtaren.G8FAS.Browser
                     // Counting happens before the server call, so connection failures also count
                     // toward the three-attempt limit.
                     intPasswordCount++;
-                    stringResult = objServerSetting.ValidateLogin(txtUserName.Text.Trim(), password.Password, out stringToken, out stringResults);
+                    stringStatus = objServerSetting.ValidateLogin(txtUserName.Text.Trim(), password.Password, out stringToken, out stringResults);
                     // A null result together with an empty first slot means the call produced no
                     // answer at all.
-                    if (stringResult == null && stringResults[0] == null)
+                    if (stringStatus == null && stringResults[0] == null)
                     {
                         MessageBox.Show("connection to server failed", "Error", MessageBoxButton.OK, MessageBoxImage.Hand);
                         txtUserName.Focus();
                     }
-                    else if (stringResult == "SUCCESS" && stringResults[0] == null)
+                    else if (stringStatus == "SUCCESS" && stringResults[0] == null)
                     {
                         MessageBox.Show("Error in accessing through impersonate account", "Error", MessageBoxButton.OK, MessageBoxImage.Hand);
                         txtUserName.Focus();
                     }
-                    else if (stringResult == "SUCCESS" && stringResults[0] != null)
+                    else if (stringStatus == "SUCCESS" && stringResults[0] != null)
                     {
                         // Resetting the counter and setting the flag ensure that the retry-limit
                         // check below never closes the application after a valid login.
@@ -294,7 +294,7 @@ namespace Evtaren.G8FAS.Browser
                             Evtaren.G8FAS.ClientLibrary.CommonFunctions.boolBUSelectionCancel = false;
                         }
                     }
-                    else if (stringResult == "FAILED" && stringResults[1] != null)
+                    else if (stringStatus == "FAILED" && stringResults[1] != null)
                     {
                         MessageBox.Show(stringResults[1].ToString(), "Error", MessageBoxButton.OK, MessageBoxImage.Hand);
                         // The focus target depends on the exact server message text: a wrong
@@ -310,7 +310,7 @@ namespace Evtaren.G8FAS.Browser
                         }
 
                     }
-                    else if (stringResult == null && stringResults[0] != null)
+                    else if (stringStatus == null && stringResults[0] != null)
                     {
                         if (stringResults[0] == "System.ServiceModel.EndpointNotFoundException" || stringResults[0] == "System.ServiceModel.ServiceActivationException")
                         {
@@ -353,7 +353,7 @@ namespace Evtaren.G8FAS.Browser
                 Cursor = System.Windows.Input.Cursors.Arrow;
                 stringToken = null;
                 stringResults = null;
-                stringResult = null;
+                stringStatus = null;
                 objServerSetting = null;
                 // The business-unit flags are always reset, even after an exception, so a later
                 // attempt does not inherit the earlier choice.

@@ -69,15 +69,15 @@ namespace Evtaren.G8FAS.Browser.Class
                     {
                         // Every tab item must be a GsTabItem whose content is a Grid; any other
                         // item throws an InvalidCastException or a NullReferenceException.
-                        foreach (GsTabItem objItems in ((TabControl)objFrameworkElement).Items)
+                        foreach (GsTabItem objGsTabItem in ((TabControl)objFrameworkElement).Items)
                         {
-                            Grid Tabactual = objItems.Content as Grid;
-                            foreach (FrameworkElement fe in Tabactual.Children)
+                            Grid objGridElementTabItemContentGrid = objGsTabItem.Content as Grid;
+                            foreach (FrameworkElement objElement in objGridElementTabItemContentGrid.Children)
                             {
-                                if (fe is Grid)
+                                if (objElement is Grid)
                                 {
-                                    Grid gd = fe as Grid;
-                                    foreach (FrameworkElement objFrameworkElement1 in gd.Children)
+                                    Grid objGridCtrl = objElement as Grid;
+                                    foreach (FrameworkElement objFrameworkElement1 in objGridCtrl.Children)
                                     {
                                         if (objFrameworkElement1 is GsLabel)
                                         {
@@ -102,7 +102,7 @@ namespace Evtaren.G8FAS.Browser.Class
                                     }
                                 }
                                 
-                                else if (fe is ListView)
+                                else if (objElement is ListView)
                                 {
                                     string[] stringTableSuffixes = new string[] { "Search", "First", "Secound", "Third" };
                                     // This DataSet is new and has no tables, so Contains is false
@@ -125,19 +125,19 @@ namespace Evtaren.G8FAS.Browser.Class
                             }
                             // The tab caption is written after the captions of the controls inside
                             // that tab.
-                            Createnode(objItems.Name, objItems.Header.ToString());
+                            Createnode(objGsTabItem.Name, objGsTabItem.Header.ToString());
                         }
                     }
                     else if (objFrameworkElement is Grid)
                     {
-                        foreach (FrameworkElement fe in ((Grid)objFrameworkElement).Children)
+                        foreach (FrameworkElement objElement in ((Grid)objFrameworkElement).Children)
                         {
-                            if (fe is Border)
+                            if (objElement is Border)
                             {
-                                Border bdr = fe as Border;
+                                Border objBorder = objElement as Border;
                                 // The Border's child must be a Grid, or the loop below throws.
-                                Grid objexpgrd = bdr.Child as Grid;
-                                foreach (FrameworkElement objFrameworkElement1 in objexpgrd.Children)
+                                Grid objGridInsideBorder = objBorder.Child as Grid;
+                                foreach (FrameworkElement objFrameworkElement1 in objGridInsideBorder.Children)
                                 {
                                     if (objFrameworkElement1 is GsButton && ((GsButton)objFrameworkElement1).Content != null)
                                         Createnode(((GsButton)objFrameworkElement1).Name, ((GsButton)objFrameworkElement1).Content.ToString());
@@ -205,8 +205,8 @@ namespace Evtaren.G8FAS.Browser.Class
         private void GetGroupBox(FrameworkElement objFrameworkElement)
         {
             Createnode(((GroupBox)objFrameworkElement).Name, ((GroupBox)objFrameworkElement).Header.ToString());
-            Grid objgrpgrd = ((GroupBox)objFrameworkElement).Content as Grid;
-            foreach (FrameworkElement objFrameworkElement1 in objgrpgrd.Children)
+            Grid objGridGroupBoxContent = ((GroupBox)objFrameworkElement).Content as Grid;
+            foreach (FrameworkElement objFrameworkElement1 in objGridGroupBoxContent.Children)
             {
                 if (objFrameworkElement1 is GsLabel)
                 {
@@ -275,25 +275,25 @@ namespace Evtaren.G8FAS.Browser.Class
             {
                  if (objFrameworkElement is TabControl)
                 {
-                    foreach (GsTabItem objItems in ((TabControl)objFrameworkElement).Items)
+                    foreach (GsTabItem objGsTabItem in ((TabControl)objFrameworkElement).Items)
                     {
-                        Grid Tabactual = objItems.Content as Grid;
-                        foreach (FrameworkElement fe in Tabactual.Children)
+                        Grid objGridElementTabItemContentGrid = objGsTabItem.Content as Grid;
+                        foreach (FrameworkElement objElement in objGridElementTabItemContentGrid.Children)
                         {
-                            if (fe is GsTextBox)
+                            if (objElement is GsTextBox)
                             {
                                 // The Tag gives the element name, so every input must have a Tag
                                 // set or ToString throws. Tags that are empty give no element; a
                                 // repeated Tag keeps its first entry.
-                                Createnode(((GsTextBox)fe).Tag.ToString(), ((GsTextBox)fe).GsDataType.ToString().ToLower()); 
+                                Createnode(((GsTextBox)objElement).Tag.ToString(), ((GsTextBox)objElement).GsDataType.ToString().ToLower()); 
                             }
-                            else if (fe is GsDatePicker)
+                            else if (objElement is GsDatePicker)
                             {
-                                Createnode(((GsDatePicker)fe).Tag.ToString(), "dateTime");
+                                Createnode(((GsDatePicker)objElement).Tag.ToString(), "dateTime");
                             }
-                            else if (fe is GsCheckBox)
+                            else if (objElement is GsCheckBox)
                             {
-                                Createnode(((GsCheckBox)fe).Tag.ToString(), "string");
+                                Createnode(((GsCheckBox)objElement).Tag.ToString(), "string");
                             }
                         }
                     }
