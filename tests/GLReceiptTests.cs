@@ -69,7 +69,7 @@ namespace G8FAS.Tests
             Assert.Equal(new object[] { "OPEN", "2026-12-01", "Interest" }, new[] { copied.Tables["t1"].Rows[0]["PROCESS_STATUS"], copied.Tables["t1"].Rows[0]["TRANS_DATE"], copied.Tables["t1"].Rows[0]["REFERENCE"] });
             Assert.Equal("4100", copied.Tables["t2"].Rows[0]["GL_ID"]);
             Assert.Equal("EXEMPT", copied.Tables["t2"].Rows[0].GetChildRows("GrandChild")[0]["TAX_ID"]);
-            Assert.NotEqual(copy, "GR1");
+            Assert.NotEqual("GR1", copy);
         }
     }
 }
