@@ -358,10 +358,8 @@ namespace Evtaren.G8FAS.ClientLibrary
 
                         if (objDataRowDistination.Table.Columns.Contains(dc.ColumnName) && dc.ColumnName != "NAME" && dc.ColumnName != "DESCRIPTION")
                         {
-                            // Decimal columns are not special-cased here, so an empty source
-                            // string is written straight into a Decimal column. That throws and is
-                            // caught below.
-                            if (dc.DataType.ToString() != "System.DateTime")
+                            // An empty DateTime or Decimal source value is written as DBNull.
+                            if (dc.DataType.ToString() != "System.DateTime" && dc.DataType.ToString() != "System.Decimal")
                             {
                                 objDataRowDistination[dc.ColumnName] = objDataRowSource[dc].ToString();
                             }
@@ -612,10 +610,9 @@ namespace Evtaren.G8FAS.ClientLibrary
                     {
                         if (CommonFunctions.objDatasetTosave.Tables["t3"].Columns.Contains(column.ColumnName) && column.DataType.ToString() != "System.DateTime" && column.DataType.ToString() != "System.Decimal")
                         {
-                            // This condition is always true, since no name equals both strings.
-                            // DML_INDICATOR and TRANS_STATUS are defaulted like any other shared
-                            // column.
-                            if (column.ColumnName != "DML_INDICATOR" || column.ColumnName != "TRANS_STATUS")
+                            // DML_INDICATOR and TRANS_STATUS are not defaulted, so new t3 rows
+                            // do not inherit the parent's DML indicator or status.
+                            if (column.ColumnName != "DML_INDICATOR" && column.ColumnName != "TRANS_STATUS")
                             {
                                 if (((System.Data.DataRowView)objDataGrid.SelectedItem).Row[column.ColumnName].ToString().Length > 0)
                                 {

@@ -60,7 +60,10 @@ namespace Evtaren.G8FAS.ClientLibrary
                 // never runs.
                 if (stringOffsetParts != null)
                 {
-                    TimeSpan baseUtcOffset = new TimeSpan(Convert.ToInt32(stringOffsetParts[0]), Convert.ToInt32(stringOffsetParts[1]), Convert.ToInt32(stringOffsetParts[2]));
+                    // A negative offset such as "-03:30:00" carries its sign to the minutes and
+                    // seconds too.
+                    int intSign = stringOffsetParts[0].StartsWith("-") ? -1 : 1;
+                    TimeSpan baseUtcOffset = new TimeSpan(Convert.ToInt32(stringOffsetParts[0]), intSign * Convert.ToInt32(stringOffsetParts[1]), intSign * Convert.ToInt32(stringOffsetParts[2]));
                     // The zone id is also the standard display name; both names are labels only and play
                     // no part in the conversion.
                     objServerTimeZoneInfo = TimeZoneInfo.CreateCustomTimeZone(strZoneId, baseUtcOffset, strDisplayName, strZoneId);
@@ -360,14 +363,16 @@ namespace Evtaren.G8FAS.ClientLibrary
                     // name returns null and setting DataType to null throws.
                     objDatasetNew.Tables[stringTableName].Columns[stringColumnName].DataType = Type.GetType(strinDataType);
                 }
-                foreach (DataRow row in objDatasetTosave.Tables[stringTableName].Rows)
+                foreach (DataTable objDataTable in objDatasetTosave.Tables)
                 {
-                    // ImportRow keeps each row's RowState and original values, so the new dataset
-                    // still reports the same pending changes.
-                    objDatasetNew.Tables[stringTableName].ImportRow(row);
+                    foreach (DataRow row in objDataTable.Rows)
+                    {
+                        // ImportRow keeps each row's RowState and original values, so the new
+                        // dataset still reports the same pending changes.
+                        objDatasetNew.Tables[objDataTable.TableName].ImportRow(row);
+                    }
                 }
-                // Only the named table is copied across; other tables in the dataset end up empty
-                // in the replacement.
+                // Every table's rows are copied across, parents first in the dataset's order.
                 objDatasetTosave.Clear();
                 // The static field now points at the new dataset; anything that kept a reference
                 // to the old one sees it empty after Clear.
