@@ -151,9 +151,12 @@ namespace Evtaren.G8FAS.Browser
             try
             {
                 // On cancel the first listed unit is written to stringBeID before the application
-                // values are cleared. Items[0] throws when the grid is empty, for example after a
-                // search with no match, and the dialog then stays open.
-                CommonFunctions.stringBeID = ((DataRowView)datagridLevel1.Items[0]).Row["bu_id"].ToString();
+                // values are cleared. An empty grid, for example after a search with no match,
+                // leaves stringBeID unchanged.
+                if (datagridLevel1.Items.Count > 0)
+                {
+                    CommonFunctions.stringBeID = ((DataRowView)datagridLevel1.Items[0]).Row["bu_id"].ToString();
+                }
                 CommonFunctions.ClearApplicationValues();
                 // Lets the caller tell a cancelled selection from a confirmed one.
                 CommonFunctions.boolBUSelectionCancel = true; 
@@ -310,6 +313,11 @@ namespace Evtaren.G8FAS.Browser
         {
             try
             {
+                // A double-click chooses the row as OK does.
+                if (datagridLevel1.SelectedItem is DataRowView)
+                {
+                    CommonFunctions.stringBeID = ((DataRowView)datagridLevel1.SelectedItem).Row["bu_id"].ToString();
+                }
             }
 
             finally
