@@ -107,9 +107,7 @@ namespace Evtaren.UserControls
                         new FrameworkPropertyMetadata((double)11, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault |
                         FrameworkPropertyMetadataOptions.Journal, new PropertyChangedCallback(FontSize_Changed)));
 
-            // The registered name "GsFieldTypes" differs from the CLR property GsFieldType, so
-            // XAML and bindings must use the registered name for the property system to find it.
-            Field_Type = DependencyProperty.Register("GsFieldTypes", typeof(_FieldType), typeof(GsTextBlock));
+            Field_Type = DependencyProperty.Register("GsFieldType", typeof(_FieldType), typeof(GsTextBlock));
 
             // The field type and background flag have no callbacks here, so they only take effect
             // through styles or triggers that read them.

@@ -351,13 +351,12 @@ namespace Evtaren.UserControls
         {
             try
             {
-                // The default written here stays in the shared static field. Later Convert calls
-                // in this class then format with "00.00" too.
-                if (strinNumberFormat == "") strinNumberFormat = "00.00";
+                // The "00.00" default is used here only; the shared static field is left as it is.
+                string stringNumberFormat = strinNumberFormat == "" ? "00.00" : strinNumberFormat;
                 NumberFormatInfo numfi;
                 // The pattern is never empty at this point, so parsing always uses a new
                 // NumberFormatInfo: '.' for decimals and ',' for groups, whatever the culture is.
-                if ((strinNumberFormat != "")) numfi = new NumberFormatInfo();
+                if ((stringNumberFormat != "")) numfi = new NumberFormatInfo();
                 else numfi = culture.NumberFormat;
                 if (culture == null)
                     throw new ArgumentNullException("culture");
@@ -550,11 +549,10 @@ namespace Evtaren.UserControls
         {
             try
             {
-                // The "00.00" default is kept in this class's static field, so it also affects
-                // later Convert calls.
-                if (strinNumberFormat == "") strinNumberFormat = "00.00";
+                // The "00.00" default is used here only; the shared static field is left as it is.
+                string stringNumberFormat = strinNumberFormat == "" ? "00.00" : strinNumberFormat;
                 NumberFormatInfo numfi;
-                if ((strinNumberFormat != "")) numfi = new NumberFormatInfo();
+                if ((stringNumberFormat != "")) numfi = new NumberFormatInfo();
                 else numfi = culture.NumberFormat;
                 if (culture == null)
                     throw new ArgumentNullException("culture");
@@ -740,11 +738,10 @@ namespace Evtaren.UserControls
         {
             try
             {
-                // The "00.00" default is kept in this class's static field, so it also affects
-                // later Convert calls.
-                if (strinNumberFormat == "") strinNumberFormat = "00.00";
+                // The "00.00" default is used here only; the shared static field is left as it is.
+                string stringNumberFormat = strinNumberFormat == "" ? "00.00" : strinNumberFormat;
                 NumberFormatInfo numfi;
-                if ((strinNumberFormat != "")) numfi = new NumberFormatInfo();
+                if ((stringNumberFormat != "")) numfi = new NumberFormatInfo();
                 else numfi = culture.NumberFormat;
                 if (culture == null)
                     throw new ArgumentNullException("culture");
@@ -931,11 +928,11 @@ namespace Evtaren.UserControls
         {
             try
             {
-                // With this default, later Convert calls show six required decimals, for example
-                // 1.5 as "1.500000".
-                if (strinNumberFormat == "") strinNumberFormat = "0.000000";
+                // The six-decimal default is used here only; the shared static field is left as it
+                // is.
+                string stringNumberFormat = strinNumberFormat == "" ? "0.000000" : strinNumberFormat;
                 NumberFormatInfo numfi;
-                if ((strinNumberFormat != "")) numfi = new NumberFormatInfo();
+                if ((stringNumberFormat != "")) numfi = new NumberFormatInfo();
                 else numfi = culture.NumberFormat;
                 if (culture == null)
                     throw new ArgumentNullException("culture");
@@ -1122,11 +1119,11 @@ namespace Evtaren.UserControls
         {
             try
             {
-                // The six-decimal default stays in the static field and affects later Convert
-                // calls in this class.
-                if (strinNumberFormat == "") strinNumberFormat = "0.000000";
+                // The six-decimal default is used here only; the shared static field is left as it
+                // is.
+                string stringNumberFormat = strinNumberFormat == "" ? "0.000000" : strinNumberFormat;
                 NumberFormatInfo numfi;
-                if ((strinNumberFormat != "")) numfi = new NumberFormatInfo();
+                if ((stringNumberFormat != "")) numfi = new NumberFormatInfo();
                 else numfi = culture.NumberFormat;
                 if (culture == null)
                     throw new ArgumentNullException("culture");

@@ -198,11 +198,11 @@ namespace Evtaren.UserControls
         {
             try
             {
-                // Forces a six-decimal default pattern when none is set, and this also changes the
-                // shared field seen by Convert. After it, the else branch below cannot be reached.
-                if (strinNumberFormat == "") strinNumberFormat = "0.000000";
+                // A six-decimal default pattern is used when none is set; the shared field seen by
+                // Convert is left as it is. The else branch below cannot be reached.
+                string stringNumberFormat = strinNumberFormat == "" ? "0.000000" : strinNumberFormat;
                 NumberFormatInfo numberFormatInfo;
-                if (strinNumberFormat != "")
+                if (stringNumberFormat != "")
                 {
                     numberFormatInfo = new NumberFormatInfo();
                 }
