@@ -31,7 +31,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
             GsTextBox Gstb;
             DataGrid objDataGrid;
             DataTable dtLable = null;
-            bool boolValidate = true;
+            bool boolValidate = true, boolLookedUp = false;
             Object obj;
             string stringCusID = null, stringSupID = null, stringType = null;
 
@@ -55,6 +55,7 @@ namespace Evtaren.G8FAS.ValidatationLibrary
                             && (sender as GsDatePicker).Value.HasValue
                             && objDataGridCurrent.SelectedItem is DataRowView))))
                     {
+                        boolLookedUp = true;
                         #region Retrive left gridview source
                         // Customer and supplier IDs come from the selected row of the page's
                         // datagridLevel1, and each stays null when that grid, its row or the
@@ -355,8 +356,9 @@ namespace Evtaren.G8FAS.ValidatationLibrary
 
 
                 // An empty or missing lookup result marks a point field (GL_ID, SL_ID, TRANS_ID)
-                // invalid only when IsValidate reports it needs validating for that tag.
-                if (dtLable == null || dtLable.Rows.Count == 0)
+                // invalid only when IsValidate reports it needs validating for that tag. A value
+                // that was not changed, so not looked up, is not checked.
+                if (boolLookedUp && (dtLable == null || dtLable.Rows.Count == 0))
                 {
                     // Ponints won't have description field and validation will be taken care in ponit business logic
                     if (Gstb.Tag != null
@@ -369,10 +371,8 @@ namespace Evtaren.G8FAS.ValidatationLibrary
 
                 // This second check applies to every field, points included: with no description
                 // row found, the value is invalid unless its trimmed upper-case text equals
-                // stringWMSNAValue or IsValidate says no check is due. dtLable stays null when the
-                // lookup block is skipped, so these checks also run on calls with no key-in
-                // change.
-                if (dtLable == null || dtLable.Rows.Count == 0)
+                // stringWMSNAValue or IsValidate says no check is due.
+                if (boolLookedUp && (dtLable == null || dtLable.Rows.Count == 0))
                 {
                     if (Gstb.Text.Trim().ToUpper() != stringWMSNAValue && IsValidate(Gstb.Tag.ToString()))
                         boolValidate = false;
