@@ -61,7 +61,8 @@ namespace Evtaren.G8FAS.Proxy.Reporting
             {
                 objReportservice = new ReportingServiceClient(stringProtocolConfig, objNetworkCredential);
                 dsResult = objReportservice.GetBIReport(out stringStatus, out stringOutputResult, stringTableName, stringInputs, stringInfo);
-                stringStatus = "SUCCESS";
+                // The service's own status stands; SUCCESS only when it reports none.
+                if (stringStatus == null) stringStatus = "SUCCESS";
                 return dsResult;
             }
             catch (Exception ex)
