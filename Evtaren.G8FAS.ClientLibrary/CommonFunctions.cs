@@ -372,7 +372,7 @@ namespace Evtaren.G8FAS.ClientLibrary
                         objDatasetNew.Tables[objDataTable.TableName].ImportRow(row);
                     }
                 }
-                // Every table's rows are copied across, parents first in the dataset's order.
+                // Every table's rows are copied across, table by table in the dataset's order.
                 objDatasetTosave.Clear();
                 // The static field now points at the new dataset; anything that kept a reference
                 // to the old one sees it empty after Clear.
